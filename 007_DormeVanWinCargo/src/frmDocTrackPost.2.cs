@@ -1,0 +1,523 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinGrid;
+
+namespace DormeVan.WinCargo
+{
+	/// <summary>
+	/// Records the receive, send, send-back or return-to-customer step for the picked document
+	/// tracking records.
+	/// </summary>
+	public class frmDocTrackPost : DormeVan.WinMain.frmBase
+	{
+		public Infragistics.Win.Misc.UltraButton UBSave;
+		protected Infragistics.Win.Misc.UltraButton UBClose;
+		private System.Windows.Forms.GroupBox groupBox1;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel70;
+		public Infragistics.Win.UltraWinEditors.UltraTextEditor UTERecvHandler;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel74;
+		private System.Windows.Forms.GroupBox groupBox2;
+		private Infragistics.Win.UltraWinGrid.UltraGrid UGList;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+		private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSPostType;
+		public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEDate;
+		public Infragistics.Win.UltraWinEditors.UltraTextEditor UTERemark;
+		protected Infragistics.Win.Misc.UltraButton UBExpressBill;
+		private DataSet dsID = null;
+		private DataSet dsJobDocTrackView = null;
+		private DataSet dsJobDocTrack = null;
+		private System.ComponentModel.Container components = null;
+
+		public frmDocTrackPost()
+		{
+			InitializeComponent();
+		}
+		protected override void Dispose( bool disposing)
+		{
+			if(disposing)
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+		private void InitializeComponent()
+		{
+			Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmDocTrackPost));
+			Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+			Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem valueListItem4 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+			Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+			Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+			this.UBSave = new Infragistics.Win.Misc.UltraButton();
+			this.UBClose = new Infragistics.Win.Misc.UltraButton();
+			this.UOSPostType = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.UDTEDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+			this.ultraLabel70 = new Infragistics.Win.Misc.UltraLabel();
+			this.UTERecvHandler = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+			this.ultraLabel74 = new Infragistics.Win.Misc.UltraLabel();
+			this.groupBox2 = new System.Windows.Forms.GroupBox();
+			this.UTERemark = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+			this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+			this.UGList = new Infragistics.Win.UltraWinGrid.UltraGrid();
+			this.UBExpressBill = new Infragistics.Win.Misc.UltraButton();
+			((System.ComponentModel.ISupportInitialize)(this.UOSPostType)).BeginInit();
+			this.groupBox1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.UDTEDate)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.UTERecvHandler)).BeginInit();
+			this.groupBox2.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.UTERemark)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.UGList)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// UBSave
+			// 
+			this.UBSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			appearance1.Image = ((object)(resources.GetObject("appearance1.Image")));
+			appearance1.ImageAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+			appearance1.ImageHAlign = Infragistics.Win.HAlign.Left;
+			appearance1.ImageVAlign = Infragistics.Win.VAlign.Middle;
+			this.UBSave.Appearance = appearance1;
+			this.UBSave.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+			this.UBSave.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+			this.UBSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.UBSave.Location = new System.Drawing.Point(628, 7);
+			this.UBSave.Name = "UBSave";
+			this.UBSave.Size = new System.Drawing.Size(73, 26);
+			this.UBSave.TabIndex = 3;
+			this.UBSave.Text = "保存";
+			this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
+			// 
+			// UBClose
+			// 
+			this.UBClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			appearance2.Image = ((object)(resources.GetObject("appearance2.Image")));
+			appearance2.ImageAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+			appearance2.ImageHAlign = Infragistics.Win.HAlign.Left;
+			appearance2.ImageVAlign = Infragistics.Win.VAlign.Middle;
+			this.UBClose.Appearance = appearance2;
+			this.UBClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+			this.UBClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.UBClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, 
+				System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.UBClose.Location = new System.Drawing.Point(712, 7);
+			this.UBClose.Name = "UBClose";
+			this.UBClose.Size = new System.Drawing.Size(73, 26);
+			this.UBClose.TabIndex = 4;
+			this.UBClose.Text = "关闭";
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
+			// 
+			// UOSPostType
+			// 
+			this.UOSPostType.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+			this.UOSPostType.CheckedIndex = 0;
+			this.UOSPostType.ItemAppearance = appearance3;
+			valueListItem1.DataValue = "Recv";
+			valueListItem1.DisplayText = "取得文件";
+			valueListItem2.DataValue = "Post";
+			valueListItem2.DisplayText = "寄送文件";
+			valueListItem3.DataValue = "PostBack";
+			valueListItem3.DisplayText = "退回文件";
+			valueListItem4.DataValue = "Return";
+			valueListItem4.DisplayText = "退还客户";
+			this.UOSPostType.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+																					 valueListItem1,
+																					 valueListItem2,
+																					 valueListItem3,
+																					 valueListItem4});
+			this.UOSPostType.ItemSpacingVertical = 5;
+			this.UOSPostType.Location = new System.Drawing.Point(8, 20);
+			this.UOSPostType.Name = "UOSPostType";
+			this.UOSPostType.Size = new System.Drawing.Size(284, 20);
+			this.UOSPostType.TabIndex = 0;
+			this.UOSPostType.Text = "取得文件";
+			// 
+			// groupBox1
+			// 
+			this.groupBox1.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.UOSPostType});
+			this.groupBox1.Location = new System.Drawing.Point(6, 36);
+			this.groupBox1.Name = "groupBox1";
+			this.groupBox1.Size = new System.Drawing.Size(294, 52);
+			this.groupBox1.TabIndex = 0;
+			this.groupBox1.TabStop = false;
+			this.groupBox1.Text = "收寄类型";
+			// 
+			// UDTEDate
+			// 
+			appearance4.FontData.Name = "Microsoft Sans Serif";
+			this.UDTEDate.Appearance = appearance4;
+			this.UDTEDate.DateTime = new System.DateTime(2003, 12, 29, 0, 0, 0, 0);
+			this.UDTEDate.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Flat;
+			this.UDTEDate.Location = new System.Drawing.Point(65, 18);
+			this.UDTEDate.Name = "UDTEDate";
+			this.UDTEDate.Size = new System.Drawing.Size(107, 21);
+			this.UDTEDate.TabIndex = 0;
+			this.UDTEDate.Value = new System.DateTime(2003, 12, 29, 0, 0, 0, 0);
+			// 
+			// ultraLabel70
+			// 
+			appearance11.TextHAlign = Infragistics.Win.HAlign.Center;
+			appearance11.TextVAlign = Infragistics.Win.VAlign.Middle;
+			this.ultraLabel70.Appearance = appearance11;
+			this.ultraLabel70.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+			this.ultraLabel70.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.ultraLabel70.Location = new System.Drawing.Point(4, 18);
+			this.ultraLabel70.Name = "ultraLabel70";
+			this.ultraLabel70.Size = new System.Drawing.Size(72, 22);
+			this.ultraLabel70.TabIndex = 237;
+			this.ultraLabel70.Text = "收寄日期：";
+			// 
+			// UTERecvHandler
+			// 
+			appearance12.FontData.BoldAsString = "False";
+			appearance12.FontData.ItalicAsString = "False";
+			appearance12.FontData.Name = "Microsoft Sans Serif";
+			appearance12.FontData.SizeInPoints = 8F;
+			appearance12.FontData.StrikeoutAsString = "False";
+			appearance12.FontData.UnderlineAsString = "False";
+			this.UTERecvHandler.Appearance = appearance12;
+			this.UTERecvHandler.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Flat;
+			this.UTERecvHandler.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+			this.UTERecvHandler.Location = new System.Drawing.Point(392, 18);
+			this.UTERecvHandler.Name = "UTERecvHandler";
+			this.UTERecvHandler.Size = new System.Drawing.Size(80, 21);
+			this.UTERecvHandler.TabIndex = 2;
+			// 
+			// ultraLabel74
+			// 
+			appearance5.TextHAlign = Infragistics.Win.HAlign.Center;
+			appearance5.TextVAlign = Infragistics.Win.VAlign.Middle;
+			this.ultraLabel74.Appearance = appearance5;
+			this.ultraLabel74.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+			this.ultraLabel74.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.ultraLabel74.Location = new System.Drawing.Point(344, 18);
+			this.ultraLabel74.Name = "ultraLabel74";
+			this.ultraLabel74.Size = new System.Drawing.Size(56, 22);
+			this.ultraLabel74.TabIndex = 241;
+			this.ultraLabel74.Text = "经手人：";
+			// 
+			// groupBox2
+			// 
+			this.groupBox2.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.UTERemark,
+																					this.ultraLabel1,
+																					this.UDTEDate,
+																					this.ultraLabel70,
+																					this.UTERecvHandler,
+																					this.ultraLabel74});
+			this.groupBox2.Location = new System.Drawing.Point(306, 36);
+			this.groupBox2.Name = "groupBox2";
+			this.groupBox2.Size = new System.Drawing.Size(480, 52);
+			this.groupBox2.TabIndex = 1;
+			this.groupBox2.TabStop = false;
+			// 
+			// UTERemark
+			// 
+			appearance8.FontData.BoldAsString = "False";
+			appearance8.FontData.ItalicAsString = "False";
+			appearance8.FontData.Name = "Microsoft Sans Serif";
+			appearance8.FontData.SizeInPoints = 8F;
+			appearance8.FontData.StrikeoutAsString = "False";
+			appearance8.FontData.UnderlineAsString = "False";
+			this.UTERemark.Appearance = appearance8;
+			this.UTERemark.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Flat;
+			this.UTERemark.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+			this.UTERemark.Location = new System.Drawing.Point(208, 18);
+			this.UTERemark.Name = "UTERemark";
+			this.UTERemark.Size = new System.Drawing.Size(136, 21);
+			this.UTERemark.TabIndex = 1;
+			// 
+			// ultraLabel1
+			// 
+			appearance10.TextHAlign = Infragistics.Win.HAlign.Center;
+			appearance10.TextVAlign = Infragistics.Win.VAlign.Middle;
+			this.ultraLabel1.Appearance = appearance10;
+			this.ultraLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+			this.ultraLabel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.ultraLabel1.Location = new System.Drawing.Point(172, 18);
+			this.ultraLabel1.Name = "ultraLabel1";
+			this.ultraLabel1.Size = new System.Drawing.Size(44, 22);
+			this.ultraLabel1.TabIndex = 243;
+			this.ultraLabel1.Text = "备注：";
+			// 
+			// UGList
+			// 
+			this.UGList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+				| System.Windows.Forms.AnchorStyles.Left) 
+				| System.Windows.Forms.AnchorStyles.Right)));
+			ultraGridBand1.SummaryFooterCaption = "Grand Summaries";
+			this.UGList.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+			this.UGList.DisplayLayout.GroupByBox.Prompt = "将列标题拖动到该处以对该列进行分组！";
+			this.UGList.DisplayLayout.Override.AllowColMoving = Infragistics.Win.UltraWinGrid.AllowColMoving.WithinBand;
+			this.UGList.DisplayLayout.Override.AllowColSizing = Infragistics.Win.UltraWinGrid.AllowColSizing.Free;
+			this.UGList.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+			this.UGList.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+			this.UGList.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+			appearance9.BackColor = System.Drawing.Color.LightYellow;
+			appearance9.ForeColor = System.Drawing.Color.Blue;
+			this.UGList.DisplayLayout.Override.FixedCellAppearance = appearance9;
+			this.UGList.DisplayLayout.Override.FixedCellSeparatorColor = System.Drawing.Color.Blue;
+			appearance6.BackColor = System.Drawing.Color.LightYellow;
+			appearance6.ForeColor = System.Drawing.Color.Blue;
+			this.UGList.DisplayLayout.Override.FixedHeaderAppearance = appearance6;
+			this.UGList.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortSingle;
+			appearance7.BackColor = System.Drawing.Color.LightCyan;
+			this.UGList.DisplayLayout.Override.RowAlternateAppearance = appearance7;
+			this.UGList.DisplayLayout.Override.SummaryFooterCaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+			appearance13.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.UGList.DisplayLayout.Override.SummaryValueAppearance = appearance13;
+			this.UGList.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+			this.UGList.DisplayLayout.UseFixedHeaders = true;
+			this.UGList.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+			this.UGList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.UGList.Location = new System.Drawing.Point(6, 92);
+			this.UGList.Name = "UGList";
+			this.UGList.Size = new System.Drawing.Size(781, 400);
+			this.UGList.TabIndex = 2;
+			this.UGList.Text = "文件跟踪列表";
+			this.UGList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGList_InitializeLayout);
+			// 
+			// UBExpressBill
+			// 
+			appearance14.Image = ((object)(resources.GetObject("appearance14.Image")));
+			appearance14.ImageAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+			appearance14.ImageHAlign = Infragistics.Win.HAlign.Left;
+			appearance14.ImageVAlign = Infragistics.Win.VAlign.Middle;
+			this.UBExpressBill.Appearance = appearance14;
+			this.UBExpressBill.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+			this.UBExpressBill.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, 
+				System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.UBExpressBill.Location = new System.Drawing.Point(540, 7);
+			this.UBExpressBill.Name = "UBExpressBill";
+			this.UBExpressBill.Size = new System.Drawing.Size(73, 26);
+			this.UBExpressBill.TabIndex = 5;
+			this.UBExpressBill.Text = "快递单";
+			this.UBExpressBill.Click += new System.EventHandler(this.UBExpressBill_Click);
+			// 
+			// frmDocTrackPost
+			// 
+			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+			this.ClientSize = new System.Drawing.Size(792, 498);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
+																		  this.UBExpressBill,
+																		  this.UGList,
+																		  this.groupBox2,
+																		  this.groupBox1,
+																		  this.UBSave,
+																		  this.UBClose});
+			this.Name = "frmDocTrackPost";
+			this.Text = "收寄管理";
+			this.Load += new System.EventHandler(this.frmDocTrackPost_Load);
+			((System.ComponentModel.ISupportInitialize)(this.UOSPostType)).EndInit();
+			this.groupBox1.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.UDTEDate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.UTERecvHandler)).EndInit();
+			this.groupBox2.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.UTERemark)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.UGList)).EndInit();
+			this.ResumeLayout(false);
+
+		}
+		#region 窗体载入/初始化界面
+		private void frmDocTrackPost_Load(object sender, System.EventArgs e)
+		{
+			// isLoading stays true while the controls and defaults are set up, so that code
+			// checking it can tell setup from user edits.
+			this.isLoading = true;
+			this.InitControl();
+			this.SetDefaultValue();
+			this.isLoading = false;
+		}
+		private void InitControl()
+		{
+			this.InitUGList();
+		}
+		private void InitUGList()
+		{
+			try 
+			{
+				DormeVan.WinMain.Helper.InitUltraGrid(this.UGList,"文件跟踪列表");
+			}
+			catch(Exception E)
+			{
+				// The error is reported with the operator ID, then thrown again so the caller
+				// still sees it.
+				DormeVan.WinMain.WebServicesLayer.ReportException("Operator:" +DormeVan.WinMain.frmMain.operatorID +E.ToString());
+				throw E;
+			}	
+		}
+		/// <summary>
+		/// 设置窗体数据
+		/// </summary>
+		private void SetDefaultValue()
+		{
+			// parm1 must be a DataSet whose first table has an ID column listing the picked
+			// records.
+			dsID = parm1 as DataSet;
+			string strID = "";
+			foreach(DataRow dr in dsID.Tables[0].Rows)
+			{
+				if(strID != "")
+				{
+					strID += ",";
+				}
+				// Each ID is wrapped in single quotes, with any embedded quote doubled, so it can
+				// be placed in the IN list; IDs A1 and B'2 become 'A1','B''2'.
+				strID +=  "'" + DormeVan.Common.GHelper.GetDBString(dr["ID"]).Replace("'", "''") + "'";
+			}
+			// With no picked rows no query is run and the grid stays unbound.
+			if(strID != "")
+			{
+				this.dsJobDocTrackView = DormeVan.WinMain.WebServicesLayer.GetDataSetBySPCondition(string.Format(" WHERE JobDocTrackID IN ({0})",strID),"GetFJobDocTrackMng");
+				this.LoadUGList();	
+			}
+			
+			this.UDTEDate.Value = DormeVan.WinMain.Helper.GetSysTime();
+			this.UTERecvHandler.Value = DormeVan.WinMain.frmMain.operatorName;
+		}
+		private void LoadUGList()
+		{
+			this.UGList.DataSource = dsJobDocTrackView.Tables[0].DefaultView;
+			this.UGList.DataBind();
+		}
+
+		private void UGList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
+		{
+			DormeVan.WinMain.Helper.InitUGColumnViewMode(this.UGList);
+		}
+		#endregion
+		private void UBClose_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		#region 保存方法
+		private void UBSave_Click(object sender, System.EventArgs e)
+		{
+			string strID = "";
+			foreach(DataRow dr in dsID.Tables[0].Rows)
+			{
+				if(strID != "")
+				{
+					strID += ",";
+				}
+				strID +=  "'" + DormeVan.Common.GHelper.GetDBString(dr["ID"]).Replace("'", "''") + "'";
+			}
+			if(strID != "")
+			{
+				// Records are fetched again at save time, so the edits go onto current rows and
+				// not onto the view data shown in the grid.
+				this.dsJobDocTrack = WSLayer.GetJobDocTrackByCondition(string.Format(" WHERE JobDocTrackID IN ({0})",strID));
+				string strUpdateDateFieldName = "";
+				string strUpdateRemarkFieldName = "";
+				string strUpdateHandlerFieldName = "";
+				string strPostType = DormeVan.Common.GHelper.GetDBString(UOSPostType.Value);
+				// Each post type writes its own date, remark and handler columns, so saving one
+				// type leaves the values of the other stages alone.
+				switch(strPostType)
+				{
+					case "Recv":
+						strUpdateDateFieldName = "RecvDate";
+						strUpdateRemarkFieldName = "RecvRemark";
+						strUpdateHandlerFieldName = "RecvHandler";
+						break;
+					case"Post":
+						strUpdateDateFieldName = "PostDate";
+						strUpdateRemarkFieldName = "PostRemark";
+						strUpdateHandlerFieldName = "PostHandler";
+						break;
+					case "PostBack":
+						strUpdateDateFieldName = "ReturnDate";
+						strUpdateRemarkFieldName = "ReturnRemark";
+						strUpdateHandlerFieldName = "ReturnHandler";
+						break;
+					case "Return":
+						strUpdateDateFieldName = "BackToCustDate";
+						strUpdateRemarkFieldName = "BackToCustRemark";
+						strUpdateHandlerFieldName = "BackToCustHandler";
+						break;
+				}
+				// Every picked record gets the same date, remark and handler.
+				foreach(DataRow drList in dsJobDocTrack.Tables[0].Rows)
+				{
+					drList[strUpdateDateFieldName] = this.UDTEDate.Value;
+					drList[strUpdateRemarkFieldName] = this.UTERemark.Value;
+					drList[strUpdateHandlerFieldName] = this.UTERecvHandler.Value;
+				}
+				// The list is reloaded only when the service reports success.
+				if(this.WSLayer.SaveJobDocTrack(ref dsJobDocTrack))
+				{
+					DormeVan.WinMain.Helper.MsgInformation("保存成功！");
+					this.dsJobDocTrackView = DormeVan.WinMain.WebServicesLayer.GetDataSetBySPCondition(string.Format(" WHERE JobDocTrackID IN ({0})",strID),"GetFJobDocTrackMng");
+					this.LoadUGList();		
+				}
+			}
+	
+		}
+	
+		
+		#endregion
+		private void UBExpressBill_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				// If no save has happened yet, a save runs first with the current entries, so
+				// opening the waybill also writes them.
+				if(this.dsJobDocTrack == null || this.dsJobDocTrack.Tables.Count == 0)
+				{
+					this.UBSave_Click(null,null);
+				}
+				if(dsJobDocTrack.Tables[0].Rows.Count > 0)
+				{
+					// Only the first record's job is used to find the customer.
+					string strJobID = DormeVan.Common.GHelper.GetDBString(dsJobDocTrack.Tables[0].Rows[0]["JobID"]);
+					DataSet dsJob = DormeVan.WinMain.WebServicesLayer.GetJobByJobID(strJobID);
+					DataRow drJob = dsJob.Tables[0].Rows[0];
+					string strComID="";
+					// Only receive, send-back and return-to-customer pass the job's customer to
+					// the waybill; Post passes an empty string.
+					switch(DormeVan.Common.GHelper.GetDBString(UOSPostType.Value))
+					{
+						case"Recv":
+						case"PostBack":
+						case "Return":
+							strComID = DormeVan.Common.GHelper.GetDBString(drJob["CustomerID"]);
+							break;
+					}
+					frmFileExpress frm = new frmFileExpress();
+					frm.parm1 = strComID;
+					frm.ShowDialog();
+
+				}
+			}
+			catch(Exception E)
+			{
+				DormeVan.WinMain.WebServicesLayer.ReportException("Operator:" +DormeVan.WinMain.frmMain.operatorID +E.ToString());
+				throw E;
+			}	
+
+
+		}
+	}
+}
