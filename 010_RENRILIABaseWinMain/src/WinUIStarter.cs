@@ -25,12 +25,11 @@ namespace RENRILIA.Base.WinMain
             {
                 Assembly autoAssembly;
 
-                // LoadFrom resolves a relative path against the current working directory, so
-                // starting from another folder can fail to find the library.
-                autoAssembly = Assembly.LoadFrom("RENRILIA.Base.WinMain.dll");
+                autoAssembly = Assembly.LoadFrom(System.IO.Path.Combine(
+                    System.IO.Path.GetDirectoryName(typeof(WinUIStarter).Assembly.Location), "DormeVan.WinMain.dll"));
 
 
-                Type MainWindow = autoAssembly.GetType("RENRILIA.Base.WinMain.frmMain");
+                Type MainWindow = autoAssembly.GetType("DormeVan.WinMain.frmMain");
                 MainWindow.InvokeMember("Main",
                 BindingFlags.InvokeMethod | BindingFlags.Static
                 | BindingFlags.Public | BindingFlags.NonPublic, null, null, new object[] { args });
