@@ -13,14 +13,13 @@ using Infragistics.Win.UltraWinToolbars;
 using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
-using DormeVan.WinMain.DataSetting;
 
 
 namespace DormeVan.WinCargo
 {
 	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
-
+#if false
 		/// <summary>
 		/// Fills the form for the current mode. "N" and "NP" build a new job, and "M", "V" and "BO"
 		/// load a saved one. Every mode ends as "N" or "M", so the shared code after the branches
@@ -516,6 +515,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
 		}
+#endif
 
         /// <summary>
         /// Turns on the save and file buttons for a saved job, based on the job's status and the

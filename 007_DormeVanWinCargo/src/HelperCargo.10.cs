@@ -10,7 +10,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-    public class HelperCargo
+    public partial class HelperCargo
     {
         /// <summary>
         /// Instance of HelperCargo
@@ -325,7 +325,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
-
+#if false
         /// <summary>
         /// 获取空运业务的分单号
         /// </summary>
@@ -399,6 +399,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
+#endif
 
         /// <summary>
         /// 记录状态变更时，做出相应的日志记录
@@ -609,7 +610,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
-
+#if false
         public static void DownloadFile(string fileID)
         {
             try
@@ -656,6 +657,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
+#endif
 
         public static void DeleteTempPath()
         {
@@ -1051,8 +1053,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
-
-
+#if false
         /// <summary>
         /// 返回标志唛头，用/分隔
         /// </summary>
@@ -1078,6 +1079,8 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
+#endif
+
 
         #endregion
     }

@@ -63,7 +63,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		/// <summary>
 		/// Same totals as the grid overload, read from the JobGoods table for one job; the pack
 		/// type is shown through its code-table description instead of the raw ID.
@@ -117,6 +117,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// 数字转英文，Only专用
@@ -190,7 +191,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-		
+#if false
 		/// <summary>
 		/// Gross weight total of all grid rows with " KGS" appended; null cells count as 0 and an
 		/// empty grid gives "0 KGS".
@@ -214,7 +215,8 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#endif
+		
 		public static string GetGoodsWeight(DataSet dsJobGoods)
 		{
 			try
@@ -260,7 +262,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		public static string GetGoodsMeasurement(DataSet dsJobGoods)
 		{
 			try
@@ -281,6 +283,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// Each row adds "container/seal " with a trailing space, so a non-empty result always ends
@@ -331,7 +334,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		/// <summary>
 		/// Counts containers by size and puts them between the fixed shipper's-load header and the
 		/// caller's goods description; rows with no size are skipped and not counted.
@@ -380,6 +383,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// Produces "TOTAL:2X20GP,1X40HQ CONTAINER(S) ONLY" for two rows of one size and one of
@@ -435,6 +439,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#if false
 		/// <summary>
 		/// Same text as the grid overload, built from the first table of the DataSet by position
 		/// rather than by name.
@@ -487,6 +492,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 		/// <summary>
 		/// Like the per-pack-type totals, restricted to rows whose column named by fileIDType
 		/// matches blFileID exactly; here the totals are written as digits, not words.
@@ -688,7 +694,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		/// <summary>
 		/// Same layout as GetGoodsDesc for the matching rows only, ending with "CONTAINER(s)
 		/// S.T.C." before the caller's description.
@@ -739,6 +745,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// Container total text for the matching rows; no matching rows gives "".

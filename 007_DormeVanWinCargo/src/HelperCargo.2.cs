@@ -70,7 +70,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// 把各种包装类型的单件数相加，转换成英文形式带COPIES或PACKAGES
         /// </summary>
@@ -131,6 +131,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         /// <summary>
         /// 从ugGoods获取货物毛重（带KGS）
@@ -156,7 +157,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// 从dsJobGoods获取货物毛重（带KGS）
         /// </summary>
@@ -204,6 +205,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         /// <summary>
         /// 从dsJobGoods获取货物体积（带CBM）
@@ -229,7 +231,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// 用"/"连接每个货柜号+封条号，空格分开
         /// </summary>
@@ -274,6 +276,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         /// <summary>
         /// 字符串格式"SHIPPER'S LOAD COUNT AND SEAL\r\n 1X40HQCONTAINERS S.T.C.\r\n\r\n"
@@ -318,6 +321,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#if false
         /// <summary>
         /// 1X40HQ,2X20GP格式
         /// </summary>
@@ -366,6 +370,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         /// <summary>
         /// 1X40HQ,2X20GP格式
@@ -414,7 +419,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// 根据FileID（B/L或HBL或MBL）获取订舱货物件数,包装类型组成的字符串(如200CTNS/6PLTS)
         /// </summary>
@@ -588,6 +593,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         /// <summary>
         /// 根据FileID（B/L或HBL或MBL）集装箱大小生成字符串,格式如1x20gp
@@ -632,7 +638,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// 根据FileID（B/L或HBL或MBL）获取1x40hq2x20gp格式
         /// </summary>
@@ -864,6 +870,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+
         /// <summary>
         /// 从ugGoods获取货物总件数(航空格式)
         /// </summary>
@@ -885,6 +892,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+
         /// <summary>
         /// 从ugGoods获取货物选中项总件数(航空格式)
         /// </summary>
@@ -928,7 +936,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-        
+
         /// <summary>
         /// 获取fileID为空的cntr/sealno/size/piece/kgs/cbm生成的字符串
         /// </summary>
@@ -950,5 +958,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
 	}
 }

@@ -352,7 +352,7 @@ namespace DormeVan.WinCargo
             }
             #endregion
         }
-
+#if false
         public static string GetContainerNoAll(UltraGrid ugGoods)
         {
             #region
@@ -383,6 +383,7 @@ namespace DormeVan.WinCargo
             }
             #endregion
         }
+#endif
 
         /// <summary>
         /// 1X20GP

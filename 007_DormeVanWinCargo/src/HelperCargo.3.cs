@@ -12,16 +12,14 @@ using DormeVan.WinSysMng;
 using DormeVan.WinMain;
 
 using DormeVan.Common.Data;
-using DormeVan.Common.CargoFormat;
 
-using ActiveReports;
-using ActiveReports.Exceptions;
 
 namespace DormeVan.WinCargo
 {
 	public partial class HelperCargo
 	{
 		#region UltraGrid
+#if false
 		public static string GetContainerVolumeNullFileID(UltraGrid ugGoods, string fileIDType)
 		{
 			try
@@ -63,6 +61,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		public static string GetContainerNoAll(UltraGrid ugGoods)
 		{
@@ -97,7 +96,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		// 获取货物描述
 		public static string GetGoodsDescNullFileID(UltraGrid ugGoods, string goodsDescTxt, string fileIDType)
 		{
@@ -246,8 +245,10 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-		#endregion
+#endif
 
+		#endregion
+#if false
 		public static void DoCoagentNotExist(string coagentShort, string coagentType, frmJobMng owner)
 		{
 			try
@@ -441,5 +442,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
+
 	}
 }

@@ -171,7 +171,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
-
+#if false
         public static void InitUGGoods(frmJobMng owner)
         {
             try
@@ -223,6 +223,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
+#endif
 
         public static void InitUGFee(frmJobMng owner)
         {
@@ -320,7 +321,7 @@ namespace DormeVan.WinCargo
 
 
         }
-
+#if false
         public static void InitUGJobDocTrack(frmJobMng owner)
         {
             try
@@ -362,9 +363,7 @@ namespace DormeVan.WinCargo
 
         
         }
-
-
-
+#endif
 
     }
 }

@@ -12,8 +12,9 @@ namespace DormeVan.WinCargo
 	/// Static setup routines for the pickers and grids on frmJobMng. Each one reads lookup data
 	/// from the shared frmMain.memoryDB, so that cache must be loaded before any of these run.
 	/// </summary>
-	public class HelperCargo
+	public partial class HelperCargo
 	{
+#if false
 		/// <summary>
 		/// Binds each partner picker to its own DataView over the one Coagent table. The view's
 		/// RowFilter picks the role flag (IsAgent, IsCarrier, and so on). The grid's column filters
@@ -170,6 +171,7 @@ namespace DormeVan.WinCargo
 				throw(e);
 			}	
 		}
+#endif
 
 		public static void InitUGGoods(frmJobMng owner)
 		{
@@ -235,7 +237,7 @@ namespace DormeVan.WinCargo
 				throw(e);
 			}	
 		}
-
+#if false
 		public static void InitUGFee(frmJobMng owner)
 		{
 			try
@@ -330,7 +332,7 @@ namespace DormeVan.WinCargo
 			}	
 			
 		}
-		
+
 		public static void InitUGJobLog(frmJobMng owner)
 		{			
 			try
@@ -352,6 +354,7 @@ namespace DormeVan.WinCargo
 				throw(e);
 			}	
 		}	
+#endif
 
 		public static void InitUGJobDocTrack(frmJobMng owner)
 		{

@@ -4,7 +4,6 @@ using System.Data;
 
 using unct = Microsoft.Web.Services3.WebServicesClientProtocol;
 
-using DormeVan.WinCargo.ResultSetWebSv;
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo

@@ -191,7 +191,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
-
+#if false
         /// <summary>
         /// Description
         /// 修正协作人，有时协作人会不在对照表中
@@ -339,6 +339,7 @@ namespace DormeVan.WinCargo
             }
 
         }
+#endif
 
         public static void LoadUGJobLog(frmJobMng owner)
         {

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 
 using DormeVan.WinMain;
 using LHHComLib;
-using SystemFrameworks.Common;
 
 namespace DormeVan.WinCargo
 {
@@ -18,6 +17,7 @@ namespace DormeVan.WinCargo
 	/// </summary>
 	public partial class HelperCargo
 	{
+#if false
         /// <summary>
         /// 将用户在界面上录入的信息更新到DataSet
         /// </summary>
@@ -181,6 +181,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
+#endif
 
         /// <summary>
         /// 修正某下拉框中可能不存在的信息
@@ -330,7 +331,7 @@ namespace DormeVan.WinCargo
                 throw e;
             }
         }
-
+#if false
 	    /// <summary>
 		/// 从memoryDB中加载任务日志明细
 		/// </summary>
@@ -366,7 +367,6 @@ namespace DormeVan.WinCargo
                 throw e;
 			}
 		}
-
 
 		/// <summary>
 		/// 从memoryDB中加载订舱通知设置
@@ -445,6 +445,7 @@ namespace DormeVan.WinCargo
                 throw e;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// 从memoryDB中加载费用

@@ -18,6 +18,7 @@ namespace DormeVan.WinCargo
     public partial class HelperCargo
     {
         #region 绑定相关方法
+#if false
         /// <summary>
         /// 绑定明细数据
         /// </summary>
@@ -144,6 +145,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         /// <summary>
         /// 绑定文件列表
@@ -164,7 +166,7 @@ namespace DormeVan.WinCargo
         #endregion
 
         #region 应收应付有关
-
+#if false
         /// <summary>
         /// 设置应收应付结算单位下拉框
         /// </summary>
@@ -269,6 +271,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         /// <summary>
         /// 取得一个工作单的委托单位
@@ -314,7 +317,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// 取得一个工作单的委托单位的基础数据行数据
         /// </summary>
@@ -380,9 +383,12 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
         #endregion
 
         #region 工作单复制
+#if false
         /// <summary>
         /// 复制工作单
         /// </summary>
@@ -451,6 +457,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
         #endregion
     }
 }

@@ -12,7 +12,6 @@ using Microsoft.Web.Services2;
 
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
-using DormeVan.JtfCrm;
 namespace DormeVan.WinCargo
 {
 	/// <summary>
@@ -74,21 +73,6 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
-        public static void LoadUGJobFile(frmJobMng owner)
-        {
-            try
-            {
-                owner.UGJobFile.DataSource = owner.dsJobFile.Tables["JobFile"].DefaultView;
-                owner.UGJobFile.DataBind();
-            }
-            catch (Exception ex)
-            {
-                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
-                throw ex;
-            }
-        }
-
 
         /// <summary>
         /// Binds the payer dropdown to the shared Coagent table and uses it as the CoagentID value
@@ -205,6 +189,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }        
+#if false
         /// <summary>
         /// Collects the IDs of the job's parties in a fixed order: customer, shipper, consignee,
         /// cargo, carrier, agent, customs broker, then each trucker in the dispatch grid. Null and
@@ -243,6 +228,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
 		}
+#endif
 
         /// <summary>
         /// Uses the same party list as GetCoagentPayers and copies the matching Coagent rows into a

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinToolbars;
 
 using LHHComLib;
 
-using DormeVan.WinCargo.Import;
 
 using cm = DormeVan.Common;
 
@@ -296,7 +295,7 @@ namespace DormeVan.WinCargo
                 throw exc;
             }
         }
-
+#if false
         /// <summary>
         /// 检查输入的自由输入内容是否在列表中。
         /// </summary>
@@ -365,6 +364,7 @@ namespace DormeVan.WinCargo
                 throw exc;
             }
         }
+#endif
 
     }
 }

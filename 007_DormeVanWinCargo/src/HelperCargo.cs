@@ -10,17 +10,14 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace DormeVan.WinCargo
 {
-	public class HelperCargo
+	public partial class HelperCargo
 	{
-		public HelperCargo()
-		{
-		}
 
 		private static string SqlQuote(string value)
 		{
 			return value==null?"":value.Replace("'","''");
 		}
-
+#if false
 		public static void GenSOInfo(frmJobMng owner)
 		{
 			if(owner.IsJobSOEachContainer)
@@ -209,6 +206,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
+#endif
 
 		public static string GetHouseBLNoString(UltraGrid ug)
 		{
@@ -273,7 +271,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
-
+#if false
 		public static void CheckChangeJobLog(UltraCheckEditor UCE,string JobLogTypeID,
 			DataSet dsJobLog,string jobID)
 		{
@@ -401,6 +399,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
+#endif
 
 		public static void DownloadFile(string fileID)
 		{
@@ -429,7 +428,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
-
+#if false
 		public static void DeleteTempPath()
 		{
 			try
@@ -570,6 +569,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
+#endif
 
 		public static decimal GetConsolGrossProfit(frmConsolMng owner)
 		{
@@ -632,7 +632,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
-
+#if false
 		public static string GetGoodsPiece(UltraGrid ugGoods)
 		{
 			try
@@ -745,6 +745,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
+#endif
 
 		public static string GetGoodsMemo(DataSet dsJobGoods)
 		{
@@ -766,7 +767,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
-
+#if false
 		public static string GetGoodsTotalPiece(UltraGrid ugGoods)
 		{
 			try
@@ -802,5 +803,7 @@ namespace DormeVan.WinCargo
 				throw ep;
 			}
 		}
+#endif
+
 	}
 }

@@ -12,7 +12,7 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmConsolAccountMng : frmBasePrint
+    public partial class frmConsolAccountMng : DormeVan.WinMain.frmBasePrint
     {
         #region 生命周期
 

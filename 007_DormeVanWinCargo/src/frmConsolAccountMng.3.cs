@@ -31,7 +31,9 @@ namespace DormeVan.WinCargo
 
 	public partial class frmConsolAccountMng : DormeVan.WinMain.frmBasePrint
 	{
+#if false
 		public LHHComLib.ComboBoxHz2Py UCCoagent;
+#endif
 
 		/// <summary>
 		/// 保存

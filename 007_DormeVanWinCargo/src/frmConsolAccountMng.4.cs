@@ -5,20 +5,8 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
-using DormeVan.BillingInterface;
-using DormeVan.BillingManagement.AuditClearManagement.AccountInvoiceManagementBusiness;
-using DormeVan.DAO;
-using DormeVan.DAOBusinessInterface;
 using DormeVan.Common;
-using DormeVan.CRMInterface;
-using DormeVan.Money;
 using DormeVan.WinMain;
-using DormeVan.WinMain.Printing;
-using DormeVan.WinMain.MailReport;
-using GioAccountMethod=DormeVan.CRMGenItemObject.GioAccountMethod;
-using GIOConsolBalance=DormeVan.CRMGenItemObject.GIOConsolBalance;
-using GioConsolBalanceInfo=DormeVan.CRMGenItemObject.GioConsolBalanceInfo;
-using VoucherMaster=DormeVan.BillingManagement.InputOutputClearingManagement.BalanceDetailQueryManagementInterface.VoucherMaster;
 
 
 

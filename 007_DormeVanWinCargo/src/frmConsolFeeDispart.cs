@@ -4,7 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using DormeVan.WinMain.WebServicesLayer;
 using DormeVan.WinMain;
 using DormeVan.Common;
 

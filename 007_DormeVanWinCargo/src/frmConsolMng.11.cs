@@ -7,7 +7,7 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmConsolMng : frmBaseMng
+	public partial class frmConsolMng : DormeVan.WinMain.frmBaseMng
 	{
 		#region "Events"
 

@@ -12,7 +12,7 @@ namespace DormeVan.WinCargo {
 	/// <summary>
 	/// frm合并票务管理 的摘要说明。
 	/// </summary>
-	public partial class frmConsolMng : WinMain.frmBaseMng {
+	public partial class frmConsolMng : DormeVan.WinMain.frmBaseMng {
 
         #region
         /// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 
-using PELNENOComLib;
 using DormeVan.WinMain;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -14,7 +13,7 @@ using Infragistics.Win.Misc;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmConsolMng : frmBaseMng
+	public partial class frmConsolMng : DormeVan.WinMain.frmBaseMng
 	{
 		#region 窗体中的控件初始化
 		/// <summary>
@@ -82,7 +81,7 @@ namespace DormeVan.WinCargo
 			this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.GBCustomerInfo = new System.Windows.Forms.GroupBox();
 			this.ultraLabel54 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCAgent = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCAgent = new LHHComLib.ComboBoxHz2Py();
 			this.ultraExpandableGroupBox1 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
 			this.ultraExpandableGroupBoxPanel1 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
 			this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
@@ -90,7 +89,7 @@ namespace DormeVan.WinCargo
 			this.UTEAgentTel = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTEAgentEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTEAgentMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.UCAgentPIC = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCAgentPIC = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
@@ -99,13 +98,13 @@ namespace DormeVan.WinCargo
 			this.UTEAgentFax = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.ultraLabel16 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel17 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCConsolCargo = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCConsolCargo = new LHHComLib.ComboBoxHz2Py();
 			this.GBConsolCargo = new Infragistics.Win.Misc.UltraExpandableGroupBox();
 			this.ultraExpandableGroupBoxPanel3 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
 			this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
 			this.UBSavePICConsolCargo = new Infragistics.Win.Misc.UltraButton();
 			this.UTEConsolCargoTel = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.UCConsolCargoPIC = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCConsolCargoPIC = new LHHComLib.ComboBoxHz2Py();
 			this.UTEConsolCargoEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTEConsolCargoMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
@@ -120,19 +119,19 @@ namespace DormeVan.WinCargo
 			this.UOSConsolType = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
 			this.groupBox12 = new System.Windows.Forms.GroupBox();
 			this.UOSPayMode = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
-			this.UCFinalDestination = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCFinalDestination = new LHHComLib.ComboBoxHz2Py();
 			this.UDTEUpdateTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-			this.UCUpdateID = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCUpdateID = new LHHComLib.ComboBoxHz2Py();
 			this.UTEReferenceNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.UTEVesselName = new PELNENOComLib.TextBox();
+			this.UTEVesselName = new LHHComLib.TextBox();
 			this.ultraLabel34 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCCargo = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCCargo = new LHHComLib.ComboBoxHz2Py();
 			this.ultraExpandableGroupBox2 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
 			this.ultraExpandableGroupBoxPanel2 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
 			this.ultraGroupBox3 = new Infragistics.Win.Misc.UltraGroupBox();
 			this.UBSavePICCargo = new Infragistics.Win.Misc.UltraButton();
 			this.UTECargoTel = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.UCCargoPIC = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCCargoPIC = new LHHComLib.ComboBoxHz2Py();
 			this.UTECargoEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTECargoMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.ultraLabel18 = new Infragistics.Win.Misc.UltraLabel();
@@ -145,7 +144,7 @@ namespace DormeVan.WinCargo
 			this.ultraLabel26 = new Infragistics.Win.Misc.UltraLabel();
 			this.UTEShippingLine = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.ulShippingLine = new Infragistics.Win.Misc.UltraLabel();
-			this.UCCarrier = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCCarrier = new LHHComLib.ComboBoxHz2Py();
 			this.UEGBCarrier = new Infragistics.Win.Misc.UltraExpandableGroupBox();
 			this.ultraExpandableGroupBoxPanel5 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
 			this.ultraGroupBox4 = new Infragistics.Win.Misc.UltraGroupBox();
@@ -153,7 +152,7 @@ namespace DormeVan.WinCargo
 			this.UTECarrierTel = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTECarrierEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTECarrierMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.UCCarrierPIC = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCCarrierPIC = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel27 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel28 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel30 = new Infragistics.Win.Misc.UltraLabel();
@@ -165,19 +164,19 @@ namespace DormeVan.WinCargo
 			this.groupBox10 = new System.Windows.Forms.GroupBox();
 			this.UDTECloseDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
 			this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCPOL = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCPOL = new LHHComLib.ComboBoxHz2Py();
 			this.UDTEETA = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
 			this.UDTEETD = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-			this.UCPOD = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCPOD = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
 			this.ULFinalDestination = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCBranch = new PELNENOComLib.ComboBoxHz2Py();
-			this.UCCreator = new PELNENOComLib.ComboBoxHz2Py();
-			this.UCPrincipal = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCBranch = new LHHComLib.ComboBoxHz2Py();
+			this.UCCreator = new LHHComLib.ComboBoxHz2Py();
+			this.UCPrincipal = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel32 = new Infragistics.Win.Misc.UltraLabel();
 			this.UDTEEntryDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
-			this.UCCoPrincipal = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCCoPrincipal = new LHHComLib.ComboBoxHz2Py();
 			this.groupBox28 = new System.Windows.Forms.GroupBox();
 			this.ultraLabel59 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel99 = new Infragistics.Win.Misc.UltraLabel();
@@ -192,19 +191,19 @@ namespace DormeVan.WinCargo
 			this.UBAddJobs = new Infragistics.Win.Misc.UltraButton();
 			this.UGConsolJob = new Infragistics.Win.UltraWinGrid.UltraGrid();
 			this.groupBox7 = new System.Windows.Forms.GroupBox();
-			this.UTEMeasurement = new PELNENOComLib.TextBox();
+			this.UTEMeasurement = new LHHComLib.TextBox();
 			this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
-			this.UTEGrossWeight = new PELNENOComLib.TextBox();
+			this.UTEGrossWeight = new LHHComLib.TextBox();
 			this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
-			this.UTEPieces = new PELNENOComLib.TextBox();
+			this.UTEPieces = new LHHComLib.TextBox();
 			this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCPackType = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCPackType = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCContainerSize = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCContainerSize = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
-			this.UTESealNum = new PELNENOComLib.TextBox();
+			this.UTESealNum = new LHHComLib.TextBox();
 			this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
-			this.UTEContainerNum = new PELNENOComLib.TextBox();
+			this.UTEContainerNum = new LHHComLib.TextBox();
 			this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
 			this.UTEGoodsDesc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTEShippingMark = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -215,7 +214,7 @@ namespace DormeVan.WinCargo
 			this.GBCustomsInfo = new System.Windows.Forms.GroupBox();
 			this.groupBox6 = new System.Windows.Forms.GroupBox();
 			this.UBCustom = new Infragistics.Win.Misc.UltraButton();
-			this.UCCustomsBroker = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCCustomsBroker = new LHHComLib.ComboBoxHz2Py();
 			this.ultraExpandableGroupBox7 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
 			this.ultraExpandableGroupBoxPanel7 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
 			this.ultraGroupBox5 = new Infragistics.Win.Misc.UltraGroupBox();
@@ -223,7 +222,7 @@ namespace DormeVan.WinCargo
 			this.UTECustomsBrokerTel = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTECustomsBrokerEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.UTECustomsBrokerMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.UCCustomsBrokerPIC = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCCustomsBrokerPIC = new LHHComLib.ComboBoxHz2Py();
 			this.ultraLabel35 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel42 = new Infragistics.Win.Misc.UltraLabel();
@@ -257,7 +256,7 @@ namespace DormeVan.WinCargo
 			this.ultraToolbarsManager1 = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
 			this.PNLGrossProfit = new System.Windows.Forms.Panel();
 			this.UTEProfit = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.UCProfitMoneyType = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCProfitMoneyType = new LHHComLib.ComboBoxHz2Py();
 			this.ULProfile = new Infragistics.Win.Misc.UltraLabel();
 			this.UCEIsDisplayPrice = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
 			this.UBFeeInput = new Infragistics.Win.Misc.UltraButton();
@@ -290,7 +289,7 @@ namespace DormeVan.WinCargo
 			this.UCEIsBooking = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
 			this.UCEIsAddInfo = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
 			this.ultraLabel36 = new Infragistics.Win.Misc.UltraLabel();
-			this.UCConsolStatus = new PELNENOComLib.ComboBoxHz2Py();
+			this.UCConsolStatus = new LHHComLib.ComboBoxHz2Py();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.UDTESettleFlagDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
 			this.UTESO = new Infragistics.Win.UltraWinEditors.UltraTextEditor();

@@ -5,7 +5,6 @@ namespace DormeVan.WinCargo
  using System.ComponentModel;
  using System.Windows.Forms;
  using WinMain;
- using SystemFrameworks.Common;
  using System.Web.Services.Protocols;
  using System.Runtime.Remoting;
  using Infragistics.Win.UltraWinGrid;

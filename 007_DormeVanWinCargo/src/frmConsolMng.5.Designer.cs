@@ -14,7 +14,7 @@ using DormeVan.WinSysMng;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmConsolMng : frmBaseMng
+	public partial class frmConsolMng : DormeVan.WinMain.frmBaseMng
 	{
 		private void InitializeComponentPart11()
 		{

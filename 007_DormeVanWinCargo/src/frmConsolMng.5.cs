@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinToolbars;
 using DormeVan.WinMain;
 using Infragistics.Win.Misc;
 
-using LHHComLib.Log;
-using LHHComLib.LHHException;
 using DormeVan.Common;
 
 namespace DormeVan.WinCargo

@@ -5,7 +5,7 @@ namespace DormeVan.WinCargo
     /// <summary>
     /// 订舱
     /// </summary>
-    public partial class frmConsolMng : frmBaseMng
+    public partial class frmConsolMng : DormeVan.WinMain.frmBaseMng
     {
                 /// <summary>
                 /// Receivable and payable grids use the same column set; change both together.

@@ -6,11 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using LibBase;
-using LibSystem;
-using LibDsSCWSTableAdapters;
-using LibGeneral;
-using LibLog;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
 

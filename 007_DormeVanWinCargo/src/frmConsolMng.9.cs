@@ -82,6 +82,7 @@ namespace DormeVan.WinCargo
 			}
 		}
 
+#if false
 		/// <summary>
 		/// Records a consol log row for a checkbox toggle, or cancels one. If an unsaved (Added)
 		/// row of the same log type already exists, the new toggle undoes it: that row is deleted
@@ -188,6 +189,137 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
+        /// <summary>
+        /// Records a status checkbox toggle as a ConsolLog row, or cancels an unsaved one. If an
+        /// Added row of this log type already exists, toggling back removes it instead of adding a
+        /// second row, so an on-off-on sequence before saving leaves at most one pending entry per
+        /// type.
+        /// </summary>
+        private void CheckChangeConsolLog(UltraCheckEditor UCE,string JobLogTypeID, System.Data.DataSet dsJobLog,string consolID)
+        {
+            try
+            {
+                string OperateContent = "";
+                // OperateContent stays empty when the log type is not found in the in-memory
+                // JobLogType table; the row is still added with an empty description.
+                DataRow[] drJobLogType = frmMain.memoryDB.Tables["JobLogType"].Select("JobLogTypeID='" + JobLogTypeID + "'");
+                if (drJobLogType.Length > 0)
+                {
+                    if (UCE.Checked)
+                    {
+                        OperateContent = GHelper.GetDBString(drJobLogType[0]["JobLogDoDesc"]);
+                    }
+                    else
+                    {
+                        OperateContent = GHelper.GetDBString(drJobLogType[0]["JobLogUnDoDesc"]);
+                    }
+                }
+
+                bool IsAdd = false;
+                // Only rows still in the Added state count as pending; rows loaded from the
+                // database are never deleted here, so an earlier saved history is kept.
+                foreach (System.Data.DataRow drJobLog in dsJobLog.Tables["ConsolLog"].Rows)
+                {
+                    if ((GHelper.GetDBString(drJobLog["JobLogTypeID"]) == JobLogTypeID) && (drJobLog.RowState == System.Data.DataRowState.Added))
+                    {
+                        // Delete on an Added row removes it from the table outright, which is why
+                        // the loop breaks right after and never continues enumerating the changed
+                        // collection.
+                        drJobLog.Delete();
+                        IsAdd = true;
+                        // Checking again after an unsaved uncheck: the uncheck branch below had
+                        // hidden the latest saved row of this type, so it is made public again.
+                        if (UCE.Checked) //勾选日志的话，上一个勾选的要变成true,（需要查询所有需要 Date最后的一个，否则会有bug）
+                        {
+                            // 1900-01-01 is the floor; a saved row with an OperateTime at or
+                            // before it is never picked. Example: saved rows at 10:00 and 14:30
+                            // give the 14:30 row.
+                            DateTime maxDate = new DateTime(1900, 1, 1, 0, 0, 0);
+                            System.Data.DataRow dr11 = null;
+                            foreach (System.Data.DataRow drJobLog1 in dsJobLog.Tables["ConsolLog"].Rows)
+                            {
+                                if ((GHelper.GetDBString(drJobLog1["JobLogTypeID"]) == JobLogTypeID) && (drJobLog1.RowState != System.Data.DataRowState.Added))
+                                {
+                                    // Convert.ToDateTime throws on DBNull, so every saved row of
+                                    // this type must carry an OperateTime.
+                                    DateTime dtOperateTime = System.Convert.ToDateTime(drJobLog1["OperateTime"]);
+                                    if (dtOperateTime > maxDate)
+                                    {
+                                        maxDate = dtOperateTime;
+                                        dr11 = drJobLog1;
+                                    }
+                                }
+                            }
+
+                            if (dr11 != null)
+                            {
+                                dr11["IsPublic"] = true;
+                            }
+                        }
+                        break;
+                    }
+                }
+
+                // No pending row to cancel, so a new log row is appended for this toggle.
+                if (!IsAdd)
+                {
+                    //自动生成的日志要设置 IsPublic flag
+                    DataRow dr = dsJobLog.Tables["ConsolLog"].NewRow();
+                    // The row is added to the table before its fields are set, so column
+                    // constraints on the table are checked against the filled row only when it is
+                    // later saved.
+                    dsJobLog.Tables["ConsolLog"].Rows.Add(dr);
+                    dr["ConsolID"] = consolID;
+                    dr["JobLogTypeID"] = JobLogTypeID;
+                    dr["OperateContent"] = OperateContent;
+                    dr["OperateID"] = frmMain.operatorID;
+                    dr["OperateTime"] = Helper.GetSysTime();
+                    // These three log types are always written as not public, whether checked or
+                    // unchecked, and they do not touch earlier rows.
+                    if (JobLogTypeID == "JLT008" || JobLogTypeID == "JLT009" || JobLogTypeID == "JLT007") //审批 锁分房
+                    {
+                        dr["IsPublic"] = false;
+                    }
+                    else if (!UCE.Checked) //非这2种类型的勾选的 一般都会在动态中显示
+                    {
+                        dr["IsPublic"] = false;
+
+                        //查询 Date最后的一个，否则会有bug
+                        DateTime maxDate = new DateTime(1900, 1, 1, 0, 0, 0);
+                        System.Data.DataRow dr1 = null;
+                        foreach (System.Data.DataRow drJobLog in dsJobLog.Tables["ConsolLog"].Rows)
+                        {
+                            if ((GHelper.GetDBString(drJobLog["JobLogTypeID"]) == JobLogTypeID) && (drJobLog.RowState != System.Data.DataRowState.Added))
+                            {
+                                DateTime dtOperateTime = System.Convert.ToDateTime(drJobLog["OperateTime"]); ;
+                                if (dtOperateTime > maxDate)
+                                {
+                                    maxDate = dtOperateTime;
+                                    dr1 = drJobLog;
+                                }
+                            }
+                        }
+                        if (dr1 != null)
+                        {
+                            dr1["IsPublic"] = false;
+                        }
+                    }
+                    else
+                    {
+                        // A plain check of any other type is shown publicly.
+                        dr["IsPublic"] = true;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+                // Rethrowing with "throw ex" resets the stack trace to this method, which matters
+                // when reading the reported text alongside the thrown exception.
+                throw ex;
+            }
+        }
 
         #region Booking
         private void UBAddJobs_Click(object sender, System.EventArgs e)

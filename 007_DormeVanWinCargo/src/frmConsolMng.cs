@@ -9,11 +9,6 @@ using Microsoft.Web.Services2;
 using Microsoft.Web.Services2.Security.Tokens;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using ActiveReports;
-using WinCRM.Base;
-using WinSysMng.Authorise;
-using WinSysMng.SyBase;
-using WinSysMng.SyDataService;
 using LHHComLib;
 using DormeVan.WinMain;
 

@@ -35,7 +35,7 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.Misc.UltraLabel ultraLabel20;
         private Infragistics.Win.Misc.UltraLabel ultraLabel23;
-        private PELNENOComLib.ComboBoxHz2Py UCTrucker;
+        private LHHComLib.ComboBoxHz2Py UCTrucker;
         public Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown UCDDTruckFee;
         private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox6;
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel6;
@@ -43,7 +43,7 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckTel;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckEmail;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETruckMobile;
-        public PELNENOComLib.ComboBoxHz2Py UCTruckPIC;
+        public LHHComLib.ComboBoxHz2Py UCTruckPIC;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
@@ -245,14 +245,14 @@ namespace DormeVan.WinCargo
             groupBox1 = new System.Windows.Forms.GroupBox();
             UTEPOD = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             ultraLabel22 = new Infragistics.Win.Misc.UltraLabel();
-            UCTrucker = new PELNENOComLib.ComboBoxHz2Py();
+            UCTrucker = new LHHComLib.ComboBoxHz2Py();
             ultraExpandableGroupBox6 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
             ultraExpandableGroupBoxPanel6 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
             ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
             UTETruckTel = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             UTETruckEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             UTETruckMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            UCTruckPIC = new PELNENOComLib.ComboBoxHz2Py();
+            UCTruckPIC = new LHHComLib.ComboBoxHz2Py();
             ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();

@@ -7,7 +7,7 @@ using DormeVan.WinCargo;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmConsolMng : WinMain.frmBaseMng
+    public partial class frmConsolMng : DormeVan.WinMain.frmBaseMng
     {
         /// <summary>
         /// Copies the first row of the Consol table into the form controls. The table must hold at

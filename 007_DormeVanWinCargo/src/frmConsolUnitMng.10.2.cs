@@ -21,7 +21,7 @@ using DormeVan.WinSysMng;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmConsolUnitMng : frmBaseMng
+    public partial class frmConsolUnitMng : DormeVan.WinMain.frmBaseMng
     {
         private void LoadUGJobTruck()
         {

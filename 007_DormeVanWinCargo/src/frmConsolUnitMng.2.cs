@@ -7,8 +7,6 @@ using System.Drawing.Imaging;
 using System.Xml.XPath;
 using Infragistics.Excel;
 using Infragistics.Win;
-using ActiveReports;
-using SystemFrameworks;
 using System.Drawing.Drawing2D;
 using Infragistics.Win.UltraWinEditors;
 using System.Text;

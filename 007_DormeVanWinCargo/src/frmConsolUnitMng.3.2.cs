@@ -5,7 +5,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using LHHComLib.LoginCommon;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -13,12 +12,6 @@ using Infragistics.Win.UltraWinEditors;
 using DormeVan.Common;
 using DormeVan.WinMain;
 using DormeVan.WinCargo;
-using DormeVan.WinCargo.EvreRix.Web.Base_Consol;
-using ConsolRep =DormeVan.WinCargo.ReportLib.Consol;
-using CRM_JobRep=DormeVan.WinCargo.ReportLib.CRM_Job;
-using SysFee_JobRep=DormeVan.WinCargo.ReportLib.SysFee_Job;
-using Oversea_JobRep=DormeVan.WinCargo.ReportLib.Oversea_Job;
-using Customer_JobRep=DormeVan.WinCargo.ReportLib.Customer_Job;
 
 namespace DormeVan.WinCargo
 {

@@ -4,12 +4,6 @@ using System.Data;
 using System.Drawing;
 
 using System.Windows.Forms;
-using Common;
-using DormeVan.SystemFrameworks.WebService;
-using DormeVan.SystemFrameworks.Controls;
-using DormeVan.WinCargo.Common;
-using DormeVan.SystemFrameworks.Common;
-using DormeVan.SystemFrameworks.Utilities;
 
 namespace DormeVan.WinCargo
 {

@@ -9,7 +9,7 @@ using DormeVan.WinSysMng;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmConsolUnitMng : frmBaseMng
+    public partial class frmConsolUnitMng : DormeVan.WinMain.frmBaseMng
     {
         /// <summary>
         /// Builds the shipper picker keyed by CoagentID, showing only CoagentShort and

@@ -1,7 +1,7 @@
 using DormeVan.WinMain;
 namespace DormeVan.WinCargo 
 {
-    public partial class frmConsolUnitMng : frmBaseMng
+    public partial class frmConsolUnitMng : DormeVan.WinMain.frmBaseMng
     {
         #region Windows Form Designer generated code
         private void InitializeComponentPart8()

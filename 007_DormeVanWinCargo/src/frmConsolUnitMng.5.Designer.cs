@@ -21,7 +21,7 @@ namespace DormeVan.WinCargo
     /// <summary>
 	/// frmConsolUnitMng 的摘要描述。
 	/// </summary>
-	public partial class frmConsolUnitMng : frmBaseMng
+	public partial class frmConsolUnitMng : DormeVan.WinMain.frmBaseMng
 	{
         #region InitializeComponent
 

@@ -14,7 +14,6 @@ using DataDynamics.ActiveReports.Document;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
 using DormeVan.WinCRM;
-using DormeVan.SvcCommon;
 
 #endregion
 namespace DormeVan.WinCargo

@@ -22,7 +22,7 @@ using C1.Win.C1Sizer;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmConsolUnitMng : frmBaseMng
+    public partial class frmConsolUnitMng : DormeVan.WinMain.frmBaseMng
     {
         #region 异常区域
         /// <summary>
@@ -203,10 +203,26 @@ namespace DormeVan.WinCargo
                 UOSDoValueChanged();
         }
 
+#if false
         private void UOSJobMode_ValueChanged(object sender, EventArgs e)
         {
             if (!isLoading)
                 UOSDoValueChanged();
+        }
+#endif
+        //操作模式变化事件
+        private void UOSJobMode_ValueChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                if (!isLoading) //指示窗口是否正在加载数据
+                    UOSDoValueChanged();
+            }
+            catch (Exception err)
+            {
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + err.ToString());
+                throw err;
+            }
         }
 
         private void UOSJobSource_ValueChanged(object sender, EventArgs e)

@@ -5,19 +5,8 @@ using System.Windows.Forms;
 using System.Text;
 using DormeVan.WinMain;
 using DormeVan.Common;
-using DormeVan.Common.Securities;
 using DormeVan.WinSysMng;
-using DormeVan.LHHComLib;
-using DormeVan.Proxy;
-using DormeVan.Proxy.JobService21;
-using DormeVan.Proxy.SecurityService21;
-using DormeVan.Proxy.BookingService21;
-using DormeVan.Proxy.CoagentService21;
-using DormeVan.Proxy.JobBalanceService21;
-using DormeVan.Proxy.ConsolBalanceService21;
-using DormeVan.Proxy.SecurityService21;
 
-using ActiveReports;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -25,7 +14,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;
-using DormeVan.WinCrm;
 
 
 namespace DormeVan.WinCargo

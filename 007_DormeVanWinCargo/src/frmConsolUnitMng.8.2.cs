@@ -5,7 +5,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmConsolUnitMng : frmBaseMng
+	public partial class frmConsolUnitMng : DormeVan.WinMain.frmBaseMng
 	{	
 		private void UDTEReturnDocDate_Leave(object sender, System.EventArgs e)
 		{

@@ -11,6 +11,7 @@ namespace DormeVan.WinCargo
 {
     public partial class frmConsolUnitMng
     {
+#if false
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  
         // Do not modify it using the code editor.
@@ -32,6 +33,7 @@ namespace DormeVan.WinCargo
             InitializeComponentPart14();
             InitializeComponentPart15();
         }
+#endif
 
         private void InitializeComponentPart15()
         {

@@ -12,15 +12,11 @@ using System.Data;
 using System.Data.OleDb;
 using Infragistics.Shared;
 using DormeVan.Common;
-using DormeVan.Control;
-using DormeVan.SystemFramework;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
 using System.IO;
 using System.Text;
 using System.Drawing.Imaging;
-using WS = DormeVan.WebService.WebServiceWin;
-using CNT = DormeVan.Service.DBConnect;
 
 namespace DormeVan.WinCargo
 {

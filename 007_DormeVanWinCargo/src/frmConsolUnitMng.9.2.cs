@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Logi.DBUtility;
 using DormeVan.WinMain;
 using DormeVan;
 using DormeVan.SystemFrameworks;

@@ -8,7 +8,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmCustomInfoInput : frmBaseMng
+	public partial class frmCustomInfoInput : DormeVan.WinMain.frmBaseMng
 	{
 		/// <summary>
 		/// Both UCCustomer bands show only CoagentShort and CoagentNameCN; every other column is

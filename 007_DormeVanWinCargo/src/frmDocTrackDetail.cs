@@ -3,7 +3,7 @@ using System.Data;
 using DormeVan.WinMain;
 using DormeVan.Common;
 using DormeVan.Common.Data;
-using PELNENOComLib;
+using LHHComLib;
 
 namespace DormeVan.WinCargo
 {
@@ -262,7 +262,7 @@ namespace DormeVan.WinCargo
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel74 = new Infragistics.Win.Misc.UltraLabel();
-            this.UCJobDocType = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCJobDocType = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel41 = new Infragistics.Win.Misc.UltraLabel();
             this.UTEJobID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -271,17 +271,17 @@ namespace DormeVan.WinCargo
             this.UBSave = new Infragistics.Win.Misc.UltraButton();
             this.c1SizerLight1 = new C1.Win.C1Sizer.C1SizerLight(this.components);
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.UCBranch = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCBranch = new LHHComLib.ComboBoxHz2Py();
             this.UDTECreateTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
             this.UDTEUpdateTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
             this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
-            this.UCUpdater = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCUpdater = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
-            this.UCCreator = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCCreator = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel98 = new Infragistics.Win.Misc.UltraLabel();
             this.ULBranch = new Infragistics.Win.Misc.UltraLabel();
-            this.UCCoagent = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCCoagent = new LHHComLib.ComboBoxHz2Py();
             this.UBCoagentAdd = new Infragistics.Win.Misc.UltraButton();
             this.groupBox18.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UTEBackToCustHandler)).BeginInit();

@@ -11,7 +11,7 @@ namespace DormeVan.WinCargo
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class frmFileAddInfo : frmBaseMng
+    public partial class frmFileAddInfo : DormeVan.WinMain.frmBaseMng
     {
         #region Private Methods
 
@@ -1454,16 +1454,6 @@ namespace DormeVan.WinCargo
         #endregion Private Methods
 
         #region Private Fields
-
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel17;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel28;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager UTM;
-        private Infragistics.Win.Misc.UltraDropDownButton UDDBPrint;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Top;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Bottom;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Left;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _frmBaseMng_Toolbars_Dock_Area_Right;
         #endregion Private Fields
     }
 }

@@ -1,17 +1,11 @@
 using System.Windows.Forms;
 using System.Data;
-using LHHComLib.BaseFunc;
 using Infragistics.Excel;
 using Infragistics.Win;
 using DormeVan.WinMain;
-using ActiveReports;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Shared;
-using DormeVan.WebFrameWork;
-using DormeVan.WinCargo.File;
 using DormeVan.WinSysMng;
-using DormeVan.WinCommon;
-using DormeVan.WinMain._3rdClient;
 namespace DormeVan.WinCargo
 {
 	/// <summary>

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using WinSysMng;
 namespace DormeVan.WinCargo
 {
 	public partial class frmFileAddInfoConsol : DormeVan.WinMain.frmBaseMng

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms; 
 using System.Data;    
 using DormeVan.WinMain;
-using DormeVan.LHHComLib;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;

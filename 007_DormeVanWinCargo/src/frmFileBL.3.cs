@@ -8,7 +8,6 @@ using System.IO;
 using System.Data;
 
 using DormeVan.Common;
-using DormeVan.WinMain.Controls.Resources;
 using DormeVan.WinMain;
 
 using C1.Win.C1Sizer;
@@ -19,7 +18,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmFileBL : WinMain.frmBaseMng
+	public partial class frmFileBL : DormeVan.WinMain.frmBaseMng
 	{
 		private void SetDefaultValue()
 		{

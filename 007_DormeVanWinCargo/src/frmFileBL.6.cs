@@ -11,7 +11,6 @@ using DataDynamics.ActiveReports;
 
 using DormeVan.Common;
 
-using Logi.Comm;
 
 namespace DormeVan.WinCargo
 {

@@ -10,7 +10,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmFileBL  : frmBaseMng
+	public partial class frmFileBL  : DormeVan.WinMain.frmBaseMng
 	{
 
 

@@ -17,7 +17,7 @@ namespace DormeVan.WinCargo
 	public partial class frmFileBLAir : DormeVan.WinMain.frmBaseMng 
 	{
 		#region 业务事件处理
-
+#if false
 		private void UBClose_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -47,6 +47,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UDDBPrint_Click(object sender,System.EventArgs e)
 		{

@@ -3,13 +3,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.Windows.Forms;
 using System.Data;
-using Mapping;
-using PModule;
 using DormeVan.WinMain;
 using DormeVan.Common;
 using System.Drawing.Printing;
 using Infragistics.Win.UltraWinGrid;
-using DormeVan.CommonClass;
 
 namespace DormeVan.WinCargo
 {

@@ -6,11 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 
-using DormeVan.Common.Business;
 using DormeVan.Common.Data;
-using DormeVan.Common.Exceptions;
-using DormeVan.Common.ServiceProxy;
-using DormeVan.Common.ServiceProxy.Cargo;
 using DormeVan.WinMain;
 
 using Infragistics.Excel;

@@ -13,7 +13,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmFileBLConsol : frmBaseMng
+	public partial class frmFileBLConsol : DormeVan.WinMain.frmBaseMng
 	{
 		private void UTM_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
 		{

@@ -6,22 +6,17 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinToolbars;
-using ActiveReports;
 
 using DormeVan.WinMain;
-using WinSysMng;
 using LHHComLib;
 using DormeVan.SystemFrameworks;
-using WinCRM;
-using DormeVan.WinCargo.Attachment;
 using System.ComponentModel;
-using DormeVan.WinCargo.Parameter;
 
 
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmFileBLConsol : frmBaseMng
+    public partial class frmFileBLConsol : DormeVan.WinMain.frmBaseMng
     {
         private System.ComponentModel.IContainer components;
         /// <summary>

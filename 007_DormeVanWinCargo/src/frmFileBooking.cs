@@ -991,6 +991,7 @@ namespace DormeVan.WinCargo
         }
         #endregion
 
+#if false
 		private void frmFileBooking_Load(object sender, System.EventArgs e)
 		{
 			// isLoading stays true while the controls are filled, so handlers in the base form can
@@ -1000,6 +1001,82 @@ namespace DormeVan.WinCargo
 			InitControl();
 			SetDefaultValue();
 			this.isLoading = false;
+		}
+#endif
+		private void frmFileBooking_Load(object sender, System.EventArgs e)
+		{
+			// isLoading stays true while the fields are filled, so handlers that check it can
+			// ignore the programmatic text changes. An exception in InitControl or SetDefaultValue
+			// leaves it set to true.
+			isLoading = true;
+
+			// InitControl must run before SetDefaultValue because it assigns dsJob and dsJobGoods
+			// from parm1/parm2, and BuildFileData later depends on them.
+			InitControl();
+			SetDefaultValue();
+
+            //2013-12-9 ReadOnly
+            if (CheckIDIsReadOnly("FileBooking"))
+            {
+                // 不能编辑
+                ((Control)this.UTEShipper).Enabled = false;
+                ((Control)this.UTEConsignee).Enabled = false;
+                ((Control)this.UTENotifyParty).Enabled = false;
+                ((Control)this.UTEPOL).Enabled = false;
+                ((Control)this.UTEPOD).Enabled = false;
+
+                ((Control)this.UTEDeliveryPlace).Enabled = false;
+                ((Control)this.UTEShippingMark).Enabled = false;
+                ((Control)this.UTEGoodsDesc).Enabled = false;
+                ((Control)this.UTEPieces).Enabled = false;
+                ((Control)this.UTEGoodsWeight).Enabled = false;
+
+                ((Control)this.UTEMeasurement).Enabled = false;
+                ((Control)this.UTETotal).Enabled = false;
+                ((Control)this.UTEFreightToBe).Enabled = false;
+                ((Control)this.UTEPaymentAt).Enabled = false;
+                ((Control)this.UTEFreightRate).Enabled = false;
+
+                ((Control)this.UTECustomItem1).Enabled = false;
+                ((Control)this.UTECustomItem2).Enabled = false;
+                ((Control)this.UTECustomItem3).Enabled = false;
+                ((Control)this.UTECustomItem4).Enabled = false;
+                ((Control)this.UTECustomItem5).Enabled = false;
+
+                ((Control)this.UTERemark).Enabled = false;
+                ((Control)this.UTEBLNumber).Enabled = false;
+            }
+            else
+            {
+                ((Control)this.UTEShipper).Enabled = true;
+                ((Control)this.UTEConsignee).Enabled = true;
+                ((Control)this.UTENotifyParty).Enabled = true;
+                ((Control)this.UTEPOL).Enabled = true;
+                ((Control)this.UTEPOD).Enabled = true;
+
+                ((Control)this.UTEDeliveryPlace).Enabled = true;
+                ((Control)this.UTEShippingMark).Enabled = true;
+                ((Control)this.UTEGoodsDesc).Enabled = true;
+                ((Control)this.UTEPieces).Enabled = true;
+                ((Control)this.UTEGoodsWeight).Enabled = true;
+
+                ((Control)this.UTEMeasurement).Enabled = true;
+                ((Control)this.UTETotal).Enabled = true;
+                ((Control)this.UTEFreightToBe).Enabled = true;
+                ((Control)this.UTEPaymentAt).Enabled = true;
+                ((Control)this.UTEFreightRate).Enabled = true;
+
+                ((Control)this.UTECustomItem1).Enabled = true;
+                ((Control)this.UTECustomItem2).Enabled = true;
+                ((Control)this.UTECustomItem3).Enabled = true;
+                ((Control)this.UTECustomItem4).Enabled = true;
+                ((Control)this.UTECustomItem5).Enabled = true;
+
+                ((Control)this.UTERemark).Enabled = true;
+                ((Control)this.UTEBLNumber).Enabled = true;
+            }
+
+            isLoading = false;
 		}
 
 		private void InitControl()

@@ -8,6 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinEditors;
 
 using DormeVan.Common;
 using DormeVan.Common.Data;

@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PELNENOComLib.DataTableHelp;
-using PELNENOComLib.DevInfragistics;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using DormeVan.WinMenu;
 using DormeVan.WinSysMng;
 using Infragistics.Win.UltraWinEditors;
-using DormeVan.WinCommon;
 
 namespace DormeVan.WinCargo
 {
@@ -259,7 +255,7 @@ namespace DormeVan.WinCargo
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.UCTrucker = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCTrucker = new LHHComLib.ComboBoxHz2Py();
             this.ultraExpandableGroupBox6 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
             this.ultraExpandableGroupBoxPanel6 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
             this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
@@ -267,7 +263,7 @@ namespace DormeVan.WinCargo
             this.UTETruckTel = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.UTETruckEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.UTETruckMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.UCTruckPIC = new PELNENOComLib.ComboBoxHz2Py();
+            this.UCTruckPIC = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel33 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel34 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel35 = new Infragistics.Win.Misc.UltraLabel();

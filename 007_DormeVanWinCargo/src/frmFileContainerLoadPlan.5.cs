@@ -9,22 +9,14 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
-using LogisticsManagement.Columns;
-using LHBaseForm;
-using PELNENOCommon;
-using PELNENOComLib;
-using LiveObjectService=PELNENOComLib.LiveObjectService2;
-using LHHUIData.JobManage;
-using LogiSVR3;
 using DormeVan.WinMain;
-using ProcUltraGrid;
 
 namespace DormeVan.WinCargo
 {
 	/// <summary>
 	/// 装箱工作单
 	/// </summary>
-	public partial class frmFileContainerLoadPlan : frmBasePrint
+	public partial class frmFileContainerLoadPlan : DormeVan.WinMain.frmBasePrint
 	{
 		private Infragistics.Win.Misc.UltraLabel ultraLabel20;
 		private System.Windows.Forms.GroupBox groupBox1;
@@ -140,7 +132,7 @@ namespace DormeVan.WinCargo
 		/// Public, unlike most controls here, so code outside the form can read or set the trucker
 		/// selection directly.
 		/// </summary>
-		public PELNENOComLib.ComboBoxHz2Py UCTrucker;
+		public LHHComLib.ComboBoxHz2Py UCTrucker;
 		private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox6;
 		private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel6;
 		private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
@@ -152,7 +144,7 @@ namespace DormeVan.WinCargo
 		/// Public for the same reason as UCTrucker, so outside code can reach the contact person
 		/// selection.
 		/// </summary>
-		public PELNENOComLib.ComboBoxHz2Py UCTruckPIC;
+		public LHHComLib.ComboBoxHz2Py UCTruckPIC;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel33;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel34;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel35;

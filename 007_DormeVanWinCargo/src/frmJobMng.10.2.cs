@@ -10,7 +10,7 @@ using DormeVan.WinMain;
 using DormeVan.Common;
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : frmBaseMng
+    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
         /// <summary>
         /// Handles every checklist tick box; the control's Name is the JobCheckListID, and it also
@@ -167,11 +167,7 @@ namespace DormeVan.WinCargo
                 }
             }
         }
-
-
-       
-
-        
+#if false
         /// <summary>
         /// The customs, truck and job mode handlers do the same thing: when not loading, they
         /// refresh dependent controls and then the checklist. This runs in that order, so the
@@ -184,9 +180,12 @@ namespace DormeVan.WinCargo
                 HelperCargo.SetJobCheckLists(this);
             }
         }
+#endif
+
+
+       
 
         
-
         private void UOSTruckMode_ValueChanged(object sender, EventArgs e)
         {
             if (!this.isLoading)

@@ -17,7 +17,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// Summary description for frmJobMng.
 	/// </summary>
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
         //是否是报关生成费用账单
         public bool IsFeeAccountNotice = false;
@@ -58,6 +58,7 @@ namespace DormeVan.WinCargo
 		#endregion
 
 		#region 关闭窗口
+#if false
 		private void UBClose_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -92,6 +93,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 		#endregion
 
 		#region 复制ShipperInfo
@@ -179,6 +181,7 @@ namespace DormeVan.WinCargo
 		#endregion
 
 		#region 制Booking
+#if false
 		private void UBBooking_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -279,9 +282,11 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 		#endregion
 
 		#region 制作确认单信息
+#if false
 		private void UBBookingConfirmation_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -331,6 +336,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 		#endregion
 
 		#region 制作其它
@@ -348,6 +354,7 @@ namespace DormeVan.WinCargo
 		#endregion
 	
 		#region 制作提单信息
+#if false
 		private void UBBLNew_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -379,9 +386,11 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 		#endregion
 
 		#region 修改提单信息
+#if false
 		private void UBBLModify_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -398,6 +407,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 		#endregion
 
 	}

@@ -10,7 +10,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
 
 		/// <summary>
@@ -121,7 +121,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}		
 		}
-
+#if false
 		private void UCAgentPIC_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
@@ -153,6 +153,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}				
 		}
+#endif
 
 		private void UCShipperPIC_ValueChanged(object sender, System.EventArgs e)
 		{
@@ -281,7 +282,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}		
 		}
-
+#if false
 		private void UCCustomsBrokerPIC_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
@@ -398,6 +399,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}		
 		}
+#endif
 
 		/// <summary>
 		/// Same lazy, load-once contact list as for the customer, but keyed on the agent selection.
@@ -546,7 +548,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}				
 		}
-
+#if false
 		/// <summary>
 		/// Same lazy, load-once contact list, keyed on the carrier selection.
 		/// </summary>
@@ -583,5 +585,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}					
 		}
+#endif
+
 	}
 }

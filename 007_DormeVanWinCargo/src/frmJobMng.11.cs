@@ -21,6 +21,7 @@ namespace DormeVan.WinCargo
 {
     public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
+
         /// <summary>
         /// 提单制作
         /// </summary>
@@ -152,6 +153,7 @@ namespace DormeVan.WinCargo
                 FileBL("AddCarrier", "N");
             }
         }
+
         /// <summary>
         /// 添加双份单
         /// </summary>
@@ -406,6 +408,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+
         /// <summary>
         /// 装货通知
         /// </summary>
@@ -590,6 +593,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+
         /// <summary>
         /// 到港通知
         /// </summary>

@@ -13,11 +13,10 @@ using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
 using DormeVan.WinMain;
 using DormeVan.Common;
-using WinCRM;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : WinMain.frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
 		private void UCCustomsBrokerPIC_BeforeDropDown(object sender, CancelEventArgs e)
 		{
@@ -138,11 +137,12 @@ namespace DormeVan.WinCargo
 				this.UCCarrierPIC,this.UTECarrierEmail,this.UTECarrierFax,this.UTECarrierMobile
 				,this.UTECarrierMsn,this.UTECarrierTel,this.UCCarrier);		
 		}
-
+#if false
 		private void UCCustomer_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
 		{
 			HelperCargo.DoCoagentNotExist(this.UCCustomer.Text,"Customer",this);
 		}
+#endif
 
 		private void UCShipper_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
 		{
@@ -322,12 +322,13 @@ namespace DormeVan.WinCargo
 				throw ec;
 			}
 		}
-
+#if false
 		private void frmJobMng_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// Unhooks the memory-database handler so the closed form no longer receives refreshes.
 			frmMain.omdb.MemoryDBChanged-=new OMemoryDB.MemoryDBDelegate(omdb_MemoryDBChanged);
 		}
+#endif
 
 		private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
 		{
@@ -373,7 +374,7 @@ namespace DormeVan.WinCargo
 				throw ec;
 			}
 		}
-
+#if false
 		private void omdb_MemoryDBChanged(string tableName)
 		{
 			// Rebinds only the lists that depend on the changed cached table. Other table names
@@ -391,6 +392,7 @@ namespace DormeVan.WinCargo
 					break;
 			}
 		}
+#endif
 
 		private void UCTransitItem_ItemNotInList(object sender, ValidationErrorEventArgs e)
 		{
@@ -431,7 +433,7 @@ namespace DormeVan.WinCargo
 		{
 			HelperCargo.DoUCItemNotInList(this.UCJobStatus);
 		}
-
+#if false
 		private void UBEmailJobLog_Click(object sender, EventArgs e)
 		{
 			try
@@ -510,6 +512,7 @@ namespace DormeVan.WinCargo
 				throw ec;
 			}
 		}
+#endif
 
 		private void UBFeeInput_Click(object sender, EventArgs e)
 		{

@@ -97,7 +97,7 @@ namespace DormeVan.WinCargo
                 throw ex;               
             }
         }
-
+#if false
         private void UDDBBalance_Click(object sender, System.EventArgs e)
         {
             try
@@ -213,9 +213,10 @@ namespace DormeVan.WinCargo
                 throw ex;               
             }
         }
+#endif
 
         #region 正本文件操作
-
+#if false
         private void UBOfficialFileNew_Click(object sender, System.EventArgs e)
         {
             try
@@ -242,6 +243,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         private void UBOfficialFileDelete_Click(object sender, System.EventArgs e)
         {
@@ -309,7 +311,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         private void UBOfficialFileDownload_Click(object sender, System.EventArgs e)
         {
             try
@@ -355,6 +357,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         private void UBOpenFile_Click(object sender, System.EventArgs e)
         {
@@ -417,7 +420,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         private void UDDBGoodsBatchAdd_Click(object sender, System.EventArgs e)
         {
             try
@@ -474,6 +477,7 @@ namespace DormeVan.WinCargo
                 throw ex;                
             }
         }
+#endif
 
         private void ultraToolbarsManager1_BeforeToolActivate(object sender, Infragistics.Win.UltraWinToolbars.CancelableToolEventArgs e)
         {
@@ -512,7 +516,7 @@ namespace DormeVan.WinCargo
         #endregion
 
         #region 派车
-
+#if false
         private void UBDispatchNew_Click(object sender, System.EventArgs e)
         {
             try
@@ -563,6 +567,7 @@ namespace DormeVan.WinCargo
                 throw ex;                
             }
         }
+#endif
 
         #endregion
     }

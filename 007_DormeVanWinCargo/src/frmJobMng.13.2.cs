@@ -17,7 +17,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// Summary description for frmJobMng.
 	/// </summary>
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
 		#region    /*--所有引用到的控件--*/
 
@@ -268,7 +268,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		private bool CheckCloseJob()
 		{
 			//单据原来是结单状态则不作除再次保存外的控制,临时单则不用控制
@@ -312,6 +312,8 @@ namespace DormeVan.WinCargo
 			}
 			return true;
 		}
+#endif
+
 		private void ULSourceID_Click(object sender, EventArgs e)
 		{
 			try
@@ -340,7 +342,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		private void UBRefresh_Click(object sender, EventArgs e)
 		{
 			try
@@ -410,6 +412,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UTESO_Leave(object sender, EventArgs e)
 		{
@@ -444,7 +447,7 @@ namespace DormeVan.WinCargo
 				InvoiceNewBatch(GHelper.GetDBBool(frm.UCEIsCommisionAlone.Checked), false);
 			}
 		}
-
+#if false
 		private void InvoiceNewBatch(bool isCommisionAlone, bool isSilenceMode)
 		{
 			
@@ -528,6 +531,7 @@ namespace DormeVan.WinCargo
 			}
 
 		}
+#endif
 
 		private void ShowTips(string msg)
 		{
@@ -541,7 +545,7 @@ namespace DormeVan.WinCargo
 				this.ULTips.Text = msg;
 			}
 		}
-
+#if false
 		private void UCAgent_Leave(object sender, EventArgs e)
 		{
 			try
@@ -588,6 +592,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UCEDisplayAccountDisabled_CheckedChanged(object sender, System.EventArgs e)
 		{

@@ -14,7 +14,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : frmBaseMng
+    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
         public bool IsFeeDirectModify;
 
@@ -235,7 +235,7 @@ namespace DormeVan.WinCargo
                 throw (ex);
             }
         }
-
+#if false
         private void UBDispatchDisable_Click(object sender, EventArgs e)
         {
             try
@@ -353,6 +353,7 @@ namespace DormeVan.WinCargo
                 throw (ex);
             }
         }
+#endif
 
         private void UGFeeIncome_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
@@ -472,7 +473,7 @@ namespace DormeVan.WinCargo
                 throw (ex);
             }
         }
-
+#if false
         private void UGFeePayout_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
         {
             try
@@ -537,6 +538,7 @@ namespace DormeVan.WinCargo
                 throw (ex);
             }
         }
+#endif
 
         private void UGFeeIncome_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
@@ -613,7 +615,7 @@ namespace DormeVan.WinCargo
                 throw (ex);
             }
         }
-
+#if false
         private void UGFeePayout_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
             try
@@ -688,5 +690,7 @@ namespace DormeVan.WinCargo
                 throw (ex);
             }
         }
+#endif
+
     }
 }

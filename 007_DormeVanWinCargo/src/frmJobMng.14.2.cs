@@ -9,9 +9,6 @@ using Infragistics.Win;
 using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
-using DormeVan.WinMain.WSSystemManage;
-using WSSysMngTypes = DormeVan.WinMain.WSSystemManage;
-using WSCargoTypes = DormeVan.WinMain.WSCargoData;
 
 namespace DormeVan.WinCargo
 {

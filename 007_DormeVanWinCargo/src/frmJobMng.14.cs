@@ -9,7 +9,6 @@ using DormeVan.WinMain;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Shared.Serialization;
 #endregion
 
 namespace DormeVan.WinCargo
@@ -17,9 +16,10 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// frmJob.
 	/// </summary>
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
 		#region Event Handlers
+#if false
         private void UCCustomsBroker_ValueChanged(object sender, System.EventArgs e)
         {
             try
@@ -134,6 +134,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+
 		private void UCCustomerPIC_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
@@ -168,6 +169,7 @@ namespace DormeVan.WinCargo
 				throw err;
 			}
 		}
+#endif
 
 		private void UCAgentPIC_ValueChanged(object sender, System.EventArgs e)
 		{
@@ -202,7 +204,7 @@ namespace DormeVan.WinCargo
 				throw err;
 			}
 		}
-
+#if false
 		private void UCShipperPIC_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
@@ -266,6 +268,7 @@ namespace DormeVan.WinCargo
 				throw err;
 			}
 		}
+
 		private void UCCargoPIC_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
@@ -297,6 +300,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
 		}
+
         private void UCCarrierPIC_ValueChanged(object sender, System.EventArgs e)
         {
             try
@@ -328,6 +332,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+#endif
 
         private void UCCustomsBrokerPIC_ValueChanged(object sender, System.EventArgs e)
         {
@@ -439,6 +444,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+#if false
         private void UCAgentPIC_BeforeDropDown(object sender, CancelEventArgs e)
         {
             try
@@ -470,6 +476,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+
         private void UCShipperPIC_BeforeDropDown(object sender, CancelEventArgs e)
         {
             try
@@ -499,6 +506,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+
         private void UCConsigneePIC_BeforeDropDown(object sender, CancelEventArgs e)
         {
             try
@@ -528,6 +536,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+
         private void UCCargoPIC_BeforeDropDown(object sender, CancelEventArgs e)
         {
             try
@@ -557,6 +566,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+#endif
 		#endregion
 
 	}

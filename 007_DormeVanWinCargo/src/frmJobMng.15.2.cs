@@ -246,7 +246,7 @@ namespace DormeVan.WinCargo
                 throw exc;
             }
         }
-
+#if false
         /// <summary>
         /// Opens the editor matching the double-clicked job document, using the same handler as
         /// that document's own button.
@@ -330,6 +330,7 @@ namespace DormeVan.WinCargo
                 throw exc;
             }
         }
+#endif
 
         /// <summary>
         /// Gives the agent account dialog the job and goods datasets themselves, so any edits it
@@ -350,10 +351,12 @@ namespace DormeVan.WinCargo
                 throw exc;
             }
         }
-
+#if false
         private void UBInvoiceNewBatch1_Click(object sender, System.EventArgs e)
         {
             UBInvoiceNewBatch_Click(null, null);
         }
+#endif
+
 	}
 }

@@ -13,7 +13,6 @@ namespace DormeVan.WinCargo
     /// </summary>
     public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
-        private bool IsEmail;
         private bool IsPreview;
 
         private bool IsUDTELeaving;
@@ -52,8 +51,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
-
-
+#if false
         private void UCCustomsBrokerPIC_BeforeDropDown(System.Object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
@@ -119,7 +117,6 @@ namespace DormeVan.WinCargo
             HelperCargo.SavePIC(UCCustomsBrokerPIC, UTECustomsBrokerEmail, UTECustomsBrokerFax, UTECustomsBrokerMobile, UTECustomsBrokerMsn, UTECustomsBrokerTel, UCCustomsBroker);
         }
 
-
         private void UBSavePICWarehouse_Click(object sender, System.EventArgs e)
         {
             HelperCargo.SavePIC(UCWarehousePIC, UTEWarehouseEmail, UTEWarehouseFax, UTEWarehouseMobile, UTEWarehouseMsn, UTEWarehouseTel, UCWarehouse);
@@ -154,6 +151,8 @@ namespace DormeVan.WinCargo
         {
             HelperCargo.SavePIC(UCCarrierPIC, UTECarrierEmail, UTECarrierFax, UTECarrierMobile, UTECarrierMsn, UTECarrierTel, UCCarrier);
         }
+#endif
+
 
         private void UCCustomer_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
@@ -161,7 +160,7 @@ namespace DormeVan.WinCargo
             // not yet in the party list.
             HelperCargo.DoCoagentNotExist(UCCustomer.Text, "Customer", this);
         }
-
+#if false
         private void UCShipper_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
             HelperCargo.DoCoagentNotExist(UCShipper.Text, "Shipper", this);
@@ -181,7 +180,6 @@ namespace DormeVan.WinCargo
         {
             HelperCargo.DoCoagentNotExist(UCCarrier.Text, "Carrier", this);
         }
-
 
         private void UCCustomsBroker_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
@@ -304,8 +302,6 @@ namespace DormeVan.WinCargo
             }
         }
 
-
-
         private void UCBranch_ValueChanged(object sender, System.EventArgs e)
         {
             try
@@ -336,6 +332,7 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+#endif
 
         private void frmJobMng_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -343,8 +340,7 @@ namespace DormeVan.WinCargo
             // receive omdb_MemoryDBChanged and rebind controls that have been disposed.
             frmMain.omdb.MemoryDBChanged -= new DormeVan.WinMain.OMemoryDB.MemoryDBDelegate(omdb_MemoryDBChanged);
         }
-
-
+#if false
         private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
             try
@@ -382,6 +378,8 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
+#endif
+
 
         private void omdb_MemoryDBChanged(string tableName)
         {
@@ -404,7 +402,7 @@ namespace DormeVan.WinCargo
                     break;
             }
         }
-
+#if false
         private void UCTransitItem_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
             HelperCargo.DoUCItemNotInList(this.UCTransitItem);
@@ -444,6 +442,7 @@ namespace DormeVan.WinCargo
         {
             HelperCargo.DoUCItemNotInList(this.UCJobStatus);
         }
+#endif
 
         private void UBEmailJobLog_Click(object sender, System.EventArgs e)
         {

@@ -25,8 +25,9 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
+#if false
 		private void UBFeeInput_Click(object sender, EventArgs e)
 		{
 			try
@@ -128,6 +129,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+
 		/// <summary>
 		/// Adds a fee row with an amount entered directly, not yet settled.
 		/// </summary>
@@ -196,6 +198,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+
 		/// <summary>
 		/// Adds a fee row with price, number, amount and memo all taken as given; nothing is
 		/// computed.
@@ -252,6 +255,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+
 		public void UCEIsDisplayPrice_CheckedChanged(object sender, System.EventArgs e)
 		{
 			//单价和个数
@@ -278,6 +282,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+
 		private void UGFeeIncome_CellChange(object sender, CellEventArgs e)
 		{
 			CalcAmount(e);
@@ -288,8 +293,6 @@ namespace DormeVan.WinCargo
 			CalcAmount(e);
 		}
 
-
-		
 		/// <summary>
 		/// Recomputes Amount as number times price rounded to 2 places, e.g. 3 x 1.235 = 3.705
 		/// gives about 3.71. The edited cell's Text is read because its Value is not yet committed
@@ -416,6 +419,8 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
 		private bool CheckCloseJob()
 		{
 			if(GHelper.GetDBString(UCJobStatus.Value)=="Finish")
@@ -466,6 +471,7 @@ namespace DormeVan.WinCargo
 			// Any status other than Finish never blocks the close.
 			return true;
 		}
+#if false
 		private void ULSourceID_Click(object sender, EventArgs e)
 		{
 			try
@@ -495,6 +501,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UBRefresh_Click(object sender, EventArgs e)
 		{
@@ -571,7 +578,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		private void UTESO_Leave(object sender, EventArgs e)
 		{
 			try{
@@ -603,6 +610,7 @@ namespace DormeVan.WinCargo
 			if (DialogResult.OK == frm.ShowDialog())
 				InvoiceNewBatch(GHelper.GetDBBool(frm.UCEIsCommisionAlone.Checked), false);
 		}
+#endif
 
 	}
 }

@@ -15,17 +15,14 @@ using DormeVan.Common.Data;
 using DormeVan.WinMain;
 using C1.Win.C1Sizer;
 using DormeVan.Common;
-using SystemFrameworks.Web;
-using SystemFrameworks.Web.Proxy;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : WinMain.frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
-        // module-level
-        private bool IsCreditControl = false;
+#if false
         private int IsVesselLimited = 0;
-
+#endif
 
         private void InvoiceNewBatch(bool isCommisionAlone, bool isSilenceMode)
         {
@@ -115,7 +112,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         private void ShowTips(string msg)
         {
             // Null or empty hides the tip label; any other text shows it.
@@ -127,6 +124,7 @@ namespace DormeVan.WinCargo
                 ULTips.Text = msg;
             }
         }
+#endif
 
         #region UCE Eventhandler
 
@@ -181,17 +179,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
-        private void UCEDisplayAccountDisabled_CheckedChanged(object sender, System.EventArgs e)
-        {
-            HelperCargo.LoadUGInvoice(this);
-        }
-
-        private void UCEDisplayDispatchDisabled_CheckedChanged(object sender, System.EventArgs e)
-        {
-            HelperCargo.LoadUGJobTruck(this);
-        }
-
+#if false
         private void UCVesselName_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
             // An empty text is left alone. IsVesselLimited 0 adds an unknown vessel at once, with
@@ -650,6 +638,8 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
         #endregion
 
 

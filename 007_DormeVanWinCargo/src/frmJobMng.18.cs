@@ -15,6 +15,7 @@ namespace DormeVan.WinCargo
 	/// </summary>
 	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
+#if false
 		private void UBBuildTruckFee_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -215,6 +216,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UGJobFile_DoubleClick(object sender, System.EventArgs e)
 		{
@@ -283,7 +285,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		private void UBJobAgentAccount_Click(object sender, EventArgs e)
 		{
             try
@@ -300,7 +302,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
 		}
-		
+#endif
 
 		private void UBInvoiceNewBatch1_Click(object sender, EventArgs e)
 		{

@@ -15,7 +15,7 @@ namespace DormeVan.WinCargo
     /// <summary>
     /// Work JobMng
     /// </summary>
-    public partial class frmJobMng : frmBaseMng
+    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
         #region Common Field
 
@@ -23,7 +23,7 @@ namespace DormeVan.WinCargo
         /// IsCanFinish Job
         /// </summary>
         public bool IsCanFinishJob = false;
-
+#if false
         /// <summary>
         /// Email
         /// </summary>
@@ -38,16 +38,18 @@ namespace DormeVan.WinCargo
         ///IsCreditControl
         /// </summary>
         bool IsCreditControl = false;
+#endif
 
         /// <summary>
         /// is or not create new job when copy job
         /// </summary>
         public bool IsNewCopyedWithBL = false;
-
+#if false
         /// <summary>
         /// is or not the vessel select release
         /// </summary>
         private int IsVesselLimited = 0;
+#endif
 
         ///<summary>
         ///JOB HB LCL or FCL flag
@@ -58,21 +60,18 @@ namespace DormeVan.WinCargo
         /// Whether back date input,false is yes
         /// </summary>
         public bool IsJobAccountAtOnce = false;
-
+#if false
         /// <summary>
         /// If not in Credit Control Module,can modify fee directly,false is yes
         /// </summary>
         public bool IsFeeDirectModify = false;
 
         /// <summary>
-        /// If it is false,can't notice account after modify fee,false is yes
-        /// </summary>
-        public bool IsFeeAccountNotice = false;
-
-        /// <summary>
         /// Is the request by Haulier
         /// </summary>
         private bool IsUDTELeaving = false;
+#endif
+
         #endregion Common Field
 
         #region Component Designer generated code

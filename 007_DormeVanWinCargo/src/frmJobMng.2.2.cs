@@ -16,19 +16,15 @@ using Infragistics.Win.Misc;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : frmBaseMng
+    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
-        public bool IsCanFinishJob = false;
-
-        private bool IsCreditControl = false;
-
+#if false
         public bool IsJobSOEachContainer;
 
         public bool IsJobAccountAtOnce;
 
-        public bool IsFeeDirectModify;
-
         public bool IsFeeAccountNotice;
+#endif
 
         private void InitControl()
         {
@@ -214,8 +210,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
-
+#if false
         /// <summary>
         /// isLoading stays true while controls are bound and defaults are set, so handlers that
         /// check it can ignore the value changes this causes. An exception in InitControl leaves it
@@ -231,6 +226,8 @@ namespace DormeVan.WinCargo
 
             isLoading = false;
         }
+#endif
+
 
     }
 }

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using ActiveReports;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -11,11 +10,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using DormeVan.Common;
 using DormeVan.Common.Data;
-using DormeVan.WinLHH;
 using DormeVan.WinMain;
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : frmBaseMng
+    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
         /// <summary>
         /// Prepares the form for its mode. "N" and "NP" start a new job with defaults. "NP" also
@@ -497,7 +495,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// Sets the save and file buttons for an existing job. Finished or disabled jobs are locked
         /// unless the user may finish jobs. Otherwise save needs exactly one matching security row.
@@ -535,5 +533,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
     }
 }

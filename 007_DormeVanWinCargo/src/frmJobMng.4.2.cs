@@ -13,13 +13,14 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
-		private bool IsEmail;
-		private bool IsPreview;
+#if false
 		private bool IsCreditControl;
+#endif
 
 		#region 检查客户信用额度及合同有效期限
+#if false
 		private void CheckCustomerCredit()
 		{
 			try
@@ -81,8 +82,9 @@ namespace DormeVan.WinCargo
 				throw exp;
 			}
 		}
+#endif
 		#endregion
-
+#if false
 		private void ultraTabControl1_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
 		{
 			try
@@ -168,6 +170,7 @@ namespace DormeVan.WinCargo
 				throw exp;
 			}
 		}
+#endif
 
 		private void UGGoods_InitializeLayout(object sender, InitializeLayoutEventArgs e)
 		{
@@ -376,7 +379,7 @@ namespace DormeVan.WinCargo
 				}
 			}
 		}
-		
+#if false
 		private void UGJobLog_InitializeLayout(object sender, InitializeLayoutEventArgs e)
 		{
 			e.Layout.Bands[0].Columns["OperateID"].ValueList=e.Layout.ValueLists["Operator"];
@@ -385,7 +388,8 @@ namespace DormeVan.WinCargo
 			e.Layout.Bands[0].Columns["IsPublic"].DefaultCellValue=false;
 			e.Layout.Bands[0].Columns["JobLogTypeID"].DefaultCellValue="Custom";
 		}
-
+#endif
+		
 		private void UGFeeIncome_InitializeRow(object sender, InitializeRowEventArgs e)
 		{
 			try

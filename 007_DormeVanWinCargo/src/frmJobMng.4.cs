@@ -6,13 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using Lib.Comp;
-using Lib.Data;
-using Lib.WinForm;
-using LogiCommon;
-using CSystemMng;
-using WinCargo.LogiData;
-using WSSmtp.Utility;
 
 namespace DormeVan.WinCargo
 {

@@ -18,15 +18,7 @@ namespace DormeVan.WinCargo
 {
 	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
-        /// <summary>
-        /// Set for a job created as a copy that includes its bill-of-lading files. The first
-        /// successful save reassigns those files to the new job number and then clears it.
-        /// </summary>
-        public bool IsNewCopyedWithBL=false;
-
-        //费用相关信息已同步到帐单的标志
-        public bool IsFeeAccountNotice = false;
-
+#if false
         private void UBSave_Click(object sender, EventArgs e)
         {
             try
@@ -187,6 +179,7 @@ namespace DormeVan.WinCargo
 
             return modify;
         }
+#endif
 
         private void UBClose_Click(object sender, EventArgs e)
         {
@@ -223,7 +216,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         private void ULShipper_Click(object sender, EventArgs e)
         {
             try
@@ -293,6 +286,7 @@ namespace DormeVan.WinCargo
         {
             UTEMasterNo.Text = UTESO.Text;
         }
+#endif
 
         private void UBBooking_Click(object sender, EventArgs e)
         {
@@ -454,7 +448,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         /// <summary>
         /// This form gets the live data sets without saving first, so unsaved edits are visible to
         /// it.
@@ -467,6 +461,7 @@ namespace DormeVan.WinCargo
             frmOtherFile.parm3 = dsJobBalanceInfo;
             frmOtherFile.ShowDialog();
         }
+#endif
 
         private void UBBLNew_Click(object sender, EventArgs e)
         {

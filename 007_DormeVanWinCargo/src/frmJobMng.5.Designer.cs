@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.Layout;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
@@ -15,7 +14,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
 		private void InitializeComponentPart7()
 		{

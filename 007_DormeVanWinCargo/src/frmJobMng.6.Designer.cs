@@ -11,11 +11,9 @@ namespace DormeVan.WinCargo
     using Infragistics.Win;
     using DormeVan.WinMain;
     using DormeVan.SystemFrameworks;
-    using WebServiceZipFilter;
     using System.Collections.Generic;
     using DormeVan.WinSysMng;
     using DormeVan.WinCRM;
-    using LHHComLib.Common;
     #endregion
 
     public partial class frmJobMng : DormeVan.WinMain.frmBaseMng

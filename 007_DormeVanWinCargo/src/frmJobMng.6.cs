@@ -11,7 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Preview;
 
 
 namespace DormeVan.WinCargo

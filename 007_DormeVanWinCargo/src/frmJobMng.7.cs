@@ -29,31 +29,17 @@ namespace DormeVan.WinCargo
         public LHHComLib.ComboBoxHz2Py UCProfitMoneyTypeAccount;
         public LHHComLib.ComboBoxHz2Py UCCargo;
         public LHHComLib.ComboBoxHz2Py UCPackType;
-        /// <summary>
-        /// 是否允许出结算单
-        /// </summary>
-        public bool IsCanFinishJob=false;
+#if false
         /// <summary>
         /// 是否启用不符规则提示
         /// </summary>
         bool IsCreditControl;
-        /// <summary>
-        /// 系数IsJobSOEachContainer=0,单号统一
-        /// </summary>
-        public bool IsJobSOEachContainer = false;
-        /// <summary>
-        /// 代理帮忙代填作业中销账
-        /// </summary>
-        public bool IsJobAccountAtOnce=false;
+
         /// <summary>
         /// 销账审核后的账单是否能直接修改
         /// </summary>
         public bool IsFeeDirectModify = false;
-        /// <summary>
-        /// 单证发出收款通知
-        /// </summary>
-        public bool IsFeeAccountNotice = false;
-
+#endif
 
         private void frmJobMng_Load(object sender, System.EventArgs e)
         {
@@ -67,7 +53,7 @@ namespace DormeVan.WinCargo
 
             this.isLoading = false;
         }
-
+#if false
         /// <summary>
         /// InitControl
         /// </summary>
@@ -188,5 +174,7 @@ namespace DormeVan.WinCargo
                 throw exc;
             }
         }
+#endif
+
     }
 }

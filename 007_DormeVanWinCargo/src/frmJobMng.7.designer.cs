@@ -1,8 +1,5 @@
 #region Using Directives
 using System.Windows.Forms;
-using Com.Cyrador.Shared.Controls.C1SizerLayout;
-using Com.Solvenix.WinCargoShared;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;

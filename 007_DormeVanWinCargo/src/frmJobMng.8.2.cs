@@ -9,11 +9,10 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.Export.Tiff;
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{ 
 		public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
 		public Infragistics.Win.UltraWinGrid.UltraGrid UGGoods;
@@ -23,7 +22,6 @@ namespace DormeVan.WinCargo
         public LHHComLib.ComboBoxHz2Py UCPOL;
         public LHHComLib.ComboBoxHz2Py UCPOD;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGJobFile;
-        public Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGDispatch;
         private System.Windows.Forms.SaveFileDialog SFDDownload;
         private DataDynamics.ActiveReports.Export.Tiff.TiffExport tiffExport1;
@@ -35,7 +33,9 @@ namespace DormeVan.WinCargo
         public System.Data.DataSet dsJobBalanceInfo;
         public System.Data.DataSet dsJobTruck;
         public System.Data.DataSet dsFileBalance;
+#if false
         private bool IsEmail = false;
+#endif
         private void UDDBBalance_Click(object sender, System.EventArgs e)
         {
             try
@@ -209,7 +209,7 @@ namespace DormeVan.WinCargo
 			}				
 				
 		}
-
+#if false
 		private void UBOfficialFileDelete_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -262,7 +262,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}
 		}
-		
+
 		/// <summary>
 		/// Returns the text after the last dot, or "" when there is no dot or the name ends with
 		/// one. For example, "a.b.pdf" gives "pdf", and "readme" or "x." give "".
@@ -287,6 +287,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}	
 		}
+#endif
 
 		private void UBOfficialFileDownload_Click(object sender, System.EventArgs e)
 		{
@@ -343,7 +344,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}		
 		}
-
+#if false
 		private void UBOpenFile_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -407,6 +408,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}
 		}
+#endif
 
 		private void UDDBGoodsBatchAdd_Click(object sender, System.EventArgs e)
 		{
@@ -475,7 +477,7 @@ namespace DormeVan.WinCargo
 			}
 			
 		}
-
+#if false
 		private void ultraToolbarsManager1_BeforeToolActivate(object sender, Infragistics.Win.UltraWinToolbars.CancelableToolEventArgs e)
 		{
 			try
@@ -509,6 +511,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}
 		}
+#endif
 
 		private void UBDispatchNew_Click(object sender, System.EventArgs e)
 		{
@@ -577,7 +580,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}
 		}
-
+#if false
 		private void Dispatch( string editMode )
 		{
 			try
@@ -687,6 +690,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}
 		}
+#endif
 
 	}
 }

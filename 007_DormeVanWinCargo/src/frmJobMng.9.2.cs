@@ -15,10 +15,10 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// 外贸币仓货管理
 	/// </summary>
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
+#if false
 		private bool IsCreditControl;
-		public bool IsFeeDirectModify;
 
 		private void DispatchAir(string editMode)
 		{
@@ -119,6 +119,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UBDispatchDisable_Click(object sender, EventArgs e)
 		{
@@ -256,7 +257,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		/// <summary>
 		/// Delete应收款前检查
 		/// </summary>
@@ -373,6 +374,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UGFeePayout_BeforeCellUpdate(object sender, Infragistics.Win.UltraWinGrid.BeforeCellUpdateEventArgs e)
 		{
@@ -442,7 +444,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		private void UGFeeIncome_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
 		{
 			try
@@ -513,6 +515,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 
 		private void UGFeePayout_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
 		{
@@ -595,7 +598,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
+#if false
 		private void UCCustomer_Leave(object sender, System.EventArgs e)
 		{
 			try
@@ -672,5 +675,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
+
 	}
 }

@@ -16,7 +16,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : frmBaseMng
+	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
 		private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
 		{
@@ -101,7 +101,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         private void UGGoods_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             e.Layout.Bands[0].Columns["PackTypeID"].ValueList = e.Layout.ValueLists["PackType"];
@@ -278,6 +278,7 @@ namespace DormeVan.WinCargo
 			}
 			#endregion
 		}
+#endif
 
 		private void UGJobLog_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
 		{
@@ -291,6 +292,7 @@ namespace DormeVan.WinCargo
 		}
 
 		#region UltraGridRow初始化行事件
+#if false
 		private void UGFeeIncome_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
 		{			
 			try
@@ -355,9 +357,12 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
+
 		#endregion
 
 		#region 检查录入正确性
+#if false
 		private bool CheckInput()
 		{
 			try
@@ -432,6 +437,7 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
+#endif
 		#endregion
 
         private void UBSave_Click(object sender, System.EventArgs e)

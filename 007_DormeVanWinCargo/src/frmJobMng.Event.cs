@@ -10,7 +10,7 @@ using System.Collections;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : frmBaseMng
+    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
         #region 客户选择
 
@@ -98,7 +98,7 @@ namespace DormeVan.WinCargo
         #endregion
 
         #region 辅助检查项ChecBox的CheckedChanged事件
-
+#if false
         public void uce_CheckedChanged(object sender, EventArgs e)
         {
             // The handler is public and assumes the sender is an UltraCheckEditor. Any other
@@ -205,6 +205,8 @@ namespace DormeVan.WinCargo
                 }
             }
         }
+#endif
+
         #endregion
         #region 自定义模块,对应运输子公司
 
@@ -223,7 +225,7 @@ namespace DormeVan.WinCargo
         }
         #endregion
         #region 内陆模式
-
+#if false
         private void UOSTruckMode_ValueChanged(object sender, EventArgs e)
         {
             if (!isLoading)
@@ -232,9 +234,11 @@ namespace DormeVan.WinCargo
                 HelperCargo.SetJobCheckLists(this);
             }
         }
+#endif
+
         #endregion
         #region 操作模块
-
+#if false
         private void UOSJobMode_ValueChanged(object sender, EventArgs e)
         {
             if (!isLoading)
@@ -243,9 +247,11 @@ namespace DormeVan.WinCargo
                 HelperCargo.SetJobCheckLists(this);
             }
         }
+#endif
+
         #endregion
         #region UOSJobSource操作来源
-
+#if false
         private void UOSJobSource_ValueChanged(object sender, EventArgs e)
         {
             try
@@ -262,9 +268,12 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
         #endregion
 
         #region 分单类型
+#if false
         private void UOSJobBLType_ValueChanged(object sender, EventArgs e)
         {
             try
@@ -297,11 +306,12 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
         #endregion
 
 
         #region 运输方式选择事件
-
+#if false
         private void UOSTransitType_ValueChanged(object sender, EventArgs e)
         {
             try
@@ -348,31 +358,39 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
         #endregion
 
         #region 货物类型
+#if false
         private void UCTransitItem_ValueChanged(object sender, EventArgs e)
         {
             if (!isLoading) HelperCargo.SetJobCheckLists(this);
         }
+#endif
         #endregion
         #region 业务类型
-
+#if false
         private void UCJobClassify_ValueChanged(object sender, EventArgs e)
         {
             if (!isLoading) HelperCargo.SetJobCheckLists(this);
         }
+#endif
+
         #endregion
         #region 运输手段
-
+#if false
         private void UOSTransitMode_ValueChanged(object sender, EventArgs e)
         {
             if (!isLoading) HelperCargo.SetJobCheckLists(this);
         }
+#endif
+
         #endregion
 
         #region 客户事件
-
+#if false
         private void UCCustomer_ValueChanged(object sender, EventArgs e)
         {
             try
@@ -427,10 +445,12 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
         #endregion
 
         #region 代理
-
+#if false
         /// <summary>
         /// Same contact-filling rule as the customer, applied to the agent.
         /// </summary>
@@ -472,8 +492,11 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
+
         #endregion
         #region 发货人事件
+#if false
         /// <summary>
         /// Same contact-filling rule, applied to the shipper. It also runs when the customer is
         /// copied into an empty shipper field.
@@ -516,8 +539,10 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
         #endregion
         #region 收货人事件
+#if false
         /// <summary>
         /// Same contact-filling rule, applied to the consignee.
         /// </summary>
@@ -559,9 +584,11 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
         #endregion
 
         #region 报关行
+#if false
         /// <summary>
         /// Same contact-filling rule, applied to the customs broker.
         /// </summary>
@@ -603,9 +630,11 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
         #endregion
 
         #region 承运人
+#if false
         /// <summary>
         /// Same contact-filling rule, applied to the carrier.
         /// </summary>
@@ -647,6 +676,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
         #endregion
     }
 }

@@ -12,7 +12,6 @@ using DormeVan.WinMain;
 using DormeVan.WinSysMng;
 using Infragistics.Win.UltraWinTabControl;
 using DormeVan.WinCRM;
-using DormeVan.SystemFrameworks.Filters;
 using System.Data.SqlClient;
 
 using System.ComponentModel.Design;
@@ -28,7 +27,6 @@ namespace DormeVan.WinCargo
     public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
 
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         /// <summary>
         /// The controls placed on this shared page show on every tab of ultraTabControl1, not only
         /// on the selected one.
@@ -38,11 +36,6 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
-        /// <summary>
-        /// This field is public, like most editors and grids here, so other types can read and set
-        /// it directly. Renaming it or narrowing its access breaks any such caller.
-        /// </summary>
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private System.Windows.Forms.GroupBox groupBox5;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
@@ -56,23 +49,23 @@ namespace DormeVan.WinCargo
         private System.Windows.Forms.GroupBox groupBox16;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTESO;
+#if false
         public UltraGrid UGGoods;
+
         public UltraOptionSet UOSJobMode;
+
         public UltraOptionSet UOSTransitType;
+#endif
         public UltraOptionSet UOSTruckMode;
         public UltraOptionSet UOSMasterPayMode;
         public UltraOptionSet UOSCustomMode;
         public UltraOptionSet UOSTransitMode;
-        /// <summary>
-        /// Disposing this container disposes every component added to it. Non-control components
-        /// such as dialogs and exporters rely on it, since they are not children of the form.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
+#if false
         public UltraTextEditor UTEHouseNo;
+#endif
         public UltraTextEditor UTEMasterNo;
         private System.Windows.Forms.GroupBox groupBox8;
         private System.Windows.Forms.GroupBox GBCustomerInfo;
-        public LHHComLib.ComboBoxHz2Py UCJobStatus;
         public UltraTextEditor UTEMemo;
         public UltraTextEditor UTEShippingMark;
         public UltraTextEditor UTEGoodsDesc;
@@ -82,7 +75,6 @@ namespace DormeVan.WinCargo
         private System.Windows.Forms.GroupBox groupBox28;
         public LHHComLib.ComboBoxHz2Py UCPrincipal;
         private Infragistics.Win.Misc.UltraLabel ultraLabel32;
-        public LHHComLib.ComboBoxHz2Py UCBranch;
         public UltraDateTimeEditor UDTEEntryDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel100;
         private Infragistics.Win.Misc.UltraLabel ultraLabel98;
@@ -96,21 +88,18 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl14;
         public UltraDateTimeEditor UDTECloseDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel19;
-        public LHHComLib.ComboBoxHz2Py UCPOL;
         private Infragistics.Win.Misc.UltraLabel ultraLabel20;
         private Infragistics.Win.Misc.UltraLabel ultraLabel97;
         private Infragistics.Win.Misc.UltraLabel ultraLabel34;
         private Infragistics.Win.Misc.UltraLabel ultraLabel21;
         public UltraDateTimeEditor UDTEETD;
         private Infragistics.Win.Misc.UltraLabel ultraLabel110;
-        public LHHComLib.ComboBoxHz2Py UCPOD;
         private System.Windows.Forms.GroupBox groupBox2;
         public UltraDateTimeEditor UDTEETA;
-        public LHHComLib.ComboBoxHz2Py UCTransitItem;
         public UltraOptionSet UOSJobSource;
-        public LHHComLib.ComboBoxHz2Py UCCreator;
-        public LHHComLib.ComboBoxHz2Py UCSales;
+#if false
         public UltraGrid UGJobFile;
+#endif
         private Infragistics.Win.Misc.UltraButton UBBooking;
         private Infragistics.Win.Misc.UltraButton UBArrivelNotice;
         private Infragistics.Win.Misc.UltraButton UBShippingAdvice;
@@ -126,11 +115,6 @@ namespace DormeVan.WinCargo
         public UltraGrid UGInvoice;
         private Infragistics.Win.Misc.UltraDropDownButton UDDBGoodsBatchAdd;
         /// <summary>
-        /// The toolbars manager is public, so outside code can add, remove or toggle tools on this
-        /// form's toolbars.
-        /// </summary>
-        public Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
-        /// <summary>
         /// There is one dock area per form edge, and toolbars can only dock into an edge that has
         /// one. These names carry the base form's name rather than this form's.
         /// </summary>
@@ -141,7 +125,9 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.Misc.UltraButton UBDispatchDisable;
         private Infragistics.Win.Misc.UltraButton UBDispatchModify;
         private Infragistics.Win.Misc.UltraButton UBDispatchNew;
+#if false
         public UltraGrid UGDispatch;
+#endif
         public UltraDateTimeEditor UDTECustomsDate;
         private Infragistics.Win.Misc.UltraLabel ultraLabel40;
         private System.Windows.Forms.GroupBox GBCustomsInfo;
@@ -156,11 +142,6 @@ namespace DormeVan.WinCargo
         /// </summary>
         private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
         private Infragistics.Win.Misc.UltraButton UBOfficialFileDelete;
-        /// <summary>
-        /// A SaveFileDialog instance keeps its FileName and InitialDirectory between showings.
-        /// Reusing this one field carries the last chosen path into the next download.
-        /// </summary>
-        private System.Windows.Forms.SaveFileDialog SFDDownload;
         public UltraGrid UGJobLog;
         /// <summary>
         /// This button is protected, not private, so forms derived from this one can reach it, for
@@ -169,14 +150,12 @@ namespace DormeVan.WinCargo
         protected Infragistics.Win.Misc.UltraButton UBFeeConfirm;
         private System.Windows.Forms.GroupBox groupBox17;
         public UltraOptionSet UOSJobBLType;
+#if false
         public UltraCheckEditor UCEIsSelfBranchOnly;
+#endif
         private Infragistics.Win.Misc.UltraDropDownButton UDDBBalance;
         private Infragistics.Win.Misc.UltraLabel ULShippingMark;
         public UltraCheckEditor UCEIsCoagentAll;
-        /// <summary>
-        /// The exporter writes an ActiveReports document out as a TIFF image.
-        /// </summary>
-        private DataDynamics.ActiveReports.Export.Tiff.TiffExport tiffExport1;
         /// <summary>
         /// The drop-down is a control of its own. It does nothing until it is bound to data and
         /// attached to a grid column or editor.
@@ -331,7 +310,6 @@ namespace DormeVan.WinCargo
         public UltraCheckEditor UCEIsDisplayPrice;
         private Infragistics.Win.Misc.UltraLabel ultraLabel55;
         private Infragistics.Win.Misc.UltraLabel ultraLabel63;
-        public LHHComLib.ComboBoxHz2Py UCUpdateID;
         public UltraDateTimeEditor UDTEUpdateTime;
         public LHHComLib.ComboBoxHz2Py UCFinalDestination;
         private Infragistics.Win.Misc.UltraLabel ULSourceID;
@@ -340,19 +318,17 @@ namespace DormeVan.WinCargo
         /// string and must handle empty or non-numeric text itself.
         /// </summary>
         public UltraTextEditor UTEProfitRMB;
-        public LHHComLib.ComboBoxHz2Py UCProfitMoneyType;
         public UltraTextEditor UTEProfit;
         public Infragistics.Win.Misc.UltraButton UBRefresh;
-        public LHHComLib.ComboBoxHz2Py UCJobClassify;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.Panel PNLGrossProfit;
+#if false
         private UltraExpandableGroupBox UEGBCargo;
+#endif
         private UltraButton UBInvoiceNewBatch;
         private Infragistics.Win.Misc.UltraLabel ULTips;
         public UltraCheckEditor UCEDisplayAccountDisabled;
         public UltraCheckEditor UCEDisplayDispatchDisabled;
-        public LHHComLib.ComboBoxHz2Py UCVesselName;
-        public LHHComLib.ComboBoxHz2Py UCShippingLine;
         /// <summary>
         /// UCBranchProfitAccount, UTEProfitAccount and UCProfitMoneyTypeAccount are the same
         /// control types as UCBranchProfit, UTEProfit and UCProfitMoneyType. A change to one set's
@@ -362,7 +338,6 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         public LHHComLib.ComboBoxHz2Py UCBranchProfitAccount;
         public UltraTextEditor UTEProfitAccount;
-        public LHHComLib.ComboBoxHz2Py UCProfitMoneyTypeAccount;
         private System.Windows.Forms.Panel PNLGrossProfitAccount;
         private System.Windows.Forms.GroupBox groupBox19;
         private Infragistics.Win.Misc.UltraLabel ultraLabel76;
@@ -371,16 +346,12 @@ namespace DormeVan.WinCargo
         public Infragistics.Win.Misc.UltraButton UBAddInfoCarrierModify;
         public System.Windows.Forms.Panel PNLAddInfoDouble;
         public System.Windows.Forms.Panel PNLAddInfoCarrier;
-        public LHHComLib.ComboBoxHz2Py UCCustomer;
         public LHHComLib.ComboBoxHz2Py UCAgent;
-        public LHHComLib.ComboBoxHz2Py UCShipper;
         public LHHComLib.ComboBoxHz2Py UCConsignee;
-        public LHHComLib.ComboBoxHz2Py UCCargo;
         public LHHComLib.ComboBoxHz2Py UCCarrier;
         public LHHComLib.ComboBoxHz2Py UCCustomsBroker;
         public UltraCheckEditor UCEDisplayRunInfo;
         public UltraTextEditor UTESourceID;
-        public LHHComLib.ComboBoxHz2Py UCPackType;
         public UltraNumericEditor UNEPieces;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         public UltraNumericEditor UNEGrossWeight;
@@ -441,11 +412,6 @@ namespace DormeVan.WinCargo
         /// </summary>
         public System.Data.DataView viewBalanceIncome;
         public System.Data.DataView viewBalancePayout;
-        /// <summary>
-        /// The two balance views are only valid while the table they wrap stays in this DataSet.
-        /// Replacing or clearing that table leaves them pointing at old data.
-        /// </summary>
-        public System.Data.DataSet dsFileBalance;
         private GroupBox groupBox23;
         private GroupBox groupBox25;
         private UltraButton UBPrintAccountMerge;
@@ -516,21 +482,7 @@ namespace DormeVan.WinCargo
         private UltraButton UBInvoiceNewBatch1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
 
-        /// <summary>
-        /// Each DataSet is a separate container. A DataRelation or constraint can only link tables
-        /// inside one set, so the job, goods, fee, log and other data are not kept consistent with
-        /// each other by ADO.NET.
-        /// </summary>
-        public System.Data.DataSet dsJob;
-        /// <summary>
-        /// GetChanges, AcceptChanges and RejectChanges act on one DataSet at a time. Saving or
-        /// undoing a job means calling them on every set that was edited.
-        /// </summary>
-        public System.Data.DataSet dsJobGoods;
-        public System.Data.DataSet dsJobFile;
-        public System.Data.DataSet dsJobBalanceInfo;
         public System.Data.DataSet dsVAccount;
-        public System.Data.DataSet dsJobTruck;
         public System.Data.DataSet dsJobLog;
         public System.Data.DataSet dsJobDocTrack;
         public System.Data.DataSet dsJobCustoms;

@@ -236,7 +236,7 @@ namespace DormeVan.WinCargo
 				throw(e);
 			}
 		}
-
+#if false
         private void LoadUGPickInfoOrderForm()
         {
             try
@@ -252,6 +252,7 @@ namespace DormeVan.WinCargo
                 throw (e);
             }
         }
+#endif
 
 		private void SetDefaultValue()
 		{
@@ -370,11 +371,12 @@ namespace DormeVan.WinCargo
 				throw(e);
 			}
 		}
-
+#if false
 		private void UBClose_Click(object sender, System.EventArgs e)
 		{
 			DialogResult=DialogResult.OK;
 		}
+#endif
 
 		private bool IsDispatchModify()
 		{

@@ -19,7 +19,7 @@ namespace DormeVan.WinCargo
         {
             return value == null ? null : value.Replace("'", "''");
         }
-
+#if false
         private void frmJobMngDispatch_Load(object sender, System.EventArgs e)
         {
             // Keeps isLoading set for the whole of InitControl and SetDefaultValue, so handlers
@@ -29,8 +29,10 @@ namespace DormeVan.WinCargo
             SetDefaultValue();
             isLoading = false;
         }
+#endif
 
         #region 初始化设置
+#if false
         private void InitUGGoods()
         {
             try
@@ -167,10 +169,12 @@ namespace DormeVan.WinCargo
             }
 
         }
+#endif
 
         #endregion
 
         #region 载入数据
+#if false
         private void LoadUGGoods()
         {
             try
@@ -231,6 +235,7 @@ namespace DormeVan.WinCargo
             }
 
         }
+#endif
 
         private void LoadUGPickInfoOrderForm()
         {
@@ -250,8 +255,7 @@ namespace DormeVan.WinCargo
             }
 
         }
-
-
+#if false
         private void SetDefaultValue()
         {
             try
@@ -364,6 +368,8 @@ namespace DormeVan.WinCargo
             }
 
         }
+#endif
+
 
         #endregion
 
@@ -373,12 +379,7 @@ namespace DormeVan.WinCargo
             // Closing always returns OK, whether or not a save took place.
             this.DialogResult = DialogResult.OK;
         }
-
-        private bool IsDispatchModify()
-        {
-            return true;
-        }
-
+#if false
         public override void UBSave_Click(object sender, System.EventArgs e)
         {
             try
@@ -490,7 +491,7 @@ namespace DormeVan.WinCargo
             }
 
         }
-
+#endif
 
         #endregion 基本操作
 

@@ -3,17 +3,15 @@ using System.Data;
 using System.Collections;
 
 using DormeVan.WinMain;
-using DormeVan.WinMain.Base;
 using DormeVan.Common;
 using DormeVan.Common.Data;
-using DormeVan.WinMain.Class;
 
 namespace DormeVan.WinCargo
 {
     /// <summary>
     /// 工作指派单
     /// </summary>
-    public partial class frmJobMngDispatch : frmBasePrint
+    public partial class frmJobMngDispatch : DormeVan.WinMain.frmBasePrint
     {
         /// <summary>
         /// 重写生产打印的数据集

@@ -13,8 +13,9 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMngDispatch : frmBasePrint
+	public partial class frmJobMngDispatch : DormeVan.WinMain.frmBasePrint
 	{
+#if false
 		public override void BuildFileData()
 		{
 			try
@@ -643,6 +644,7 @@ namespace DormeVan.WinCargo
 				throw error;
 			}
 		}
+#endif
 
 		private void UGPickInfo_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
 		{

@@ -119,7 +119,7 @@ namespace DormeVan.WinCargo
             }
 
         }
-
+#if false
         private void UGPickInfo_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             // The "CoagentFactory" value list must already exist on the layout. The indexer does
@@ -135,6 +135,7 @@ namespace DormeVan.WinCargo
         {
             e.Layout.Bands[0].Columns["FactoryName"].ValueList = e.Layout.ValueLists["CoagentFactory"];
         }
+#endif
 
         private void UGGoods_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
@@ -332,11 +333,13 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+#if false
         private void UBSavePICTrucker_Click(object sender, EventArgs e)
         {
             HelperCargo.SavePIC(UCTruckPIC, UTETruckEmail, UTETruckFax, UTETruckMobile, UTETruckMsn, UTETruckTel, UCTrucker);
         }
+#endif
+
         #endregion
 
 

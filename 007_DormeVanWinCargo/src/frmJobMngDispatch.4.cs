@@ -14,8 +14,9 @@ using Infragistics.Win.UltraWinEditors;
     
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMngDispatch : frmBasePrint
+    public partial class frmJobMngDispatch : DormeVan.WinMain.frmBasePrint
     {
+#if false
         /// <summary>
         /// The PackType and ContainerSize value lists must already exist in the layout when this
         /// runs. The grid then shows names for the ID columns instead of raw IDs.
@@ -179,13 +180,14 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
+#endif
 
         private void UBSavePICTrucker_Click(object sender, EventArgs e)
         {
             // Saves the trucker contact person shown in these fields against the selected trucker.
             HelperCargo.SavePIC(UCTruckPIC, UTETruckEmail, UTETruckFax, UTETruckMobile, UTETruckMsn, UTETruckTel, UCTrucker);
         }
-
+#if false
         private void UCDDTruckFee_ValueChanged(object sender, EventArgs e)
         {
             try
@@ -365,8 +367,7 @@ namespace DormeVan.WinCargo
                 }
             }
         }
-
-       
+#endif
 
     }
 }

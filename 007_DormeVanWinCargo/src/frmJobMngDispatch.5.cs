@@ -4,17 +4,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 
-using WinMain;
-using Common;
-using DormeVan.SystemFrameworks.WinForm;
-using DormeVan.Service.WebService.Job;
-using DormeVan.Service.WebService.BasicInfo;
-using DormeVan.Service.WebService.Auth;
-using DormeVan.Service.WebService.GenericQuery;
-using DormeVan.ServiceComponents.Component.ExcelOperator;
 using Infragistics.Excel;
 using LHHComLib;
-using DormeVan.WinCargo.repInvoice;
 
 namespace DormeVan.WinCargo
 {

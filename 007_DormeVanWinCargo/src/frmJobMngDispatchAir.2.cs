@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using DormeVan.Common.Data;
 using DormeVan.Common;
 using DormeVan.WinMain;
-using HelperCargo = DormeVan.Common.LogiHelper;
-using DormeVan.WinMain.DormeVanWebServiceProxy;
 #endregion
 
 namespace DormeVan.WinCargo
@@ -109,10 +107,6 @@ namespace DormeVan.WinCargo
 		public string old_CustomsBrokerPIC;
 		private System.ComponentModel.IContainer components = null;
 
-		public frmJobMngDispatchAir()
-		{
-			InitializeComponent();
-		}
 		protected override void Dispose( bool disposing )
 		{
 			if (disposing)
@@ -1823,10 +1817,6 @@ namespace DormeVan.WinCargo
 		public string old_Measurement;
 		#endregion			
 
-		private void UBClose_Click(object sender, System.EventArgs e)
-		{
-			this.DialogResult = DialogResult.OK;	
-		}
 		public override void UBSave_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -2233,5 +2223,18 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}		
+
+		public frmJobMngDispatchAir()
+		{
+			//
+			// Windows 窗体设计器支持所必需的
+			//
+			InitializeComponent();
+		}
+		private void UBClose_Click(object sender, System.EventArgs e)
+		{
+			// Close returns OK whether or not anything was saved.
+			this.DialogResult = DialogResult.OK;
+		}
 	}
 }
