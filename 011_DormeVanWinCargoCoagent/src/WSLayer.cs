@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinToolbars;
 using DormeVan.WinMain;
 using DormeVan.SystemFrameworks;
 using DormeVan.WinCargoCoagent;
+using WebService = DormeVan.WinMain.WebService;
 
 namespace DormeVan.WinCargoCoagent
 {
@@ -127,7 +128,7 @@ namespace DormeVan.WinCargoCoagent
         /// Every wrapper below uses this overload, so calls are identified by the session GUID held
         /// in frmMain.guid, not by user name and password.
         /// </summary>
-        private static DormeVan.WinCargoCoagent.WebService.ServiceWse GetWebServiceReference()
+        private static DormeVan.WinMain.WebService.ServiceWse GetWebServiceReference()
         {
             return GetWebServiceReference(frmMain.guid);
         }
@@ -135,11 +136,11 @@ namespace DormeVan.WinCargoCoagent
         /// Builds a proxy that sends a user name and password in the credential header. It uses the
         /// same URL fallback and the same "ClientPolicy" security policy as the GUID overload.
         /// </summary>
-        private static DormeVan.WinCargoCoagent.WebService.ServiceWse GetWebServiceReference
+        private static DormeVan.WinMain.WebService.ServiceWse GetWebServiceReference
             (string username, string password)
         {
-            DormeVan.WinCargoCoagent.WebService.ServiceWse WSReference =
-                new DormeVan.WinCargoCoagent.WebService.ServiceWse();
+            DormeVan.WinMain.WebService.ServiceWse WSReference =
+                new DormeVan.WinMain.WebService.ServiceWse();
 
             // When the app setting is missing, the code falls back to a localhost address. A
             // deployment without this key silently talks to the local machine.
@@ -153,8 +154,8 @@ namespace DormeVan.WinCargoCoagent
             // security header that the server checks for InvalidSecurity is built from this
             // policy.
             WSReference.SetPolicy("ClientPolicy");
-            DormeVan.WinCargoCoagent.WebService.CredentialSoapHeader Credential =
-                new DormeVan.WinCargoCoagent.WebService.CredentialSoapHeader();
+            DormeVan.WinMain.WebService.CredentialSoapHeader Credential =
+                new DormeVan.WinMain.WebService.CredentialSoapHeader();
             Credential.Username = username;
             Credential.Password = password;
             WSReference.CredentialSoapHeaderValue = Credential;
@@ -164,11 +165,11 @@ namespace DormeVan.WinCargoCoagent
         /// Builds a proxy that identifies the caller only by the session GUID. User name and
         /// password are left unset in the header.
         /// </summary>
-        private static DormeVan.WinCargoCoagent.WebService.ServiceWse GetWebServiceReference
+        private static DormeVan.WinMain.WebService.ServiceWse GetWebServiceReference
             (string guid)
         {
-            DormeVan.WinCargoCoagent.WebService.ServiceWse WSReference =
-                new DormeVan.WinCargoCoagent.WebService.ServiceWse();
+            DormeVan.WinMain.WebService.ServiceWse WSReference =
+                new DormeVan.WinMain.WebService.ServiceWse();
 
             string strWebServiceUri = System.Configuration.ConfigurationManager.AppSettings[frmMain.c_ServiceUriKey]; ;
             if (strWebServiceUri != null)
@@ -177,8 +178,8 @@ namespace DormeVan.WinCargoCoagent
                 WSReference.Url = "http://localhost/iCargo_WebService/Service.asmx";
 
             WSReference.SetPolicy("ClientPolicy");
-            DormeVan.WinCargoCoagent.WebService.CredentialSoapHeader Credential =
-                new DormeVan.WinCargoCoagent.WebService.CredentialSoapHeader();
+            DormeVan.WinMain.WebService.CredentialSoapHeader Credential =
+                new DormeVan.WinMain.WebService.CredentialSoapHeader();
             Credential.Guid = guid;
             WSReference.CredentialSoapHeaderValue = Credential;
             return WSReference;
@@ -187,7 +188,7 @@ namespace DormeVan.WinCargoCoagent
         /// Reads a different app setting key, "DataServiceUrl", and uses the Windows credentials of
         /// the current process, not a credential header.
         /// </summary>
-        private static void InitWebServiceProxy(DormeVan.WinCargoCoagent.WebService.ServiceWse service)
+        private static void InitWebServiceProxy(DormeVan.WinMain.WebService.ServiceWse service)
         {
             string strWebServiceUri = System.Configuration.ConfigurationManager.AppSettings["DataServiceUrl"];
             if (strWebServiceUri != null)
@@ -235,7 +236,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet GetJobDocTrackByCondition(string condition)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.GetJobDocTrackByCondition(condition);
@@ -259,7 +260,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveJobDocTrack(ref DataSet jobdoctrackData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveJobDocTrack(ref jobdoctrackData);
@@ -285,7 +286,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveJobTruck1(System.Data.DataSet jobTruckData, System.Data.DataSet jobGoodsData, ref System.Data.DataSet jobLogData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveJobTruck1(jobTruckData, jobGoodsData, ref jobLogData);
@@ -336,7 +337,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet GetJobCustomsByCondition(string condition)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.GetJobCustomsByCondition(condition);
@@ -360,7 +361,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveJobCustoms(ref DataSet jobcustomsData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveJobCustoms(ref jobcustomsData);
@@ -387,7 +388,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveJobCustoms1(ref DataSet jobcustomsData, ref DataSet jobLogData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveJobCustoms1(ref jobcustomsData, ref jobLogData);
@@ -438,7 +439,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet GetReadFlagByCondition(string condition)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.GetReadFlagByCondition(condition);
@@ -462,7 +463,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveReadFlag(DataSet readflagData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveReadFlag(readflagData);
@@ -513,7 +514,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet GetSCustomerByCondition(string condition)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.GetSCustomerByCondition(condition);
@@ -537,7 +538,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveSCustomer(ref DataSet scustomerData, ref DataSet customerconrackData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveSCustomer(ref scustomerData, ref customerconrackData);
@@ -560,7 +561,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveSCustomer2(DataSet scustomerData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveSCustomer2(scustomerData);
@@ -659,7 +660,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet GetSQuoteByCondition(string condition)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.GetSQuoteByCondition(condition);
@@ -683,7 +684,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveSQuote(DataSet squoteData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveSQuote(squoteData);
@@ -709,7 +710,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveSQuote2(DataSet squoteData, ref DataSet squoteaddonfeeData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveSQuote2(squoteData, ref squoteaddonfeeData);
@@ -738,7 +739,7 @@ namespace DormeVan.WinCargoCoagent
         {
 
             string ret = "";
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.NewOrderFormID();
@@ -789,7 +790,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet GetOrderFormByCondition(string condition)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.GetOrderFormByCondition(condition);
@@ -815,7 +816,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet QueryOrderForm(string queryFactor, string secuString)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.QueryOrderForm(queryFactor, secuString);
@@ -838,7 +839,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool FinishOrderForm(string ofID)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.FinishOrderForm(ofID);
@@ -865,7 +866,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveOrderForm(ref DataSet orderformData, ref DataSet ofBalanceData, ref DataSet ofPickInfoData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveOrderForm(ref orderformData, ref ofBalanceData, ref ofPickInfoData);
@@ -894,7 +895,7 @@ namespace DormeVan.WinCargoCoagent
             ref DataSet ofPickInfoData, DataSet jobGoodsData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveOrderFormCustomer(ref orderformData, ref ofBalanceData, ref ofPickInfoData, jobGoodsData);
@@ -945,7 +946,7 @@ namespace DormeVan.WinCargoCoagent
         public static DataSet GetOrderFormPickInfoByCondition(string condition)
         {
             DataSet ret = null;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.GetOrderFormPickInfoByCondition(condition);
@@ -969,7 +970,7 @@ namespace DormeVan.WinCargoCoagent
         public static bool SaveOrderFormPickInfo(DataSet orderformpickinfoData)
         {
             bool ret = false;
-            DormeVan.WinCargoCoagent.WebService.ServiceWse ws = GetWebServiceReference();
+            DormeVan.WinMain.WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
                 ret = ws.SaveOrderFormPickInfo(orderformpickinfoData);

@@ -21,10 +21,12 @@ namespace DormeVan.WinCargoCoagent
 {
 	public partial class frmCargoCustomerMng : DormeVan.WinMain.frmBaseMng
 	{
+#if false
 		private static string EscapeSqlValue(string value)
 		{
 			return value==null ? null : value.Replace("'","''");
 		}
+#endif
 	
 		private void LoadUGJobLog()
 		{

@@ -14,8 +14,6 @@ using C1.Win.C1Sizer;
 
 using DormeVan.Common  ;
 using DormeVan.WinMain ;
-using DormeVan.QueryScheme ;
-using DormeVan.WinMain.QuerySchemeService ;
 
 
 namespace DormeVan.WinCargoCoagent

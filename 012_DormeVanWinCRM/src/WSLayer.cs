@@ -127,7 +127,7 @@ namespace DormeVan.WinCRM
             string returnValue = string.Empty;
             // The proxy is created outside the try, so a failure while reading configuration or
             // building the proxy is not caught here and reaches the caller.
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.NewAccountID();
@@ -155,7 +155,7 @@ namespace DormeVan.WinCRM
 			// On any failure the result stays null, so callers must check for null before they
 			// read tables.
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetAccountByAccountID(id);
@@ -186,7 +186,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetAccountByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetAccountByCondition(condition);
@@ -217,7 +217,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetAccountFundInfoByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetAccountFundInfoByCondition(condition);
@@ -249,7 +249,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet QueryAccount(string queryFactor, string secuString)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 // The query text and the secuString are passed through unchanged. Any filtering by
@@ -279,7 +279,7 @@ namespace DormeVan.WinCRM
 			// false covers both a service reply of false and a caught exception. The two cannot be
 			// told apart from the return value.
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				// accountData is passed by ref, so after a successful call the caller's variable
@@ -308,7 +308,7 @@ namespace DormeVan.WinCRM
         public static bool AccountModify(ref System.Data.DataSet accountData)
         {
             bool returnValue = false;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.AccountModify(ref accountData);
@@ -340,7 +340,7 @@ namespace DormeVan.WinCRM
 			// Returns "" when the call fails. Callers must not use an empty result as a job
 			// number.
 			string returnValue = "";
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
                 returnValue = service.NewCJobID(branchID);
@@ -371,7 +371,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobByJobID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobByCJobID(id);
@@ -402,7 +402,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobByCondition(condition);
@@ -437,7 +437,7 @@ namespace DormeVan.WinCRM
         public static bool SaveCJob(ref System.Data.DataSet jobData, ref System.Data.DataSet jobGoodsData, ref System.Data.DataSet dsJobBalanceInfo, ref System.Data.DataSet jobLogData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
                 // A failed call leaves all four ref arguments as they were before the call.
@@ -469,7 +469,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobInfoByCJobID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobInfoByCJobID(id);
@@ -501,7 +501,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet QueryCJob(string queryFactor, string secuString)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.QueryCJob(queryFactor, secuString);
@@ -527,7 +527,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobBalanceByCJobBalanceID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobBalanceByCJobBalanceID(id);
@@ -553,7 +553,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobBalanceByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobBalanceByCondition(condition);
@@ -580,7 +580,7 @@ namespace DormeVan.WinCRM
         public static bool SaveCJobBalance(System.Data.DataSet cjobbalanceData)
         {
             bool returnValue = false;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.SaveCJobBalance(cjobbalanceData);
@@ -606,7 +606,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobGoodsByCJobGoodsID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobGoodsByCJobGoodsID(id);
@@ -632,7 +632,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobGoodsByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobGoodsByCondition(condition);
@@ -660,7 +660,7 @@ namespace DormeVan.WinCRM
         public static bool SaveCJobGoods(System.Data.DataSet cjobgoodsData)
         {
             bool returnValue = false;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.SaveCJobGoods(cjobgoodsData);
@@ -686,7 +686,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobLogByCJobLogID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobLogByCJobLogID(id);
@@ -712,7 +712,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetCJobLogByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetCJobLogByCondition(condition);
@@ -740,7 +740,7 @@ namespace DormeVan.WinCRM
         public static bool SaveCJobLog(System.Data.DataSet cjoblogData)
         {
             bool returnValue = false;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.SaveCJobLog(cjoblogData);
@@ -767,7 +767,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetFileAccount(string accountID)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetFileAccount(accountID);
@@ -796,7 +796,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetStatTaxInvoice(string whereString)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetStatTaxInvoice(whereString);
@@ -824,7 +824,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetRemindItemByRemindItemID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetRemindItemByRemindItemID(id);
@@ -851,7 +851,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetRemindItemByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetRemindItemByCondition(condition);
@@ -879,7 +879,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveRemindItem(System.Data.DataSet reminditemData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveRemindItem(reminditemData);
@@ -905,7 +905,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetRemindItemTypeValueByRemindItemTypeValueID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetRemindItemTypeValueByRemindItemTypeValueID(id);
@@ -932,7 +932,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetRemindItemTypeValueByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetRemindItemTypeValueByCondition(condition);
@@ -960,7 +960,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveRemindItemTypeValue(System.Data.DataSet reminditemtypevalueData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveRemindItemTypeValue(reminditemtypevalueData);
@@ -990,7 +990,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetVJobBalanceByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetVJobBalanceByCondition(condition);
@@ -1020,7 +1020,7 @@ namespace DormeVan.WinCRM
 		/// 创建带有验证信息的Web Service连接
 		/// </summary>
 		/// <returns></returns>
-		private static global::WinCRM.WebService.ServiceWse GetWebServiceReference()
+		private static global::DormeVan.WinMain.WebService.ServiceWse GetWebServiceReference()
 		{
             // guid is read on every call, so a guid changed by a new logon is used by the next
             // request.
@@ -1031,9 +1031,9 @@ namespace DormeVan.WinCRM
 		/// This overload sends a user name and password in the credential header instead of a guid.
 		/// No code in this class calls it.
 		/// </summary>
-		private static global::WinCRM.WebService.ServiceWse GetWebServiceReference(string username, string password)
+		private static global::DormeVan.WinMain.WebService.ServiceWse GetWebServiceReference(string username, string password)
 		{
-			global::WinCRM.WebService.ServiceWse service = new global::WinCRM.WebService.ServiceWse();
+			global::DormeVan.WinMain.WebService.ServiceWse service = new global::DormeVan.WinMain.WebService.ServiceWse();
 			// The service address comes from the appSettings key named by frmMain.c_ServiceUriKey.
 			// If that key is absent, the localhost address below is used.
 			string url = ConfigurationManager.AppSettings[WinMain.frmMain.c_ServiceUriKey] as string;
@@ -1052,7 +1052,7 @@ namespace DormeVan.WinCRM
 			// security is applied from that policy.
 			service.SetPolicy("ClientPolicy");
 
-			global::WinCRM.WebService.CredentialSoapHeader credHeader = new global::WinCRM.WebService.CredentialSoapHeader();
+			global::DormeVan.WinMain.WebService.CredentialSoapHeader credHeader = new global::DormeVan.WinMain.WebService.CredentialSoapHeader();
 			credHeader.Username = username;
 			credHeader.Password = password;
 
@@ -1063,9 +1063,9 @@ namespace DormeVan.WinCRM
 			return service;
 		}
 
-        private static global::WinCRM.WebService.ServiceWse GetWebServiceReference(string guid)
+        private static global::DormeVan.WinMain.WebService.ServiceWse GetWebServiceReference(string guid)
         {
-            global::WinCRM.WebService.ServiceWse service = new global::WinCRM.WebService.ServiceWse();
+            global::DormeVan.WinMain.WebService.ServiceWse service = new global::DormeVan.WinMain.WebService.ServiceWse();
             // This reads the same configuration key and uses the same fallback as the user name
             // and password overload, so both overloads reach the same endpoint.
             string url = ConfigurationManager.AppSettings[WinMain.frmMain.c_ServiceUriKey] as string;
@@ -1080,7 +1080,7 @@ namespace DormeVan.WinCRM
             }
             service.SetPolicy("ClientPolicy");
 
-            global::WinCRM.WebService.CredentialSoapHeader credHeader = new global::WinCRM.WebService.CredentialSoapHeader();
+            global::DormeVan.WinMain.WebService.CredentialSoapHeader credHeader = new global::DormeVan.WinMain.WebService.CredentialSoapHeader();
             // Only the guid is set in this header. User name and password are left empty.
             credHeader.Guid = guid;
 
@@ -1097,7 +1097,7 @@ namespace DormeVan.WinCRM
 		/// 根据配置文件,初始化Web Service链接.
 		/// </summary>
 		/// <param name="service"></param>
-		private static void InitWebServiceProxy(global::WinCRM.WebService.ServiceWse service)
+		private static void InitWebServiceProxy(global::DormeVan.WinMain.WebService.ServiceWse service)
 		{
 			string str = ConfigurationManager.AppSettings["DataServiceUrl"];
 			if (str != null)
@@ -1118,7 +1118,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSClueBySClueID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSClueBySClueID(id);
@@ -1145,7 +1145,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSClueByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSClueByCondition(condition);
@@ -1173,7 +1173,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSClue(ref System.Data.DataSet sclueData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				// The ref argument lets server-assigned values come back to the caller in
@@ -1201,7 +1201,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSCustomerBySCustomerID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSCustomerBySCustomerID(id);
@@ -1228,7 +1228,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSCustomerByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSCustomerByCondition(condition);
@@ -1256,7 +1256,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSCustomer(ref System.Data.DataSet scustomerData,ref System.Data.DataSet customerconrackData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSCustomer(ref scustomerData,ref customerconrackData);
@@ -1283,7 +1283,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSCustomer2(System.Data.DataSet scustomerData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSCustomer2(scustomerData);
@@ -1365,7 +1365,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSCustomerActivityBySCustomerActivityID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSCustomerActivityBySCustomerActivityID(id);
@@ -1392,7 +1392,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSCustomerActivityByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSCustomerActivityByCondition(condition);
@@ -1420,7 +1420,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSCustomerActivity(ref System.Data.DataSet scustomeractivityData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSCustomerActivity(ref scustomeractivityData);
@@ -1448,7 +1448,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSCustomerActivity2(System.Data.DataSet scustomeractivityData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSCustomerActivity2(scustomeractivityData);
@@ -1474,7 +1474,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSCustomerContactBySCustomerContactID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSCustomerContactBySCustomerContactID(id);
@@ -1501,7 +1501,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSCustomerContactByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSCustomerContactByCondition(condition);
@@ -1529,7 +1529,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSCustomerContact(System.Data.DataSet scustomercontactData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSCustomerContact(scustomercontactData);
@@ -1555,7 +1555,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSFreightApplyBySFreightApplyID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSFreightApplyBySFreightApplyID(id);
@@ -1582,7 +1582,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSFreightApplyByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSFreightApplyByCondition(condition);
@@ -1608,7 +1608,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSFreightApplyInfo(string sFreightApplyID)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSFreightApplyInfo(sFreightApplyID);
@@ -1636,7 +1636,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSFreightApply(ref System.Data.DataSet sfreightapplyData,ref System.Data.DataSet sfreightapplydetailData,System.Data.DataSet sfreightapplycontentData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSFreightApply(ref sfreightapplyData,ref sfreightapplydetailData,sfreightapplycontentData);
@@ -1662,7 +1662,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSFreightIssueBySFreightIssueID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSFreightIssueBySFreightIssueID(id);
@@ -1689,7 +1689,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSFreightIssueByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSFreightIssueByCondition(condition);
@@ -1717,7 +1717,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSFreightIssue(System.Data.DataSet sfreightissueData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSFreightIssue(sfreightissueData);
@@ -1743,7 +1743,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSResourceBySResourceID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSResourceBySResourceID(id);
@@ -1770,7 +1770,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSResourceByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSResourceByCondition(condition);
@@ -1798,7 +1798,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSResource(System.Data.DataSet sresourceData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSResource(sresourceData);
@@ -1824,7 +1824,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSOpportunityBySOpportunityID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSOpportunityBySOpportunityID(id);
@@ -1851,7 +1851,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSOpportunityByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSOpportunityByCondition(condition);
@@ -1879,7 +1879,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSOpportunity(ref System.Data.DataSet sopportunityData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSOpportunity(ref sopportunityData);
@@ -1905,7 +1905,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSROBySROID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSROBySROID(id);
@@ -1937,7 +1937,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetSROInfoBySROID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetSROInfoBySROID(id);
@@ -1964,7 +1964,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSROByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSROByCondition(condition);
@@ -1992,7 +1992,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSRO(System.Data.DataSet sroData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSRO(sroData);
@@ -2026,7 +2026,7 @@ namespace DormeVan.WinCRM
         public static bool SaveSRO1(ref System.Data.DataSet sroData, ref System.Data.DataSet sroLogData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSRO1(ref sroData, ref sroLogData);
@@ -2052,7 +2052,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSROLogBySROLogID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSROLogBySROLogID(id);
@@ -2079,7 +2079,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSROLogByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSROLogByCondition(condition);
@@ -2107,7 +2107,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSROLog(System.Data.DataSet srologData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSROLog(srologData);
@@ -2134,7 +2134,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetVSOpportunityByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetVSOpportunityByCondition(condition);
@@ -2160,7 +2160,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetVSROByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetVSROByCondition(condition);
@@ -2186,7 +2186,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSAddOnFeeBySAddOnFeeID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSAddOnFeeBySAddOnFeeID(id);
@@ -2213,7 +2213,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSAddOnFeeByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSAddOnFeeByCondition(condition);
@@ -2241,7 +2241,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSAddOnFee2(ref System.Data.DataSet saddonfeeData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSAddOnFee2(ref saddonfeeData);
@@ -2269,7 +2269,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSAddOnFee(System.Data.DataSet saddonfeeData,System.Data.DataSet srateseaaddonfeeData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSAddOnFee(saddonfeeData,srateseaaddonfeeData);
@@ -2295,7 +2295,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetVSClueByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetVSClueByCondition(condition);
@@ -2322,7 +2322,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetVSCustomerByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetVSCustomerByCondition(condition);
@@ -2348,7 +2348,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetOperatorByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetOperatorByCondition(condition);
@@ -2374,7 +2374,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSContractBySContractID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSContractBySContractID(id);
@@ -2401,7 +2401,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSContractByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSContractByCondition(condition);
@@ -2429,7 +2429,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSContract(System.Data.DataSet scontractData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSContract(scontractData);
@@ -2456,7 +2456,7 @@ namespace DormeVan.WinCRM
         {
             // Returns "" when the call fails, the same as the other ID generators.
             string returnValue = "";
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.NextSQuoteID();
@@ -2482,7 +2482,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetSQuoteBySQuoteID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSQuoteBySQuoteID(id);
@@ -2509,7 +2509,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSQuoteByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSQuoteByCondition(condition);
@@ -2537,7 +2537,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSQuote(System.Data.DataSet squoteData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSQuote(squoteData);
@@ -2565,7 +2565,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSQuote2(System.Data.DataSet squoteData,ref System.Data.DataSet squoteaddonfeeData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.SaveSQuote2(squoteData, ref squoteaddonfeeData);
@@ -2591,7 +2591,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetSQuoteAddOnFeeBySQuoteAddOnFeeID(string id)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetSQuoteAddOnFeeBySQuoteAddOnFeeID(id);
@@ -2618,7 +2618,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetSQuoteAddOnFeeByCondition(string condition)
         {
             System.Data.DataSet returnValue = null;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetSQuoteAddOnFeeByCondition(condition);
@@ -2646,7 +2646,7 @@ namespace DormeVan.WinCRM
         public static bool SaveSQuoteAddOnFee(System.Data.DataSet squoteaddonfeeData)
         {
             bool returnValue = false;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.SaveSQuoteAddOnFee(squoteaddonfeeData);
@@ -2674,7 +2674,7 @@ namespace DormeVan.WinCRM
             // Returns "" when the call fails. Callers must check for it before creating a rate
             // record.
             string returnValue = "";
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.NextSRateSeaID();
@@ -2700,7 +2700,7 @@ namespace DormeVan.WinCRM
         public static System.Data.DataSet GetSRateSeaBySRateSeaID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSRateSeaBySRateSeaID(id);
@@ -2729,7 +2729,7 @@ namespace DormeVan.WinCRM
             // null on failure, as in the other lookup wrappers.
             System.Data.DataSet returnValue = null;
 
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.GetSRateSeaByCondition(condition);
@@ -2757,7 +2757,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSRateSea(System.Data.DataSet srateseaData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSRateSea(srateseaData);
@@ -2786,7 +2786,7 @@ namespace DormeVan.WinCRM
             System.Data.DataSet sRateSeaDetailData, System.Data.DataSet sRateSeaAddonFeeData)
         {
             bool returnValue = false;
-            global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+            global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
             try
             {
                 returnValue = service.SaveSRateSea2(sRateSeaData, sRateSeaDetailData, sRateSeaAddonFeeData);
@@ -2820,7 +2820,7 @@ namespace DormeVan.WinCRM
         public static bool SaveSRateSea3(ref System.Data.DataSet srateseaData, ref System.Data.DataSet srateseaaddonfeeData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSRateSea3(ref srateseaData, ref srateseaaddonfeeData);
@@ -2846,7 +2846,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSRateSeaDetailBySRateSeaDetailID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSRateSeaDetailBySRateSeaDetailID(id);
@@ -2873,7 +2873,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSRateSeaDetailByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSRateSeaDetailByCondition(condition);
@@ -2901,7 +2901,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSRateSeaDetail(System.Data.DataSet srateseadetailData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSRateSeaDetail(srateseadetailData);
@@ -2927,7 +2927,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSRateSeaAddOnFeeBySRateSeaAddOnFeeID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSRateSeaAddOnFeeBySRateSeaAddOnFeeID(id);
@@ -2954,7 +2954,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSRateSeaAddOnFeeByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSRateSeaAddOnFeeByCondition(condition);
@@ -2981,7 +2981,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSRateSeaAddOnFee(System.Data.DataSet srateseaaddonfeeData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSRateSeaAddOnFee(srateseaaddonfeeData);
@@ -3007,7 +3007,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSRateLCLBySRateLCLID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSRateLCLBySRateLCLID(id);
@@ -3035,7 +3035,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSRateLCLByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSRateLCLByCondition(condition);
@@ -3063,7 +3063,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSRateLCL(ref System.Data.DataSet sratelclData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSRateLCL(ref sratelclData);
@@ -3096,7 +3096,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSDestinationFeeDetailBySDestinationFeeDetailID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
                 returnValue = service.GetSDestinationFeeDetailBySDestinationFeeDetailID(id);
@@ -3127,7 +3127,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSDestinationFeeDetailByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSDestinationFeeDetailByCondition(condition);
@@ -3159,7 +3159,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSDestinationFeeDetail(System.Data.DataSet sdestinationfeedetailData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSDestinationFeeDetail(sdestinationfeedetailData);
@@ -3191,7 +3191,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSDestinationFeeBySDestinationFeeID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
                 returnValue = service.GetSDestinationFeeBySDestinationFeeID(id);
@@ -3222,7 +3222,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSDestinationFeeByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
                 returnValue = service.GetSDestinationFeeByCondition(condition);
@@ -3255,7 +3255,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSDestinationFee(System.Data.DataSet sdestinationfeeData,System.Data.DataSet sdestinationfeedetailData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
                 returnValue = service.SaveSDestinationFee(sdestinationfeeData, sdestinationfeedetailData);
@@ -3284,7 +3284,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetOfficialFileByOfficialFileID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetOfficialFileByOfficialFileID(id);
@@ -3311,7 +3311,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetOfficialFileByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetOfficialFileByCondition(condition);
@@ -3339,7 +3339,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveOfficialFile(System.Data.DataSet officialfileData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveOfficialFile(officialfileData);
@@ -3366,7 +3366,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSPlansBySPlansID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSPlansBySPlansID(id);
@@ -3393,7 +3393,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSPlansByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSPlansByCondition(condition);
@@ -3420,7 +3420,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSPlans(ref System.Data.DataSet splansData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSPlans(ref splansData);
@@ -3445,7 +3445,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSMissionBySMissionID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSMissionBySMissionID(id);
@@ -3472,7 +3472,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetSMissionByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetSMissionByCondition(condition);
@@ -3500,7 +3500,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveSMission(ref System.Data.DataSet smissionData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveSMission(ref smissionData);
@@ -3525,7 +3525,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetEBookingByEBookingID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetEBookingByEBookingID(id);
@@ -3552,7 +3552,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetEBookingByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetEBookingByCondition(condition);
@@ -3580,7 +3580,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveEBooking(System.Data.DataSet ebookingData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
                 // The service call takes a ref, but the parameter here is by value. Any DataSet
@@ -3611,7 +3611,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet QueryEBooking(string queryFactor, string secuString)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				// secuString is passed through unchanged, as in QueryAccount and QueryCJob.
@@ -3638,7 +3638,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetOrderFormPickInfoByOrderFormPickInfoID(string id)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetOrderFormPickInfoByOrderFormPickInfoID(id);
@@ -3665,7 +3665,7 @@ namespace DormeVan.WinCRM
 		public static System.Data.DataSet GetOrderFormPickInfoByCondition(string condition)
 		{
 			System.Data.DataSet returnValue = null;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.GetOrderFormPickInfoByCondition(condition);
@@ -3693,7 +3693,7 @@ namespace DormeVan.WinCRM
 		public static bool SaveOrderFormPickInfo(System.Data.DataSet orderformpickinfoData)
 		{
 			bool returnValue = false;
-			global::WinCRM.WebService.ServiceWse service = GetWebServiceReference();
+			global::DormeVan.WinMain.WebService.ServiceWse service = GetWebServiceReference();
 			try
 			{
 				returnValue = service.SaveOrderFormPickInfo(orderformpickinfoData);

@@ -12,7 +12,6 @@ using DormeVan.WinMain;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win;
 using DormeVan.Common.Data;
-using DormeVan.WinMain.WebServiceReference;
 #endregion
 
 namespace DormeVan.WinCRM

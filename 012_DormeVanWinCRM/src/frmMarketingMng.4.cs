@@ -7,7 +7,7 @@ using System.Collections;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DormeVan.WinMain;
-using WinFinance;
+using DormeVan.WinFinance;
 using DormeVan.Common;
 using DormeVan.Common.Data;
 namespace DormeVan.WinCRM

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DormeVan.WinMain;
 using DormeVan.Common.Data;
-using DormeVan.Common.Constants;
 using DormeVan.Common;
 using LHHComLib;
 

@@ -8,11 +8,10 @@ using DormeVan.Common.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using DormeVan.Common;
-using DormeVan.WinMain.Data;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmOrderFormMng : frmBasePrint2
+	public partial class frmOrderFormMng : DormeVan.WinMain.frmBasePrint2
 	{
 
 

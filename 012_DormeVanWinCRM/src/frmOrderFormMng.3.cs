@@ -10,7 +10,6 @@ using DormeVan;
 using DormeVan.Common;
 using DormeVan.WinMain;
 using DormeVan.WinCargo;
-using DormeVan.WinMain.WebReference;
 
 namespace DormeVan.WinCRM
 {

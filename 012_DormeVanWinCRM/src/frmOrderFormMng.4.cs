@@ -14,7 +14,7 @@ using Infragistics.Win.Misc;
 
 namespace DormeVan.WinCRM
 {
-    public partial class frmOrderFormMng : frmBasePrint2
+    public partial class frmOrderFormMng : DormeVan.WinMain.frmBasePrint2
     {
         private void UBBindJob_Click(object sender, EventArgs e)
         {

@@ -3,19 +3,17 @@ using System.ComponentModel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using LHHCommFunction;
 using System.Data;
-using LHHDataBaseAccess;
 using Infragistics.Win;
 using LHHComLib;
 using Infragistics.Shared;
-using Common;
+using DormeVan.Common;
 using Infragistics.Win.UltraWinToolbars;
 
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmOrderFormMng : WinMain.frmBasePrint2
+	public partial class frmOrderFormMng : DormeVan.WinMain.frmBasePrint2
 	{
 
 

@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 
-using LHVisualAttribute;
 
 using Infragistics.Win.Misc;
 using Infragistics.Win;
@@ -12,15 +11,12 @@ using Infragistics.Win.UltraWinEditors;
 using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinToolbars;
-using LHComLib;
-using LHComLib.UserComp;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 
-using WinMain.Comp;
 
 
 namespace DormeVan.WinCRM

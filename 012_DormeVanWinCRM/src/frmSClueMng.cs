@@ -2,14 +2,12 @@ using System.Windows.Forms;
 using System.Data;
 using Microsoft.Win32;
 
-using LHHComLib.TextBoxLib;
 
 using Infragistics.Excel;
 
 using DormeVan.WinCargo;
 
 using DormeVan.WinMain;
-using BaseObject;
 
 namespace DormeVan.WinCRM
 {

@@ -7,11 +7,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using com.Utility;
 using System.Collections.Generic;
-using DormeVan.Bll;
 using LHHComLib;
-using DormeVan.WinCRM.UtilityLib;
 
 namespace DormeVan.WinCRM
 {

@@ -12,7 +12,6 @@ using System.ComponentModel;
 
 using Infragistics.Win;
 using DormeVan.Common;
-using DormeVan.Common.XMLAccess;
 using Infragistics.Win.UltraWinGrid;
 
 using DormeVan.WinMain;

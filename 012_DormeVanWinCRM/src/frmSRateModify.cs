@@ -12,9 +12,8 @@ namespace DormeVan.WinCRM
 	using System.Drawing;
 	using System.Windows.Forms;
 	using DormeVan.WinCargo;
-	using DormeVan.WinCargo.TrailerAdmin;
 
-	public partial class frmSRateModify : frmBaseMng
+	public partial class frmSRateModify : DormeVan.WinMain.frmBaseMng
 	{
 		private Infragistics.Win.Misc.UltraButton UBDelete;
 		private Infragistics.Win.Misc.UltraButton UBContent;
@@ -55,7 +54,9 @@ namespace DormeVan.WinCRM
 		private Infragistics.Win.Misc.UltraLabel ultraLabel12;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel11;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel8;
+#if false
 		private IContainer components;
+#endif
 		private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
 		private Infragistics.Win.Misc.UltraButton UBDelete2;
 		private Infragistics.Win.UltraWinGrid.UltraGrid UGRateSea;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DormeVan.WinMain;
 using DormeVan.WinCargo;
-using DormeVan.WinCRM.WSCRM;
 using DormeVan.Common;
 using LHHComLib;
 using Infragistics.Win.UltraWinGrid;
@@ -18,36 +17,14 @@ namespace DormeVan.WinCRM
 {
     public partial class frmSalesMng : DormeVan.WinMain.frmBaseListBar
     {
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESRegion3;
-        public LHHComLib.ComboBoxHz2Py UCArea3;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEGleanDate3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESGoodStatus3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESPOD3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESPOL3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESCarrier3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTESTransitItem3;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEOtherDesc3;
-        public LHHComLib.ComboBoxHz2Py UCSGoodStatus3;
-        public LHHComLib.ComboBoxHz2Py UCRegion3;
-        public LHHComLib.ComboBoxHz2Py UCSPOD3;
-        public LHHComLib.ComboBoxHz2Py UCSPOL3;
-        public LHHComLib.ComboBoxHz2Py UCSCarrier3;
-        public LHHComLib.ComboBoxHz2Py UCTransitItem3;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGGlean3;
+#if false
         protected Infragistics.Win.Misc.UltraButton UTBModify5;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGClue4;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor IsPublic3;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGResource5;
-        public LHHComLib.ComboBoxHz2Py UCResource4;
-        public LHHComLib.ComboBoxHz2Py UCSClueStatus4;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor IsPublic4;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECustomer3;
-        public LHHComLib.ComboBoxHz2Py UCArea4;
         private DataSet dssclue;
         private DataSet dsresource;
         private string a;
         private string id;
         private int rownum;
+#endif
         #region 资源
 
         private void UGResource5_InitializeLayout(object sender, InitializeLayoutEventArgs e)
@@ -108,7 +85,7 @@ namespace DormeVan.WinCRM
         private void UGResource5_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
         {
             id = UGResource5.ActiveRow.Cells["SResourceID"].Value.ToString();
-            dsresource = DormeVan.WinCRM.WSCRM.WSLayer.GetSResourceBySResourceID(id);
+            dsresource = DormeVan.WinCRM.WSLayer.GetSResourceBySResourceID(id);
 
             UTBModify5.Focus();
         }
@@ -315,7 +292,7 @@ namespace DormeVan.WinCRM
                 }
                    where = where + " AND (" + strSecu + ")";
             }
-            dssclue = DormeVan.WinCRM.WSCRM.WSLayer.GetSClueByCondition(where);
+            dssclue = DormeVan.WinCRM.WSLayer.GetSClueByCondition(where);
             LoadUGClue4();
         }
 
@@ -338,7 +315,7 @@ namespace DormeVan.WinCRM
                 id = UGGlean3.ActiveRow.Cells["SClueID"].Value.ToString();
                 DataRow[] drSelected = dssclue.Tables["SClue"].Select("SClueID='" + id + "'");
                 SetDataSetValue(drSelected[0]);
-                bool success = DormeVan.WinCRM.WSCRM.WSLayer.SaveSClue(ref dssclue);
+                bool success = DormeVan.WinCRM.WSLayer.SaveSClue(ref dssclue);
                 if (success)
                 {
                     LoadUGGlean3();
@@ -393,7 +370,7 @@ namespace DormeVan.WinCRM
                         id = UGGlean3.ActiveRow.Cells["SClueID"].Value.ToString();
                         DataRow[] drSelected = dssclue.Tables["SClue"].Select("SClueID='" + id + "'");
                         SetDataSetValue(drSelected[0]);
-                        bool success = DormeVan.WinCRM.WSCRM.WSLayer.SaveSClue(ref dssclue);
+                        bool success = DormeVan.WinCRM.WSLayer.SaveSClue(ref dssclue);
                         if (success)
                         {
                             LoadUGGlean3();
@@ -478,7 +455,7 @@ namespace DormeVan.WinCRM
                 }
                 where = where + " AND (" + strSecu + ")";
             }
-            dssclue = DormeVan.WinCRM.WSCRM.WSLayer.GetSClueByCondition(where); 
+            dssclue = DormeVan.WinCRM.WSLayer.GetSClueByCondition(where); 
             LoadUGGlean3();
         }
         #endregion

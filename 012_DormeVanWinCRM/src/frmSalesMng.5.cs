@@ -6,10 +6,7 @@ using System.IO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
-using LHHComLib.DataLib;
 using DormeVan.WinMain;
-using DormeVan.WinMain.Exceptions;
-using DormeVan.WinMain.KPILib;
 using System.Windows.Forms;
 using System.Drawing;
 

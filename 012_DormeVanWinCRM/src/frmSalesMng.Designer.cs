@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DormeVan.WinMain;
 using System.IO;
 using DormeVan.Common;
-using LHHComLib.ImpEx;
 using System.Data;
 using Infragistics.Win.UltraWinChart;
 using C1.Win.C1Sizer;

@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using System.Data.SqlClient;
 using DormeVan.SystemFrameworks;
 using DormeVan.Common;
-using DormeVan.MasterData.BizExceptions;
 
 namespace DormeVan.WinFinance
 {

@@ -17,7 +17,6 @@ using Infragistics.Win.Misc;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
 using DormeVan.Common;
-using DormeVan.Common.Report;
 using LHHComLib;
 
 #endregion
@@ -25,7 +24,7 @@ using LHHComLib;
     /// Summary description for frmTaxInvoiceMng.
     /// </summary>
     // TaxInvoice Management
-    public partial class frmTaxInvoiceMng : frmBasePrint {
+    public partial class frmTaxInvoiceMng : DormeVan.WinMain.frmBasePrint {
 
         #region Method
 

@@ -7,6 +7,7 @@ using System.Web.Services.Protocols;
 
 using DormeVan.WinMain;
 using DormeVan.SystemFrameworks;
+using WebService = DormeVan.WinMain.WebService;
 
 namespace DormeVan.WinStat
 {

@@ -7,7 +7,7 @@ namespace DormeVan.WinSysMng
     using System.Web.Services.Protocols;
     using System.Configuration;
     using DormeVan.WinMain;
-    using DormeVan.WinSysMng.WebService;
+    using DormeVan.WinMain.WebService;
 
     /// <summary>
     /// Static facade over the ServiceWse proxy. Every wrapper builds a fresh proxy per call, and on

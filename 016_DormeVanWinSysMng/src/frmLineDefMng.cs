@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinListBar;
 
 using Infragistics.Win.UltraWinEditors;
 using DormeVan.WinMain;
-using DormeVan.WinMain.Classes;
 using DormeVan.Common.Data;
 namespace DormeVan.WinSysMng
 {
