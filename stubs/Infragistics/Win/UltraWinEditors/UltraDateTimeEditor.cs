@@ -1,0 +1,124 @@
+// Stand-in for the Infragistics UltraDateTimeEditor: a DateTimePicker whose Value may be null (an empty box) and that can be read-only.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        private readonly AppearanceHolder appearance;
+        private bool isNull;
+        private bool setting;
+        private DateTime shown;
+
+        public UltraDateTimeEditor()
+        {
+            appearance = new AppearanceHolder(ApplyAppearance);
+            Format = DateTimePickerFormat.Short;
+            shown = base.Value;
+        }
+
+        public Appearance Appearance
+        {
+            get { return appearance.Value; }
+            set { appearance.Value = value; }
+        }
+
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+
+        // A read-only editor shows its date but takes no change from the user.
+        public bool ReadOnly { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public new event EventHandler ValueChanged;
+
+        // The date shown, or null (DBNull too) for an empty box.
+        public new object Value
+        {
+            get { return isNull ? null : (object)base.Value; }
+            set
+            {
+                if (value == null || value is DBNull) SetNull(true);
+                else SetDate(Convert.ToDateTime(value));
+            }
+        }
+
+        // The date, also while the box is empty.
+        public DateTime DateTime
+        {
+            get { return base.Value; }
+            set { SetDate(value); }
+        }
+
+        private void SetDate(DateTime d)
+        {
+            if (d < MinDate) d = MinDate;
+            if (d > MaxDate) d = MaxDate;
+            bool changed = isNull || base.Value != d;
+            setting = true;
+            try
+            {
+                base.Value = d;
+                shown = d;
+                SetNull(false);
+            }
+            finally { setting = false; }
+            if (changed && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+        }
+
+        private void SetNull(bool value)
+        {
+            bool changed = isNull != value;
+            isNull = value;
+            if (isNull)
+            {
+                Format = DateTimePickerFormat.Custom;
+                CustomFormat = " ";
+            }
+            else Format = DateTimePickerFormat.Short;
+            if (changed && isNull && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            if (setting) return;
+            if (ReadOnly)
+            {
+                setting = true;
+                try { base.Value = shown; }
+                finally { setting = false; }
+                return;
+            }
+            shown = base.Value;
+            if (isNull) SetNull(false);
+            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+        }
+
+        protected override void OnCloseUp(EventArgs e)
+        {
+            base.OnCloseUp(e);
+            if (isNull && !ReadOnly) { SetNull(false); if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); }
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (ReadOnly) { e.Handled = true; return; }
+            if (e.KeyCode == Keys.Delete && !ReadOnly) { SetNull(true); e.Handled = true; return; }
+            base.OnKeyDown(e);
+        }
+
+        private void ApplyAppearance()
+        {
+            Appearance a = appearance.Peek;
+            if (a == null) return;
+            if (!a.BackColor.IsEmpty && a.BackColor.A == 255) CalendarMonthBackground = a.BackColor;
+            if (!a.ForeColor.IsEmpty) ForeColor = a.ForeColor;
+            if (a.FontData.Name != null || a.FontData.SizeInPoints > 0) Font = a.FontData.ApplyTo(Font);
+        }
+    }
+}
