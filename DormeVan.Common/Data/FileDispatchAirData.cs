@@ -1,0 +1,218 @@
+namespace DormeVan.Common.Data
+{
+   using System;
+   using System.Data;
+   using System.Runtime.Serialization;
+
+   /// <summary>
+   /// In-memory layout for the print data of a trucking order for air freight. It is filled on
+   /// the client, one row in the File table, and bound to a report template.
+   /// </summary>
+   [Serializable()]
+   [System.ComponentModel.DesignerCategoryAttribute("Code")]
+   public class FileDispatchAirData : DataSet
+   {
+      public const string FILE_TABLE = "File";
+      public const string TO_FIELD = "To";
+      public const string FM_FIELD = "Fm";
+      public const string TEL_FIELD = "Tel";
+      public const string FAX_FIELD = "Fax";
+      public const string PICKUPNAME_FIELD = "PickupName";
+      public const string PICKUPTIME_FIELD = "PickupTime";
+      public const string PICKUPPIC_FIELD = "PickupPIC";
+      public const string PICKUPMOBILE_FIELD = "PickupMobile";
+      public const string PICKUPTEL_FIELD = "PickupTel";
+      public const string PICKUPFAX_FIELD = "PickupFax";
+      public const string PICKUPADDRESS_FIELD = "PickupAddress";
+      public const string DELIVERYTIME_FIELD = "DeliveryTime";
+      public const string DELIVERYPIC_FIELD = "DeliveryPIC";
+      public const string DELIVERYMOBILE_FIELD = "DeliveryMobile";
+      public const string DELIVERYTEL_FIELD = "DeliveryTel";
+      public const string DELIVERYFAX_FIELD = "DeliveryFax";
+      public const string DELIVERYADDRESS_FIELD = "DeliveryAddress";
+      public const string ENTRYNO_FIELD = "EntryNo";
+      public const string GOODSNAME_FIELD = "GoodsName";
+      public const string PIECES_FIELD = "Pieces";
+      public const string GROSSWEIGHT_FIELD = "GrossWeight";
+      public const string MEASUREMENT_FIELD = "Measurement";
+      public const string DOCUMENTADDR_FIELD = "DocumentAddr";
+      public const string CUSTOMSPLACE_FIELD = "CustomsPlace";
+      public const string JOBID_FIELD = "JobID";
+      public const string SO_FIELD = "SO";
+      public const string HBLNO_FIELD = "HBLNO";
+      public const string MBLNO_FIELD = "MBLNO";
+      public const string POL_FIELD = "POL";
+      public const string POD_FIELD = "POD";
+      public const string ETD_FIELD = "ETD";
+      public const string ETA_FIELD = "ETA";
+      public const string VESSELNAME_FIELD = "VesselName";
+      public const string SHIPPINGLINE_FIELD = "ShippingLine";
+      public const string CLOSINGDATE_FIELD = "ClosingDate";
+      public const string CLEARANCEDATE_FIELD = "ClearanceDate";
+      public const string CAVNUMBER_FIELD = "CavNumber";
+      public const string FINALDESTINATION_FIELD = "FinalDestination";
+      public const string CONTAINERINFO_FIELD = "ContainerInfo";
+      public const string CONTAINERVOLUME_FIELD = "ContainerVolume";
+      public const string GROSSPROFIT_FIELD = "GrossProfit";
+      public const string CUSTOMER_FIELD = "Customer";
+      public const string AGENT_FIELD = "Agent";
+      public const string SHIPPER_FIELD = "Shipper";
+      public const string CONSIGNEE_FIELD = "Consignee";
+      public const string CARGO_FIELD = "Cargo";
+      public const string CARRIER_FIELD = "Carrier";
+      public const string CUSTOMSBROKER_FIELD = "CustomsBroker";
+      public const string BLNO_FIELD = "BLNO";
+      public const string CUSTOMEREN_FIELD = "CustomerEn";
+      public const string AGENTEN_FIELD = "AgentEn";
+      public const string SHIPPEREN_FIELD = "ShipperEn";
+      public const string CONSIGNEEEN_FIELD = "ConsigneeEn";
+      public const string CARGOEN_FIELD = "CargoEn";
+      public const string CARRIEREN_FIELD = "CarrierEn";
+      public const string CUSTOMSBROKEREN_FIELD = "CustomsBrokerEn";
+      public const string SETTLEFLAGDATE_FIELD = "SettleFlagDate";
+      public const string BRANCH_FIELD = "Branch";
+      public const string PRINCIPAL_FIELD = "Principal";
+      public const string SALES_FIELD = "Sales";
+      public const string REFERENCENO_FIELD = "ReferenceNo";
+      public const string TRUCKER_FIELD = "Trucker";
+      public const string TRUCKINGCHARGE_FIELD = "TruckingCharge";
+      public const string DELIVERYNAME_FIELD = "DeliveryName";
+      public const string MEMO_FIELD = "Memo";
+      public const string CUSTOMSBROKERPIC_FIELD = "CustomsBrokerPIC";
+      public const string CUSTOMSBROKERTEL_FIELD = "CustomsBrokerTel";
+      public const string JOBTRUCKID_FIELD = "JobTruckID";
+      public const string PRINTDATE_FIELD = "PrintDate";
+      public const string BRANCHSHORT_FIELD = "BranchShort";
+      public const string BRANCHNAME_FIELD = "BranchName";
+      public const string BRANCHNAMEEN_FIELD = "BranchNameEN";
+      public const string BRANCHADDRESS_FIELD = "BranchAddress";
+      public const string BRANCHADDRESSEN_FIELD = "BranchAddressEN";
+      public const string BRANCHMANAGER_FIELD = "BranchManager";
+      public const string BRANCHTEL_FIELD = "BranchTel";
+      public const string BRANCHFAX_FIELD = "BranchFax";
+      public const string BRANCHMOBILE_FIELD = "BranchMobile";
+      public const string BRANCHEMAIL_FIELD = "BranchEmail";
+      public const string OPERATORID_FIELD = "OperatorID";
+      public const string OPERATORNAME_FIELD = "OperatorName";
+      public const string OPERATORTEL_FIELD = "OperatorTel";
+      public const string OPERATORFAX_FIELD = "OperatorFax";
+      public const string OPERATORMOBILE_FIELD = "OperatorMobile";
+      public const string OPERATOREMAIL_FIELD = "OperatorEmail";
+      public const string OPERATORMSN_FIELD = "OperatorMsn";
+
+      /// <summary>
+      /// Deserialization constructor. The tables come from the serialized data instead of from
+      /// BuildDataTables.
+      /// </summary>
+      public FileDispatchAirData(SerializationInfo info, StreamingContext context) : base(info, context)
+      {
+      }
+
+      /// <summary>
+      /// Default constructor.
+      /// </summary>
+      public FileDispatchAirData()
+      {
+        BuildDataTables();
+      }
+
+
+      /// <summary>
+      /// Builds the File table.
+      /// </summary>
+      private void BuildDataTables()
+      {
+        DataTable tblFile = new DataTable(FILE_TABLE);
+        DataColumnCollection FileColumns = tblFile.Columns;
+
+        FileColumns.Add(TO_FIELD, typeof(System.String));
+        FileColumns.Add(FM_FIELD, typeof(System.String));
+        FileColumns.Add(TEL_FIELD, typeof(System.String));
+        FileColumns.Add(FAX_FIELD, typeof(System.String));
+        FileColumns.Add(PICKUPNAME_FIELD, typeof(System.String));
+        FileColumns.Add(PICKUPTIME_FIELD, typeof(System.String));
+        FileColumns.Add(PICKUPPIC_FIELD, typeof(System.String));
+        FileColumns.Add(PICKUPMOBILE_FIELD, typeof(System.String));
+        FileColumns.Add(PICKUPTEL_FIELD, typeof(System.String));
+        FileColumns.Add(PICKUPFAX_FIELD, typeof(System.String));
+        FileColumns.Add(PICKUPADDRESS_FIELD, typeof(System.String));
+        FileColumns.Add(DELIVERYTIME_FIELD, typeof(System.String));
+        FileColumns.Add(DELIVERYPIC_FIELD, typeof(System.String));
+        FileColumns.Add(DELIVERYMOBILE_FIELD, typeof(System.String));
+        FileColumns.Add(DELIVERYTEL_FIELD, typeof(System.String));
+        FileColumns.Add(DELIVERYFAX_FIELD, typeof(System.String));
+        FileColumns.Add(DELIVERYADDRESS_FIELD, typeof(System.String));
+        FileColumns.Add(ENTRYNO_FIELD, typeof(System.String));
+        FileColumns.Add(GOODSNAME_FIELD, typeof(System.String));
+        FileColumns.Add(PIECES_FIELD, typeof(System.String));
+        FileColumns.Add(GROSSWEIGHT_FIELD, typeof(System.String));
+        FileColumns.Add(MEASUREMENT_FIELD, typeof(System.String));
+        FileColumns.Add(DOCUMENTADDR_FIELD, typeof(System.String));
+        FileColumns.Add(CUSTOMSPLACE_FIELD, typeof(System.String));
+        FileColumns.Add(JOBID_FIELD, typeof(System.String));
+        FileColumns.Add(SO_FIELD, typeof(System.String));
+        FileColumns.Add(HBLNO_FIELD, typeof(System.String));
+        FileColumns.Add(MBLNO_FIELD, typeof(System.String));
+        FileColumns.Add(POL_FIELD, typeof(System.String));
+        FileColumns.Add(POD_FIELD, typeof(System.String));
+        FileColumns.Add(ETD_FIELD, typeof(System.String));
+        FileColumns.Add(ETA_FIELD, typeof(System.String));
+        FileColumns.Add(VESSELNAME_FIELD, typeof(System.String));
+        FileColumns.Add(SHIPPINGLINE_FIELD, typeof(System.String));
+        FileColumns.Add(CLOSINGDATE_FIELD, typeof(System.String));
+        FileColumns.Add(CLEARANCEDATE_FIELD, typeof(System.String));
+        FileColumns.Add(CAVNUMBER_FIELD, typeof(System.String));
+        FileColumns.Add(FINALDESTINATION_FIELD, typeof(System.String));
+        FileColumns.Add(CONTAINERINFO_FIELD, typeof(System.String));
+        FileColumns.Add(CONTAINERVOLUME_FIELD, typeof(System.String));
+        FileColumns.Add(GROSSPROFIT_FIELD, typeof(System.String));
+        FileColumns.Add(CUSTOMER_FIELD, typeof(System.String));
+        FileColumns.Add(AGENT_FIELD, typeof(System.String));
+        FileColumns.Add(SHIPPER_FIELD, typeof(System.String));
+        FileColumns.Add(CONSIGNEE_FIELD, typeof(System.String));
+        FileColumns.Add(CARGO_FIELD, typeof(System.String));
+        FileColumns.Add(CARRIER_FIELD, typeof(System.String));
+        FileColumns.Add(CUSTOMSBROKER_FIELD, typeof(System.String));
+        FileColumns.Add(BLNO_FIELD, typeof(System.String));
+        FileColumns.Add(CUSTOMEREN_FIELD, typeof(System.String));
+        FileColumns.Add(AGENTEN_FIELD, typeof(System.String));
+        FileColumns.Add(SHIPPEREN_FIELD, typeof(System.String));
+        FileColumns.Add(CONSIGNEEEN_FIELD, typeof(System.String));
+        FileColumns.Add(CARGOEN_FIELD, typeof(System.String));
+        FileColumns.Add(CARRIEREN_FIELD, typeof(System.String));
+        FileColumns.Add(CUSTOMSBROKEREN_FIELD, typeof(System.String));
+        FileColumns.Add(SETTLEFLAGDATE_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCH_FIELD, typeof(System.String));
+        FileColumns.Add(PRINCIPAL_FIELD, typeof(System.String));
+        FileColumns.Add(SALES_FIELD, typeof(System.String));
+        FileColumns.Add(REFERENCENO_FIELD, typeof(System.String));
+        FileColumns.Add(TRUCKER_FIELD, typeof(System.String));
+        FileColumns.Add(TRUCKINGCHARGE_FIELD, typeof(System.String));
+        FileColumns.Add(DELIVERYNAME_FIELD, typeof(System.String));
+        FileColumns.Add(MEMO_FIELD, typeof(System.String));
+        FileColumns.Add(CUSTOMSBROKERPIC_FIELD, typeof(System.String));
+        FileColumns.Add(CUSTOMSBROKERTEL_FIELD, typeof(System.String));
+        FileColumns.Add(JOBTRUCKID_FIELD, typeof(System.String));
+        FileColumns.Add(PRINTDATE_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHSHORT_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHNAME_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHNAMEEN_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHADDRESS_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHADDRESSEN_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHMANAGER_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHTEL_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHFAX_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHMOBILE_FIELD, typeof(System.String));
+        FileColumns.Add(BRANCHEMAIL_FIELD, typeof(System.String));
+        FileColumns.Add(OPERATORID_FIELD, typeof(System.String));
+        FileColumns.Add(OPERATORNAME_FIELD, typeof(System.String));
+        FileColumns.Add(OPERATORTEL_FIELD, typeof(System.String));
+        FileColumns.Add(OPERATORFAX_FIELD, typeof(System.String));
+        FileColumns.Add(OPERATORMOBILE_FIELD, typeof(System.String));
+        FileColumns.Add(OPERATOREMAIL_FIELD, typeof(System.String));
+        FileColumns.Add(OPERATORMSN_FIELD, typeof(System.String));
+
+        Tables.Add(tblFile);
+      }
+   }
+}

@@ -1,0 +1,387 @@
+namespace DormeVan.Common.Data
+{
+   using System;
+   using System.Data;
+   using System.Runtime.Serialization;
+
+   /// <summary>
+   /// In-memory layout for a job (one shipment handled for a customer).
+   /// </summary>
+   [Serializable()]
+   [System.ComponentModel.DesignerCategoryAttribute("Code")]
+   public class JobData : DataSet
+   {
+      public const string JOB_TABLE = "Job";
+      public const string JOBID_FIELD = "JobID";
+      public const string CREATOR_FIELD = "Creator";
+      public const string CREATETIME_FIELD = "CreateTime";
+      public const string MEMO_FIELD = "Memo";
+      public const string BRANCHID_FIELD = "BranchID";
+      public const string MASTERBLNO_FIELD = "MasterBLNo";
+      public const string CONTAINERINFO_FIELD = "ContainerInfo";
+      public const string ETD_FIELD = "ETD";
+      public const string POL_FIELD = "POL";
+      public const string POD_FIELD = "POD";
+      public const string FINALDESTINATION_FIELD = "FinalDestination";
+      public const string SO_FIELD = "SO";
+      public const string ETA_FIELD = "ETA";
+      public const string VESSELNAME_FIELD = "VesselName";
+      public const string SHIPPINGLINE_FIELD = "ShippingLine";
+      public const string CONTAINERVOLUME_FIELD = "ContainerVolume";
+      public const string GROSSPROFIT_FIELD = "GrossProfit";
+      public const string SETTLEFLAGDATE_FIELD = "SettleFlagDate";
+      public const string PRINCIPAL_FIELD = "Principal";
+      public const string SALESID_FIELD = "SalesID";
+      public const string SALESCOMMISIONSTATUSID_FIELD = "SalesCommisionStatusID";
+      public const string JOBSTATUSID_FIELD = "JobStatusID";
+      public const string HOUSEBLNO_FIELD = "HouseBLNo";
+      public const string REFERENCENO_FIELD = "ReferenceNo";
+      public const string JOBMODEID_FIELD = "JobModeID";
+      public const string TRANSITTYPEID_FIELD = "TransitTypeID";
+      public const string TRANSITITEMID_FIELD = "TransitItemID";
+      public const string HOUSEPAYMODEID_FIELD = "HousePayModeID";
+      public const string MASTERPAYMODEID_FIELD = "MasterPayModeID";
+      public const string CUSTOMMODEID_FIELD = "CustomModeID";
+      public const string TRUCKMODEID_FIELD = "TruckModeID";
+      public const string TRANSITMODEID_FIELD = "TransitModeID";
+      public const string JOBBLTYPEID_FIELD = "JobBLTypeID";
+      public const string JOBSOURCEID_FIELD = "JobSourceID";
+      public const string ISBOOKING_FIELD = "IsBooking";
+      public const string ISDOCONTAINER_FIELD = "IsDoContainer";
+      public const string ISNOFIFY_FIELD = "IsNofify";
+      public const string ISDISCHARGED_FIELD = "IsDischarged";
+      public const string ISDOCUSTOM_FIELD = "IsDoCustom";
+      public const string ISDOBOL_FIELD = "IsDoBol";
+      public const string ISDOFILL_FIELD = "IsDoFill";
+      public const string ISDOBALANCE_FIELD = "IsDoBalance";
+      public const string ISINVOICE_FIELD = "IsInvoice";
+      public const string AGENTID_FIELD = "AgentID";
+      public const string AGENTPIC_FIELD = "AgentPIC";
+      public const string AGENTTEL_FIELD = "AgentTEL";
+      public const string AGENTFAX_FIELD = "AgentFAX";
+      public const string AGENTMOBILE_FIELD = "AgentMobile";
+      public const string AGENTEMAIL_FIELD = "AgentEmail";
+      public const string AGENTMSN_FIELD = "AgentMsn";
+      public const string CUSTOMERID_FIELD = "CustomerID";
+      public const string CUSTOMERPIC_FIELD = "CustomerPIC";
+      public const string CUSTOMERTEL_FIELD = "CustomerTEL";
+      public const string CUSTOMERFAX_FIELD = "CustomerFAX";
+      public const string CUSTOMERMOBILE_FIELD = "CustomerMobile";
+      public const string CUSTOMEREMAIL_FIELD = "CustomerEmail";
+      public const string CUSTOMERMSN_FIELD = "CustomerMsn";
+      public const string SHIPPERID_FIELD = "ShipperID";
+      public const string SHIPPERADDRESS_FIELD = "ShipperAddress";
+      public const string SHIPPERPIC_FIELD = "ShipperPIC";
+      public const string SHIPPERTEL_FIELD = "ShipperTEL";
+      public const string SHIPPERFAX_FIELD = "ShipperFAX";
+      public const string SHIPPERMOBILE_FIELD = "ShipperMobile";
+      public const string SHIPPEREMAIL_FIELD = "ShipperEmail";
+      public const string SHIPPERMSN_FIELD = "ShipperMsn";
+      public const string SHIPPERINFO_FIELD = "ShipperInfo";
+      public const string CONSIGNEEID_FIELD = "ConsigneeID";
+      public const string CONSIGNEEADDRESS_FIELD = "ConsigneeAddress";
+      public const string CONSIGNEEPIC_FIELD = "ConsigneePIC";
+      public const string CONSIGNEETEL_FIELD = "ConsigneeTEL";
+      public const string CONSIGNEEFAX_FIELD = "ConsigneeFAX";
+      public const string CONSIGNEEMOBILE_FIELD = "ConsigneeMobile";
+      public const string CONSIGNEEEMAIL_FIELD = "ConsigneeEmail";
+      public const string CONSIGNEEMSN_FIELD = "ConsigneeMsn";
+      public const string CONSIGNEEINFO_FIELD = "ConsigneeInfo";
+      public const string NOTIFYPARTYINFO_FIELD = "NotifyPartyInfo";
+      public const string CARGOID_FIELD = "CargoID";
+      public const string CARGOPIC_FIELD = "CargoPIC";
+      public const string CARGOTEL_FIELD = "CargoTEL";
+      public const string CARGOFAX_FIELD = "CargoFAX";
+      public const string CARGOMOBILE_FIELD = "CargoMobile";
+      public const string CARGOEMAIL_FIELD = "CargoEmail";
+      public const string CARGOMSN_FIELD = "CargoMsn";
+      public const string CLOSINGDATE_FIELD = "ClosingDate";
+      public const string CARRIERID_FIELD = "CarrierID";
+      public const string CARRIERPIC_FIELD = "CarrierPIC";
+      public const string CARRIERTEL_FIELD = "CarrierTEL";
+      public const string CARRIERFAX_FIELD = "CarrierFAX";
+      public const string CARRIERMOBILE_FIELD = "CarrierMobile";
+      public const string CARRIEREMAIL_FIELD = "CarrierEmail";
+      public const string CARRIERMSN_FIELD = "CarrierMsn";
+      public const string SHIPPINGMARK_FIELD = "ShippingMark";
+      public const string COMDESCRIBE_FIELD = "ComDescribe";
+      public const string CUSTOMSCOMPANY_FIELD = "CustomsCompany";
+      public const string CUSTOMSBROKERID_FIELD = "CustomsBrokerID";
+      public const string CUSTOMSBROKERPIC_FIELD = "CustomsBrokerPIC";
+      public const string CUSTOMSBROKERTEL_FIELD = "CustomsBrokerTEL";
+      public const string CUSTOMSBROKERFAX_FIELD = "CustomsBrokerFAX";
+      public const string CUSTOMSBROKERMOBILE_FIELD = "CustomsBrokerMobile";
+      public const string CUSTOMSBROKEREMAIL_FIELD = "CustomsBrokerEmail";
+      public const string CUSTOMSBROKERMSN_FIELD = "CustomsBrokerMsn";
+      public const string CLEARANCEDATE_FIELD = "ClearanceDate";
+      public const string CAVNUMBER_FIELD = "CavNumber";
+      public const string RETURNDATE_FIELD = "ReturnDate";
+      public const string EXPRESSID_FIELD = "ExpressID";
+      public const string EXPRESSPIC_FIELD = "ExpressPIC";
+      public const string EXPRESSTEL_FIELD = "ExpressTEL";
+      public const string EXPRESSFAX_FIELD = "ExpressFAX";
+      public const string EXPRESSMOBILE_FIELD = "ExpressMobile";
+      public const string EXPRESSEMAIL_FIELD = "ExpressEmail";
+      public const string EXPRESSMSN_FIELD = "ExpressMsn";
+      public const string POSTDATE_FIELD = "PostDate";
+      public const string EXPRESSNO_FIELD = "ExpressNo";
+      public const string COPRINCIPAL_FIELD = "CoPrincipal";
+      public const string SOURCEID_FIELD = "SourceID";
+      public const string FINISHDATE_FIELD = "FinishDate";
+      public const string TIMESTAMP_FIELD = "TimeStamp";
+      public const string ISAUDITING_FIELD = "IsAuditing";
+      public const string UPDATEID_FIELD = "UpdateID";
+      public const string UPDATETIME_FIELD = "UpdateTime";
+      public const string CAVHANDLER_FIELD = "CavHandler";
+      public const string CAVRECVDATE_FIELD = "CavRecvDate";
+      public const string CAVAGENTRETDATE_FIELD = "CavAgentRetDate";
+      public const string CAVSIGNFOR_FIELD = "CavSignFor";
+      public const string ISTELEXRELEASE_FIELD = "IsTelexRelease";
+      public const string JOBCATALOGID_FIELD = "JobCatalogID";
+      public const string JOBCLASSIFYID_FIELD = "JobClassifyID";
+      public const string CONSOLID_FIELD = "ConsolID";
+      public const string READYDATE_FIELD = "ReadyDate";
+      public const string GOODSNAME_FIELD = "GoodsName";
+      public const string TRANSFERPORT_FIELD = "TransferPort";
+      public const string VESSELID_FIELD = "VesselID";
+      public const string ISSETTLEMODIFIED_FIELD = "IsSettleModified";
+      public const string DELIVERYPLACEID_FIELD = "DeliveryPlaceID";
+      public const string WAREHOUSEID_FIELD = "WarehouseID";
+      public const string WAREHOUSEPIC_FIELD = "WarehousePIC";
+      public const string WAREHOUSEEMAIL_FIELD = "WarehouseEmail";
+      public const string WAREHOUSEFAX_FIELD = "WarehouseFAX";
+      public const string WAREHOUSEMOBILE_FIELD = "WarehouseMobile";
+      public const string WAREHOUSETEL_FIELD = "WarehouseTEL";
+      public const string WAREHOUSEMSN_FIELD = "WarehouseMsn";
+      public const string PIECES_FIELD = "Pieces";
+      public const string PACKTYPEID_FIELD = "PackTypeID";
+      public const string GROSSWEIGHT_FIELD = "GrossWeight";
+      public const string MEASUREMENT_FIELD = "Measurement";
+      public const string WAREHOUSEADDRESS_FIELD = "WarehouseAddress";
+      public const string WAREHOUSENO_FIELD = "WarehouseNo";
+      public const string WHENTRYTIME_FIELD = "WHEntryTime";
+      public const string WHOTHERINFO_FIELD = "WHOtherInfo";
+      public const string WHPICKUPTIME_FIELD = "WHPickupTime";
+      public const string JOBCHECKLIST_FIELD = "JobCheckList";
+      public const string WHFEE_FIELD = "WHFee";
+      public const string WHFEEDETAIL_FIELD = "WHFeeDetail";
+      public const string SECONDETA_FIELD = "SecondETA";
+      public const string SECONDETD_FIELD = "SecondETD";
+      public const string SECONDSHIPPINGLINE_FIELD = "SecondShippingLine";
+      public const string SECONDVESSEL_FIELD = "SecondVessel";
+      public const string FREECONTAINERTIME_FIELD = "FreeContainerTime";
+      public const string FREEHOLDTIME_FIELD = "FreeHoldTime";
+      public const string AHEADTRANSPORT_FIELD = "AheadTransport";
+      public const string PLACEOFRECEIVE_FIELD = "PlaceOfReceive";
+      public const string AMSDATE_FIELD = "AMSDate";
+      public const string MEMO1_FIELD = "Memo1";
+      public const string ISACCEPT_FIELD = "IsAccept";
+      public const string ISDATA_FIELD = "IsData";
+      public const string ISNUMBER_FIELD = "IsNumber";
+      public const string ISSUBMIT_FIELD = "IsSubmit";
+      public const string ISCHECK_FIELD = "IsCheck";
+      public const string ISRETURNDOC_FIELD = "IsReturnDoc";
+      public const string ISRETURNCUSTOMER_FIELD = "IsReturnCustomer";
+      public const string ISFINISHCUSTOMS_FIELD = "IsFinishCustoms";
+
+      /// <summary>
+      /// Deserialization constructor. The tables come from the serialized data instead of from
+      /// BuildDataTables.
+      /// </summary>
+      public JobData(SerializationInfo info, StreamingContext context) : base(info, context)
+      {
+      }
+
+      /// <summary>
+      /// Default constructor.
+      /// </summary>
+      public JobData()
+      {
+        BuildDataTables();
+      }
+
+
+      /// <summary>
+      /// Builds the Job table.
+      /// </summary>
+      private void BuildDataTables()
+      {
+        DataTable tblJob = new DataTable(JOB_TABLE);
+        DataColumnCollection JobColumns = tblJob.Columns;
+
+        JobColumns.Add(JOBID_FIELD, typeof(System.String));
+        JobColumns.Add(CREATOR_FIELD, typeof(System.String));
+        JobColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));
+        JobColumns.Add(MEMO_FIELD, typeof(System.String));
+        JobColumns.Add(BRANCHID_FIELD, typeof(System.String));
+        JobColumns.Add(MASTERBLNO_FIELD, typeof(System.String));
+        JobColumns.Add(CONTAINERINFO_FIELD, typeof(System.String));
+        JobColumns.Add(ETD_FIELD, typeof(System.DateTime));
+        JobColumns.Add(POL_FIELD, typeof(System.String));
+        JobColumns.Add(POD_FIELD, typeof(System.String));
+        JobColumns.Add(FINALDESTINATION_FIELD, typeof(System.String));
+        JobColumns.Add(SO_FIELD, typeof(System.String));
+        JobColumns.Add(ETA_FIELD, typeof(System.DateTime));
+        JobColumns.Add(VESSELNAME_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPINGLINE_FIELD, typeof(System.String));
+        JobColumns.Add(CONTAINERVOLUME_FIELD, typeof(System.String));
+        JobColumns.Add(GROSSPROFIT_FIELD, typeof(System.Decimal));
+        JobColumns.Add(SETTLEFLAGDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(PRINCIPAL_FIELD, typeof(System.String));
+        JobColumns.Add(SALESID_FIELD, typeof(System.String));
+        JobColumns.Add(SALESCOMMISIONSTATUSID_FIELD, typeof(System.String));
+        JobColumns.Add(JOBSTATUSID_FIELD, typeof(System.String));
+        JobColumns.Add(HOUSEBLNO_FIELD, typeof(System.String));
+        JobColumns.Add(REFERENCENO_FIELD, typeof(System.String));
+        JobColumns.Add(JOBMODEID_FIELD, typeof(System.String));
+        JobColumns.Add(TRANSITTYPEID_FIELD, typeof(System.String));
+        JobColumns.Add(TRANSITITEMID_FIELD, typeof(System.String));
+        JobColumns.Add(HOUSEPAYMODEID_FIELD, typeof(System.String));
+        JobColumns.Add(MASTERPAYMODEID_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMMODEID_FIELD, typeof(System.String));
+        JobColumns.Add(TRUCKMODEID_FIELD, typeof(System.String));
+        JobColumns.Add(TRANSITMODEID_FIELD, typeof(System.String));
+        JobColumns.Add(JOBBLTYPEID_FIELD, typeof(System.String));
+        JobColumns.Add(JOBSOURCEID_FIELD, typeof(System.String));
+        JobColumns.Add(ISBOOKING_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISDOCONTAINER_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISNOFIFY_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISDISCHARGED_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISDOCUSTOM_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISDOBOL_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISDOFILL_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISDOBALANCE_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISINVOICE_FIELD, typeof(System.Boolean));
+        JobColumns.Add(AGENTID_FIELD, typeof(System.String));
+        JobColumns.Add(AGENTPIC_FIELD, typeof(System.String));
+        JobColumns.Add(AGENTTEL_FIELD, typeof(System.String));
+        JobColumns.Add(AGENTFAX_FIELD, typeof(System.String));
+        JobColumns.Add(AGENTMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(AGENTEMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(AGENTMSN_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMERID_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMERPIC_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMERTEL_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMERFAX_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMERMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMEREMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMERMSN_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERID_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERADDRESS_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERPIC_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERTEL_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERFAX_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPEREMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERMSN_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPERINFO_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEID_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEADDRESS_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEPIC_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEETEL_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEFAX_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEEMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEMSN_FIELD, typeof(System.String));
+        JobColumns.Add(CONSIGNEEINFO_FIELD, typeof(System.String));
+        JobColumns.Add(NOTIFYPARTYINFO_FIELD, typeof(System.String));
+        JobColumns.Add(CARGOID_FIELD, typeof(System.String));
+        JobColumns.Add(CARGOPIC_FIELD, typeof(System.String));
+        JobColumns.Add(CARGOTEL_FIELD, typeof(System.String));
+        JobColumns.Add(CARGOFAX_FIELD, typeof(System.String));
+        JobColumns.Add(CARGOMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(CARGOEMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(CARGOMSN_FIELD, typeof(System.String));
+        JobColumns.Add(CLOSINGDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(CARRIERID_FIELD, typeof(System.String));
+        JobColumns.Add(CARRIERPIC_FIELD, typeof(System.String));
+        JobColumns.Add(CARRIERTEL_FIELD, typeof(System.String));
+        JobColumns.Add(CARRIERFAX_FIELD, typeof(System.String));
+        JobColumns.Add(CARRIERMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(CARRIEREMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(CARRIERMSN_FIELD, typeof(System.String));
+        JobColumns.Add(SHIPPINGMARK_FIELD, typeof(System.String));
+        JobColumns.Add(COMDESCRIBE_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSCOMPANY_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSBROKERID_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSBROKERPIC_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSBROKERTEL_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSBROKERFAX_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSBROKERMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSBROKEREMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(CUSTOMSBROKERMSN_FIELD, typeof(System.String));
+        JobColumns.Add(CLEARANCEDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(CAVNUMBER_FIELD, typeof(System.String));
+        JobColumns.Add(RETURNDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(EXPRESSID_FIELD, typeof(System.String));
+        JobColumns.Add(EXPRESSPIC_FIELD, typeof(System.String));
+        JobColumns.Add(EXPRESSTEL_FIELD, typeof(System.String));
+        JobColumns.Add(EXPRESSFAX_FIELD, typeof(System.String));
+        JobColumns.Add(EXPRESSMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(EXPRESSEMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(EXPRESSMSN_FIELD, typeof(System.String));
+        JobColumns.Add(POSTDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(EXPRESSNO_FIELD, typeof(System.String));
+        JobColumns.Add(COPRINCIPAL_FIELD, typeof(System.String));
+        JobColumns.Add(SOURCEID_FIELD, typeof(System.String));
+        JobColumns.Add(FINISHDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(TIMESTAMP_FIELD, typeof(System.String));
+        JobColumns.Add(ISAUDITING_FIELD, typeof(System.Boolean));
+        JobColumns.Add(UPDATEID_FIELD, typeof(System.String));
+        JobColumns.Add(UPDATETIME_FIELD, typeof(System.DateTime));
+        JobColumns.Add(CAVHANDLER_FIELD, typeof(System.String));
+        JobColumns.Add(CAVRECVDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(CAVAGENTRETDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(CAVSIGNFOR_FIELD, typeof(System.String));
+        JobColumns.Add(ISTELEXRELEASE_FIELD, typeof(System.Boolean));
+        JobColumns.Add(JOBCATALOGID_FIELD, typeof(System.String));
+        JobColumns.Add(JOBCLASSIFYID_FIELD, typeof(System.String));
+        JobColumns.Add(CONSOLID_FIELD, typeof(System.String));
+        JobColumns.Add(READYDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(GOODSNAME_FIELD, typeof(System.String));
+        JobColumns.Add(TRANSFERPORT_FIELD, typeof(System.String));
+        JobColumns.Add(VESSELID_FIELD, typeof(System.String));
+        JobColumns.Add(ISSETTLEMODIFIED_FIELD, typeof(System.Boolean));
+        JobColumns.Add(DELIVERYPLACEID_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSEID_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSEPIC_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSEEMAIL_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSEFAX_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSEMOBILE_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSETEL_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSEMSN_FIELD, typeof(System.String));
+        JobColumns.Add(PIECES_FIELD, typeof(System.Decimal));
+        JobColumns.Add(PACKTYPEID_FIELD, typeof(System.String));
+        JobColumns.Add(GROSSWEIGHT_FIELD, typeof(System.Decimal));
+        JobColumns.Add(MEASUREMENT_FIELD, typeof(System.Decimal));
+        JobColumns.Add(WAREHOUSEADDRESS_FIELD, typeof(System.String));
+        JobColumns.Add(WAREHOUSENO_FIELD, typeof(System.String));
+        JobColumns.Add(WHENTRYTIME_FIELD, typeof(System.DateTime));
+        JobColumns.Add(WHOTHERINFO_FIELD, typeof(System.String));
+        JobColumns.Add(WHPICKUPTIME_FIELD, typeof(System.DateTime));
+        JobColumns.Add(JOBCHECKLIST_FIELD, typeof(System.String));
+        JobColumns.Add(WHFEE_FIELD, typeof(System.Decimal));
+        JobColumns.Add(WHFEEDETAIL_FIELD, typeof(System.String));
+        JobColumns.Add(SECONDETA_FIELD, typeof(System.DateTime));
+        JobColumns.Add(SECONDETD_FIELD, typeof(System.DateTime));
+        JobColumns.Add(SECONDSHIPPINGLINE_FIELD, typeof(System.String));
+        JobColumns.Add(SECONDVESSEL_FIELD, typeof(System.String));
+        JobColumns.Add(FREECONTAINERTIME_FIELD, typeof(System.String));
+        JobColumns.Add(FREEHOLDTIME_FIELD, typeof(System.String));
+        JobColumns.Add(AHEADTRANSPORT_FIELD, typeof(System.String));
+        JobColumns.Add(PLACEOFRECEIVE_FIELD, typeof(System.String));
+        JobColumns.Add(AMSDATE_FIELD, typeof(System.DateTime));
+        JobColumns.Add(MEMO1_FIELD, typeof(System.String));
+        JobColumns.Add(ISACCEPT_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISDATA_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISNUMBER_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISSUBMIT_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISCHECK_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISRETURNDOC_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISRETURNCUSTOMER_FIELD, typeof(System.Boolean));
+        JobColumns.Add(ISFINISHCUSTOMS_FIELD, typeof(System.Boolean));
+
+        Tables.Add(tblJob);
+      }
+   }
+}
