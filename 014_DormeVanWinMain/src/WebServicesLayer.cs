@@ -6819,7 +6819,7 @@ namespace DormeVan.WinMain
         /// <summary>
         /// 获得WebService服务
         /// </summary>
-        private static WebService.ServiceWse GetWebServiceReference()
+        internal static WebService.ServiceWse GetWebServiceReference()
         {
             return GetWebServiceReference(frmMain.guid);
         }

@@ -8,7 +8,7 @@ namespace DormeVan.WinMain
 	using System.Windows.Forms;
 
 	using DormeVan.Common;
-	using DormeVan.WebServicesProxy;
+	using DormeVan.WinMain.WebService;
 	using LHHComLib;
 
 	public class frmBase : System.Windows.Forms.Form

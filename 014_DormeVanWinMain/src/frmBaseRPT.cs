@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Common;
+using DormeVan.Common;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.IO;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using DormeVan.Common;
-using DormeVan.UI;
 
 using System.Threading;
 using System.Timers;

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Common;
+using DormeVan.Common;
 
 namespace DormeVan.WinMain
 {

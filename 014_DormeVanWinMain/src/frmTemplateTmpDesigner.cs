@@ -465,7 +465,7 @@ namespace DormeVan.WinMain
             this.tbbBullets,
             this.tbbDecreaseIndent,
             this.tbbIncreaseIndent});
-            this.tlbReport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlbReport.Dock = System.Windows.Forms.DockStyle.Top;
             this.tlbReport.DropDownArrows = true;
             this.tlbReport.ImageList = this.imgReport;
             this.tlbReport.Location = new System.Drawing.Point(288, 28);
@@ -839,7 +839,7 @@ namespace DormeVan.WinMain
             this.tbbSubreport,
             this.tbbPageBreak,
             this.tbbBarcode});
-            this.tlbARToolbox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlbARToolbox.Dock = System.Windows.Forms.DockStyle.Top;
             this.tlbARToolbox.DropDownArrows = true;
             this.tlbARToolbox.ImageList = this.imgToolbox;
             this.tlbARToolbox.Location = new System.Drawing.Point(0, 16);

@@ -1,10 +1,9 @@
-namespace DormeVan.WinSysMng.WebService {
+namespace DormeVan.WinMain.WebService {
     using System.Web;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using Microsoft.Web.Services3;
-    
     
     public partial class ServiceWse : Microsoft.Web.Services3.WebServicesClientProtocol {
         
@@ -81,146 +80,17 @@ namespace DormeVan.WinSysMng.WebService {
             }
         }
         
-        /// <summary>
-        /// There is one completion event per service operation, each named after the call it
-        /// reports on. A null event means no handler is attached.
-        /// </summary>
-        public event SaveHKEBalanceCompletedEventHandler SaveHKEBalanceCompleted;
-        
-        public event GetHKEGoodsByHKEGoodsIDCompletedEventHandler GetHKEGoodsByHKEGoodsIDCompleted;
-        
-        public event GetHKEGoodsByConditionCompletedEventHandler GetHKEGoodsByConditionCompleted;
-        
-        public event SaveHKEGoodsCompletedEventHandler SaveHKEGoodsCompleted;
-        
-        public event NewHKEOrderIDCompletedEventHandler NewHKEOrderIDCompleted;
-        
-        public event GetHKEOrderByHKEOrderIDCompletedEventHandler GetHKEOrderByHKEOrderIDCompleted;
-        
-        public event GetHKEOrderByConditionCompletedEventHandler GetHKEOrderByConditionCompleted;
-        
-        public event GetHKEVOrderByConditionCompletedEventHandler GetHKEVOrderByConditionCompleted;
-        
-        public event SaveHKEOrderCompletedEventHandler SaveHKEOrderCompleted;
-        
-        public event SaveHKEOrder2CompletedEventHandler SaveHKEOrder2Completed;
-        
-        public event GetHKETruckByHKETruckIDCompletedEventHandler GetHKETruckByHKETruckIDCompleted;
-        
-        public event GetHKETruckByConditionCompletedEventHandler GetHKETruckByConditionCompleted;
-        
-        public event SaveHKETruckCompletedEventHandler SaveHKETruckCompleted;
-        
-        public event NewHKEDispatchIDCompletedEventHandler NewHKEDispatchIDCompleted;
-        
-        public event GetHKEDispatchByHKEDispatchIDCompletedEventHandler GetHKEDispatchByHKEDispatchIDCompleted;
-        
-        public event GetHKEDispatchByConditionCompletedEventHandler GetHKEDispatchByConditionCompleted;
-        
-        public event SaveHKEDispatchCompletedEventHandler SaveHKEDispatchCompleted;
-        
-        public event SaveHKEDispatch2CompletedEventHandler SaveHKEDispatch2Completed;
-        
-        public event GetObjectVersionByConditionCompletedEventHandler GetObjectVersionByConditionCompleted;
-        
-        public event SaveObjectVersionCompletedEventHandler SaveObjectVersionCompleted;
-        
-        public event VerifyOperatorIDCompletedEventHandler VerifyOperatorIDCompleted;
-        
-        public event GetOperatorByOperatorIDCompletedEventHandler GetOperatorByOperatorIDCompleted;
-        
-        public event GetOperatorRoleByOperatorIDCompletedEventHandler GetOperatorRoleByOperatorIDCompleted;
-        
-        public event GetOperatorRoleByConditionCompletedEventHandler GetOperatorRoleByConditionCompleted;
-        
-        public event GetOperatorByConditionCompletedEventHandler GetOperatorByConditionCompleted;
-        
-        public event QueryOperatorCompletedEventHandler QueryOperatorCompleted;
-        
-        public event SaveOperatorCompletedEventHandler SaveOperatorCompleted;
-        
-        public event GetOperatorDefaultWindowByOperatorDefaultWindowIDCompletedEventHandler GetOperatorDefaultWindowByOperatorDefaultWindowIDCompleted;
-        
-        public event GetOperatorDefaultWindowByConditionCompletedEventHandler GetOperatorDefaultWindowByConditionCompleted;
-        
-        public event SaveOperatorDefaultWindowCompletedEventHandler SaveOperatorDefaultWindowCompleted;
-        
-        public event NewOrderFormIDCompletedEventHandler NewOrderFormIDCompleted;
-        
-        public event GetOrderFormByOrderFormIDCompletedEventHandler GetOrderFormByOrderFormIDCompleted;
-        
-        public event GetOrderFormByConditionCompletedEventHandler GetOrderFormByConditionCompleted;
-        
-        public event QueryOrderFormCompletedEventHandler QueryOrderFormCompleted;
-        
-        public event FinishOrderFormCompletedEventHandler FinishOrderFormCompleted;
-        
-        public event SaveOrderFormCompletedEventHandler SaveOrderFormCompleted;
-        
-        public event SaveOrderFormCustomerCompletedEventHandler SaveOrderFormCustomerCompleted;
-        
-        public event GetOrderFormBalanceByOrderFormBalanceIDCompletedEventHandler GetOrderFormBalanceByOrderFormBalanceIDCompleted;
-        
-        public event GetOrderFormBalanceByConditionCompletedEventHandler GetOrderFormBalanceByConditionCompleted;
-        
-        public event SaveOrderFormBalanceCompletedEventHandler SaveOrderFormBalanceCompleted;
-        
-        public event GetOrderFormPickInfoByOrderFormPickInfoIDCompletedEventHandler GetOrderFormPickInfoByOrderFormPickInfoIDCompleted;
-        
-        public event GetOrderFormPickInfoByConditionCompletedEventHandler GetOrderFormPickInfoByConditionCompleted;
-        
-        public event SaveOrderFormPickInfoCompletedEventHandler SaveOrderFormPickInfoCompleted;
-        
-        public event GetPortByPortIDCompletedEventHandler GetPortByPortIDCompleted;
-        
-        public event GetPortByConditionCompletedEventHandler GetPortByConditionCompleted;
-        
-        public event QueryPortCompletedEventHandler QueryPortCompleted;
-        
-        public event SavePortCompletedEventHandler SavePortCompleted;
-        
-        public event GetReadFlagByReadFlagIDCompletedEventHandler GetReadFlagByReadFlagIDCompleted;
-        
-        public event GetReadFlagByConditionCompletedEventHandler GetReadFlagByConditionCompleted;
-        
-        public event SaveReadFlagCompletedEventHandler SaveReadFlagCompleted;
-        
-        public event GetRemindItemByRemindItemIDCompletedEventHandler GetRemindItemByRemindItemIDCompleted;
-        
-        public event GetRemindItemByConditionCompletedEventHandler GetRemindItemByConditionCompleted;
-        
-        public event SaveRemindItemCompletedEventHandler SaveRemindItemCompleted;
-        
-        public event GetRemindItemTypeValueByRemindItemTypeValueIDCompletedEventHandler GetRemindItemTypeValueByRemindItemTypeValueIDCompleted;
-        
-        public event GetRemindItemTypeValueByConditionCompletedEventHandler GetRemindItemTypeValueByConditionCompleted;
-        
-        public event SaveRemindItemTypeValueCompletedEventHandler SaveRemindItemTypeValueCompleted;
-        
-        public event ReportExceptionCompletedEventHandler ReportExceptionCompleted;
-        
-        public event GetRoleByRoleIDCompletedEventHandler GetRoleByRoleIDCompleted;
-        
-        public event GetRoleDefByRoleIDCompletedEventHandler GetRoleDefByRoleIDCompleted;
-        
-        public event GetRoleDefByConditionCompletedEventHandler GetRoleDefByConditionCompleted;
-        
-        public event GetSecuObjByRoleIDCompletedEventHandler GetSecuObjByRoleIDCompleted;
-        
-        public event GetSecuObjByConditionCompletedEventHandler GetSecuObjByConditionCompleted;
-        
-        public event GetRoleByConditionCompletedEventHandler GetRoleByConditionCompleted;
-        
-        public event QueryRoleCompletedEventHandler QueryRoleCompleted;
-        
-        public event SaveRoleCompletedEventHandler SaveRoleCompleted;
-        
-        public event GetSessionOnlineCompletedEventHandler GetSessionOnlineCompleted;
-
-        public event GetSessionByConditionCompletedEventHandler GetSessionByConditionCompleted;
-
-        public event SaveSessionCompletedEventHandler SaveSessionCompleted;
-
-        public event GetStackByStackIDCompletedEventHandler GetStackByStackIDCompleted;
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

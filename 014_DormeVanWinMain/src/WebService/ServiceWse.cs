@@ -1,4 +1,10 @@
-namespace DormeVan.WinSysMng.WebService {
+namespace DormeVan.WinMain.WebService {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+    using System.Web.Services;
+    using Microsoft.Web.Services3;
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://tempuri.org/")]
@@ -1051,6 +1057,10 @@ namespace DormeVan.WinSysMng.WebService {
         
         private bool useDefaultCredentialsSetExplicitly;
 
+        /// <summary>
+        /// There is one completion event per service operation, each named after the call it
+        /// reports on. A null event means no handler is attached.
+        /// </summary>
         public event SaveHKEBalanceCompletedEventHandler SaveHKEBalanceCompleted;
 
         public event GetHKEGoodsByHKEGoodsIDCompletedEventHandler GetHKEGoodsByHKEGoodsIDCompleted;
@@ -1189,12 +1199,25 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event GetStackByStackIDCompletedEventHandler GetStackByStackIDCompleted;
 
+        /// <summary>
+        /// Each event here keeps a strong reference to every handler added to it. A form that
+        /// subscribes therefore stays reachable for as long as this proxy lives, even after it
+        /// closes, unless it removes its handler with -=.
+        /// </summary>
         public event GetStackByConditionCompletedEventHandler GetStackByConditionCompleted;
 
+        /// <summary>
+        /// Handlers accumulate. Adding the same handler twice makes it run twice per notification,
+        /// so subscribe once per proxy instance rather than before every call.
+        /// </summary>
         public event QueryStackCompletedEventHandler QueryStackCompleted;
 
         public event SaveStackCompletedEventHandler SaveStackCompleted;
 
+        /// <summary>
+        /// This statistics event is separate from the tax invoice events further down. Code
+        /// listening on GetTaxInvoiceByConditionCompleted does not see it.
+        /// </summary>
         public event GetStatTaxInvoiceCompletedEventHandler GetStatTaxInvoiceCompleted;
 
         public event GetBusiStatCompletedEventHandler GetBusiStatCompleted;
@@ -1309,6 +1332,10 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event SaveCJobCompletedEventHandler SaveCJobCompleted;
 
+        /// <summary>
+        /// SaveCJob, SaveCJobEx and SaveCJob1 each have their own event. A handler attached to one
+        /// of them is never invoked by the other two.
+        /// </summary>
         public event SaveCJobExCompletedEventHandler SaveCJobExCompleted;
 
         public event SaveCJob1CompletedEventHandler SaveCJob1Completed;
@@ -1333,6 +1360,15 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event SaveCJobGoodsCompletedEventHandler SaveCJobGoodsCompleted;
 
+        /// <summary>
+        /// This proxy derives from the WSE 3.0 client base rather than the plain SOAP one, so its
+        /// requests pass through the WSE filter pipeline and any policy set on it. Each event below
+        /// is field-like. It stays null until a handler is added, so code that raises it must copy
+        /// the field and test it for null before invoking. Adding and removing handlers is
+        /// thread-safe, but a handler added to one event never runs for any other. The delegate
+        /// keeps its subscriber reachable for as long as this proxy lives. A form that subscribes
+        /// should therefore remove its handler when it closes if the proxy outlives it.
+        /// </summary>
         public event GetCJobLogByCJobLogIDCompletedEventHandler GetCJobLogByCJobLogIDCompleted;
 
         public event GetCJobLogByConditionCompletedEventHandler GetCJobLogByConditionCompleted;
@@ -1371,6 +1407,10 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event SaveSCustomerCompletedEventHandler SaveSCustomerCompleted;
 
+        /// <summary>
+        /// SaveSCustomer2Completed and SaveSCustomerCompleted are distinct events. A caller that
+        /// uses both save requests has to subscribe to each, or one kind of completion goes unseen.
+        /// </summary>
         public event SaveSCustomer2CompletedEventHandler SaveSCustomer2Completed;
 
         public event GetSCustomerContactBySCustomerContactIDCompletedEventHandler GetSCustomerContactBySCustomerContactIDCompleted;
@@ -1411,16 +1451,28 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event SaveSCustomerActivityCompletedEventHandler SaveSCustomerActivityCompleted;
 
+        /// <summary>
+        /// SaveSCustomerActivity2Completed and SaveSCustomerActivityCompleted are separate, so a
+        /// handler on one is never called for the other.
+        /// </summary>
         public event SaveSCustomerActivity2CompletedEventHandler SaveSCustomerActivity2Completed;
 
         public event GetSROBySROIDCompletedEventHandler GetSROBySROIDCompleted;
 
+        /// <summary>
+        /// GetSROInfoBySROIDCompleted and GetSROBySROIDCompleted are distinct even though both take
+        /// the same key in their names. Listen on the one that matches the request actually made.
+        /// </summary>
         public event GetSROInfoBySROIDCompletedEventHandler GetSROInfoBySROIDCompleted;
 
         public event GetSROByConditionCompletedEventHandler GetSROByConditionCompleted;
 
         public event SaveSROCompletedEventHandler SaveSROCompleted;
 
+        /// <summary>
+        /// SaveSRO1Completed and SaveSROCompleted are separate. Subscribing to SaveSROCompleted
+        /// alone does not cover the other save.
+        /// </summary>
         public event SaveSRO1CompletedEventHandler SaveSRO1Completed;
 
         public event GetSROLogBySROLogIDCompletedEventHandler GetSROLogBySROLogIDCompleted;
@@ -1433,6 +1485,10 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event GetSAddOnFeeByConditionCompletedEventHandler GetSAddOnFeeByConditionCompleted;
 
+        /// <summary>
+        /// The "2" event is declared before the plain one here. Declaration order has no effect on
+        /// which handlers run, and the two stay independent.
+        /// </summary>
         public event SaveSAddOnFee2CompletedEventHandler SaveSAddOnFee2Completed;
 
         public event SaveSAddOnFeeCompletedEventHandler SaveSAddOnFeeCompleted;
@@ -1473,6 +1529,13 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event SaveSPlansCompletedEventHandler SaveSPlansCompleted;
 
+        /// <summary>
+        /// Each event stays null until a handler is attached. The proxy then keeps a reference to
+        /// the handler's target, so a form that subscribes should detach with -= before it is
+        /// disposed if this proxy outlives it. Attaching the same handler twice makes it run twice
+        /// each time the event is raised. Each -= removes one attachment, and removing a handler
+        /// that was never attached does nothing.
+        /// </summary>
         public event GetSMissionBySMissionIDCompletedEventHandler GetSMissionBySMissionIDCompleted;
 
         public event GetSMissionByConditionCompletedEventHandler GetSMissionByConditionCompleted;
@@ -1617,6 +1680,16 @@ namespace DormeVan.WinSysMng.WebService {
 
         public event GetAccountByAccountIDCompletedEventHandler GetAccountByAccountIDCompleted;
 
+        /// <summary>
+        /// Each event here is a field-like event, so it stays null until a handler is added, and
+        /// any code that raises it must check for null first. The compiler-generated add and remove
+        /// accessors update the delegate without locks and without losing concurrent changes, so
+        /// handlers may be attached from any thread. The same delegate added twice is invoked twice
+        /// per completion, so a form that subscribes before every call instead of once will see its
+        /// handler run repeatedly. The proxy also keeps each subscribed handler's target object
+        /// alive for as long as the proxy itself lives, so a closed form stays in memory until its
+        /// handlers are removed with -=.
+        /// </summary>
         public event GetAccountByConditionCompletedEventHandler GetAccountByConditionCompleted;
 
         public event GetAccountFundInfoByConditionCompletedEventHandler GetAccountFundInfoByConditionCompleted;

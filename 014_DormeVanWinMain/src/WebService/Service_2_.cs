@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DormeVan.WinSysMng.WebService {
+namespace DormeVan.WinMain.WebService {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -1061,6 +1061,10 @@ namespace DormeVan.WinSysMng.WebService {
 
         private bool useDefaultCredentialsSetExplicitly;
         
+        /// <summary>
+        /// There is one completion event per service operation. Each has its own handler type, so
+        /// subscribers get that operation's result type.
+        /// </summary>
         /// <remarks/>
         public event SaveHKEBalanceCompletedEventHandler SaveHKEBalanceCompleted;
         
@@ -1907,6 +1911,12 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event NewDebitNOCompletedEventHandler NewDebitNOCompleted;
         
+        /// <summary>
+        /// Each event is a multicast delegate held by this proxy instance. Adding the same handler
+        /// twice makes it run twice per completion. While attached, a handler keeps its target
+        /// object (for example a form) reachable for as long as the proxy lives, so detach it when
+        /// that subscriber closes.
+        /// </summary>
         /// <remarks/>
         public event GetAccountByAccountIDCompletedEventHandler GetAccountByAccountIDCompleted;
         
@@ -1928,6 +1938,11 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event SaveAccountModifyCompletedEventHandler SaveAccountModifyCompleted;
         
+        /// <summary>
+        /// SaveAccount2Completed is a separate event from SaveAccountCompleted,
+        /// SaveAccountConsolCompleted and SaveAccountSimpleCompleted. A handler attached to one of
+        /// them is not run for the others.
+        /// </summary>
         /// <remarks/>
         public event SaveAccount2CompletedEventHandler SaveAccount2Completed;
         
@@ -1958,6 +1973,10 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event CheckAuthorizedMachineCompletedEventHandler CheckAuthorizedMachineCompleted;
         
+        /// <summary>
+        /// CheckAuthorizedMachineExCompleted and CheckAuthorizedMachineCompleted are distinct
+        /// events. Code that waits on both variants must subscribe to each.
+        /// </summary>
         /// <remarks/>
         public event CheckAuthorizedMachineExCompletedEventHandler CheckAuthorizedMachineExCompleted;
         
@@ -2003,6 +2022,10 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event SaveBranchCompletedEventHandler SaveBranchCompleted;
         
+        /// <summary>
+        /// SaveBranch1Completed is its own event. Subscribing to SaveBranchCompleted alone does not
+        /// observe it.
+        /// </summary>
         /// <remarks/>
         public event SaveBranch1CompletedEventHandler SaveBranch1Completed;
         
@@ -2075,6 +2098,10 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event GetCoagentByCoagentIDCompletedEventHandler GetCoagentByCoagentIDCompleted;
         
+        /// <summary>
+        /// This event and GetCoagentContactByConditionCompleted are separate. A handler written for
+        /// one lookup does not fire for the other, even though both concern contacts.
+        /// </summary>
         /// <remarks/>
         public event GetCoagentContactByCoagentIDCompletedEventHandler GetCoagentContactByCoagentIDCompleted;
         
@@ -2105,12 +2132,20 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event SaveCoagentCompletedEventHandler SaveCoagentCompleted;
         
+        /// <summary>
+        /// SaveCoagentCFCompleted and SaveCoagentSimpleCompleted are independent of
+        /// SaveCoagentCompleted. Each save variant needs its own subscription.
+        /// </summary>
         /// <remarks/>
         public event SaveCoagentCFCompletedEventHandler SaveCoagentCFCompleted;
         
         /// <remarks/>
         public event SaveCoagentSimpleCompletedEventHandler SaveCoagentSimpleCompleted;
         
+        /// <summary>
+        /// The three Next...ID events are independent of one another and of the matching Save...
+        /// events. A handler that needs both a new ID and the save result must listen to both.
+        /// </summary>
         /// <remarks/>
         public event NextCoagentBankAccountIDCompletedEventHandler NextCoagentBankAccountIDCompleted;
         
@@ -2120,6 +2155,10 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event NextCoagentFactoryIDCompletedEventHandler NextCoagentFactoryIDCompleted;
         
+        /// <summary>
+        /// These are field-like events. Each stays null until the first handler is added, so code
+        /// that raises one must copy it to a local and test it for null first.
+        /// </summary>
         /// <remarks/>
         public event NextCoagentInvoiceHeaderIDCompletedEventHandler NextCoagentInvoiceHeaderIDCompleted;
         
@@ -2165,6 +2204,10 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event QueryConsolCompletedEventHandler QueryConsolCompleted;
         
+        /// <summary>
+        /// SaveConsolCompleted and the other Save...Completed events each report only their own
+        /// call. Saving several related records means waiting on each event in turn.
+        /// </summary>
         /// <remarks/>
         public event SaveConsolCompletedEventHandler SaveConsolCompleted;
         
@@ -2255,6 +2298,10 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event GetDataSetBySPConditionCompletedEventHandler GetDataSetBySPConditionCompleted;
         
+        /// <summary>
+        /// ExecSqlCommandCompleted reports a different call from GetDataSetBySQLCmdCompleted. Each
+        /// must be subscribed separately to be notified.
+        /// </summary>
         /// <remarks/>
         public event ExecSqlCommandCompletedEventHandler ExecSqlCommandCompleted;
         
@@ -2318,6 +2365,10 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event CheckFundAccountCompletedEventHandler CheckFundAccountCompleted;
         
+        /// <summary>
+        /// QuickFundCompleted, ConfirmFundCompleted and CQuickFundCompleted are independent events.
+        /// Handling one gives no notice of the others.
+        /// </summary>
         /// <remarks/>
         public event QuickFundCompletedEventHandler QuickFundCompleted;
         
@@ -2333,9 +2384,18 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event DisableFundCompletedEventHandler DisableFundCompleted;
         
+        /// <summary>
+        /// Each event reports completion of the asynchronous call it is named after. The proxy
+        /// holds a reference to every attached handler, so a form subscribed to a longer-lived
+        /// instance stays reachable until it detaches its handler.
+        /// </summary>
         /// <remarks/>
         public event GetHelperCodeByHelperCodeIDCompletedEventHandler GetHelperCodeByHelperCodeIDCompleted;
         
+        /// <summary>
+        /// These are multicast events. All attached handlers run in the order they were added, and
+        /// an exception thrown by one handler stops the ones after it.
+        /// </summary>
         /// <remarks/>
         public event GetHelperCodeByConditionCompletedEventHandler GetHelperCodeByConditionCompleted;
         
@@ -2399,6 +2459,11 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event SaveJobDocTrackCompletedEventHandler SaveJobDocTrackCompleted;
         
+        /// <summary>
+        /// The calls that hand out new numbers or IDs (NewBLNo, NextJobFileID, NewJobID,
+        /// NewJobTruckID, NextKBItemID) each report on their own event. A handler on a Save event
+        /// does not see these results.
+        /// </summary>
         /// <remarks/>
         public event NewBLNoCompletedEventHandler NewBLNoCompleted;
         
@@ -2444,6 +2509,11 @@ namespace DormeVan.WinSysMng.WebService {
         /// <remarks/>
         public event SaveJobCompletedEventHandler SaveJobCompleted;
         
+        /// <summary>
+        /// SaveJob1Completed is a separate event from SaveJobCompleted, and attaching a handler to
+        /// one does not attach it to the other. The same holds for SaveJobCustoms1, SaveJobTruck1
+        /// and GetJobBalanceInfo2 against their unsuffixed counterparts.
+        /// </summary>
         /// <remarks/>
         public event SaveJob1CompletedEventHandler SaveJob1Completed;
         
