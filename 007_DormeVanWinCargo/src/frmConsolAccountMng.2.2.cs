@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using System.IO;
 
+using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using DormeVan.WinMain;

@@ -9,6 +9,209 @@ namespace DormeVan.WinCargo
 {
     public partial class frmConsolMng : DormeVan.WinMain.frmBaseMng
     {
+        private void frmConsolMng_Load(object sender, System.EventArgs e)
+        {
+            this.isLoading = true;
+            InitControl();
+            SetDefaultValue();
+            this.isLoading = false;
+        }
+
+        private void InitControl()
+        {
+            try
+            {
+                WinMain.frmMain.omdb.MemoryDBChanged += new DormeVan.WinMain.OMemoryDB.MemoryDBDelegate(omdb_MemoryDBChanged);
+
+                InitValueLists(UGFeeIncome, "FeeType", "MoneyType", "Operator", "Branch");
+                InitValueLists(UGFeePayout, "FeeType", "MoneyType", "Operator", "Branch");
+                InitValueLists(UGJobFee, "FeeType", "MoneyType", "Operator", "Branch", "BalanceDirection");
+                InitValueLists(UGConsolJob, "Coagent", "Port", "Operator", "Branch");
+                InitValueLists(UGInvoice, "InvoiceType", "Coagent", "BalanceDirection", "MoneyType", "AccountStatus", "Operator");
+                InitValueLists(UGDispatch, "Coagent", "Stack", "JobTruckStatus", "Operator");
+                InitValueLists(UGConsolFile, "JobFileType", "Operator");
+                InitValueLists(UGConsolLog, "Operator");
+
+                WinMain.Helper.BindUCCode(this.UCConsolStatus, "ConsolStatus");
+                WinMain.Helper.BindUCCode(this.UCPackType, "PackType");
+                WinMain.Helper.BindUCContainerSize(this.UCContainerSize);
+                this.InitUCCoagent();
+                this.InitUCPort();
+                WinMain.Helper.BindUCOperator(this.UCCreator);
+                WinMain.Helper.BindUCOperator(this.UCUpdateID);
+                WinMain.Helper.BindUCOPPrincipal(this.UCCoPrincipal);
+                WinMain.Helper.BindUCBranch(this.UCBranch);
+                WinMain.Helper.BindUCMoneyType(this.UCProfitMoneyType);
+
+                if ("N" == mode)
+                {
+                    this.Text = "新增拼箱大票";
+                    this.UCBranch.ReadOnly = false;
+                }
+                else
+                {
+                    this.Text = "拼箱大票(" + id + ")";
+                    this.UCBranch.ReadOnly = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                WinMain.WebServicesLayer.ReportException("Operator:" + WinMain.frmMain.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 网格代码列用的值列表：代码表按DefCN，其余表按各自的编号和名称。
+        /// </summary>
+        private void InitValueLists(Infragistics.Win.UltraWinGrid.UltraGrid ug, params string[] names)
+        {
+            Infragistics.Win.ValueListsCollection lists = ug.DisplayLayout.ValueLists;
+            foreach (string name in names)
+            {
+                string valueColumn = "ID", textColumn = "DefCN";
+                switch (name)
+                {
+                    case "Coagent": valueColumn = "CoagentID"; textColumn = "CoagentShort"; break;
+                    case "Port": valueColumn = "PortID"; textColumn = "PortName"; break;
+                    case "Operator": valueColumn = "OperatorID"; textColumn = "OperatorName"; break;
+                    case "Branch": valueColumn = "BranchID"; textColumn = "BranchShort"; break;
+                    case "MoneyType": valueColumn = "MoneyTypeID"; textColumn = "MoneyTypeDefCN"; break;
+                }
+                if (lists.Exists(name))
+                    continue;
+                Infragistics.Win.ValueList list = lists.Add(name);
+                foreach (DataRow row in WinMain.frmMain.memoryDB.Tables[name].Rows)
+                {
+                    list.ValueListItems.Add(row[valueColumn].ToString(), row[textColumn].ToString());
+                }
+            }
+        }
+
+        private void SetDefaultValue()
+        {
+            try
+            {
+                if ("N" == mode)
+                {
+                    dsConsol = new DormeVan.Common.Data.ConsolData();
+                    dsConsol.Tables["Consol"].Rows.Add(dsConsol.Tables["Consol"].NewRow());
+                    dsConsolFile = new DormeVan.Common.Data.ConsolFileData();
+                    dsConsolBalanceInfo = new DormeVan.Common.Data.ConsolBalanceInfoData();
+                    dsConsolTruck = new DormeVan.Common.Data.ConsolTruckData();
+                    dsConsolLog = new DormeVan.Common.Data.ConsolLogData();
+                    dsConsolJob = new DormeVan.Common.Data.JobData();
+                    dsJobBalanceInfo = new DormeVan.Common.Data.JobBalanceInfoData();
+                    dsVAccount = new DormeVan.Common.Data.VAccountData();
+
+                    // 网点改变时取新的大票号
+                    this.UCBranch.Value = WinMain.frmMain.branchID;
+                    id = this.UTEConsolID.Text;
+                    this.UCConsolStatus.Value = "Normal";
+                    this.UDTEEntryDate.Value = WinMain.Helper.GetSysTime();
+                    this.UCCreator.Value = WinMain.frmMain.operatorID;
+                    this.UCUpdateID.Value = WinMain.frmMain.operatorID;
+                    this.UDTEUpdateTime.Value = WinMain.Helper.GetSysTime();
+                    this.UCPrincipal.Value = WinMain.frmMain.operatorID;
+                    this.UOSPayMode.Value = "Prepay";
+                    this.UOSConsolType.Value = "CT00001";
+                    this.UDTEETD.Value = null;
+                    this.UDTEETA.Value = null;
+                    this.UDTECloseDate.Value = null;
+                    this.UDTECustomsDate.Value = null;
+                    this.UDTESettleFlagDate.Value = WinMain.Helper.GetSysTime();
+                }
+                else
+                {
+                    using (DataSet ds = WinMain.WebServicesLayer.GetConsolInfoByConsolID(id))
+                    {
+                        dsConsol = CopyTable(ds, "Consol");
+                        dsConsolFile = CopyTable(ds, "ConsolFile");
+                        dsConsolBalanceInfo = CopyTable(ds, "ConsolBalanceInfo");
+                        dsConsolTruck = CopyTable(ds, "ConsolTruck");
+                        dsConsolLog = CopyTable(ds, "ConsolLog");
+                        dsConsolJob = CopyTable(ds, "Job");
+                        dsVAccount = CopyTable(ds, "VAccount");
+                    }
+                    dsJobBalanceInfo = WinMain.WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + (id ?? "").Replace("'", "''") + "')");
+                    this.SetControlsValue();
+                }
+                this.LoadUGConsolJob();
+                this.LoadUGConsolFile();
+                this.LoadUGFee();
+                this.LoadUGJobFee();
+                this.LoadUGConsolTruck();
+                this.LoadUGConsolLog();
+                this.LoadUGInvoice();
+                if (this.UCProfitMoneyType.SelectedRow == null)
+                    this.UCProfitMoneyType.Value = "Dollar";
+            }
+            catch (Exception ex)
+            {
+                WinMain.WebServicesLayer.ReportException("Operator:" + WinMain.frmMain.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        private static DataSet CopyTable(DataSet source, string tableName)
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(source.Tables[tableName].Copy());
+            return ds;
+        }
+
+        /// <summary>
+        /// 各类合作伙伴下拉框，按简称排序，不列已停用的。
+        /// </summary>
+        private void InitUCCoagent()
+        {
+            try
+            {
+                BindUCCoagent(this.UCAgent, "IsAgent=1");
+                BindUCCoagent(this.UCCargo, "IsCargo=1");
+                BindUCCoagent(this.UCCarrier, "IsCarrier=1");
+                BindUCCoagent(this.UCCustomsBroker, "IsCustomsBroker=1 AND (BranchID='" + WinMain.frmMain.branchID.Replace("'", "''") + "' OR BranchID IS NULL)");
+                BindUCCoagent(this.UCConsolCargo, "IsCargo=1");
+            }
+            catch (Exception ex)
+            {
+                WinMain.WebServicesLayer.ReportException("Operator:" + WinMain.frmMain.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        private void BindUCCoagent(LHHComLib.ComboBoxHz2Py uc, string filter)
+        {
+            DataView dv = new DataView();
+            dv.Table = WinMain.frmMain.memoryDB.Tables["Coagent"];
+            dv.Sort = "CoagentShort";
+            dv.RowFilter = filter;
+            uc.Hz2HeadPyDataBind(dv, "CoagentID", "CoagentShort");
+            uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Clear();
+            uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(Infragistics.Win.UltraWinGrid.FilterComparisionOperator.NotEquals, "Disabled");
+        }
+
+        /// <summary>
+        /// 初始化港口下拉列表框
+        /// </summary>
+        private void InitUCPort()
+        {
+            try
+            {
+                DataView dvPort = new DataView();
+                dvPort.Table = WinMain.frmMain.memoryDB.Tables["Port"];
+                dvPort.Sort = "PortName";
+                this.UCPOD.Hz2HeadPyDataBind(dvPort, "PortID", "PortName");
+                this.UCPOL.Hz2HeadPyDataBind(dvPort, "PortID", "PortName");
+                this.UCFinalDestination.Hz2HeadPyDataBind(dvPort, "PortID", "PortName");
+            }
+            catch (Exception ex)
+            {
+                WinMain.WebServicesLayer.ReportException("Operator:" + WinMain.frmMain.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
         /// <summary>
         /// Copies the first row of the Consol table into the form controls. The table must hold at
         /// least one row. If it is empty, reading row 0 throws, and the handler below reports that

@@ -14,7 +14,6 @@ using LHHComLib;
 using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
-using DormeVan.WinCRM;
 using DormeVan.WinSysMng;
 
 #endregion

@@ -13,7 +13,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
-using DormeVan.WinCRM;
 
 #endregion
 namespace DormeVan.WinCargo

@@ -3,7 +3,6 @@ using System.Collections;
 using DormeVan.WinMain;
 using DormeVan;
 using DormeVan.SystemFrameworks;
-using DormeVan.WinCRM;
 using DormeVan.Common;
 using System.Data;
 using System.Windows.Forms;

@@ -302,7 +302,8 @@ namespace DormeVan.WinCargo
                 SetDataSetValue();
                 System.Data.DataSet dsJobGoods = new DormeVan.Common.Data.JobGoodsData();
                 System.Data.DataSet dsJobBalance = new DormeVan.Common.Data.JobBalanceInfoData();
-                if(WebServicesLayer.SaveJob(ref dsJob, ref dsJobGoods, ref dsJobBalance, ref dsJobLog))
+                System.Data.DataSet dsJobCoPrincipal = new System.Data.DataSet();
+                if(WebServicesLayer.SaveJob(ref dsJob, ref dsJobGoods, ref dsJobBalance, ref dsJobLog, ref dsJobCoPrincipal))
                 {
                     Helper.MsgInformation("保存成功！");
                 }

@@ -13,7 +13,6 @@ using C1.Win.C1Sizer;
 using DormeVan.Common;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
-using DormeVan.WinCRM;
 
 
 namespace DormeVan.WinCargo

@@ -11,7 +11,6 @@ using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
-using DormeVan.WinCRM;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -1077,6 +1076,14 @@ namespace DormeVan.WinCargo
             }
 
             isLoading = false;
+		}
+
+		/// <summary>
+		/// 操作员对该类单证只有只读权限（NoControl权限ReadOnly）时不能编辑。
+		/// </summary>
+		private bool CheckIDIsReadOnly(string fileType)
+		{
+			return Helper.IsAuthorized("ReadOnly", "NoControl", fileType);
 		}
 
 		private void InitControl()

@@ -14,7 +14,6 @@ using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
 using DormeVan.WinCargo;
-using DormeVan.WinCRM;
 
 namespace DormeVan.WinCargo
 {

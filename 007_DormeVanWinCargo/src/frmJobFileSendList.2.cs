@@ -3,6 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DormeVan.Common;
 using DormeVan.WinMain;

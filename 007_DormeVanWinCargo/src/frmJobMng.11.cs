@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using System.Net.Mail;
-using DormeVan.WinCRM;
 using Infragistics.Excel;
 #endregion
 namespace DormeVan.WinCargo

@@ -324,7 +324,7 @@ namespace DormeVan.WinCargo
 					//订舱
 					if (sourceID.StartsWith("OF"))
 					{
-						WinCRM.frmOrderFormMng frmW = new WinCRM.frmOrderFormMng();
+						dynamic frmW = frmMain.CreateForm("DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmOrderFormMng");
 						frmW.MdiParent = this.MdiParent;
 						frmW.mode = "M";
 						frmW.id = sourceID;

@@ -545,7 +545,7 @@ namespace DormeVan.WinCargo
                 this.UBSave_Click(null, null);
             }
 
-            DormeVan.WinCRM.frmRemindItem frm = new DormeVan.WinCRM.frmRemindItem();
+            dynamic frm = frmMain.CreateForm("DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmRemindItem");
             frm.parm1 = this.UTESourceID.Text;
             // The reminder form opens modeless, so the job screen stays usable while it is open.
             frm.Show();

@@ -20,7 +20,6 @@ using Infragistics.Win.UltraWinToolbars;
 using LHHComLib;
 
 using DormeVan.Common;
-using DormeVan.WinCRM;
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo

@@ -491,6 +491,7 @@ namespace DormeVan.WinCargo
             this.UGGoods.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGGoods_InitializeRow);
             this.ultraTabPageControl14.Controls.Add(this.groupBox6);
             this.ultraTabPageControl14.Controls.Add(this.GBCustomsInfo);
+            this.ultraTabPageControl14.Controls.Add(this.GBSecond);
             this.ultraTabPageControl14.Controls.Add(this.GBTruckInfo);
             this.ultraTabPageControl14.Location = new System.Drawing.Point(-10000, -10000);
             this.ultraTabPageControl14.Name = "ultraTabPageControl14";

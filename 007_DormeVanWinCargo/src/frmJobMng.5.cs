@@ -11,7 +11,6 @@ namespace DormeVan.WinCargo
 	using Infragistics.Win.UltraWinGrid;
 	using DormeVan.Common;
 	using DormeVan.WinSysMng;
-	using DormeVan.WinCRM;
 
 	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{

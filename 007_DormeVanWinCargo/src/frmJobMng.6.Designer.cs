@@ -13,7 +13,6 @@ namespace DormeVan.WinCargo
     using DormeVan.SystemFrameworks;
     using System.Collections.Generic;
     using DormeVan.WinSysMng;
-    using DormeVan.WinCRM;
     #endregion
 
     public partial class frmJobMng : DormeVan.WinMain.frmBaseMng

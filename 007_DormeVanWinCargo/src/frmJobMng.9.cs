@@ -551,7 +551,7 @@ namespace DormeVan.WinCargo
                                 if (dsSRO != null && dsSRO.Tables["SRO"].Rows.Count > 0)
                                 {
                                     dsSRO.Tables["SRO"].Rows[0]["SROStatusID"] = "Success";
-                                    this.WSLayer.SaveSRO(dsSRO);
+                                    WSLayer.SaveSRO(dsSRO);
                                 }
                                 this.parm1 = "";
                                 break;

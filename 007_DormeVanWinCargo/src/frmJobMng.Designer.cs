@@ -279,6 +279,11 @@ namespace DormeVan.WinCargo
             this.ultraLabel45 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel46 = new Infragistics.Win.Misc.UltraLabel();
             this.UDTECustomsDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.UDTEAMSDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabelAMSDate = new Infragistics.Win.Misc.UltraLabel();
+            this.GBSecond = new System.Windows.Forms.GroupBox();
+            this.UCTransferPort = new LHHComLib.ComboBoxHz2Py();
+            this.ultraLabelTransferPort = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel40 = new Infragistics.Win.Misc.UltraLabel();
             this.GBTruckInfo = new System.Windows.Forms.GroupBox();
             this.UCEDisplayDispatchDisabled = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();

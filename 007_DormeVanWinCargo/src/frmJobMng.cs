@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
 using Infragistics.Win.UltraWinTabControl;
-using DormeVan.WinCRM;
 using System.Data.SqlClient;
 
 using System.ComponentModel.Design;
@@ -129,6 +128,11 @@ namespace DormeVan.WinCargo
         public UltraGrid UGDispatch;
 #endif
         public UltraDateTimeEditor UDTECustomsDate;
+        public UltraDateTimeEditor UDTEAMSDate;
+        private Infragistics.Win.Misc.UltraLabel ultraLabelAMSDate;
+        public System.Windows.Forms.GroupBox GBSecond;
+        public LHHComLib.ComboBoxHz2Py UCTransferPort;
+        private Infragistics.Win.Misc.UltraLabel ultraLabelTransferPort;
         private Infragistics.Win.Misc.UltraLabel ultraLabel40;
         private System.Windows.Forms.GroupBox GBCustomsInfo;
         private System.Windows.Forms.GroupBox GBTruckInfo;

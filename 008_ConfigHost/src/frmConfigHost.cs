@@ -316,8 +316,8 @@ namespace ConfigHost
 
         private void UBSave_Click(object sender, EventArgs e)
         {
-            // Saving requires the application config found at load, even though only
-            // ConfigHost.xml is written.
+            // Saving requires the application config found at load: the chosen host is written
+            // into its service address.
             if (!File.Exists(configFile))
             {
                 MessageBox.Show("未找到配置文件！");
@@ -327,6 +327,7 @@ namespace ConfigHost
             // Overwrites ConfigHost.xml in the start folder with the whole DataSet, including rows
             // and columns this form does not edit.
             dsParms.WriteXml(parmsPath);
+            SetAppConfigValue(c_ServiceUriKey, GetWebUrl());
             MessageBox.Show("保存成功！"); 
         }
 
@@ -417,6 +418,14 @@ namespace ConfigHost
 
         private void UBTest_Click(object sender, EventArgs e)
         {
+            System.Diagnostics.Process.Start(GetWebUrl());
+        }
+
+        /// <summary>
+        /// The service address of the config with its host replaced by the chosen one
+        /// </summary>
+        private string GetWebUrl()
+        {
             string sHost = "";
             switch (Convert.ToString(this.UOSServerType.Value))
             {
@@ -449,7 +458,7 @@ namespace ConfigHost
             // path or query is changed as well.
             sWebUrl = sWebUrl.Replace(sHostName, sHost);
 
-            System.Diagnostics.Process.Start(sWebUrl);
+            return sWebUrl;
         }
 
         /// <summary>

@@ -359,7 +359,7 @@ namespace DormeVan.WinCRM
 			
 					dsOrderFormBalance = WebServicesLayer.GetOrderFormBalanceByCondition(" WHERE OrderFormID='"+quotedId+"'");
 
-					dsOrderFormPickInfo = this.WSLayer.GetOrderFormPickInfoByCondition(" WHERE OrderFormID='"+quotedId+"'");
+					dsOrderFormPickInfo = WSLayer.GetOrderFormPickInfoByCondition(" WHERE OrderFormID='"+quotedId+"'");
 				
 					SetControlsValue();
 		
@@ -415,7 +415,7 @@ namespace DormeVan.WinCRM
 					UCBranch.Value=frmMain.branchID;
 					UOSTransitMode.Value="FCL";
 
-					this.dsEBooking = this.WSLayer.GetEBookingByEBookingID(GHelper.GetDBString(this.parm1));
+					this.dsEBooking = WSLayer.GetEBookingByEBookingID(GHelper.GetDBString(this.parm1));
 
 					dsOrderForm = new OrderFormData();
 					DataRow nr = dsOrderForm.Tables["OrderForm"].NewRow();

@@ -469,9 +469,9 @@ namespace DormeVan.WinCRM
             e.Layout.Bands[0].Columns["CreateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["UpdateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             // Create and update stamps use the operator and time at the moment the layout is set
             // up, not at the moment the row is added.
             e.Layout.Bands[0].Columns["CreateID"].DefaultCellValue = frmMain.operatorID;
@@ -492,9 +492,9 @@ namespace DormeVan.WinCRM
             e.Layout.Bands[0].Columns["CreateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["UpdateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             e.Layout.Bands[0].Columns["CreateID"].DefaultCellValue = frmMain.operatorID;
             e.Layout.Bands[0].Columns["CreateTime"].DefaultCellValue = Helper.GetSysTime();
             e.Layout.Bands[0].Columns["UpdateID"].DefaultCellValue = frmMain.operatorID;

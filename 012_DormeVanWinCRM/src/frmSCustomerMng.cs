@@ -2195,7 +2195,7 @@ namespace DormeVan.WinCRM
 				UTEFax.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerFax"]);
 				// The lead's SaleID column fills the area combo, while its CreateID fills the
 				// salesperson.
-				UCArea.Value = DormeVan.Common.GHelper.GetDBString(drsclue["SaleID"]);
+				UCArea.Value = DormeVan.Common.GHelper.GetDBString(drsclue["SAreaID"]);
 				UTESGoodStatus.Text = DormeVan.Common.GHelper.GetDBString(drsclue["GoodsDesc"]);
 				UTESRegion.Text = DormeVan.Common.GHelper.GetDBString(drsclue["RegionDesc"]);
 				UTESPOD.Text = DormeVan.Common.GHelper.GetDBString(drsclue["PODDesc"]);

@@ -23,7 +23,8 @@ namespace DormeVan.WinCRM
 
         #region Attrs
         
-        public string mode = string.Empty;
+        // 从主菜单打开时为新增询盘
+        public string mode = "N";
         public string id = string.Empty;
         private System.Data.DataSet dsSCustomer;
         private string secuString = string.Empty;

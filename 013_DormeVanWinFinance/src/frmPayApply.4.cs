@@ -100,7 +100,7 @@ namespace DormeVan.WinFinance
 
                 // The form is reset and the success message shown only when the service returns
                 // true; on false the edits stay on screen without any message.
-                if (this.WSLayer.SaveAccountPayApplyPermit(dsResult, frmMain.operatorID))
+                if (WSLayer.SaveAccountPayApplyPermit(dsResult, frmMain.operatorID))
                 {
                     Helper.MsgInformation("保存成功！");
                     this.SetDefaultValue();

@@ -959,7 +959,6 @@ namespace DormeVan.WinMain
 						column.CellAppearance.TextHAlign = HAlign.Right;
 						column.Format = "N";
 					}
-					column.CellActivation = Activation.NoEdit;
 				}
 			}
 		}
@@ -1280,7 +1279,7 @@ namespace DormeVan.WinMain
 		}
 
 		/// <summary>
-		/// 数据修改历史：tableName表中被修改的行的每个改动字段一行（原值、新值），未改动时为空
+		/// 数据修改历史：ds各表中被修改的行的每个改动字段一行（原值、新值），记在单据tableName下，未改动时为空
 		/// </summary>
 		public static DataSet GetDataHistory(DataSet ds, string tableName, string key1, string key2)
 		{
@@ -1297,8 +1296,8 @@ namespace DormeVan.WinMain
 			table.Columns.Add("OperatorID", typeof(string));
 			table.Columns.Add("OperateTime", typeof(DateTime));
 
-			DataTable source = ds.Tables[tableName];
 			DateTime now = GetSysTime();
+			foreach (DataTable source in ds.Tables)
 			foreach (DataRow row in source.Rows)
 			{
 				if (row.RowState != DataRowState.Modified)

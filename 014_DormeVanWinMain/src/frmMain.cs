@@ -84,6 +84,7 @@ namespace DormeVan.WinMain
 			{ "财务", "帐单管理", "DormeVan.WinFinance.dll", "DormeVan.WinFinance.frmAccountMng", false },
 			{ "财务", "费用分摊", "DormeVan.WinFinance.dll", "DormeVan.WinFinance.frmFeeDispart", false },
 			{ "财务", "税票清单", "DormeVan.WinFinance.dll", "DormeVan.WinFinance.frmTaxInvoiceDetail", false },
+			{ "客户关系", "客户管理", "DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmSalesMng", false },
 			{ "客户关系", "运价管理", "DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmMarketingMng", false },
 			{ "客户关系", "订单管理", "DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmOrderFormList", false },
 			{ "客户关系", "帐单查询", "DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmCRMAccountList", false },

@@ -1942,6 +1942,13 @@ namespace DormeVan.WinMain
         public string templateFileName;
 
         /// <summary>
+        /// The per-file copy and the shared template that the print control hands in; when the
+        /// per-file copy is given, the adjusted layout is saved there.
+        /// </summary>
+        public string tmpTemplateFileName;
+        public string normalTemplateFileName;
+
+        /// <summary>
         /// This is passed through to frmRPTFileBL.SetReport when printing.
         /// </summary>
         public bool isNeedAttachment = false;
@@ -1993,7 +2000,11 @@ namespace DormeVan.WinMain
             // The layout is saved only when a job is set. It goes to <startup
             // path>\Templates\<jobFileID>.rpx, so a jobFileID of "J001" writes Templates\J001.rpx
             // under frmMain.startupPath and overwrites any earlier copy.
-            if (jobFileID != null && jobFileID != "")
+            if (tmpTemplateFileName != null && tmpTemplateFileName != "")
+            {
+                ardMain.Report.SaveLayout(tmpTemplateFileName);
+            }
+            else if (jobFileID != null && jobFileID != "")
             {
                 ardMain.Report.SaveLayout(System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), jobFileID + @".rpx"));
             }

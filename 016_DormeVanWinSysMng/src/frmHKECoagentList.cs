@@ -989,7 +989,7 @@ namespace DormeVan.WinSysMng
 
                 if (secuString != null && secuString != "") whereString += " AND " + secuString;
 
-                DataSet TraderData = WebServicesLayer.GetCoagentByCondition(whereString);
+                DataSet TraderData = WebServicesLayer.GetVCoagentByCondition(whereString);
                 this.UGList.DataSource = TraderData.Tables["VCoagent"].DefaultView;
                 this.UGList.DataBind();
             }

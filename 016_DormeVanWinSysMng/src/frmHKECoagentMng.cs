@@ -379,7 +379,7 @@ namespace DormeVan.WinSysMng
                 //----------------验证-止-------------------------------------
 
                 DataSet dsCoagentFactory = new CoagentFactoryData();
-                bool binRes = this.WSLayer.SaveCoagentCF(ref dsCoagent, ref dsCoagentContact, ref dsCoagentFactory);
+                bool binRes = WSLayer.SaveCoagentCF(ref dsCoagent, ref dsCoagentContact, ref dsCoagentFactory);
 
                 if (binRes)
                 {

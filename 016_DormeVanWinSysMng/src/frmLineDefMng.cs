@@ -42,6 +42,8 @@ namespace DormeVan.WinSysMng
 		public frmLineDefMng()
 		{
 			InitializeComponent();
+			// 从主菜单打开时为新增
+			mode = "N";
 		}
 
 		/// <summary>

@@ -101,6 +101,7 @@ namespace DormeVan.WinSysMng
             // 
             this.UBSave.Location = new System.Drawing.Point(404, 8);
             this.UBSave.Name = "UBSave";
+            this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
             // 
             // UBClose
             // 
@@ -415,6 +416,78 @@ namespace DormeVan.WinSysMng
                 else
                 {
                     SetDefaultValue(ctl.Controls);
+                }
+            }
+        }
+	        /// <summary>
+        /// 保存：控件的值按其Tag写回对应的系统参数，勾选为"1"，不勾选为"0"
+        /// </summary>
+        private void UBSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                SetDataSetValue(this.Controls);
+                if (WebServicesLayer.SaveSysParm(dsSysParm))
+                {
+                    dsSysParm.AcceptChanges();
+                    Helper.MsgInformation("Message.Save.OK");
+                }
+            }
+            catch (Exception ex)
+            {
+                WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + ex.ToString());
+                throw ex;
+            }
+        }
+
+        private void SetDataSetValue(Control.ControlCollection controls)
+        {
+            foreach (Control ctl in controls)
+            {
+                if (ctl.Controls.Count == 0)
+                {
+                    string strKey = GHelper.GetDBString(ctl.Tag);
+                    if (strKey == "") continue;
+
+                    string strValue;
+                    Type tType = ctl.GetType();
+                    if (tType == typeof(UltraCheckEditor))
+                    {
+                        strValue = ((UltraCheckEditor)ctl).Checked ? "1" : "0";
+                    }
+                    else if (tType == typeof(UltraTextEditor))
+                    {
+                        strValue = GHelper.GetDBString(((UltraTextEditor)ctl).Value);
+                    }
+                    else if (tType == typeof(UltraNumericEditor))
+                    {
+                        strValue = GHelper.GetDBString(((UltraNumericEditor)ctl).Value);
+                    }
+                    else
+                    {
+                        continue;
+                    }
+
+                    DataRow[] drrSysParm = dsSysParm.Tables["SysParm"].Select("SysParmID='" + strKey + "'");
+                    DataRow drSysParm;
+                    if (drrSysParm.Length > 0)
+                    {
+                        drSysParm = drrSysParm[0];
+                    }
+                    else
+                    {
+                        drSysParm = dsSysParm.Tables["SysParm"].NewRow();
+                        drSysParm["SysParmID"] = strKey;
+                        dsSysParm.Tables["SysParm"].Rows.Add(drSysParm);
+                    }
+                    if (GHelper.GetDBString(drSysParm["SysParmValue"]) != strValue)
+                    {
+                        drSysParm["SysParmValue"] = strValue;
+                    }
+                }
+                else
+                {
+                    SetDataSetValue(ctl.Controls);
                 }
             }
         }

@@ -17,7 +17,7 @@ namespace DormeVan.WinSysMng
 	/// </summary>
 	public class frmTemplateDesigner : frmBaseRptDesigner
 	{
-		public	 string mode;  
+		public	 string mode = "N";  
 		public	 string id;
 		private System.Data.DataSet templateData;
 		/// <summary> 
@@ -925,8 +925,11 @@ namespace DormeVan.WinSysMng
 						if(DialogResult.Yes == Helper.MsgConfirm("保存成功，是否继续添加？"))
 						{
 							// Continuing in N mode resets the fields and starts a fresh
-							// TemplateData for the next template.
+							// TemplateData for the next template; clearing the type is not a
+							// choice of a new type, so it loads no layout.
+							this.isLoading = true;
 							this.SetDefaultValue();
+							this.isLoading = false;
 							this.UCTemplateType.Focus();
 						}
 						else

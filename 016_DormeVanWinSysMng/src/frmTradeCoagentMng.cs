@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
+using System.Windows.Forms;
 using DormeVan.WinMain;
 using System.Data;
 using DormeVan.Common;

@@ -776,7 +776,7 @@ namespace DormeVan.WinSysMng
 				simpleQueryString = simpleQueryString + " OR CoagentAddressCN" + searchQueryString;
 				simpleQueryString = "WHERE (" + simpleQueryString+ ")";
 				if(secuString != null && secuString != "")simpleQueryString += " AND " + secuString;
-				DataSet Data = WebServicesLayer.GetCoagentByCondition(simpleQueryString);
+				DataSet Data = WebServicesLayer.GetVCoagentByCondition(simpleQueryString);
 
 				this.UGList.DataSource = Data.Tables["VCoagent"].DefaultView;
 				this.UGList.DataBind();

@@ -26,6 +26,7 @@ namespace DormeVan.Common.Data
       public const string ISCARRIER_FIELD = "IsCarrier";
       public const string ISBRANCH_FIELD = "IsBranch";
       public const string ISSPECIAL_FIELD = "IsSpecial";
+      public const string ISWAREHOUSE_FIELD = "IsWarehouse";
       public const string CREATETIME_FIELD = "CreateTime";
       public const string UPDATEID_FIELD = "UpdateID";
       public const string UPDATETIME_FIELD = "UpdateTime";
@@ -117,10 +118,11 @@ namespace DormeVan.Common.Data
         CoagentColumns.Add(ISCARRIER_FIELD, typeof(System.Boolean));
         CoagentColumns.Add(ISBRANCH_FIELD, typeof(System.Boolean));
         CoagentColumns.Add(ISSPECIAL_FIELD, typeof(System.Boolean));
+        CoagentColumns.Add(ISWAREHOUSE_FIELD, typeof(System.Boolean));
         CoagentColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));
         CoagentColumns.Add(UPDATEID_FIELD, typeof(System.String));
         CoagentColumns.Add(UPDATETIME_FIELD, typeof(System.DateTime));
-        CoagentColumns.Add(TIMESTAMP_FIELD, typeof(System.String));
+        CoagentColumns.Add(TIMESTAMP_FIELD, typeof(System.Byte[]));
         CoagentColumns.Add(ISOTHER_FIELD, typeof(System.Boolean));
         CoagentColumns.Add(COAGENTBANK_FIELD, typeof(System.String));
         CoagentColumns.Add(COAGENTACCOUNT_FIELD, typeof(System.String));

@@ -67,7 +67,7 @@ namespace DormeVan.Common.Data
         StatTaxInvoiceColumns.Add(TAXINVOICENO_FIELD, typeof(System.String));
         StatTaxInvoiceColumns.Add(PAYER_FIELD, typeof(System.String));
         StatTaxInvoiceColumns.Add(TEMPLATEID_FIELD, typeof(System.String));
-        StatTaxInvoiceColumns.Add(FILECONTENT_FIELD, typeof(System.String));
+        StatTaxInvoiceColumns.Add(FILECONTENT_FIELD, typeof(System.Byte[]));
         StatTaxInvoiceColumns.Add(CREATOR_FIELD, typeof(System.String));
         StatTaxInvoiceColumns.Add(ISSUEDDATE_FIELD, typeof(System.DateTime));
         StatTaxInvoiceColumns.Add(MEMO_FIELD, typeof(System.String));

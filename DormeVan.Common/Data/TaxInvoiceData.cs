@@ -81,7 +81,7 @@ namespace DormeVan.Common.Data
         TaxInvoiceColumns.Add(ISDISPLAYUNITPRICE_FIELD, typeof(System.Boolean));
         TaxInvoiceColumns.Add(ISDISPLAYORIGINAL_FIELD, typeof(System.Boolean));
         TaxInvoiceColumns.Add(TEMPLATEID_FIELD, typeof(System.String));
-        TaxInvoiceColumns.Add(FILECONTENT_FIELD, typeof(System.String));
+        TaxInvoiceColumns.Add(FILECONTENT_FIELD, typeof(System.Byte[]));
         TaxInvoiceColumns.Add(ISSUEDDATE_FIELD, typeof(System.DateTime));
         TaxInvoiceColumns.Add(CREATOR_FIELD, typeof(System.String));
         TaxInvoiceColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));

@@ -51,7 +51,7 @@ namespace DormeVan.Common.Data
         TemplateColumns.Add(TEMPLATEID_FIELD, typeof(System.String));
         TemplateColumns.Add(TEMPLATETYPEID_FIELD, typeof(System.String));
         TemplateColumns.Add(TEMPLATEDESC_FIELD, typeof(System.String));
-        TemplateColumns.Add(TEMPLATECONTENT_FIELD, typeof(System.String));
+        TemplateColumns.Add(TEMPLATECONTENT_FIELD, typeof(System.Byte[]));
         TemplateColumns.Add(SECUOBJID_FIELD, typeof(System.String));
         TemplateColumns.Add(ISDEFAULT_FIELD, typeof(System.Boolean));
         TemplateColumns.Add(BRANCHID_FIELD, typeof(System.String));

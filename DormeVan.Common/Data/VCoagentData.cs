@@ -121,7 +121,7 @@ namespace DormeVan.Common.Data
         VCoagentColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));
         VCoagentColumns.Add(UPDATEID_FIELD, typeof(System.String));
         VCoagentColumns.Add(UPDATETIME_FIELD, typeof(System.DateTime));
-        VCoagentColumns.Add(TIMESTAMP_FIELD, typeof(System.String));
+        VCoagentColumns.Add(TIMESTAMP_FIELD, typeof(System.Byte[]));
         VCoagentColumns.Add(ISOTHER_FIELD, typeof(System.Boolean));
         VCoagentColumns.Add(COAGENTBANK_FIELD, typeof(System.String));
         VCoagentColumns.Add(COAGENTACCOUNT_FIELD, typeof(System.String));

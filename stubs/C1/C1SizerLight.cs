@@ -30,13 +30,14 @@ namespace C1.Win.C1Sizer
             if (value)
             {
                 form = control;
-                // The layout is taken once the designer code has added every control.
-                form.HandleCreated += new EventHandler(Form_HandleCreated);
+                // The layout is taken once the designer code has added every control and the form has
+                // scaled itself to its font (before Load), so that this scaling does not come on top.
+                ((Form)form).Load += new EventHandler(Form_Load);
                 form.SizeChanged += new EventHandler(Form_SizeChanged);
             }
             else if (form == control)
             {
-                form.HandleCreated -= new EventHandler(Form_HandleCreated);
+                ((Form)form).Load -= new EventHandler(Form_Load);
                 form.SizeChanged -= new EventHandler(Form_SizeChanged);
                 form = null;
                 baseBounds = null;
@@ -51,7 +52,7 @@ namespace C1.Win.C1Sizer
         {
         }
 
-        private void Form_HandleCreated(object sender, EventArgs e)
+        private void Form_Load(object sender, EventArgs e)
         {
             baseSize = form.ClientSize;
             baseBounds = new Hashtable();

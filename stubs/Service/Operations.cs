@@ -23,12 +23,13 @@ namespace DormeVan.Service
             "ExchangeDirection", "FeeType", "FileConfig", "HelperCode", "InvoiceType", "JobBLType", "JobCheckList",
             "JobCheckListCondition", "JobCheckListDef", "JobDocType", "JobFileType", "JobLogType", "JobMode", "JobSource",
             "JobStatus", "JobTruckStatus", "Line", "MoneyType", "Operator", "OperatorRole", "OrderFormStatus", "PackType",
-            "PayMode", "Port", "Region", "RemindItemType", "RemindItemTypeValue", "RequiredField", "Role", "RoleDef",
+            "PayCondition", "PayMode", "Port", "Region", "RemindItemType", "RemindItemTypeValue", "RequiredField", "Role", "RoleDef",
             "SActivityStatus", "SActivityWay", "SAnalysisContent", "SArea", "SClueStatus", "SContractStatus",
             "SCustomerStage", "SCustomerStatus", "SCustomerType", "SLevelType", "SMissionStatus", "SOpportunityResult",
             "SPlansStatus", "SQuoteStatus", "SQuoteType", "SRateLevel", "SRateStatus", "SResourceStatus", "SResourceType",
             "STrade", "SecuObj", "Stack", "StatType", "SysParm", "TaxInvoiceStatus", "Template", "TemplateScript", "TemplateType",
-            "TransitItem", "TransitMode", "TransitType", "TruckMode", "Vessel" };
+            "TransitItem", "TransitMode", "TransitType", "TruckMode", "Vessel",
+            "PreJobStatus", "SFreightApplyStatus", "SGoodsType", "SROStatus", "JobClassify", "ExchangeRate" };
 
         /// <summary>
         /// Calls that the sign-in screen makes before a session exists.
@@ -259,6 +260,7 @@ namespace DormeVan.Service
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["SessionGuid"] = guid;
             values["OperatorID"] = row["OperatorID"];
+            values["ClientIP"] = credential.ClientIP;
             values["HostName"] = clientComputerName;
             values["ClientVersion"] = clientVersion;
             values["CPUProcessorId"] = machineID;
@@ -351,6 +353,22 @@ namespace DormeVan.Service
         }
 
         /// <summary>
+        /// A job with its goods, files, fees, trucking, bills and log.
+        /// </summary>
+        public DataSet GetJobInfoByJobID(string id)
+        {
+            return Tables("WHERE JobID = @p0", id, "Job", "JobGoods", "JobFile", "JobBalanceInfo", "JobTruck", "VAccount", "JobLog");
+        }
+
+        /// <summary>
+        /// A consolidation with its files, fees, trucking, log, jobs and bills.
+        /// </summary>
+        public DataSet GetConsolInfoByConsolID(string id)
+        {
+            return Tables("WHERE ConsolID = @p0", id, "Consol", "ConsolFile", "ConsolBalanceInfo", "ConsolTruck", "ConsolLog", "Job", "VAccount");
+        }
+
+        /// <summary>
         /// One data set with the named tables, each filled with the given WHERE text.
         /// </summary>
         DataSet Tables(string where, object value, params string[] names)
@@ -397,24 +415,68 @@ namespace DormeVan.Service
         /// </summary>
         static readonly Dictionary<string, string> Procedures = new Dictionary<string, string>
         {
-            { "GetFAccountMng", "SELECT a.*, c.CoagentShort AS 合作伙伴, j.GrossProfit AS 作业毛利, mt.MoneyTypeDefCN AS 帐单币种,"
-                + " fmt.MoneyTypeDefCN AS 收付币种, j.ETA, j.ETD, j.SettleFlagDate, j.JobStatusID, j.SO, j.MasterBLNo, j.HouseBLNo,"
+            // The Chinese-named columns are those the bill list shows (InitUGColumnViewMode hides the others).
+            { "GetFAccountMng", "SELECT a.*, a.AccountID AS 帐单号, a.JobID AS 作业号, c.CoagentShort AS 合作伙伴, bd.DefCN AS 收支,"
+                + " mt.MoneyTypeDefCN AS 帐单币种, a.AccountAmount AS 帐单金额, a.InvoiceNo AS 票据号, st.DefCN AS 帐单状态,"
+                + " a.TaxInvoiceNo AS 税票号, a.TaxInvoiceAmount AS 已开税票, fmt.MoneyTypeDefCN AS 收付币种, a.FundAmount AS 收付金额,"
+                + " a.FundDate AS 收付日期, j.GrossProfit AS 作业毛利, j.MasterBLNo AS 提单号, j.SettleFlagDate AS 核算日期,"
+                + " j.ETA, j.ETD, j.SettleFlagDate, j.JobStatusID, j.SO, j.MasterBLNo, j.HouseBLNo,"
                 + " j.ContainerInfo, j.SalesID, j.Principal, c.PayConditionID, c.PaySettleDays, c.PaySettleNoticeDays,"
                 + " (SELECT MAX(CASE jb.BalanceDirectionID WHEN 'Income' THEN 1 ELSE 0 END) + MAX(CASE jb.BalanceDirectionID WHEN 'Payout' THEN 2 ELSE 0 END)"
                 + " FROM JobBalance jb WHERE jb.AccountID = a.AccountID) AS AcctInOutFlag"
                 + " FROM Account a LEFT JOIN Job j ON a.JobID = j.JobID LEFT JOIN Coagent c ON a.CoagentID = c.CoagentID"
+                + " LEFT JOIN BalanceDirection bd ON a.BalanceDirectionID = bd.ID LEFT JOIN AccountStatus st ON a.AccountStatusID = st.ID"
                 + " LEFT JOIN MoneyType mt ON a.AccountMoneyTypeID = mt.MoneyTypeID LEFT JOIN MoneyType fmt ON a.FundMoneyTypeID = fmt.MoneyTypeID " }
         };
 
         /// <summary>
-        /// The client's stored procedures stand as views of the same name, or as one of the SELECTs above.
+        /// The tables under which the screens read the results of some stored procedures.
+        /// </summary>
+        static readonly Dictionary<string, string> ProcedureResults = new Dictionary<string, string>
+        {
+            { "GetFJobMngAccount", "VAccount" }, { "GetFAccountMng", "VAccount" }, { "GetFJobMngJobTruck", "JobTruck" },
+            { "GetFSRateSea", "SRateSea" }, { "GetFSQuote", "SQuote" }
+        };
+
+        /// <summary>
+        /// The client's stored procedures stand as views of the same name (under alias r, as the routing
+        /// order exports name them), or as one of the SELECTs above.
         /// </summary>
         public DataSet GetDataSetBySPCondition(string condition, string spName)
         {
             DataSet ds = new DataSet();
-            string select;
-            if (!Procedures.TryGetValue(spName, out select)) select = "SELECT * FROM [" + spName + "] ";
-            store.Fill(ds.Tables.Add(spName), select + condition);
+            string select, result;
+            if (!Procedures.TryGetValue(spName, out select)) select = "SELECT * FROM [" + spName + "] r ";
+            if (!ProcedureResults.TryGetValue(spName, out result)) result = spName;
+            store.Fill(ds.Tables.Add(result), select + condition);
+            return ds;
+        }
+
+        /// <summary>
+        /// The sales analysis: for each operator, the clues made in the screen's period and range.
+        /// </summary>
+        public DataSet GetVSClueByCondition(string condition)
+        {
+            return CountByOperator("VSClue", "ClueAmount", condition);
+        }
+
+        /// <summary>
+        /// The sales analysis: for each operator, the sales customers made in the screen's period and range.
+        /// </summary>
+        public DataSet GetVSCustomerByCondition(string condition)
+        {
+            return CountByOperator("VSCustomer", "CustomerAmount", condition);
+        }
+
+        /// <summary>
+        /// One row for each operator of the view's rows that meet the condition: the operator as SaleID,
+        /// a branch of theirs and the sum of the amount column (1 a row).
+        /// </summary>
+        DataSet CountByOperator(string view, string amount, string condition)
+        {
+            DataSet ds = new DataSet();
+            store.Fill(ds.Tables.Add(view), "SELECT OperatorID, OperatorID AS SaleID, MAX(BranchID) AS BranchID, SUM(" + amount + ") AS " + amount
+                + " FROM [" + view + "] " + condition + " GROUP BY OperatorID");
             return ds;
         }
 
@@ -426,6 +488,30 @@ namespace DormeVan.Service
         public bool UpdateDs2DB(DataSet ds)
         {
             store.Save(ds);
+            return true;
+        }
+
+        /// <summary>
+        /// Saves the destinations of a port and their fee rows: each fee row that the client adds comes
+        /// with one added destination, in the same order, and belongs to it.
+        /// </summary>
+        public bool SaveSDestinationFee(DataSet sdestinationfeeData, DataSet sdestinationfeedetailData)
+        {
+            List<DataRow> added = new List<DataRow>();
+            foreach (DataRow row in sdestinationfeeData.Tables[0].Rows)
+            {
+                if (row.RowState == DataRowState.Added) added.Add(row);
+            }
+            store.Save(sdestinationfeeData);
+            int i = 0;
+            foreach (DataRow row in sdestinationfeedetailData.Tables[0].Rows)
+            {
+                if (row.RowState == DataRowState.Added && Convert.ToString(row["SDestinationFeeID"]) == "" && i < added.Count)
+                {
+                    row["SDestinationFeeID"] = added[i++]["SDestinationFeeID"];
+                }
+            }
+            store.Save(sdestinationfeedetailData);
             return true;
         }
 
@@ -511,12 +597,14 @@ namespace DormeVan.Service
         }
 
         /// <summary>
-        /// What the customer owes: its receivable bills in force less what has been paid, in RMB.
+        /// What the customer owes: its receivable bills in force that no fund has settled yet, in RMB at the
+        /// latest rate.
         /// </summary>
         public decimal GetCoagentArrearageAmountRMB(string coagentID)
         {
-            object sum = store.Scalar("SELECT SUM((IFNULL(AccountAmount, 0) - IFNULL(FundAmount, 0)) * IFNULL(ExchangeRate, 1)) FROM Account"
-                + " WHERE CoagentID = @p0 AND BalanceDirectionID = 'Income' AND AccountStatusID <> 'Disabled'", coagentID);
+            object sum = store.Scalar("SELECT SUM(IFNULL(a.AccountAmount, 0) * CASE WHEN a.AccountMoneyTypeID = 'RMB' THEN 1 ELSE IFNULL((SELECT r.ExchangeRate"
+                + " FROM ExchangeRate r WHERE r.MoneyTypeID = a.AccountMoneyTypeID AND r.TargetMoneyTypeID = 'RMB' ORDER BY r.EffTime DESC LIMIT 1), 0) END)"
+                + " FROM Account a WHERE a.CoagentID = @p0 AND a.BalanceDirectionID = 'Income' AND a.AccountStatusID = 'Normal'", coagentID);
             return sum == null || sum == DBNull.Value ? 0m : Convert.ToDecimal(sum);
         }
         /// <summary>
@@ -685,10 +773,16 @@ namespace DormeVan.Service
             return true;
         }
 
+        /// <summary>
+        /// Voids a tax invoice: its bills and fee lines are let go, so that they may be invoiced again.
+        /// </summary>
         public bool DisableTaxInvoice(string taxInvoiceID)
         {
             int count = store.Execute("UPDATE TaxInvoice SET TaxInvoiceStatusID = 'Disabled' WHERE TaxInvoiceID = @p0", taxInvoiceID);
             UpdateTaxInvoiceAmount(taxInvoiceID);
+            store.Execute("UPDATE Account SET TaxInvoiceID = NULL, TaxInvoiceNo = NULL WHERE TaxInvoiceID = @p0", taxInvoiceID);
+            store.Execute("DELETE FROM TaxInvoiceAccount WHERE TaxInvoiceID = @p0", taxInvoiceID);
+            store.Execute("DELETE FROM TaxInvoiceJobBalance WHERE TaxInvoiceID = @p0", taxInvoiceID);
             return count > 0;
         }
 

@@ -19,6 +19,7 @@ namespace DormeVan.Service
     {
         const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         const string ServiceNs = "http://tempuri.org/";
+        static string logFile;
 
         public static int Main(string[] args)
         {
@@ -33,7 +34,8 @@ namespace DormeVan.Service
             if (!Path.IsPathRooted(db)) db = Path.Combine(baseDir, db);
 
             Store store = new Store(db, Path.Combine(baseDir, "Sql"));
-            Operations operations = new Operations(store, Path.Combine(baseDir, "Service.log"));
+            logFile = Path.Combine(baseDir, "Service.log");
+            Operations operations = new Operations(store, logFile);
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/iCargo_WebService/");
@@ -67,6 +69,7 @@ namespace DormeVan.Service
             XmlElement header = (XmlElement)request.SelectSingleNode("/soap:Envelope/soap:Header/*[local-name()='CredentialSoapHeader']", ns);
 
             Credential credential = new Credential();
+            credential.ClientIP = context.Request.RemoteEndPoint.Address.ToString();
             if (header != null)
             {
                 credential.Username = ChildText(header, "Username");
@@ -116,6 +119,7 @@ namespace DormeVan.Service
                 {
                     SoapException soapEx = ex as SoapException;
                     Console.WriteLine(call.LocalName + ": " + ex.Message);
+                    File.AppendAllText(logFile, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + call.LocalName + ": " + ex.Message + Environment.NewLine);
                     w.WriteStartElement("soap", "Fault", SoapNs);
                     w.WriteElementString("faultcode", "soap:Server");
                     w.WriteElementString("faultstring", ex.Message);
@@ -198,5 +202,6 @@ namespace DormeVan.Service
         public string Username;
         public string Password;
         public string Guid;
+        public string ClientIP;
     }
 }

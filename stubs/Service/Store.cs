@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace DormeVan.Service
@@ -13,7 +14,10 @@ namespace DormeVan.Service
     public class Store
     {
         private readonly SqliteConnection connection;
+        private readonly List<string> stampedTables = new List<string>();
         private readonly Dictionary<string, Type> dataSetTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+
+        static readonly string[] ClientTables = { "File", "CodeTable", "ID", "Select" };
 
         public Store(string databaseFile, string sqlFolder)
         {
@@ -21,21 +25,32 @@ namespace DormeVan.Service
             connection = new SqliteConnection("Data Source=" + databaseFile + ";Version=3");
             connection.Open();
             Execute("CREATE TABLE IF NOT EXISTS IDSequence (Name TEXT PRIMARY KEY, LastValue INTEGER)");
+            // The script first, so that its views stand in place of the class tables of the same name.
+            RunScript(Path.Combine(sqlFolder, "schema.sql"));
 
-            // One table for every table of every data set class of DormeVan.Common.Data.
+            // One table for every table of every data set class of DormeVan.Common.Data, but for the
+            // tables that only the client fills (print data sets, a code table's layout, key lists).
             foreach (Type type in LoadDataSetTypes())
             {
                 dataSetTypes[type.Name] = type;
                 DataSet ds = (DataSet)Activator.CreateInstance(type);
                 foreach (DataTable table in ds.Tables)
                 {
-                    CreateTable(table);
+                    if (Array.IndexOf(ClientTables, table.TableName) < 0) CreateTable(table);
+                    if (table.Columns.Contains("TimeStamp") && table.Columns["TimeStamp"].DataType == typeof(byte[]) && !stampedTables.Contains(table.TableName))
+                    {
+                        stampedTables.Add(table.TableName);
+                    }
                 }
             }
-            RunScript(Path.Combine(sqlFolder, "schema.sql"));
             if (isNew)
             {
                 RunScript(Path.Combine(sqlFolder, "seed.sql"));
+                // Rows that the seed inserts get a row version too.
+                foreach (string name in stampedTables)
+                {
+                    if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = @p0", name)) > 0) Execute("UPDATE [" + name + "] SET TimeStamp = @p0 WHERE TimeStamp IS NULL", NextTimeStamp());
+                }
             }
         }
 
@@ -130,6 +145,11 @@ namespace DormeVan.Service
             return Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type IN ('table','view') AND name = @p0 COLLATE NOCASE", name)) > 0;
         }
 
+        public bool IsView(string name)
+        {
+            return Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type = 'view' AND name = @p0 COLLATE NOCASE", name)) > 0;
+        }
+
         public List<string> Columns(string table)
         {
             List<string> columns = new List<string>();
@@ -180,6 +200,7 @@ namespace DormeVan.Service
         /// </summary>
         public DataTable Fill(DataTable table, string sql, params object[] values)
         {
+            sql = IsoDates(sql);
             using (SqliteCommand cmd = Command(sql, values))
             using (SqliteDataReader reader = cmd.ExecuteReader())
             {
@@ -209,6 +230,22 @@ namespace DormeVan.Service
             }
             table.AcceptChanges();
             return table;
+        }
+
+        // A date that the client writes into its WHERE text in the form of its culture ('12/15/2026 00:00:00',
+        // '2026/12/15 0:00:00') is compared with dates stored as 'yyyy-MM-dd HH:mm:ss...', so it is rewritten so.
+        static readonly Regex DateLiteral = new Regex(
+            @"'(?:(?<m>\d{1,2})/(?<d>\d{1,2})/(?<y>\d{4})|(?<y>\d{4})[/-](?<m>\d{1,2})[/-](?<d>\d{1,2}))(?: (?<h>\d{1,2}):(?<n>\d{2})(?::(?<s>\d{2}))?(?: ?(?<p>[AP]M))?)?'");
+
+        static string IsoDates(string sql)
+        {
+            return DateLiteral.Replace(sql, delegate (Match m)
+            {
+                string date = m.Groups["y"].Value + "-" + m.Groups["m"].Value.PadLeft(2, '0') + "-" + m.Groups["d"].Value.PadLeft(2, '0');
+                if (!m.Groups["h"].Success) return "'" + date + "'";
+                int hour = int.Parse(m.Groups["h"].Value) % (m.Groups["p"].Success ? 12 : 24) + (m.Groups["p"].Value == "PM" ? 12 : 0);
+                return "'" + date + " " + hour.ToString("00") + ":" + m.Groups["n"].Value + ":" + (m.Groups["s"].Success ? m.Groups["s"].Value : "00") + "'";
+            });
         }
 
         static object ReadField(SqliteDataReader reader, int i)
@@ -297,8 +334,13 @@ namespace DormeVan.Service
                     if (table.TableName == "ID" || !TableExists(table.TableName) || table.Columns.Count == 0) continue;
                     List<string> columns = Columns(table.TableName);
                     string key = KeyColumn(table);
+                    bool stamped = table.Columns.Contains("TimeStamp") && table.Columns["TimeStamp"].DataType == typeof(byte[]);
                     foreach (DataRow row in table.Rows)
                     {
+                        if (stamped && (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified))
+                        {
+                            row["TimeStamp"] = NextTimeStamp();
+                        }
                         switch (row.RowState)
                         {
                             case DataRowState.Added:
@@ -353,11 +395,23 @@ namespace DormeVan.Service
             }
             values.Add(row[key, DataRowVersion.Original]);
             int count = Execute("UPDATE [" + tableName + "] SET " + string.Join(", ", sets.ToArray()) + " WHERE [" + key + "] = @p" + (values.Count - 1), values.ToArray());
-            if (count == 0)
+            // A view's INSTEAD OF trigger writes the row, but SQLite counts no change on the view itself.
+            if (count == 0 && !IsView(tableName))
             {
                 throw new System.Web.Services.Protocols.SoapException("The row " + row[key, DataRowVersion.Original] + " of " + tableName + " is no longer there.",
                     System.Web.Services.Protocols.SoapException.ServerFaultCode, "Concurrency");
             }
+        }
+
+        /// <summary>
+        /// The next row version: a counter of all saves as 8 bytes, most significant first, as a
+        /// SQL Server timestamp column gives it.
+        /// </summary>
+        byte[] NextTimeStamp()
+        {
+            byte[] bytes = BitConverter.GetBytes(long.Parse(NextNumber("TimeStamp", null), CultureInfo.InvariantCulture));
+            Array.Reverse(bytes);
+            return bytes;
         }
 
         /// <summary>

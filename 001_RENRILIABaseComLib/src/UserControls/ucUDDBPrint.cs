@@ -6,8 +6,8 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using RENRILIA.Base.WinMain;
-using RENRILIA.Base.Common;
+using DormeVan.WinMain;
+using DormeVan.Common;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;

@@ -11,8 +11,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolbars;
-using RENRILIA.Base.WinMain;
-using RENRILIA.Base.Common;
+using DormeVan.WinMain;
+using DormeVan.Common;
 
 namespace RENRILIA.Base.ComLib.UserControls
 {

@@ -730,7 +730,8 @@ namespace Infragistics.Win.UltraWinGrid
 					dc = (DataGridViewColumn)Activator.CreateInstance(KindOf(uc));
 					dc.Name = uc.Key;
 					dc.Tag = uc;
-					dc.DataPropertyName = uc.Key;
+					// An unbound column has no field of the source to bind to.
+					dc.DataPropertyName = uc.IsBound || uc.DataType == null ? uc.Key : "";
 					grid.Columns.Add(dc);
 				}
 				// Only what differs is set: the DataGridView ends an edit in progress on some of these.
@@ -972,9 +973,34 @@ namespace Infragistics.Win.UltraWinGrid
 			// The row's changes stay pending until the user leaves the row (or the grid), as in the grid this stands for.
 			DataRowView pending = cell.Row.ListObject as DataRowView;
 			if (pending != null && !pending.IsEdit && !pending.IsNew) pending.BeginEdit();
-			bool done = push();
+			bool done = true;
+			if (cell.Column.IsBound || cell.Column.DataType == null) done = push();
+			else cell.Row.SetValueCore(cell.Column, value);
 			owner.FireAfterCellUpdate(cell);
 			return done;
+		}
+
+		private void CommitCheckBox(int rowIndex, int columnIndex)
+		{
+			if (rowIndex < 0 || rowIndex >= grid.Rows.Count || columnIndex >= grid.Columns.Count) return;
+			UltraGridCell cell = CellAt(rowIndex, columnIndex);
+			if (cell == null || cell.Column.CellActivation != Activation.AllowEdit || !band.AllowsUpdate) return;
+			object value = ParseEdited(rowIndex, columnIndex, grid[columnIndex, rowIndex].EditedFormattedValue);
+			if (SameValue(cell.Value, value)) return;
+			owner.FireCellChange(cell);
+			CommitValue(rowIndex, columnIndex, value, delegate { cell.Row.SetValueCore(cell.Column, value); return true; });
+			grid.InvalidateCell(columnIndex, rowIndex);
+		}
+
+		// An unbound column's value lives in the grid row, not in the DataGridView's cell.
+		public bool TryGetUnbound(int rowIndex, int columnIndex, out object value)
+		{
+			value = null;
+			UltraGridColumn column = ColumnAt(columnIndex);
+			if (column == null || column.IsBound || column.DataType == null) return false;
+			UltraGridRow row = RowAt(rowIndex);
+			value = row == null ? null : row.GetValue(column);
+			return true;
 		}
 
 		private static bool SameValue(object a, object b)
@@ -1043,6 +1069,13 @@ namespace Infragistics.Win.UltraWinGrid
 				UltraGridCell changed = CellAt(e.RowIndex, e.ColumnIndex);
 				if (changed != null) owner.FireCellChange(changed);
 				grid.EndEdit();
+				return;
+			}
+			if (grid.Columns[e.ColumnIndex] is GridCheckBoxColumn)
+			{
+				// Outside edit mode the box shows its new state only after this event: it is taken then.
+				int rowIndex = e.RowIndex, columnIndex = e.ColumnIndex;
+				BeginInvoke(new MethodInvoker(delegate { CommitCheckBox(rowIndex, columnIndex); }));
 				return;
 			}
 			if (!(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
@@ -1218,6 +1251,14 @@ namespace Infragistics.Win.UltraWinGrid
 			return View == null ? formattedValue : View.ParseEdited(RowIndex, ColumnIndex, formattedValue);
 		}
 
+		protected override object GetValue(int rowIndex)
+		{
+			object value;
+			BandView view = View;
+			if (view != null && view.TryGetUnbound(rowIndex, ColumnIndex, out value)) return value;
+			return base.GetValue(rowIndex);
+		}
+
 		protected override bool SetValue(int rowIndex, object value)
 		{
 			BandView view = View;
@@ -1238,6 +1279,14 @@ namespace Infragistics.Win.UltraWinGrid
 		public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
 		{
 			return View == null ? formattedValue : View.ParseEdited(RowIndex, ColumnIndex, formattedValue);
+		}
+
+		protected override object GetValue(int rowIndex)
+		{
+			object value;
+			BandView view = View;
+			if (view != null && view.TryGetUnbound(rowIndex, ColumnIndex, out value)) return value;
+			return base.GetValue(rowIndex);
 		}
 
 		protected override bool SetValue(int rowIndex, object value)

@@ -166,7 +166,8 @@ namespace Infragistics.Win.UltraWinGrid
 
 		internal UltraGridColumn Add(UltraGridColumn column)
 		{
-			if (Exists(column.Key))
+			// Columns without a key (designer placeholders) may stand more than once.
+			if (!string.IsNullOrEmpty(column.Key) && Exists(column.Key))
 				throw new ArgumentException("Key already exists: " + column.Key);
 			column.Band = band;
 			if (column.Header.VisiblePosition < 0) column.Header.VisiblePosition = Count;

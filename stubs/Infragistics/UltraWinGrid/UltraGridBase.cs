@@ -303,8 +303,12 @@ namespace Infragistics.Win.UltraWinGrid
 					column.Header.VisiblePosition = nextPosition++;
 				}
 				column.DataType = table != null && table.Columns.Contains(pd.Name) ? table.Columns[pd.Name].DataType : pd.PropertyType;
+				column.IsBound = true;
 				columns.Add(column);
 			}
+			// Unbound columns of the designer (a type of their own, no field in the source) stay; their rows keep the values.
+			foreach (UltraGridColumn c in band.Columns)
+				if (!columns.Contains(c) && !c.IsBound && c.DataType != null) columns.Add(c);
 			band.Columns.SetColumns(columns);
 
 			if (table != null)

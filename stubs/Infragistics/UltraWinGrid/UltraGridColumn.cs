@@ -42,6 +42,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
 		// The type of the field's values, taken from the data source.
 		public Type DataType { get; set; }
+		// Whether the data source has the field; a column the designer gave a type and the source lacks is unbound.
+		internal bool IsBound { get; set; }
 		public object DefaultCellValue { get; set; }
 
 		public bool Hidden { get { return hidden; } set { if (hidden == value) return; hidden = value; Changed(); } }

@@ -10,6 +10,9 @@ namespace Infragistics.Win.UltraWinGrid
 	public class UltraGridRow
 	{
 		private CellsCollection cells;
+		private Dictionary<UltraGridColumn, object> unboundValues;
+		// The value each unbound cell had before it was last set.
+		private readonly Dictionary<UltraGridColumn, object> unboundOriginals = new Dictionary<UltraGridColumn, object>();
 		private bool hidden;
 		private Appearance appearance;
 
@@ -138,6 +141,11 @@ namespace Infragistics.Win.UltraWinGrid
 
 		internal object GetValue(UltraGridColumn column)
 		{
+			if (!column.IsBound && column.DataType != null)
+			{
+				object unbound;
+				return unboundValues != null && unboundValues.TryGetValue(column, out unbound) ? unbound : null;
+			}
 			DataRowView view = ListObject as DataRowView;
 			if (view != null)
 			{
@@ -150,8 +158,21 @@ namespace Infragistics.Win.UltraWinGrid
 			return pd == null ? null : pd.GetValue(ListObject);
 		}
 
+		internal bool TryGetUnboundOriginal(UltraGridColumn column, out object value)
+		{
+			value = null;
+			return !column.IsBound && column.DataType != null && unboundOriginals.TryGetValue(column, out value);
+		}
+
 		internal void SetValueCore(UltraGridColumn column, object value)
 		{
+			if (!column.IsBound && column.DataType != null)
+			{
+				if (unboundValues == null) unboundValues = new Dictionary<UltraGridColumn, object>();
+				unboundOriginals[column] = GetValue(column);
+				unboundValues[column] = value is DBNull ? value : UltraGridColumn.ConvertTo(value, column.DataType);
+				return;
+			}
 			DataRowView view = ListObject as DataRowView;
 			if (view != null)
 			{
@@ -212,6 +233,8 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			get
 			{
+				object unboundOriginal;
+				if (Row.TryGetUnboundOriginal(Column, out unboundOriginal)) return unboundOriginal;
 				DataRow row = Row.DataRow;
 				if (row != null && row.Table.Columns.Contains(Column.Key) && row.HasVersion(DataRowVersion.Current))
 					return row[Column.Key, DataRowVersion.Current];
@@ -260,7 +283,7 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 	}
 
-	public class CellsCollection
+	public partial class CellsCollection
 	{
 		private readonly UltraGridRow row;
 		private readonly Dictionary<UltraGridColumn, UltraGridCell> cells = new Dictionary<UltraGridColumn, UltraGridCell>();

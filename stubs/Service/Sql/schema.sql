@@ -344,6 +344,24 @@ CREATE TABLE IF NOT EXISTS AuthorizedMachine (
   Memo TEXT
 );
 
+-- Notices sent to operators. Written by: frmSendNotice, frmCargoCustomerMng, frmEBookingMng, frmJobMng, frmOrderFormMng.
+CREATE TABLE IF NOT EXISTS Notice (
+  NoticeID TEXT,
+  OperatorID TEXT,
+  BranchID TEXT,
+  NoticeTypeID TEXT,
+  Title TEXT,
+  Content TEXT,
+  Attribute1 TEXT,
+  Attribute2 TEXT,
+  Attribute3 TEXT,
+  Attribute4 TEXT,
+  IsNeedGrand BOOLEAN,
+  Creator TEXT,
+  CreateDate DATETIME,
+  Memo TEXT
+);
+
 -- Help topics (knowledge base items) of the forms. Read by: frmBase.
 CREATE TABLE IF NOT EXISTS KBControl (KBControlID TEXT, KBItemID TEXT, ControlName TEXT, Memo TEXT);
 
@@ -449,6 +467,7 @@ CREATE TABLE IF NOT EXISTS SOpportunity (
 CREATE TABLE IF NOT EXISTS SPlans (
   SPlansID TEXT,
   SCustomerID TEXT,
+  SCustomerName TEXT,
   SActivityWayID TEXT,
   Content TEXT,
   VisitedTime DATETIME,
@@ -639,9 +658,15 @@ SELECT d.*, j.CustomerID, j.CustomsBrokerID, j.SO, j.MasterBLNo, j.HouseBLNo
 FROM JobDocTrack d
 LEFT JOIN Job j ON j.JobID = d.JobID;
 
--- Fee lines of a job for auditing. Read by: frmAccountAuditing.
+-- Fee lines of a job for auditing; the Chinese-named columns are those the balance grid shows. Read by: frmAccountAuditing.
 CREATE VIEW IF NOT EXISTS GetFAccountAuditingJobBalance AS
-SELECT * FROM JobBalance;
+SELECT b.*, ft.DefCN AS 费用, bd.DefCN AS 收支, c.CoagentShort AS 合作伙伴, m.MoneyTypeDefCN AS 币种, b.Amount AS 金额,
+  b.UnitPrice AS 单价, b.UnitNumber AS 数量, b.AccountID AS 帐单号, b.Memo AS 备注
+FROM JobBalance b
+LEFT JOIN FeeType ft ON ft.ID = b.FeeTypeID
+LEFT JOIN BalanceDirection bd ON bd.ID = b.BalanceDirectionID
+LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID
+LEFT JOIN MoneyType m ON m.MoneyTypeID = b.MoneyTypeID;
 
 -- Partners for the partner list. Read by: frmCoagentList.
 CREATE VIEW IF NOT EXISTS GetFCoagentList AS
@@ -679,3 +704,18 @@ LEFT JOIN SRO r ON r.SROID = l.SROID;
 -- Follow-up log of routing orders for the export of several orders. Read by: frmSalesMng.
 CREATE VIEW IF NOT EXISTS GetFSROLogExportM AS
 SELECT * FROM GetFSROLogExportS;
+
+-- Tax invoices for the tax invoice list, with what the partner has paid on their bills (in RMB at the latest rate).
+-- Read by: frmTaxInvoiceDetail.
+CREATE VIEW IF NOT EXISTS StatTaxInvoice AS
+SELECT t.TaxInvoiceID, t.CoagentID, t.MoneyTypeID, t.Amount, t.JobIDInfo, t.InvoiceNoInfo, t.TaxInvoiceNo, t.Payer, t.TemplateID,
+  t.FileContent, t.Creator, t.IssuedDate, t.Memo, t.BranchID, t.TaxInvoiceStatusID, t.TaxInvoiceTypeID,
+  CASE WHEN NOT EXISTS (SELECT 1 FROM TaxInvoiceAccount ta JOIN Account a ON a.AccountID = ta.AccountID WHERE ta.TaxInvoiceID = t.TaxInvoiceID) THEN ''
+       WHEN NOT EXISTS (SELECT 1 FROM TaxInvoiceAccount ta JOIN Account a ON a.AccountID = ta.AccountID WHERE ta.TaxInvoiceID = t.TaxInvoiceID AND IFNULL(a.FundID, '') <> '') THEN '未收款'
+       WHEN EXISTS (SELECT 1 FROM TaxInvoiceAccount ta JOIN Account a ON a.AccountID = ta.AccountID WHERE ta.TaxInvoiceID = t.TaxInvoiceID AND IFNULL(a.FundID, '') = '') THEN '部分收款'
+       ELSE '已收款' END AS TaxInvoiceFundStatus,
+  (SELECT SUM(a.FundAmount * CASE WHEN a.FundMoneyTypeID = 'RMB' THEN 1 ELSE IFNULL((SELECT r.ExchangeRate FROM ExchangeRate r
+     WHERE r.MoneyTypeID = a.FundMoneyTypeID AND r.TargetMoneyTypeID = 'RMB' ORDER BY r.EffTime DESC LIMIT 1), 0) END)
+   FROM TaxInvoiceAccount ta JOIN Account a ON a.AccountID = ta.AccountID WHERE ta.TaxInvoiceID = t.TaxInvoiceID) AS FundSumRMB,
+  (SELECT MAX(a.FundDate) FROM TaxInvoiceAccount ta JOIN Account a ON a.AccountID = ta.AccountID WHERE ta.TaxInvoiceID = t.TaxInvoiceID) AS FundDate
+FROM TaxInvoice t;

@@ -2,8 +2,8 @@
 
 -- Branch and operator (PasswdHash is the hex MD5 of PasswdSalt followed by the password).
 INSERT INTO Branch (BranchID, BranchName, BranchNameEN, BranchShort) VALUES ('01', '总部', 'Head Office', '总部');
-INSERT INTO Operator (OperatorID, BranchID, OperatorName, OperatorNameEN, PasswdSalt, PasswdHash, RoleID, IsOP, IsSales, EffTime, ExpTime)
-  VALUES ('admin', '01', '系统管理员', 'Administrator', 'DV01', 'F3518DC377FFFC59C2031C89A47C656A', 'Admin', 1, 1, '2000-01-01 00:00:00', '2099-12-31 00:00:00');
+INSERT INTO Operator (OperatorID, BranchID, OperatorTypeID, OperatorName, OperatorNameEN, PasswdSalt, PasswdHash, RoleID, IsOP, IsSales, EffTime, ExpTime)
+  VALUES ('admin', '01', 'Employee', '系统管理员', 'Administrator', 'DV01', 'F3518DC377FFFC59C2031C89A47C656A', 'Admin', 1, 1, '2000-01-01 00:00:00', '2099-12-31 00:00:00');
 
 -- A role holding every security object that the screens check.
 INSERT INTO Role (RoleID, RoleNameCN, RoleNameEN, RoleNameBIG, RoleDesc) VALUES ('Admin', '系统管理员', 'Administrator', '系統管理員', '全部权限');
@@ -72,30 +72,41 @@ INSERT INTO SysParm (SysParmID, SysParmValue) VALUES
   ('JobGoodsPieces20', ''), ('JobGoodsPieces40', ''), ('JobGoodsPiecesHQ', ''), ('JobGoodsWeight20', ''), ('JobGoodsWeight40', ''),
   ('JobGoodsWeightHQ', ''), ('NeedAuditRate', '0'), ('ServiceCode', 'DV');
 
--- Code tables that the screens need on a first use.
-INSERT INTO MoneyType (MoneyTypeID, MoneyTypeCode, MoneyTypeDefCN, MoneyTypeDefEN, MoneyTypeDefBIG) VALUES
-  ('RMB', 'CNY', '人民币', 'Renminbi', '人民幣'), ('USD', 'USD', '美元', 'US Dollar', '美元'), ('HKD', 'HKD', '港币', 'HK Dollar', '港幣');
-INSERT INTO BalanceDirection (BalanceDirectionID, BalanceDirectionDefCN, BalanceDirectionDefEN, BalanceDirectionDefBIG) VALUES
+-- Code tables that the screens need on a first use (a code table holds ID, DefCN, DefEN, DefBIG, Memo).
+INSERT INTO MoneyType (MoneyTypeID, MoneyTypeCode, MoneyTypeDefCN, MoneyTypeDefEN, MoneyTypeDefBIG, Symbol, IsSettle) VALUES
+  ('RMB', 'CNY', '人民币', 'Renminbi', '人民幣', '¥', 1), ('Dollar', 'USD', '美元', 'US Dollar', '美元', '$', 1),
+  ('HKDollar', 'HKD', '港币', 'HK Dollar', '港幣', 'HK$', 1);
+INSERT INTO ExchangeRate (ExchangeRateID, MoneyTypeID, TargetMoneyTypeID, ExchangeRate, EffTime) VALUES
+  ('00000001', 'Dollar', 'RMB', 7.0, '2000-01-01 00:00:00'), ('00000002', 'HKDollar', 'RMB', 0.9, '2000-01-01 00:00:00');
+INSERT INTO BalanceDirection (ID, DefCN, DefEN, DefBIG) VALUES
   ('Income', '应收', 'Receivable', '應收'), ('Payout', '应付', 'Payable', '應付');
-INSERT INTO AccountStatus (AccountStatusID, AccountStatusDefCN, AccountStatusDefEN, AccountStatusDefBIG) VALUES
-  ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
-INSERT INTO CoagentStatus (CoagentStatusID, CoagentStatusDefCN, CoagentStatusDefEN, CoagentStatusDefBIG) VALUES
+INSERT INTO AccountStatus (ID, DefCN, DefEN, DefBIG) VALUES
+  ('Normal', '正常', 'Normal', '正常'), ('Settle', '已结清', 'Settled', '已結清'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO CoagentStatus (ID, DefCN, DefEN, DefBIG) VALUES
   ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
-INSERT INTO JobStatus (JobStatusID, JobStatusDefCN, JobStatusDefEN, JobStatusDefBIG) VALUES
+INSERT INTO JobStatus (ID, DefCN, DefEN, DefBIG) VALUES
   ('Normal', '正常', 'Normal', '正常'), ('Finish', '完成', 'Finished', '完成'), ('Disabled', '作废', 'Disabled', '作廢');
-INSERT INTO JobTruckStatus (JobTruckStatusID, JobTruckStatusDefCN, JobTruckStatusDefEN, JobTruckStatusDefBIG) VALUES
+INSERT INTO JobTruckStatus (ID, DefCN, DefEN, DefBIG) VALUES
   ('Normal', '正常', 'Normal', '正常'), ('Disable', '作废', 'Disabled', '作廢');
-INSERT INTO BusiType (BusiTypeID, BusiTypeDefCN, BusiTypeDefEN, BusiTypeDefBIG) VALUES
-  ('Cargo', '货代', 'Forwarding', '貨代'), ('Customs', '报关', 'Customs', '報關');
-INSERT INTO TransitMode (TransitModeID, TransitModeDefCN, TransitModeDefEN, TransitModeDefBIG) VALUES
+-- Business lines: forwarding is purchased; the customs screens are not part of this program.
+INSERT INTO BusiType (BusiTypeID, DefCN, DefEN, DefBIG, IsPurchase) VALUES
+  ('Cargo', '货代', 'Forwarding', '貨代', 1), ('Customs', '报关', 'Customs', '報關', 0);
+INSERT INTO TransitMode (ID, DefCN, DefEN, DefBIG) VALUES
   ('FCL', '整箱', 'FCL', '整箱'), ('LCL', '拼箱', 'LCL', '拼箱');
-INSERT INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG) VALUES
-  ('20GP', '20GP', '20GP', '20GP'), ('40GP', '40GP', '40GP', '40GP'), ('40HQ', '40HQ', '40HQ', '40HQ');
-INSERT INTO Country (CountryID, CountryDefCN, CountryDefEN, CountryDefBIG) VALUES
+INSERT INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES
+  ('20GP', '20GP', '20GP', '20GP', 1), ('40GP', '40GP', '40GP', '40GP', 2), ('40HQ', '40HQ', '40HQ', '40HQ', 2);
+INSERT INTO Country (ID, DefCN, DefEN, DefBIG) VALUES
   ('CN', '中国', 'China', '中國'), ('US', '美国', 'United States', '美國');
-INSERT INTO Region (RegionID, RegionDesc) VALUES ('Asia', '亚洲'), ('America', '美洲'), ('Europe', '欧洲');
+INSERT INTO Region (ID, DefCN, DefEN, DefBIG) VALUES
+  ('Asia', '亚洲', 'Asia', '亞洲'), ('America', '美洲', 'America', '美洲'), ('Europe', '欧洲', 'Europe', '歐洲');
 INSERT INTO Port (PortID, PortName, CountryID, RegionID, IsBase) VALUES ('SHA', 'SHANGHAI', 'CN', 'Asia', 1);
-INSERT INTO PackType (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG) VALUES ('CTNS', '纸箱', 'Cartons', '紙箱');
+INSERT INTO PackType (ID, DefCN, DefEN, DefBIG) VALUES ('CTNS', '纸箱', 'Cartons', '紙箱');
+-- Fee types: FT0006 is the trucking fee a trucker is paid, FT0024 a commission, FT0030 an add-on by percentage of the rate.
+INSERT INTO FeeType (ID, DefCN, DefEN, DefBIG) VALUES
+  ('FT0001', '海运费', 'Ocean Freight', '海運費'), ('FT0006', '拖车费', 'Trucking', '拖車費'), ('FT0024', '佣金', 'Commission', '佣金'),
+  ('FT0030', '附加费(百分比)', 'Surcharge (percentage)', '附加費(百分比)');
+INSERT INTO InvoiceType (ID, DefCN, DefEN, DefBIG) VALUES
+  ('Invoice', '发票', 'Invoice', '發票'), ('DebitNo', '借项通知', 'Debit Note', '借項通知'), ('CreditNo', '贷项通知', 'Credit Note', '貸項通知');
 
 -- Statistics: the stat types of the business statistics and the views that the statistics read.
 INSERT INTO StatType (ID, DefCN, DefEN, DefBIG) VALUES
@@ -140,6 +151,9 @@ INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuO
   ('SR04', 'StatReport', 'frmStatReport', 'UCRPTCon4', '帐单收付（期间）', 'Bills Settled in Period', '帳單收付（期間）', '收付期间内已收付的帐单', 'RPTAccountFund', 104),
   ('SR06', 'StatReport', 'frmStatReport', 'UCRPTCon6', '作业毛利表', 'Job Profit', '作業毛利表', '作业的应收、应付和毛利', 'RPTJobBalance', 106);
 INSERT INTO RoleDef (RoleID, SecuObjID) SELECT 'Admin', SecuObjID FROM SecuObj WHERE SecuObjCatalogID = 'StatReport';
+
+-- Customer orders: an order a customer makes waits for confirmation (frmCargoCustomerMng).
+INSERT INTO OrderFormStatus (ID, DefCN, DefEN, DefBIG) VALUES ('UnConfirm', '待确认', 'To confirm', '待確認');
 -- Data conditions of the customer relation screens (Attribute1 is the WHERE text a screen adds to its queries).
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, SN) VALUES
   ('CRMSS01', 'SecuString', 'frmSalesMng', 'Customer', '客户查看范围', 'Customers', '客戶查看範圍', '客户管理的客户范围', '1=1', 201),
@@ -155,8 +169,119 @@ INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuO
   ('CRMSS11', 'SecuString', 'frmOrderFormMng', '', '订单费用范围', 'Order fees', '訂單費用範圍', '订单费用的显示范围', '1=1', 211),
   ('CRMSS12', 'SecuString', 'frmSFreightApply', 'Customer', '客户范围', 'Customers', '客戶範圍', '询盘的客户范围', '1=1', 212);
 INSERT INTO RoleDef (RoleID, SecuObjID) SELECT 'Admin', SecuObjID FROM SecuObj WHERE SecuObjID LIKE 'CRMSS%';
--- Buttons of the partner list that its designer leaves off until a role holds them (Attribute1 = 1 turns them on).
+-- Buttons of the partner and exchange rate lists that their designers leave off until a role holds them
+-- (Attribute1 = 1 enables, Attribute2 = 1 shows).
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, Attribute2, SN) VALUES
+  ('UC16N', 'UIControl', 'frmCoagentList', 'UBNew', '新建合作伙伴', 'New partner', '新建合作夥伴', '合作伙伴列表的新建按钮', '1', NULL, 301),
+  ('UC16E', 'UIControl', 'frmCoagentList', 'UBExport', '导出合作伙伴', 'Export partners', '導出合作夥伴', '合作伙伴列表的导出按钮', '1', NULL, 302),
+  ('UC16R', 'UIControl', 'frmExchangeRateList', 'UBNew', '新建汇率', 'New exchange rate', '新建匯率', '汇率列表的新建按钮', '1', '1', 303);
+INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('Admin', 'UC16N'), ('Admin', 'UC16E'), ('Admin', 'UC16R');
+-- Code tables of the customer relation screens.
+INSERT INTO SArea (ID, DefCN, DefEN, DefBIG) VALUES ('East', '华东', 'East China', '華東'), ('South', '华南', 'South China', '華南'), ('North', '华北', 'North China', '華北');
+INSERT INTO STrade (ID, DefCN, DefEN, DefBIG) VALUES ('Textile', '纺织', 'Textile', '紡織'), ('Electronics', '电子', 'Electronics', '電子');
+INSERT INTO SResourceType (ID, DefCN, DefEN, DefBIG) VALUES ('Exhibition', '展会', 'Exhibition', '展會'), ('Web', '网站', 'Web', '網站');
+INSERT INTO SResourceStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
+INSERT INTO SClueStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('ToCus', '已转客户', 'To customer', '已轉客戶'), ('Deleted', '已删除', 'Deleted', '已刪除');
+-- The customer screen keeps the stage as the index of its option (0 to 3).
+INSERT INTO SCustomerStage (ID, DefCN, DefEN, DefBIG) VALUES ('0', '建资料', 'New', '建資料'), ('1', '联系中', 'In contact', '聯繫中'), ('2', '将合作', 'About to deal', '將合作'), ('3', '已合作', 'Dealing', '已合作');
+INSERT INTO SCustomerStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
+INSERT INTO SCustomerType (ID, DefCN, DefEN, DefBIG) VALUES ('Direct', '直客', 'Direct', '直客'), ('Peer', '同行', 'Peer', '同行');
+INSERT INTO SLevelType (ID, DefCN, DefEN, DefBIG) VALUES ('A', '重要', 'Key', '重要'), ('B', '一般', 'Normal', '一般');
+INSERT INTO SOpportunityResult (ID, DefCN, DefEN, DefBIG) VALUES ('Following', '跟进中', 'Following', '跟進中'), ('Success', '成功', 'Success', '成功'), ('Failure', '失败', 'Failure', '失敗'), ('Deleted', '已删除', 'Deleted', '已刪除');
+INSERT INTO SActivityWay (ID, DefCN, DefEN, DefBIG) VALUES ('SAW001', '电话', 'Phone', '電話'), ('SAW002', '拜访', 'Visit', '拜訪'), ('SAW003', '邮件', 'Email', '郵件');
+INSERT INTO SActivityStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Done', '完成', 'Done', '完成');
+INSERT INTO SPlansStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Plan', '计划', 'Planned', '計劃'), ('Done', '已完成', 'Done', '已完成');
+INSERT INTO SMissionStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '进行中', 'In progress', '進行中'), ('Done', '已完成', 'Done', '已完成'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO SAnalysisContent (ID, DefCN, DefEN, DefBIG) VALUES ('SClue', '线索', 'Clues', '線索'), ('SCustomer', '客户', 'Customers', '客戶');
+INSERT INTO SContractStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO SQuoteStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
+INSERT INTO SQuoteType (ID, DefCN, DefEN, DefBIG) VALUES ('FCL', '整箱', 'FCL', '整箱'), ('LCL', '拼箱', 'LCL', '拼箱');
+INSERT INTO SRateLevel (ID, DefCN, DefEN, DefBIG) VALUES ('A', '一级', 'Level A', '一級'), ('B', '二级', 'Level B', '二級');
+INSERT INTO SRateStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
+INSERT INTO SGoodsType (ID, DefCN, DefEN, DefBIG) VALUES ('General', '普货', 'General cargo', '普貨'), ('Dangerous', '危险品', 'Dangerous goods', '危險品');
+INSERT INTO SROStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '完成', 'Finished', '完成');
+INSERT INTO SFreightApplyStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Apply', '询价', 'Inquiry', '詢價'), ('Reply', '已回复', 'Replied', '已回覆');
+INSERT INTO PreJobStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '未处理', 'Open', '未處理'), ('Processed', '已处理', 'Processed', '已處理'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO OrderFormStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '已转作业', 'To job', '已轉作業');
+INSERT INTO TransitItem (ID, DefCN, DefEN, DefBIG) VALUES ('Invoice', '发票', 'Invoice', '發票'), ('PackingList', '装箱单', 'Packing list', '裝箱單');
+INSERT INTO Line (ID, DefCN, DefEN, DefBIG) VALUES ('EU', '欧洲线', 'Europe', '歐洲線'), ('US', '美洲线', 'America', '美洲線');
+-- Partners and ports for a first use of the customer relation screens.
+INSERT INTO Port (PortID, PortName, CountryID, RegionID, IsBase) VALUES ('LAX', 'LOS ANGELES', 'US', 'America', 0), ('HAM', 'HAMBURG', 'DE', 'Europe', 0);
+INSERT INTO Coagent (CoagentID, CoagentStatusID, CoagentShort, CoagentNameCN, CoagentNameEN, BranchID, IsCustomer, IsShipper, IsCarrier, IsCargo, IsAgent, IsConsignee) VALUES
+  ('CRMC01', 'Normal', '宏达贸易', '宏达贸易有限公司', 'HONGDA TRADING CO., LTD.', '01', 1, 1, 0, 0, 0, 0),
+  ('CRMC02', 'Normal', '远洋船务', '远洋船务有限公司', 'OCEAN SHIPPING CO., LTD.', '01', 0, 0, 1, 0, 0, 0),
+  ('CRMC03', 'Normal', '环球货代', '环球货运代理有限公司', 'GLOBAL FORWARDING LTD.', '01', 0, 0, 0, 1, 1, 1);
+-- Buttons of the consolidation list that its designer hides until a role holds them (Attribute1 = 1 enables, Attribute2 = 1 shows).
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, Attribute2, SN) VALUES
+  ('UC07N', 'UIControl', 'frmConsolList', 'UBNew', '新增拼箱大票', 'New consolidation', '新增拼箱大票', '拼箱大票列表的新增按钮', '1', '1', 401),
+  ('UC07M', 'UIControl', 'frmConsolList', 'UBModify', '修改拼箱大票', 'Edit consolidation', '修改拼箱大票', '拼箱大票列表的修改按钮', '1', '1', 402);
+INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('Admin', 'UC07N'), ('Admin', 'UC07M');
+-- Code tables that the code table screen maintains: its list bar groups them by GroupName in the order of SN;
+-- the detail rows give the columns' captions and the code tables their values come from.
+INSERT INTO CodeTableMng (CodeTableMngID, GroupName, DisplayName, DBTableName, WhereString, IsSTDCodeTable, SN) VALUES
+  ('CT01', '基础代码', '港口', 'Port', 'ORDER BY PortName', 0, 1),
+  ('CT02', '基础代码', '币种', 'MoneyType', '', 0, 2),
+  ('CT03', '基础代码', '箱型', 'ContainerSize', '', 0, 3),
+  ('CT04', '系统代码', '业务类型', 'BusiType', '', 0, 4);
+INSERT INTO CodeTableMngDetail (CodeTableMngDetailID, CodeTableMngID, ColumnKey, DisplayName, IsHide, IsCode, CodeSourceTable, IDColumnName, ValueColumnName, DefaultColumnValue) VALUES
+  ('CTD01', 'CT01', 'PortName', '港口名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD02', 'CT01', 'CountryID', '国家', 0, 1, 'Country', 'ID', 'DefCN', 'CN'),
+  ('CTD03', 'CT01', 'RegionID', '区域', 0, 1, 'Region', 'ID', 'DefCN', NULL),
+  ('CTD04', 'CT01', 'IsBase', '基本港', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD05', 'CT01', 'Memo', '备注', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD06', 'CT02', 'MoneyTypeCode', '代码', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD07', 'CT02', 'MoneyTypeDefCN', '中文名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD08', 'CT02', 'MoneyTypeDefEN', '英文名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD09', 'CT02', 'MoneyTypeDefBIG', '繁体名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD10', 'CT02', 'Symbol', '符号', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD11', 'CT02', 'IsSettle', '结算币种', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD12', 'CT03', 'ContainerSizeDefCN', '中文名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD13', 'CT03', 'ContainerSizeDefEN', '英文名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD14', 'CT03', 'TUnit', '标箱数', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD15', 'CT04', 'DefCN', '中文名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD16', 'CT04', 'DefEN', '英文名称', 0, 0, NULL, NULL, NULL, NULL),
+  ('CTD17', 'CT04', 'IsPurchase', '已购买', 0, 0, NULL, NULL, NULL, NULL);
+-- Document template types that the template designer offers (TemplateTypeFile is the default layout in the
+-- Templates folder, DataSetClass the data set whose fields the layout binds).
+INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, TemplateTypeFile, DataSetClass) VALUES
+  ('BL', 'Bill', '提单', 'BL.rpx', 'DormeVan.Common.Data.FileBLData'),
+  ('StatReport', 'Bill', '统计报表', 'StatReport.rpx', NULL);
+
+-- Finance: tax invoice states, pay terms, the data conditions of the bill list and the tax invoice list, and one
+-- job with its fees billed to the customer (RMB) and the carrier (US dollars) for a first use of the finance screens.
+INSERT INTO TaxInvoiceStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
+-- The currency codes that sums by currency and the pay application print show.
+UPDATE MoneyType SET FSID = MoneyTypeCode WHERE FSID IS NULL;
+INSERT INTO PayCondition (ID, DefCN, DefEN, DefBIG) VALUES
+  ('PC0007', '船开付款', 'On sailing', '船開付款'), ('PC0008', '月结', 'Monthly', '月結'), ('PC0009', '半月结', 'Half-monthly', '半月結');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, SN) VALUES
-  ('UC16N', 'UIControl', 'frmCoagentList', 'UBNew', '新建合作伙伴', 'New partner', '新建合作夥伴', '合作伙伴列表的新建按钮', '1', 301),
-  ('UC16E', 'UIControl', 'frmCoagentList', 'UBExport', '导出合作伙伴', 'Export partners', '導出合作夥伴', '合作伙伴列表的导出按钮', '1', 302);
-INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('Admin', 'UC16N'), ('Admin', 'UC16E');
+  ('FINSS01', 'SecuString', 'frmAccountMng', 'Account', '帐单查看范围', 'Bills', '帳單查看範圍', '帐单管理的帐单范围', '1=1', 301),
+  ('FINSS02', 'SecuString', 'frmTaxInvoiceDetail', 'TaxInvoice', '税票查看范围', 'Tax invoices', '稅票查看範圍', '税票清单的税票范围', '1=1', 302);
+-- Buttons that the finance screens' designers disable until a role holds them (Attribute1 = 1 enables).
+INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, Attribute2, SN) VALUES
+  ('FINUC01', 'UIControl', 'frmAccountMng', 'UBTaxInvoice', '开税票', 'Tax invoice', '開稅票', '帐单管理的开税票按钮', '1', NULL, 303),
+  ('FINUC02', 'UIControl', 'frmAccountMng', 'UBFund', '收付核销', 'Settle', '收付核銷', '帐单管理的收付按钮', '1', NULL, 304),
+  ('FINUC03', 'UIControl', 'frmPayApply', 'UBSavePayApplyResult', '批准付款', 'Permit payment', '批准付款', '付款申请的批准保存按钮', '1', NULL, 305);
+INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('Admin', 'FINSS01'), ('Admin', 'FINSS02'), ('Admin', 'FINUC01'), ('Admin', 'FINUC02'), ('Admin', 'FINUC03');
+-- Print templates of the finance documents (the layout is Templates\<TemplateID>.rpx) and their types for the template designer.
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateDesc, IsDefault, BranchID, Creator) VALUES
+  ('TaxInvoice', 'TaxInvoice', '税票', 1, '01', 'admin'), ('PayApply', 'PayApply', '付款申请', 1, '01', 'admin'),
+  ('Invoice', 'Invoice', '发票', 1, '01', 'admin'), ('Balance', 'Balance', '结算表', 1, '01', 'admin');
+INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, TemplateTypeFile, DataSetClass) VALUES
+  ('TaxInvoice', 'Bill', '税票', 'TaxInvoice.rpx', 'DormeVan.Common.Data.FileTaxInvoiceData'),
+  ('PayApply', 'Bill', '付款申请', 'PayApply.rpx', 'DormeVan.Common.Data.FilePayApplyData'),
+  ('Invoice', 'Bill', '发票', 'Invoice.rpx', 'DormeVan.Common.Data.FileInvoiceData'),
+  ('Balance', 'Bill', '结算表', 'Balance.rpx', 'DormeVan.Common.Data.FileBalanceData');
+INSERT INTO Job (JobID, BranchID, CustomerID, CarrierID, JobStatusID, JobBLTypeID, SO, MasterBLNo, HouseBLNo, VesselName, ShippingLine,
+  POL, POD, FinalDestination, ContainerInfo, ETD, ETA, SettleFlagDate, GrossProfit, Principal, SalesID, Creator, CreateTime) VALUES
+  ('FIN0001', '01', 'CRMC01', 'CRMC02', 'Normal', 'MasterBL', 'SO0001', 'MBL0001', 'HBL0001', 'EVER GIVEN', '001E',
+   'SHA', 'SHA', 'LOS ANGELES', 'TGHU1234567', '2024-01-10 00:00:00', '2024-01-25 00:00:00', '2024-01-10 00:00:00', 1800, 'admin', 'admin', 'admin', '2024-01-05 00:00:00');
+INSERT INTO JobBalance (JobBalanceID, JobID, Seq, BalanceDirectionID, CoagentID, FeeTypeID, MoneyTypeID, Amount, UnitPrice, UnitNumber, AccountID, BalanceStatusID, BranchID, CreateID, CreateTime) VALUES
+  ('FINJB01', 'FIN0001', 1, 'Income', 'CRMC01', 'FT0001', 'RMB', 5000, 2500, 2, 'FINA01', 'Normal', '01', 'admin', '2024-01-05 00:00:00'),
+  ('FINJB02', 'FIN0001', 2, 'Income', 'CRMC01', 'FT0006', 'RMB', 300, NULL, NULL, 'FINA01', 'Normal', '01', 'admin', '2024-01-05 00:00:00'),
+  ('FINJB03', 'FIN0001', 3, 'Payout', 'CRMC02', 'FT0001', 'Dollar', 500, 250, 2, 'FINA02', 'Normal', '01', 'admin', '2024-01-05 00:00:00');
+INSERT INTO Account (AccountID, CoagentID, JobID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount, InvoiceTypeID, InvoiceNo, InvoiceHeader,
+  AccountStatusID, BranchID, AccountBranchID, IsTaxInvoice, TaxInvoiceAmount, IsPayApply, PayDate, PayApplyDesc, PayApplyResultID, IsAuditing, Creator, CreateTime) VALUES
+  ('FINA01', 'CRMC01', 'FIN0001', 'Income', 'RMB', 5300, 'Invoice', 'INV0001', '宏达贸易有限公司', 'Normal', '01', '01', 1, 0, 0, NULL, NULL, NULL, 0, 'admin', '2024-01-06 00:00:00'),
+  ('FINA02', 'CRMC02', 'FIN0001', 'Payout', 'Dollar', 500, 'Invoice', 'INV0002', NULL, 'Normal', '01', '01', 0, 0, 1, '2024-01-20 00:00:00', '船开前付运费', 'Applying', 0, 'admin', '2024-01-06 00:00:00');
+INSERT INTO CoagentSales (CoagentSalesID, SalesID, CoagentID) VALUES ('CRMCS01', 'admin', 'CRMC01');

@@ -180,11 +180,14 @@ namespace Infragistics.Win.Misc
                     if (!c.Visible) continue;
                     if (Orientation == Orientation.Vertical)
                     {
+                        // A column that is full wraps to the next one.
+                        if (y > area.Top && y + c.Height > area.Bottom) { x += c.Width + 5; y = area.Top; }
                         c.Location = new Point(x, y);
                         y += c.Height + VerticalGap;
                     }
                     else
                     {
+                        if (x > area.Left && x + c.Width > area.Right) { y += c.Height + VerticalGap; x = area.Left; }
                         c.Location = new Point(x, y);
                         x += c.Width + 5;
                     }

@@ -42,7 +42,8 @@ namespace Infragistics.Win.UltraWinEditors
             get { return isNull ? null : (object)base.Value; }
             set
             {
-                if (value == null || value is DBNull) SetNull(true);
+                // An empty text (as callers pass a database null read as a string) empties the box too.
+                if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) SetNull(true);
                 else SetDate(Convert.ToDateTime(value));
             }
         }

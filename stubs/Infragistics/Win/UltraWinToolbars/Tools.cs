@@ -222,7 +222,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal override object GetValue() { return Value; }
 
-        public char PasswordChar { get; set; }
+        public string PasswordChar { get; set; }
 
         public ValueListItem SelectedItem
         {
@@ -280,7 +280,7 @@ namespace Infragistics.Win.UltraWinToolbars
             set { ((TextBoxTool)Shared).text = value ?? ""; }
         }
 
-        public char PasswordChar { get; set; }
+        public string PasswordChar { get; set; }
 
         public Appearance EditAppearance
         {
@@ -293,7 +293,7 @@ namespace Infragistics.Win.UltraWinToolbars
             TextBox box = new TextBox();
             box.Width = InstanceProps.Width > 0 ? InstanceProps.Width : 80;
             box.Text = Text;
-            if (PasswordChar != '\0') box.PasswordChar = PasswordChar;
+            if (!string.IsNullOrEmpty(PasswordChar)) box.PasswordChar = PasswordChar[0];
             if (editAppearance.Peek != null && editAppearance.Peek.TextHAlign != HAlign.Default)
                 box.TextAlign = editAppearance.Peek.TextHAlign == HAlign.Right ? HorizontalAlignment.Right
                     : editAppearance.Peek.TextHAlign == HAlign.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;

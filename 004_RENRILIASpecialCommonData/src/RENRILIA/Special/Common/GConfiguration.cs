@@ -1,7 +1,7 @@
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Xml;
-using RENRILIA.Base.SystemFrameworks;
+using DormeVan.SystemFrameworks;
 
 namespace RENRILIA.Special.Common
 {

@@ -1,0 +1,214 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DormeVan.WinFinance;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace DormeVan.Tests
+{
+    public class AccountTests
+    {
+        /// <summary>The text a grid shows for its band's summaries.</summary>
+        private static string Summaries(UltraGrid grid)
+        {
+            string text = "";
+            foreach (SummarySettings s in grid.DisplayLayout.Bands[0].Summaries)
+            {
+                object value = typeof(SummarySettings).GetProperty("SummaryValue", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(s, null);
+                text += value.GetType().GetProperty("SummaryText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(value, null) + ";";
+            }
+            return text;
+        }
+
+        [Fact]
+        public void BillListShowsTheJobsBillsWithTotalsPerDirection()
+        {
+            Ui.Clear();
+            string job = Steps.NewJob("A1");
+            Form list = Steps.AccountList(job);
+            Assert.IsType<frmAccountMng>(list);
+            UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+            string totals = Ui.Run(() => Summaries(grid));
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal("人民币", Steps.Row(grid, "AccountID", "A1I").Cells["帐单币种"].Value);
+            Assert.Equal(1800m, Convert.ToDecimal(Steps.Row(grid, "AccountID", "A1P").Cells["作业毛利"].Value));
+            Assert.Contains("应收合计:5,300.00", totals);
+            Assert.Contains("应付合计:500.00", totals);
+        }
+
+        [Fact]
+        public void BillDetailShowsItsFeesAndSavesTheOtherNumber()
+        {
+            Ui.Clear();
+            string job = Steps.NewJob("A2");
+            Form list = Steps.AccountList(job);
+            int fees = 0;
+            object amount = null;
+            Steps.When<frmAccountDetail>(delegate (frmAccountDetail f)
+            {
+                fees = Steps.Field<UltraGrid>(f, "UGAccountDetail").Rows.Count;
+                amount = Steps.Value(f, "UNEAccountAmount");
+                Steps.Type(f, "UTEOtherNo", "A2-OTHER");
+                Steps.Click(f, "UBSave");
+            });
+            Ui.Run(delegate
+            {
+                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+                grid.ActiveRow = Steps.Row(grid, "AccountID", "A2I");
+                Steps.Click(list, "UBAccountDetail");
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal(2, fees);
+            Assert.Equal(5300m, Convert.ToDecimal(amount));
+            Assert.Equal("A2-OTHER", Steps.Account("A2I")["OtherNo"]);
+        }
+
+        [Fact]
+        public void AuditingShowsTheBillProfitAndStampsTheAuditedBill()
+        {
+            Ui.Clear();
+            string job = Steps.NewJob("A3");
+            Form list = Steps.AccountList(job);
+            string profit = null, dollarProfit = null, totals = null;
+            Steps.When<frmAccountAuditing>(delegate (frmAccountAuditing f)
+            {
+                profit = Steps.Text(f, "UTEProfitAccount");
+                totals = Summaries(Steps.Field<UltraGrid>(f, "UGAccount"));
+                Steps.Choose(f, "UCProfitMoneyTypeAccount", "Dollar");
+                dollarProfit = Steps.Text(f, "UTEProfitAccount");
+                UltraGrid bills = Steps.Field<UltraGrid>(f, "UGAccount");
+                Steps.Row(bills, "AccountID", "A3P").Cells["IsAuditing"].Value = true;
+                bills.UpdateData();
+                Steps.Click(f, "UBSave");
+            });
+            Ui.Run(delegate
+            {
+                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+                grid.ActiveRow = Steps.Row(grid, "AccountID", "A3I");
+                Steps.Click(list, "UBFeeAuditing");
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("1,800.00", profit);
+            Assert.Equal("257.14", dollarProfit);
+            Assert.Contains("应收合计:5,300.00", totals);
+            Assert.Contains("保存成功！", Ui.Messages);
+            DataRow audited = Steps.Account("A3P");
+            Assert.Equal(true, audited["IsAuditing"]);
+            Assert.Equal("admin", audited["AuditingHandler"]);
+            Assert.Equal(false, Steps.Account("A3I")["IsAuditing"]);
+        }
+
+        [Fact]
+        public void PaymentApplicationIsPermitted()
+        {
+            Ui.Clear();
+            string job = Steps.NewJob("A4");
+            Form list = Steps.AccountList(job);
+            string total = null;
+            Ui.Run(delegate
+            {
+                Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "A4P");
+                Steps.Click(list, "UBHandlePayApply");
+                frmPayApply pay = null;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is frmPayApply) pay = (frmPayApply)f;
+                }
+                UltraGrid bills = Steps.Field<UltraGrid>(pay, "UGVAccount");
+                bills.Rows[0].Cells["Checked"].Value = true;
+                bills.UpdateData();
+                total = Steps.Text(pay, "ULTotal");
+                Steps.Click(pay, "UBSavePayApplyResult");
+                pay.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("美元500.00 ", total);
+            Assert.Contains("保存成功！", Ui.Messages);
+            DataRow permitted = Steps.Account("A4P");
+            Assert.Equal("Permit", permitted["PayApplyResultID"]);
+            Assert.Equal(true, permitted["IsPayAuthorized"]);
+        }
+
+        [Fact]
+        public void PaymentSettlesTheChosenBill()
+        {
+            Ui.Clear();
+            string job = Steps.NewJob("A5");
+            Form list = Steps.AccountList(job);
+            object rmbAmount = null, dollarAmount = null;
+            string fundID = null;
+            Steps.When<frmFundMng>(delegate (frmFundMng f)
+            {
+                Steps.Click(f, "UBSave");
+                UltraGrid bills = Steps.Field<UltraGrid>(f, "UGVAccount");
+                Steps.Row(bills, "AccountID", "A5P").Cells["Checked"].Value = true;
+                bills.UpdateData();
+                rmbAmount = Steps.Value(f, "UNEFundAmount");
+                Steps.Choose(f, "UCFundMoneyType", "Dollar");
+                dollarAmount = Steps.Value(f, "UNEFundAmount");
+                Steps.Click(f, "UBSave");
+                fundID = f.id;
+            });
+            Ui.Run(delegate
+            {
+                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+                grid.ActiveRow = Steps.Row(grid, "AccountID", "A5P");
+                Steps.Click(list, "UBFund");
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Contains("请选择要核销的帐单！", Ui.Messages);
+            Assert.Equal(3500m, Convert.ToDecimal(rmbAmount));
+            Assert.Equal(500m, Convert.ToDecimal(dollarAmount));
+            DataRow settled = Steps.Account("A5P");
+            Assert.Equal("Settle", settled["AccountStatusID"]);
+            Assert.Equal(fundID, settled["FundID"]);
+            Assert.Equal("Dollar", settled["FundMoneyTypeID"]);
+            Assert.Equal(500m, settled["FundAmount"]);
+            Assert.Equal("Normal", Steps.Account("A5I")["AccountStatusID"]);
+        }
+
+        [Fact]
+        public void FeeIsSharedOutOverTheTickedJobs()
+        {
+            Ui.Clear();
+            string job = Steps.NewJob("A6");
+            Form form = Steps.Open("财务", "费用分摊");
+            Assert.IsType<frmFeeDispart>(form);
+            object first = null, edited = null;
+            Ui.Run(delegate
+            {
+                Steps.Choose(form, "UCCoagent", "CRMC01");
+                Steps.Click(form, "UBQuery");
+                UltraGrid jobs = Steps.Field<UltraGrid>(form, "UGJob");
+                Steps.Choose(form, "UCFeeType", "FT0006");
+                Steps.Choose(form, "UCFeeCoagent", "CRMC03");
+                Steps.Choose(form, "UCMoneyType", "RMB");
+                Steps.Choose(form, "UNEAmountPerJob", 150m);
+                UltraGridRow row = Steps.Row(jobs, "JobID", job);
+                row.Cells["Checked"].Value = true;
+                jobs.UpdateData();
+                first = Steps.Value(form, "UNEAmount");
+                row.Cells["FeeAmount"].Value = 120m;
+                jobs.UpdateData();
+                edited = Steps.Value(form, "UNEAmount");
+                Steps.Click(form, "UBSave");
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal(150m, Convert.ToDecimal(first));
+            Assert.Equal(120m, Convert.ToDecimal(edited));
+            DataTable shared = Steps.Rows("SELECT * FROM JobBalance WHERE JobID='" + job + "' AND CoagentID='CRMC03'");
+            Assert.Equal(1, shared.Rows.Count);
+            Assert.Equal("Payout", shared.Rows[0]["BalanceDirectionID"]);
+            Assert.Equal(120m, Convert.ToDecimal(shared.Rows[0]["Amount"]));
+        }
+    }
+}

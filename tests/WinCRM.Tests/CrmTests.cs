@@ -1,0 +1,460 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DormeVan.Common.Data;
+using DormeVan.WinCRM;
+using DormeVan.WinMain;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace DormeVan.Tests
+{
+    public class CrmTests
+    {
+        private const string Menu = "客户关系";
+
+        private static Form Open(string text)
+        {
+            Ui.Clear();
+            Form form = Session.OpenFromMenu(Menu, text);
+            Assert.NotNull(form);
+            return form;
+        }
+
+        /// <summary>The last visible form of type T.</summary>
+        private static T Newest<T>() where T : Form
+        {
+            return Ui.Run(delegate
+            {
+                T result = null;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        result = (T)f;
+                    }
+                }
+                return result;
+            });
+        }
+
+        /// <summary>
+        /// The next dialog of type T gets the action once it runs its own message loop, so that the
+        /// message boxes the action brings up are answered.
+        /// </summary>
+        private static void WhenShown<T>(Action<T> action) where T : Form
+        {
+            Ui.When<T>(delegate (T f) { f.BeginInvoke(new MethodInvoker(delegate { action(f); })); });
+        }
+
+        private static void Press(Form form, string handler)
+        {
+            Ui.Run(delegate
+            {
+                Ui.Call(form, handler, form, EventArgs.Empty);
+                Ui.Pump(300);
+            });
+        }
+
+        private static void SelectTab(Form form, string key)
+        {
+            Ui.Run(delegate
+            {
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Ui.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs[key];
+            });
+        }
+
+        private static void Activate(Form form, string grid, int row)
+        {
+            Ui.Run(delegate
+            {
+                UltraGrid g = Ui.Field<UltraGrid>(form, grid);
+                g.ActiveRow = g.Rows[row];
+            });
+        }
+
+        private static int Rows(Form form, string grid)
+        {
+            return Ui.Run(delegate { return Ui.Field<UltraGrid>(form, grid).Rows.Count; });
+        }
+
+        private static DataTable Query(string sql)
+        {
+            return frmMain.webService.GetDataSetBySQLCmd(sql).Tables[0];
+        }
+
+        /// <summary>A sales customer saved through the service; returns its number.</summary>
+        private static string NewCustomer(string name)
+        {
+            Session.Start();
+            DataSet customer = new SCustomerData();
+            DataRow row = customer.Tables["SCustomer"].NewRow();
+            row["SCustomerName"] = name;
+            row["SCustomerShort"] = name;
+            row["SaleID"] = "admin";
+            row["BranchID"] = "01";
+            row["SCustomerStatusID"] = "Normal";
+            customer.Tables["SCustomer"].Rows.Add(row);
+            DataSet contacts = new SCustomerContactData();
+            Assert.True(frmMain.webService.SaveSCustomer(ref customer, ref contacts));
+            return Query("SELECT SCustomerID FROM SCustomer WHERE SCustomerName='" + name + "'").Rows[0][0].ToString();
+        }
+
+        [Theory]
+        [InlineData("客户管理")]
+        [InlineData("运价管理")]
+        [InlineData("订单管理")]
+        [InlineData("帐单查询")]
+        [InlineData("目的地费用管理")]
+        [InlineData("询盘记录")]
+        [InlineData("发盘管理")]
+        [InlineData("新增发盘")]
+        [InlineData("发盘跟踪")]
+        [InlineData("发盘记录")]
+        [InlineData("客户描述")]
+        public void MenuScreenOpens(string text)
+        {
+            Form form = Open(text);
+            Assert.Empty(Ui.Errors);
+            Assert.DoesNotContain(Ui.Messages, m => m.Contains("系统发生错误") || m.Contains("没有配置"));
+            Ui.Run(delegate { form.Close(); });
+        }
+
+        [Fact]
+        public void NewResourceIsListedAndItsNameStaysUnique()
+        {
+            Form sales = Open("客户管理");
+            SelectTab(sales, "Resource");
+            Ui.Answer = DialogResult.No;
+            for (int i = 0; i < 2; i++)
+            {
+                WhenShown<frmSResourceMng>(delegate (frmSResourceMng f)
+                {
+                    Ui.Field<Control>(f, "UTEResuorceName").Text = "RES-UNIQUE";
+                    Ui.Field<UltraCombo>(f, "UCArea").Value = "East";
+                    Ui.Field<UltraCombo>(f, "UCTrade").Value = "Textile";
+                    Ui.Field<UltraCombo>(f, "UCType").Value = "Exhibition";
+                    Ui.Call(f, "UTBSave_Click", f, EventArgs.Empty);
+                    if (f.Visible)
+                    {
+                        f.Close();
+                    }
+                });
+                Press(sales, "UTBAdd5_Click");
+            }
+
+            Assert.Contains("保存成功！是否继续添加？", Ui.Messages);
+            Assert.Contains("资料库名已经存在！", Ui.Messages);
+            Assert.Single(Query("SELECT * FROM SResource WHERE SResourceName='RES-UNIQUE'").Rows);
+            Assert.Contains("RES-UNIQUE", Ui.Run(delegate
+            {
+                string names = "";
+                foreach (UltraGridRow r in Ui.Field<UltraGrid>(sales, "UGResource5").Rows)
+                {
+                    names += r.Cells["SResourceName"].Text + ";";
+                }
+                return names;
+            }));
+            Ui.Run(delegate { sales.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void ClueIsSavedAfterTheNameCheckAndBecomesACustomer()
+        {
+            Form sales = Open("客户管理");
+            Press(sales, "UTBAdd4_Click");
+            frmSClueMng clue = Newest<frmSClueMng>();
+            Assert.NotNull(clue);
+            Ui.Run(delegate
+            {
+                Ui.Field<Control>(clue, "UTECustomerName").Text = "CLUE-TRADING";
+                Ui.Field<Control>(clue, "UTEPhone").Text = "021-5550001";
+                Ui.Field<UltraCombo>(clue, "UCArea").Value = "South";
+            });
+            Press(clue, "UBSave2_Click");
+            Assert.Contains("请先检测客户名称!", Ui.Messages);
+            Assert.Empty(Query("SELECT * FROM SClue WHERE CustomerName='CLUE-TRADING'").Rows);
+
+            Ui.Answer = DialogResult.No;
+            Press(clue, "UBCheckName_Click");
+            Press(clue, "UBSave2_Click");
+            DataTable saved = Query("SELECT * FROM SClue WHERE CustomerName='CLUE-TRADING'");
+            Assert.Single(saved.Rows);
+            Assert.Equal("Normal", saved.Rows[0]["SClueStatusID"]);
+            Assert.Equal("admin", saved.Rows[0]["SaleID"]);
+            Ui.Run(delegate { clue.Close(); });
+
+            // 线索收集: the clue turns into a customer, who takes over its area.
+            SelectTab(sales, "Glean");
+            Press(sales, "UTBSearch3_Click");
+            int row = Ui.Run(delegate
+            {
+                UltraGrid g = Ui.Field<UltraGrid>(sales, "UGGlean3");
+                for (int i = 0; i < g.Rows.Count; i++)
+                {
+                    if (g.Rows[i].Cells["CustomerName"].Text == "CLUE-TRADING")
+                    {
+                        return i;
+                    }
+                }
+                return -1;
+            });
+            Assert.True(row >= 0);
+            Activate(sales, "UGGlean3", row);
+            Ui.Answer = DialogResult.Yes;
+            WhenShown<frmSCustomerMng>(delegate (frmSCustomerMng f)
+            {
+                Ui.Field<Control>(f, "UTESCustomerShort").Text = "CLUE-T";
+                Ui.Call(f, "UBCheckName_Click", f, EventArgs.Empty);
+                Ui.Call(f, "UTBSave_Click", f, EventArgs.Empty);
+                f.Close();
+            });
+            Press(sales, "UBCreateCustomer3_Click");
+
+            Assert.Equal("ToCus", Query("SELECT SClueStatusID FROM SClue WHERE CustomerName='CLUE-TRADING'").Rows[0][0]);
+            DataTable customer = Query("SELECT * FROM SCustomer WHERE SCustomerShort='CLUE-T'");
+            Assert.Single(customer.Rows);
+            Assert.Equal("CLUE-TRADING", customer.Rows[0]["SCustomerName"]);
+            Assert.Equal("South", customer.Rows[0]["SAreaID"]);
+            Ui.Run(delegate { sales.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void NewOpportunityKeepsItsContainerVolume()
+        {
+            string customerID = NewCustomer("OPP-CUSTOMER");
+            Form sales = Open("客户管理");
+            Press(sales, "UTBAdd0_Click");
+            frmSOpportunityMng opportunity = Newest<frmSOpportunityMng>();
+            Assert.NotNull(opportunity);
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(opportunity, "UCSCustomer").Value = customerID;
+                Ui.Field<UltraCombo>(opportunity, "UCSPOL").Value = "SHA";
+                Ui.Field<UltraCombo>(opportunity, "UCSPOD").Value = "LAX";
+                Ui.Field<UltraCombo>(opportunity, "UCContainerSizeID1").Value = "20GP";
+                Ui.Field<UltraNumericEditor>(opportunity, "UNTContainerNumber1").Value = 2;
+                Ui.Field<UltraCombo>(opportunity, "UCContainerSizeID2").Value = "40HQ";
+                Ui.Field<UltraNumericEditor>(opportunity, "UNTContainerNumber2").Value = 1;
+            });
+            Press(opportunity, "UBSave_Click");
+            Ui.Run(delegate { opportunity.Close(); });
+
+            DataTable saved = Query("SELECT * FROM SOpportunity WHERE SCustomerID='" + customerID + "'");
+            Assert.Single(saved.Rows);
+            Assert.Equal("20GPx2  40HQx1  ", saved.Rows[0]["ContainerVolume"]);
+            Assert.Equal("Following", saved.Rows[0]["SOpportunityResultID"]);
+
+            Press(sales, "UTBSearch0_Click");
+            Assert.True(Rows(sales, "UGOpportunity0") >= 1);
+            Ui.Run(delegate { sales.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void RoutingOrderNeedsAnAgentAndGetsANumber()
+        {
+            Form sales = Open("客户管理");
+            Press(sales, "UTBAdd1_Click");
+            frmSROMng ro = Newest<frmSROMng>();
+            Assert.NotNull(ro);
+            int before = Query("SELECT * FROM SRO").Rows.Count;
+            Press(ro, "UBSave_Click");
+            Assert.Contains("请选择代理！", Ui.Messages);
+            Assert.Equal(before, Query("SELECT * FROM SRO").Rows.Count);
+
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(ro, "UCAgent").Value = "CRMC03";
+                Ui.Field<UltraCombo>(ro, "UCPOD").Value = "HAM";
+                Ui.Field<Control>(ro, "UTERODesc").Text = "RO-HAMBURG";
+            });
+            Press(ro, "UBSave_Click");
+            string id = Ui.Run(delegate { return Ui.Field<Control>(ro, "UTEROID").Text; });
+            Assert.NotEqual("", id);
+            DataTable saved = Query("SELECT * FROM SRO WHERE SROID='" + id + "'");
+            Assert.Single(saved.Rows);
+            Assert.Equal("RO-HAMBURG", saved.Rows[0]["RODesc"]);
+            Assert.Equal("Normal", saved.Rows[0]["SROStatusID"]);
+            Assert.Equal("M", Ui.Field<string>(ro, "mode"));
+            Ui.Run(delegate { ro.Close(); sales.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void CarryingOutAPlanMarksItDone()
+        {
+            string customerID = NewCustomer("PLAN-CUSTOMER");
+            Form sales = Open("客户管理");
+            Press(sales, "UBADD8_Click");
+            frmSPlansMng plan = Newest<frmSPlansMng>();
+            Assert.NotNull(plan);
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(plan, "UCSCustomer").Value = customerID;
+                Ui.Field<UltraCombo>(plan, "UCSActivityWay").Value = "SAW002";
+                Ui.Field<UltraCombo>(plan, "UCSPlansStatus").Value = "Plan";
+                Ui.Field<Control>(plan, "UTEContent").Text = "PLAN-VISIT";
+            });
+            Press(plan, "UBSave_Click");
+            Ui.Run(delegate { plan.Close(); });
+            DataTable saved = Query("SELECT * FROM SPlans WHERE SCustomerID='" + customerID + "'");
+            Assert.Single(saved.Rows);
+
+            SelectTab(sales, "Plans");
+            Ui.Run(delegate { Ui.Field<Control>(sales, "UTESCustomer8").Text = "PLAN-CUSTOMER"; });
+            Press(sales, "UBSearch8_Click");
+            Assert.Equal(1, Rows(sales, "UGPlans8"));
+            Activate(sales, "UGPlans8", 0);
+            Press(sales, "UBExecute8_Click");
+            frmSCustomerTrack track = Newest<frmSCustomerTrack>();
+            Assert.NotNull(track);
+            Assert.Equal("PLAN-VISIT", Ui.Run(delegate { return Ui.Field<Control>(track, "UTEActivityDesc").Text; }));
+            Ui.Answer = DialogResult.No;
+            Press(track, "UTBSave_Click");
+            Assert.Contains("联系信息保存成功!", Ui.Messages);
+            Assert.Equal("Done", Query("SELECT SPlansStatus FROM SPlans WHERE SCustomerID='" + customerID + "'").Rows[0][0]);
+            Assert.Single(Query("SELECT * FROM SCustomerActivity WHERE SCustomerID='" + customerID + "'").Rows);
+            Ui.Run(delegate { track.Close(); sales.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void ContractNumberStaysUnique()
+        {
+            Form marketing = Open("运价管理");
+            for (int i = 0; i < 2; i++)
+            {
+                WhenShown<frmSContractMng>(delegate (frmSContractMng f)
+                {
+                    Ui.Field<Control>(f, "UTESContractNO").Text = "HT-UNIQUE";
+                    Ui.Field<UltraCombo>(f, "UCCarrier").Value = "CRMC02";
+                    Ui.Call(f, "UBSave_Click", f, EventArgs.Empty);
+                    f.Close();
+                });
+                Press(marketing, "UTBAdd1_Click");
+            }
+            Assert.Contains("保存成功！", Ui.Messages);
+            Assert.Contains("合同号已经存在！", Ui.Messages);
+            Assert.Single(Query("SELECT * FROM SContract WHERE SContractNO='HT-UNIQUE'").Rows);
+            Ui.Run(delegate { marketing.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void OrderFeeInputAddsChargesThatStayWithTheOrder()
+        {
+            Form list = Open("订单管理");
+            Press(list, "UBNew_Click");
+            frmOrderFormMng order = Newest<frmOrderFormMng>();
+            Assert.NotNull(order);
+            string id = Ui.Run(delegate { return Ui.Field<Control>(order, "UTEOrderFormID").Text; });
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(order, "UCCustomer").Value = "CRMC01";
+                Ui.Field<UltraCombo>(order, "UCPOD").Value = "LAX";
+                Ui.Field<Control>(order, "UTEGoodsName").Text = "ORDER-GOODS";
+            });
+            WhenShown<frmFeeInput>(delegate (frmFeeInput f)
+            {
+                foreach (Control c in Ui.Field<Control>(f, "GBFeeInfo").Controls)
+                {
+                    if (c is UltraNumericEditor && Convert.ToString(c.Tag) == "FT0001")
+                    {
+                        ((UltraNumericEditor)c).Value = 800;
+                    }
+                }
+                Ui.Field<UltraCombo>(f, "UCMoneyType").Value = "RMB";
+                Ui.Call(f, "UBOK_Click", f, EventArgs.Empty);
+            });
+            Press(order, "UBFeeInput_Click");
+            Ui.Answer = DialogResult.No;
+            Press(order, "UBSave_Click");
+            Assert.Contains("保存成功！", Ui.Messages);
+            Ui.Run(delegate { order.Close(); });
+
+            DataTable charges = Query("SELECT * FROM OrderFormBalance WHERE OrderFormID='" + id + "'");
+            Assert.Single(charges.Rows);
+            Assert.Equal("FT0001", charges.Rows[0]["FeeTypeID"]);
+            Assert.Equal("Income", charges.Rows[0]["BalanceDirectionID"]);
+            Assert.Equal(800m, Convert.ToDecimal(charges.Rows[0]["Amount"]));
+
+            Ui.Run(delegate { Ui.Field<Control>(list, "UCQueryScheme").Text = "ORDER-GOODS"; });
+            Press(list, "UBSearch_Click");
+            Assert.Equal(1, Rows(list, "UGList"));
+            Activate(list, "UGList", 0);
+            Press(list, "UBModify_Click");
+            frmOrderFormMng reopened = Newest<frmOrderFormMng>();
+            Assert.Equal(id, Ui.Run(delegate { return Ui.Field<Control>(reopened, "UTEOrderFormID").Text; }));
+            Assert.Equal("LAX", Ui.Run(delegate { return Ui.Field<UltraCombo>(reopened, "UCPOD").Value; }));
+            Assert.Equal(1, Rows(reopened, "UGFeeIncome"));
+            Ui.Run(delegate { reopened.Close(); list.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void DestinationOfAPortIsSavedAndDeleted()
+        {
+            Form form = Open("目的地费用管理");
+            Press(form, "UBSave_Click");
+            Assert.Contains("目的港没有选择!", Ui.Messages);
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(form, "UCPOD").Value = "HAM";
+                DataTable detail = ((DataView)Ui.Field<UltraGrid>(form, "UGSDestinationFeeDetail").DataSource).Table;
+                DataRow row = detail.NewRow();
+                row["Destination"] = "BERLIN";
+                row["Amount"] = 120m;
+                detail.Rows.Add(row);
+            });
+            Press(form, "UBSave_Click");
+            Press(form, "UBSearch_Click");
+            Assert.Equal(1, Rows(form, "UGSDestinationFeeDetail"));
+            DataTable saved = Query("SELECT d.Destination, f.POD FROM SDestinationFeeDetail d JOIN SDestinationFee f ON f.SDestinationFeeID = d.SDestinationFeeID WHERE f.POD='HAM'");
+            Assert.Single(saved.Rows);
+            Assert.Equal("BERLIN", saved.Rows[0]["Destination"]);
+
+            Activate(form, "UGSDestinationFeeDetail", 0);
+            Press(form, "UBDelete_Click");
+            Press(form, "UBSearch_Click");
+            Assert.Equal(0, Rows(form, "UGSDestinationFeeDetail"));
+            Ui.Run(delegate { form.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void FreightInquiryNeedsACustomerAndThenSaves()
+        {
+            string customerID = NewCustomer("INQUIRY-CUSTOMER");
+            Form form = Open("询盘记录");
+            Press(form, "UBSave_Click");
+            Assert.Contains("请选择客户！", Ui.Messages);
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(form, "UCSCustomer").Value = customerID;
+                Ui.Field<Control>(form, "UTEReadyDate").Text = "2026-12-20";
+                Ui.Field<UltraCombo>(form, "UCRegion").Value = "America";
+                UltraCombo marketing = Ui.Field<UltraCombo>(form, "UCMarketing");
+                marketing.Value = marketing.Rows[0].Cells["OperatorID"].Value;
+                DataTable detail = ((DataView)Ui.Field<UltraGrid>(form, "UGSFreightApplyDetail").DataSource).Table;
+                DataRow row = detail.NewRow();
+                row["POL"] = "SHA";
+                row["POD"] = "LAX";
+                row["ContainerVolume"] = "1x40GP";
+                detail.Rows.Add(row);
+            });
+            Press(form, "UBSave_Click");
+            Assert.Contains("保存成功！", Ui.Messages);
+            Assert.Equal("M", Ui.Field<string>(form, "mode"));
+            string id = Ui.Field<string>(form, "id");
+            Assert.Single(Query("SELECT * FROM SFreightApply WHERE SFreightApplyID='" + id + "' AND SCustomerID='" + customerID + "'").Rows);
+            Assert.Single(Query("SELECT * FROM SFreightApplyDetail WHERE SFreightApplyID='" + id + "'").Rows);
+            Ui.Run(delegate { form.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+    }
+}
