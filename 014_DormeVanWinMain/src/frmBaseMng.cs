@@ -49,6 +49,14 @@ namespace DormeVan.WinMain
 			base.Dispose(disposing);
 		}
 
+		/// <summary>
+		/// 关闭按钮：没有自己的关闭处理的编辑画面用它关闭
+		/// </summary>
+		protected void UBClose_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
 		protected void RaiseDataChanged(string id)
 		{
 			if (DataChanged != null)

@@ -120,6 +120,7 @@ namespace DormeVan.WinSysMng
 			// 
 			this.UBClose.Location = new System.Drawing.Point(336, 7);
 			this.UBClose.Name = "UBClose";
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			this.UBClose.Size = new System.Drawing.Size(58, 24);
 			this.UBClose.TabIndex = 2;
 			// 

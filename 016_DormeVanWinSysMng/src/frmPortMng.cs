@@ -94,6 +94,7 @@ namespace DormeVan.WinSysMng
 			// 
 			this.UBClose.Location = new System.Drawing.Point(410, 8);
 			this.UBClose.Name = "UBClose";
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			this.UBClose.Size = new System.Drawing.Size(70, 25);
 			this.UBClose.TabIndex = 2;
 			// 

@@ -107,6 +107,7 @@ namespace DormeVan.WinSysMng
             // 
             this.UBClose.Location = new System.Drawing.Point(484, 8);
             this.UBClose.Name = "UBClose";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // groupBox1
             // 

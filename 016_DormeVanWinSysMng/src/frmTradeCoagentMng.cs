@@ -325,6 +325,7 @@ namespace DormeVan.WinSysMng
             // 
             this.UBClose.Location = new System.Drawing.Point(669, 9);
             this.UBClose.Name = "UBClose";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // ultraTabPageControl1
             // 

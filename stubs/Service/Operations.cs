@@ -566,6 +566,17 @@ namespace DormeVan.Service
             return true;
         }
 
+        /// <summary>
+        /// The notices sent to an operator, to the operator's branch, or to everyone, newest first.
+        /// </summary>
+        public DataSet GetNotices(string operatorID, string branchID)
+        {
+            DataSet ds = new DataSet();
+            store.Fill(ds.Tables.Add("Notice"), "SELECT * FROM Notice WHERE OperatorID = @p0 OR (IFNULL(OperatorID, '') = '' AND "
+                + "(IFNULL(BranchID, '') = '' OR BranchID = @p1)) ORDER BY CreateDate DESC", operatorID, branchID);
+            return ds;
+        }
+
         public bool FinishOrderForm(string ofID)
         {
             return store.Execute("UPDATE OrderForm SET OrderFormStatusID = 'Finish' WHERE OrderFormID = @p0", ofID) > 0;

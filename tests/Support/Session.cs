@@ -60,23 +60,38 @@ namespace DormeVan.Tests
             }
         }
 
-        /// <summary>Fills frmLogon and presses its login button; true when it accepted the sign-in.</summary>
-        public static bool SignIn(string operatorID, string password)
+        /// <summary>
+        /// Fills frmLogon and presses its login button; true when it accepted the sign-in. beforeLogin
+        /// runs once the form has loaded, before the fields are filled.
+        /// </summary>
+        public static bool SignIn(string operatorID, string password, Action beforeLogin = null)
         {
             ServiceProcess unused = Service;
             return Ui.Run(delegate
             {
                 frmMain.startupPath = AppDomain.CurrentDomain.BaseDirectory;
+                // A refused sign-in clears frmMain.guid; the session already open stays in use.
+                string openGuid = frmMain.guid;
+                string openOperatorID = frmMain.operatorID;
                 using (frmLogon logon = new frmLogon())
                 {
                     logon.Show();
                     Ui.Pump(300);
+                    if (beforeLogin != null)
+                    {
+                        beforeLogin();
+                    }
                     Ui.Field<Control>(logon, "UTEOperatorID").Text = operatorID;
                     Ui.Field<Control>(logon, "UTEPassWord").Text = password;
                     Ui.Click(Ui.Field<Control>(logon, "UBLogin"));
                     Ui.Pump(300);
                     bool accepted = logon.DialogResult == DialogResult.OK;
                     logon.Hide();
+                    if (!accepted)
+                    {
+                        frmMain.guid = openGuid;
+                        frmMain.operatorID = openOperatorID;
+                    }
                     return accepted;
                 }
             });
