@@ -13,7 +13,8 @@ namespace DormeVan.Service
 {
     /// <summary>
     /// Console host: HttpListener on http://127.0.0.1:PORT/iCargo_WebService/Service.asmx.
-    /// Usage: mono Service.exe [--port N] [--db FILE]
+    /// Usage: mono Service.exe [--port N] [--db FILE] [--parent PID]
+    /// (with --parent it ends when that process has ended, as when a test run that started it is over)
     /// </summary>
     public class Program
     {
@@ -29,6 +30,7 @@ namespace DormeVan.Service
             {
                 if (args[i] == "--port") port = args[++i];
                 else if (args[i] == "--db") db = args[++i];
+                else if (args[i] == "--parent") WatchParent(int.Parse(args[++i]));
             }
             string baseDir = AppDomain.CurrentDomain.BaseDirectory;
             if (!Path.IsPathRooted(db)) db = Path.Combine(baseDir, db);
@@ -57,6 +59,27 @@ namespace DormeVan.Service
                     context.Response.Close();
                 }
             }
+        }
+
+        static void WatchParent(int pid)
+        {
+            System.Threading.Thread watcher = new System.Threading.Thread(delegate ()
+            {
+                while (true)
+                {
+                    System.Threading.Thread.Sleep(2000);
+                    try
+                    {
+                        System.Diagnostics.Process.GetProcessById(pid);
+                    }
+                    catch (ArgumentException)
+                    {
+                        Environment.Exit(0);
+                    }
+                }
+            });
+            watcher.IsBackground = true;
+            watcher.Start();
         }
 
         static void Handle(HttpListenerContext context, Operations operations)

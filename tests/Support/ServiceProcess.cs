@@ -32,7 +32,7 @@ namespace DormeVan.Tests
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             string db = Path.Combine(Path.GetTempPath(), "dormevan-test-" + Guid.NewGuid().ToString("N") + ".db");
             ProcessStartInfo info = new ProcessStartInfo("mono",
-                "\"" + Path.Combine(folder, "Service.exe") + "\" --port " + Port + " --db \"" + db + "\"");
+                "\"" + Path.Combine(folder, "Service.exe") + "\" --port " + Port + " --db \"" + db + "\" --parent " + Process.GetCurrentProcess().Id);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             info.RedirectStandardError = true;

@@ -23,6 +23,8 @@ namespace DormeVan.Tests
                 if (service == null)
                 {
                     service = new ServiceProcess();
+                    // The test runner unloads the test domain before its process ends.
+                    AppDomain.CurrentDomain.DomainUnload += delegate { service.Dispose(); };
                     AppDomain.CurrentDomain.ProcessExit += delegate { service.Dispose(); };
                     PointClientAt(service.Url);
                 }

@@ -283,7 +283,7 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 	}
 
-	public partial class CellsCollection
+	public class CellsCollection
 	{
 		private readonly UltraGridRow row;
 		private readonly Dictionary<UltraGridColumn, UltraGridCell> cells = new Dictionary<UltraGridColumn, UltraGridCell>();
@@ -291,6 +291,8 @@ namespace Infragistics.Win.UltraWinGrid
 		internal CellsCollection(UltraGridRow row) { this.row = row; }
 
 		public UltraGridCell this[string key] { get { return this[row.Band.Columns[key]]; } }
+
+		public UltraGridCell this[int index] { get { return this[row.Band.Columns[index]]; } }
 
 		internal UltraGridCell this[UltraGridColumn column]
 		{
