@@ -68,10 +68,10 @@ namespace DormeVan.WinCargo
                         DataRow[] rows = frmMain.memoryDB.Tables["Coagent"].Select("CoagentID='" + coagentID.Replace("'", "''") + "'");
                         if (rows.Length == 1)
                         {
-                            // ItemArray copies values by position, so the memory Coagent table and
-                            // CoagentData must keep the same column order. An ID that matches zero
-                            // rows or several rows is left out.
-                            dsCoagent.Tables["Coagent"].Rows.Add(rows[0].ItemArray);
+                            // The row is copied by column name, so columns the memory Coagent table
+                            // holds beyond CoagentData (the combos' letter column) are left out. An
+                            // ID that matches zero rows or several rows is left out.
+                            dsCoagent.Tables["Coagent"].ImportRow(rows[0]);
                         }
                     }
                     

@@ -447,11 +447,13 @@ namespace DormeVan.WinCargo
             // 
             // UBClose
             // 
+            this.UBClose.Location = new System.Drawing.Point(716, 8);
             this.UBClose.Name = "UBClose";
             this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // UBSave
             // 
+            this.UBSave.Location = new System.Drawing.Point(640, 8);
             this.UBSave.Name = "UBSave";
             this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
             // 

@@ -1403,6 +1403,9 @@ namespace DormeVan.WinCargo
                     condition += " AND ConsolTruckID IS NULL";
                 else if (mode == "M")
                     condition += " AND ConsolTruckID IS NULL OR ConsolTruckID='" + id + "'";
+                dsConsolGoods = WebServicesLayer.GetConsolGoodsByCondition(" WHERE " + condition);
+                UGGoods.DataSource = dsConsolGoods.Tables["ConsolGoods"].DefaultView;
+                UGGoods.DataBind();
 
                 foreach (UltraGridRow row in UGGoods.Rows)
                 {

@@ -77,6 +77,7 @@ namespace DormeVan.WinCargo
                     case "Operator": valueColumn = "OperatorID"; textColumn = "OperatorName"; break;
                     case "Branch": valueColumn = "BranchID"; textColumn = "BranchShort"; break;
                     case "MoneyType": valueColumn = "MoneyTypeID"; textColumn = "MoneyTypeDefCN"; break;
+                    case "Stack": valueColumn = "StackID"; textColumn = "StackName"; break;
                 }
                 if (lists.Exists(name))
                     continue;

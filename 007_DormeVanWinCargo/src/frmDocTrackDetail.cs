@@ -1565,7 +1565,7 @@ namespace DormeVan.WinCargo
                 if (this.mode == "N")
                 {
                     this.mode = "M";
-                    this.id = GHelper.GetDBString(dsJobDocTrack.Tables["JobDocTrackID"]);
+                    this.id = GHelper.GetDBString(dsJobDocTrack.Tables["JobDocTrack"].Rows[0]["JobDocTrackID"]);
                 }
                 Helper.MsgInformation("保存成功！");
             }

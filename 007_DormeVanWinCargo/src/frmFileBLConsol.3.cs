@@ -312,6 +312,8 @@ namespace DormeVan.WinCargo
 			{
 				frmFileBLGoodsSelect frmFileBLGoodsSelect=new frmFileBLGoodsSelect();
 				frmFileBLGoodsSelect.fileID=fileID;
+				frmFileBLGoodsSelect.parm1="HouseBL";
+				frmFileBLGoodsSelect.dsJobGoods=dsJobGoods;
 				if(DialogResult.OK==frmFileBLGoodsSelect.ShowDialog(this))
 				{
 					// Commits the pending cell edit so the last-clicked Select box is counted.

@@ -484,6 +484,8 @@ namespace DormeVan.WinCargo
 						this.UTETotal.ReadOnly = false;
 					}
 				}
+				this.UTEConsolID.Text = old_ConsolID;
+				dsJobGoods = WebServicesLayer.GetJobGoodsByCondition(" WHERE JobID IN (SELECT JobID FROM Job WHERE ConsolID='" + GHelper.GetDBString(old_ConsolID).Replace("'", "''") + "')");
 				SetLableColor();
 			}
 			catch (Exception ex)

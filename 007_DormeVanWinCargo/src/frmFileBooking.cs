@@ -265,6 +265,17 @@ namespace DormeVan.WinCargo
             // 
             this.UTM.MenuSettings.ForceSerialization = true;
             this.UTM.ToolbarSettings.ForceSerialization = true;
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuToolEDIOption = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PMEDIOption");
+            Infragistics.Win.UltraWinToolbars.ComboBoxTool comboBoxToolEDITemplate = new Infragistics.Win.UltraWinToolbars.ComboBoxTool("CBEDITemplate");
+            Infragistics.Win.UltraWinToolbars.ComboBoxTool comboBoxToolEDITemplate1 = new Infragistics.Win.UltraWinToolbars.ComboBoxTool("CBEDITemplate");
+            popupMenuToolEDIOption.SharedProps.Caption = "EDI";
+            popupMenuToolEDIOption.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            comboBoxToolEDITemplate});
+            comboBoxToolEDITemplate1.SharedProps.Caption = "EDI模版";
+            comboBoxToolEDITemplate1.ValueList = new Infragistics.Win.ValueList(0);
+            this.UTM.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            popupMenuToolEDIOption,
+            comboBoxToolEDITemplate1});
             // 
             // groupBox3
             // 

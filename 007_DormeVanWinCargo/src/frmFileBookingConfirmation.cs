@@ -1123,6 +1123,7 @@ namespace DormeVan.WinCargo
 				rowFile["Fm"]=this.UTEFm.Text;
 				rowFile["JobID"]=this.UTEJobID.Text;
 				rowFile["Memo"]=this.UTERemark.Text;
+				rowFile["PickupTime"]=this.UTEPickupTime.Text;
 				rowFile["POD"]=this.UTEPOD.Text;
 				rowFile["POL"]=this.UTEPOL.Text;
 				rowFile["ShippingLine"]=this.UTEShippingLine.Text;

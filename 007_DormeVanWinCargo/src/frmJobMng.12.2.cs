@@ -313,6 +313,7 @@ namespace DormeVan.WinCargo
 					if(mode=="N")
 					{
 						this.UTEJobID.Text=WebServicesLayer.NewJobID(this.UCBranch.Value.ToString());
+						this.id=this.UTEJobID.Text;
 					}
 				}
 			}

@@ -34,31 +34,22 @@ namespace DormeVan.WinCargo
                 frmMain.omdb.MemoryDBChanged +=
                     new OMemoryDB.MemoryDBDelegate(omdb_MemoryDBChanged);
 
-                // Each tab is hidden when the user lacks its permission ID; shown tabs keep
-                // whatever visibility the designer gave them.
-                if (!Helper.IsAuthorizedByID("MA10NC02"))
-                    ultraTabControl1.Tabs["General"].Visible = false;
+                // The designer hides every tab; each shows when the user holds its permission ID.
+                ultraTabControl1.Tabs["General"].Visible = Helper.IsAuthorizedByID("MA10NC02");
 
-                if (!Helper.IsAuthorizedByID("MA10NC03"))
-                    ultraTabControl1.Tabs["Goods"].Visible = false;
+                ultraTabControl1.Tabs["Goods"].Visible = Helper.IsAuthorizedByID("MA10NC03");
 
-                if (!Helper.IsAuthorizedByID("MA10NC04"))
-                    ultraTabControl1.Tabs["Operation"].Visible = false;
+                ultraTabControl1.Tabs["Operation"].Visible = Helper.IsAuthorizedByID("MA10NC04");
 
-                if (!Helper.IsAuthorizedByID("MA10NC05"))
-                    ultraTabControl1.Tabs["File"].Visible = false;
+                ultraTabControl1.Tabs["File"].Visible = Helper.IsAuthorizedByID("MA10NC05");
 
-                if (!Helper.IsAuthorizedByID("MA10NC06"))
-                    ultraTabControl1.Tabs["Balance"].Visible = false;
+                ultraTabControl1.Tabs["Balance"].Visible = Helper.IsAuthorizedByID("MA10NC06");
                 
-                if (!Helper.IsAuthorizedByID("MA10NC07"))
-                    ultraTabControl1.Tabs["Invoice"].Visible = false;
+                ultraTabControl1.Tabs["Invoice"].Visible = Helper.IsAuthorizedByID("MA10NC07");
 
-                if (!Helper.IsAuthorizedByID("MA10NC08"))
-                    ultraTabControl1.Tabs["Memo"].Visible = false;
+                ultraTabControl1.Tabs["Memo"].Visible = Helper.IsAuthorizedByID("MA10NC08");
 
-                if (!Helper.IsAuthorizedByID("MA10NC09"))
-                    ultraTabControl1.Tabs["DocTrack"].Visible = false;
+                ultraTabControl1.Tabs["DocTrack"].Visible = Helper.IsAuthorizedByID("MA10NC09");
 
                 //  编辑与否可见分支作业权限
                 if (!Helper.IsAuthorizedByID("MA10NC14"))

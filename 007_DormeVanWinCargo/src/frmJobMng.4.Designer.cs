@@ -445,6 +445,7 @@ namespace DormeVan.WinCargo
             ugc24.Header.VisiblePosition = 10;
             ugc24.Hidden = true;
             ugc25.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            ugc25.DataType = typeof(int);
             ugc25.Header.Caption = "序号";
             ugc25.Header.VisiblePosition = 0;
             ugc25.Width = 25;

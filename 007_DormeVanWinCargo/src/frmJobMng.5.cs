@@ -255,6 +255,7 @@ namespace DormeVan.WinCargo
 			ultraGridColumn26.Header.VisiblePosition = 26;
 			ultraGridColumn26.Hidden = true;
 			ultraGridColumn156.CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
+			ultraGridColumn156.DataType = typeof(int);
 			ultraGridColumn156.Header.Caption = "序号";
 			ultraGridColumn156.Header.VisiblePosition = 2;
 			ultraGridColumn156.Width = 29;
@@ -403,6 +404,7 @@ namespace DormeVan.WinCargo
 			ultraGridColumn52.Header.VisiblePosition = 26;
 			ultraGridColumn52.Hidden = true;
 			ultraGridColumn157.CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
+			ultraGridColumn157.DataType = typeof(int);
 			ultraGridColumn157.Header.Caption = "序号";
 			ultraGridColumn157.Header.VisiblePosition = 2;
 			ultraGridColumn157.Width = 27;

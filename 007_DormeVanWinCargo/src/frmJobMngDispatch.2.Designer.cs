@@ -1471,6 +1471,7 @@ namespace DormeVan.WinCargo
             ultraGridColumn68.Hidden = true;
             ultraGridColumn69.Header.VisiblePosition = 13;
             ultraGridColumn69.Hidden = true;
+            ultraGridColumn70.DataType = typeof(bool);
             ultraGridColumn70.Header.Caption = "选中";
             ultraGridColumn70.Header.VisiblePosition = 1;
             ultraGridColumn70.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
@@ -1504,6 +1505,7 @@ namespace DormeVan.WinCargo
             ultraGridColumn83.Header.VisiblePosition = 9;
             ultraGridColumn83.Width = 86;
             ultraGridColumn84.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            ultraGridColumn84.DataType = typeof(int);
             ultraGridColumn84.Header.Caption = "序号";
             ultraGridColumn84.Header.VisiblePosition = 0;
             ultraGridColumn84.Width = 26;

@@ -43,8 +43,15 @@ namespace DormeVan.WinMain
 			return GHelper.GetDBDecimal(value);
 		}
 
-		public static DateTime GetDBDateTime(object value)
+		/// <summary>
+		/// 取日期用于日期控件和DataRow：空值返回DBNull.Value（日期控件显示为空）
+		/// </summary>
+		public static object GetDBDateTime(object value)
 		{
+			if (GHelper.GetDBString(value) == "")
+			{
+				return DBNull.Value;
+			}
 			return GHelper.GetDBDateTime(value);
 		}
 
@@ -1212,7 +1219,13 @@ namespace DormeVan.WinMain
 			}
 			using (MemoryStream xml = new MemoryStream())
 			{
-				ds.WriteXml(xml, XmlWriteMode.WriteSchema);
+				// 换行写成字符引用，多行文本（如提单的发货人）读回时仍为\r\n
+				XmlWriterSettings settings = new XmlWriterSettings();
+				settings.NewLineHandling = NewLineHandling.Entitize;
+				using (XmlWriter writer = XmlWriter.Create(xml, settings))
+				{
+					ds.WriteXml(writer, XmlWriteMode.WriteSchema);
+				}
 				return Compress(xml.ToArray());
 			}
 		}
@@ -1232,6 +1245,8 @@ namespace DormeVan.WinMain
 			{
 				ds.ReadXml(xml, XmlReadMode.ReadSchema);
 			}
+			// 读出的内容即原值，之后的修改可由GetDataHistory比较
+			ds.AcceptChanges();
 			return ds;
 		}
 
@@ -1290,7 +1305,7 @@ namespace DormeVan.WinMain
 			table.Columns.Add("Key1", typeof(string));
 			table.Columns.Add("Key2", typeof(string));
 			table.Columns.Add("Key3", typeof(string));
-			table.Columns.Add("FieldName", typeof(string));
+			table.Columns.Add("ColumnName", typeof(string));
 			table.Columns.Add("OldValue", typeof(string));
 			table.Columns.Add("NewValue", typeof(string));
 			table.Columns.Add("OperatorID", typeof(string));
@@ -1318,7 +1333,7 @@ namespace DormeVan.WinMain
 					dr["Key1"] = key1;
 					dr["Key2"] = key2;
 					dr["Key3"] = "";
-					dr["FieldName"] = column.ColumnName;
+					dr["ColumnName"] = column.ColumnName;
 					dr["OldValue"] = oldValue;
 					dr["NewValue"] = newValue;
 					dr["OperatorID"] = frmMain.operatorID;

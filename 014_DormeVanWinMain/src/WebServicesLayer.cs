@@ -2508,6 +2508,31 @@ namespace DormeVan.WinMain
             return returnDataSet;
         }
 
+        public static System.Data.DataSet GetConsolGoodsByCondition(string condition)
+        {
+            System.Data.DataSet returnDataSet = null;
+
+            WebService.ServiceWse myService = GetWebServiceReference();
+
+            try
+            {
+                returnDataSet = myService.GetConsolGoodsByCondition(condition);
+            }
+            catch (System.Net.WebException)//网络异常
+            {
+                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
+            }
+            catch (System.Web.Services.Protocols.SoapException soapEx)
+            {
+                WebServicesLayer.HandleSoapException(soapEx);
+            }
+            catch (Exception exp)//系统异常
+            {
+                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
+            }
+            return returnDataSet;
+        }
+
         public static bool SaveConsolTruck(ref System.Data.DataSet consoltruckData, ref System.Data.DataSet consolGoodsData)
         {
             bool returnBool = false;

@@ -62,7 +62,7 @@ namespace DormeVan.Common.Data
         ConsolFileColumns.Add(FILENO_FIELD, typeof(System.String));
         ConsolFileColumns.Add(JOBFILETYPEID_FIELD, typeof(System.String));
         ConsolFileColumns.Add(TEMPLATEID_FIELD, typeof(System.String));
-        ConsolFileColumns.Add(FILECONTENT_FIELD, typeof(System.String));
+        ConsolFileColumns.Add(FILECONTENT_FIELD, typeof(System.Byte[]));
         ConsolFileColumns.Add(JOBFILESTATUSID_FIELD, typeof(System.String));
         ConsolFileColumns.Add(COAGENTINTERFACEID_FIELD, typeof(System.String));
         ConsolFileColumns.Add(EXTERNALNO_FIELD, typeof(System.String));

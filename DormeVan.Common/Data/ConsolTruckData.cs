@@ -74,7 +74,7 @@ namespace DormeVan.Common.Data
         ConsolTruckColumns.Add(MEMO_FIELD, typeof(System.String));
         ConsolTruckColumns.Add(ISDRIVERBOOK_FIELD, typeof(System.Boolean));
         ConsolTruckColumns.Add(JOBTRUCKSTATUSID_FIELD, typeof(System.String));
-        ConsolTruckColumns.Add(TRUCKFILECONTENT_FIELD, typeof(System.String));
+        ConsolTruckColumns.Add(TRUCKFILECONTENT_FIELD, typeof(System.Byte[]));
         ConsolTruckColumns.Add(CREATOR_FIELD, typeof(System.String));
         ConsolTruckColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));
         ConsolTruckColumns.Add(TEMPLATEID_FIELD, typeof(System.String));

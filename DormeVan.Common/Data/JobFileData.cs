@@ -76,7 +76,7 @@ namespace DormeVan.Common.Data
         JobFileColumns.Add(FILENO_FIELD, typeof(System.String));
         JobFileColumns.Add(JOBFILETYPEID_FIELD, typeof(System.String));
         JobFileColumns.Add(TEMPLATEID_FIELD, typeof(System.String));
-        JobFileColumns.Add(FILECONTENT_FIELD, typeof(System.String));
+        JobFileColumns.Add(FILECONTENT_FIELD, typeof(System.Byte[]));
         JobFileColumns.Add(JOBFILESTATUSID_FIELD, typeof(System.String));
         JobFileColumns.Add(COAGENTINTERFACEID_FIELD, typeof(System.String));
         JobFileColumns.Add(EXTERNALNO_FIELD, typeof(System.String));

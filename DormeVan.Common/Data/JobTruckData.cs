@@ -77,7 +77,7 @@ namespace DormeVan.Common.Data
         JobTruckColumns.Add(MEMO_FIELD, typeof(System.String));
         JobTruckColumns.Add(ISDRIVERBOOK_FIELD, typeof(System.Boolean));
         JobTruckColumns.Add(JOBTRUCKSTATUSID_FIELD, typeof(System.String));
-        JobTruckColumns.Add(TRUCKFILECONTENT_FIELD, typeof(System.String));
+        JobTruckColumns.Add(TRUCKFILECONTENT_FIELD, typeof(System.Byte[]));
         JobTruckColumns.Add(CREATOR_FIELD, typeof(System.String));
         JobTruckColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));
         JobTruckColumns.Add(TEMPLATEID_FIELD, typeof(System.String));

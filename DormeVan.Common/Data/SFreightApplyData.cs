@@ -64,7 +64,7 @@ namespace DormeVan.Common.Data
         SFreightApplyColumns.Add(MARKETINGID_FIELD, typeof(System.String));
         SFreightApplyColumns.Add(REGIONID_FIELD, typeof(System.String));
         SFreightApplyColumns.Add(GOODSNAME_FIELD, typeof(System.String));
-        SFreightApplyColumns.Add(READYDATE_FIELD, typeof(System.DateTime));
+        SFreightApplyColumns.Add(READYDATE_FIELD, typeof(System.String));
         SFreightApplyColumns.Add(APPLYCONTENT_FIELD, typeof(System.String));
         SFreightApplyColumns.Add(SFREIGHTAPPLYSTATUSID_FIELD, typeof(System.String));
         SFreightApplyColumns.Add(SFREIGHTAPPLYSTATUSDATE_FIELD, typeof(System.DateTime));

@@ -84,6 +84,7 @@ namespace DataDynamics.ActiveReports
                 section.Name = e.GetAttribute("Name");
                 section.Height = GetFloat(e, "Height", 1f);
                 section.Visible = e.GetAttribute("Visible") != "False";
+                section.NewPageBefore = e.GetAttribute("NewPage") == "Before";
                 foreach (XmlElement ce in e.SelectNodes("Control"))
                 {
                     ARControl c = ARControl.Create(ce.GetAttribute("Type"));
@@ -126,6 +127,10 @@ namespace DataDynamics.ActiveReports
                 e.SetAttribute("Name", section.Name);
                 e.SetAttribute("Height", section.Height.ToString(CultureInfo.InvariantCulture));
                 e.SetAttribute("Visible", section.Visible.ToString());
+                if (section.NewPageBefore)
+                {
+                    e.SetAttribute("NewPage", "Before");
+                }
                 foreach (ARControl c in section.Controls)
                 {
                     XmlElement ce = xml.CreateElement("Control");
@@ -175,6 +180,11 @@ namespace DataDynamics.ActiveReports
             }
             object lastRow = rows.Count > 0 ? rows[rows.Count - 1] : null;
             y = Render(typeof(GroupFooter), page, y, lastRow);
+            if (StartsNewPage(typeof(ReportFooter)))
+            {
+                Render(typeof(PageFooter), page, bottom, lastRow);
+                page = NewPage(lastRow, ref y);
+            }
             y = Render(typeof(ReportFooter), page, y, lastRow);
             Render(typeof(PageFooter), page, bottom, lastRow);
         }
@@ -185,6 +195,19 @@ namespace DataDynamics.ActiveReports
             document.Pages.Add(page);
             y = Render(typeof(PageHeader), page, Margin, row);
             return page;
+        }
+
+        /// <summary>Whether a visible section of the type begins on a page of its own (NewPage="Before").</summary>
+        private bool StartsNewPage(Type sectionType)
+        {
+            foreach (Section s in sections)
+            {
+                if (s.GetType() == sectionType && s.Visible && s.NewPageBefore)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         private float SectionHeight(Type sectionType)
@@ -288,6 +311,7 @@ namespace DataDynamics.ActiveReports
         public string Name { get; set; }
         public float Height { get; set; }
         public bool Visible { get; set; }
+        internal bool NewPageBefore { get; set; }
 
         public ControlCollection Controls
         {

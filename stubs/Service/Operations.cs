@@ -96,7 +96,8 @@ namespace DormeVan.Service
             }
             if ((m = Regex.Match(op, "^Get(\\w+?)By(\\w+)$")).Success)
             {
-                return GetByField(m.Groups[1].Value, m.Groups[2].Value, texts[0]);
+                // A null key (the proxy leaves the element out) finds no row.
+                return GetByField(m.Groups[1].Value, m.Groups[2].Value, texts.Count > 0 ? texts[0] : null);
             }
             if ((m = Regex.Match(op, "^Query(\\w+)$")).Success)
             {
@@ -321,10 +322,35 @@ namespace DormeVan.Service
                 {
                     DataSet ds = store.NewDataSet(name);
                     DataTable table = ds.Tables.Contains(name) ? ds.Tables[name] : ds.Tables[0];
-                    memoryDB.Tables.Add(store.Fill(table, "SELECT * FROM [" + name + "]").Copy());
+                    memoryDB.Tables.Add(ToClientCodeTable(store.Fill(table, "SELECT * FROM [" + name + "]").Copy()));
                 }
             }
             return memoryDB;
+        }
+
+        static readonly string[] CodeColumns = { "ID", "DefCN", "DefEN", "DefBIG" };
+
+        /// <summary>
+        /// A standard code table holds <Table>ID, <Table>DefCN, <Table>DefEN, <Table>DefBIG and Memo; the client
+        /// keeps it (frmMain.memoryDB, the code table operations) as ID, DefCN, DefEN and DefBIG.
+        /// </summary>
+        static bool IsCodeTable(DataTable table)
+        {
+            if (table.Columns.Count != CodeColumns.Length + 1 || !table.Columns.Contains("Memo")) return false;
+            foreach (string column in CodeColumns)
+            {
+                if (!table.Columns.Contains(table.TableName + column)) return false;
+            }
+            return true;
+        }
+
+        static DataTable ToClientCodeTable(DataTable table)
+        {
+            if (IsCodeTable(table))
+            {
+                foreach (string column in CodeColumns) table.Columns[table.TableName + column].ColumnName = column;
+            }
+            return table;
         }
 
         public DataSet GetSecuObjByRoleID(string id)
@@ -336,12 +362,38 @@ namespace DormeVan.Service
 
         public DataSet GetCodeTableByTableName(string tableName)
         {
-            return GetByCondition(tableName, "");
+            DataSet ds = GetByCondition(tableName, "");
+            ToClientCodeTable(ds.Tables[0]);
+            return ds;
+        }
+
+        /// <summary>
+        /// Saves the rows of a code table that the client gives as ID, DefCN, DefEN and DefBIG; new rows get
+        /// their ID, which goes back to the client.
+        /// </summary>
+        public bool SaveCodeTableEx(string tableName, DataSet codeTableData)
+        {
+            DataTable table = codeTableData.Tables[0];
+            string clientName = table.TableName;
+            table.TableName = tableName;
+            foreach (string column in CodeColumns) table.Columns[column].ColumnName = tableName + column;
+            store.Save(codeTableData);
+            ToClientCodeTable(table);
+            table.TableName = clientName;
+            return true;
         }
 
         public DataSet GetCodeTableMngInfo()
         {
             return Tables("", null, "CodeTableMng", "CodeTableMngDetail");
+        }
+
+        /// <summary>
+        /// The partner list's quick search: the rows of its view that hold the typed words.
+        /// </summary>
+        public DataSet QueryCoagent(string queryFactor, string secuString)
+        {
+            return Query("GetFCoagentList", queryFactor, secuString);
         }
 
         /// <summary>
@@ -353,11 +405,12 @@ namespace DormeVan.Service
         }
 
         /// <summary>
-        /// A job with its goods, files, fees, trucking, bills and log.
+        /// A job with its goods, files, fees, trucking, bills, log, document tracking, customs and co-handlers.
         /// </summary>
         public DataSet GetJobInfoByJobID(string id)
         {
-            return Tables("WHERE JobID = @p0", id, "Job", "JobGoods", "JobFile", "JobBalanceInfo", "JobTruck", "VAccount", "JobLog");
+            return Tables("WHERE JobID = @p0", id, "Job", "JobGoods", "JobFile", "JobBalanceInfo", "JobTruck", "VAccount", "JobLog",
+                "JobDocTrack", "JobCustoms", "JobCoPrincipal");
         }
 
         /// <summary>
@@ -366,6 +419,35 @@ namespace DormeVan.Service
         public DataSet GetConsolInfoByConsolID(string id)
         {
             return Tables("WHERE ConsolID = @p0", id, "Consol", "ConsolFile", "ConsolBalanceInfo", "ConsolTruck", "ConsolLog", "Job", "VAccount");
+        }
+
+        /// <summary>
+        /// Saves a consolidation with its jobs, fee lines and log. The container of the consolidation
+        /// (the container facts of its Consol row) stands as its ConsolGoods row, from which its
+        /// trucking orders take the container.
+        /// </summary>
+        public bool SaveConsol(DataSet consolData, DataSet jobData, DataSet consolBalanceInfoData, DataSet consolLogData)
+        {
+            SaveLinked(new DataSet[] { consolData, jobData, consolBalanceInfoData, consolLogData });
+            foreach (DataRow consol in consolData.Tables["Consol"].Rows)
+            {
+                if (store.Execute("UPDATE ConsolGoods SET ContainerSizeID = @p0, ContainerNumber = @p1, SealNumber = @p2, Piece = @p3, PackTypeID = @p4,"
+                    + " GrossWeight = @p5, Measurement = @p6 WHERE ConsolID = @p7", consol["ContainerSizeID"], consol["ContainerNum"], consol["SealNum"],
+                    consol["Pieces"], consol["PackTypeID"], consol["GrossWeight"], consol["Measurement"], consol["ConsolID"]) == 0)
+                {
+                    Dictionary<string, object> values = new Dictionary<string, object>();
+                    values["ConsolID"] = consol["ConsolID"];
+                    values["ContainerSizeID"] = consol["ContainerSizeID"];
+                    values["ContainerNumber"] = consol["ContainerNum"];
+                    values["SealNumber"] = consol["SealNum"];
+                    values["Piece"] = consol["Pieces"];
+                    values["PackTypeID"] = consol["PackTypeID"];
+                    values["GrossWeight"] = consol["GrossWeight"];
+                    values["Measurement"] = consol["Measurement"];
+                    Insert("ConsolGoods", values);
+                }
+            }
+            return true;
         }
 
         /// <summary>
@@ -416,8 +498,10 @@ namespace DormeVan.Service
         static readonly Dictionary<string, string> Procedures = new Dictionary<string, string>
         {
             // The Chinese-named columns are those the bill list shows (InitUGColumnViewMode hides the others).
-            { "GetFAccountMng", "SELECT a.*, a.AccountID AS 帐单号, a.JobID AS 作业号, c.CoagentShort AS 合作伙伴, bd.DefCN AS 收支,"
-                + " mt.MoneyTypeDefCN AS 帐单币种, a.AccountAmount AS 帐单金额, a.InvoiceNo AS 票据号, st.DefCN AS 帐单状态,"
+            { "GetFAccountMng", "SELECT a.*, a.AccountID AS 帐单号, a.JobID AS 作业号, c.CoagentShort AS 合作伙伴,"
+                + " (SELECT bd.BalanceDirectionDefCN FROM BalanceDirection bd WHERE bd.BalanceDirectionID = a.BalanceDirectionID) AS 收支,"
+                + " mt.MoneyTypeDefCN AS 帐单币种, a.AccountAmount AS 帐单金额, a.InvoiceNo AS 票据号,"
+                + " (SELECT st.AccountStatusDefCN FROM AccountStatus st WHERE st.AccountStatusID = a.AccountStatusID) AS 帐单状态,"
                 + " a.TaxInvoiceNo AS 税票号, a.TaxInvoiceAmount AS 已开税票, fmt.MoneyTypeDefCN AS 收付币种, a.FundAmount AS 收付金额,"
                 + " a.FundDate AS 收付日期, j.GrossProfit AS 作业毛利, j.MasterBLNo AS 提单号, j.SettleFlagDate AS 核算日期,"
                 + " j.ETA, j.ETD, j.SettleFlagDate, j.JobStatusID, j.SO, j.MasterBLNo, j.HouseBLNo,"
@@ -425,7 +509,6 @@ namespace DormeVan.Service
                 + " (SELECT MAX(CASE jb.BalanceDirectionID WHEN 'Income' THEN 1 ELSE 0 END) + MAX(CASE jb.BalanceDirectionID WHEN 'Payout' THEN 2 ELSE 0 END)"
                 + " FROM JobBalance jb WHERE jb.AccountID = a.AccountID) AS AcctInOutFlag"
                 + " FROM Account a LEFT JOIN Job j ON a.JobID = j.JobID LEFT JOIN Coagent c ON a.CoagentID = c.CoagentID"
-                + " LEFT JOIN BalanceDirection bd ON a.BalanceDirectionID = bd.ID LEFT JOIN AccountStatus st ON a.AccountStatusID = st.ID"
                 + " LEFT JOIN MoneyType mt ON a.AccountMoneyTypeID = mt.MoneyTypeID LEFT JOIN MoneyType fmt ON a.FundMoneyTypeID = fmt.MoneyTypeID " }
         };
 
@@ -587,17 +670,48 @@ namespace DormeVan.Service
             return GetByField("SFreightApplyInfo", "SFreightApplyID", sFreightApplyID);
         }
 
-        public bool ConsolFeeDispart(DataSet jobBalanceData)
+        /// <summary>
+        /// Saves a new bill of a consolidation; the consolidation charges of the ID table go on it. A new
+        /// bill is its own source (SourceAccountID), as a bill that is not a piece split from another.
+        /// </summary>
+        public bool SaveAccountConsol(DataSet accountData, DataSet idData)
         {
-            store.Save(jobBalanceData);
+            store.Save(accountData);
+            DataRow account = accountData.Tables["Account"].Rows[0];
+            if (Convert.ToString(account["SourceAccountID"]) == "")
+            {
+                store.Execute("UPDATE Account SET SourceAccountID = AccountID WHERE AccountID = @p0", account["AccountID"]);
+                account["SourceAccountID"] = account["AccountID"];
+                account.AcceptChanges();
+            }
+            foreach (DataRow row in idData.Tables["ID"].Rows)
+            {
+                store.Execute("UPDATE ConsolBalance SET AccountID = @p0 WHERE ConsolBalanceID = @p1", account["AccountID"], row["ID"]);
+            }
             return true;
         }
 
         /// <summary>
-        /// Saves the merged consolidation charge; the ticked job charges are tied to it.
+        /// Saves the job charges that a consolidation charge is split into; the consolidation charge
+        /// is marked split (IsDispart), so that it is neither split again nor counted beside them.
+        /// </summary>
+        public bool ConsolFeeDispart(DataSet jobBalanceData)
+        {
+            store.Save(jobBalanceData);
+            foreach (DataRow row in jobBalanceData.Tables["JobBalance"].Rows)
+            {
+                store.Execute("UPDATE ConsolBalance SET IsDispart = 1 WHERE ConsolBalanceID = @p0", row["ConsolBalanceID"]);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Saves the merged consolidation charge; the ticked job charges are tied to it. It stands for
+        /// those job charges, so it is marked as held by them (IsDispart), as a split charge is.
         /// </summary>
         public bool ConsolFeeMerge(DataSet consolbalanceData, DataSet idData)
         {
+            consolbalanceData.Tables["ConsolBalance"].Rows[0]["IsDispart"] = true;
             store.Save(consolbalanceData);
             object consolBalanceID = consolbalanceData.Tables["ConsolBalance"].Rows[0]["ConsolBalanceID"];
             foreach (DataRow row in idData.Tables["ID"].Rows)
@@ -639,12 +753,12 @@ namespace DormeVan.Service
                     Dictionary<string, object> values = new Dictionary<string, object>();
                     values["CoagentID"] = charge["CoagentID"];
                     values["BalanceDirectionID"] = charge["BalanceDirectionID"];
-                    values["MoneyTypeID"] = charge["MoneyTypeID"];
+                    values["AccountMoneyTypeID"] = charge["MoneyTypeID"];
                     values["BranchID"] = charge["BranchID"];
                     values["JobID"] = charge["JobID"];
                     values["AccountAmount"] = 0m;
                     values["AccountStatusID"] = "Normal";
-                    values["CreateID"] = creatorID;
+                    values["Creator"] = creatorID;
                     values["CreateTime"] = DateTime.Now;
                     bill = Insert("Account", values);
                     bills[key] = bill;

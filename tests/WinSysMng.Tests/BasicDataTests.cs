@@ -175,7 +175,7 @@ namespace DormeVan.Tests
             int offered = -1;
             Steps.When<frmTemplateHistory>(delegate (frmTemplateHistory h)
             {
-                UltraGrid grid = Steps.Field<UltraGrid>(h, "UGTemplate");
+                UltraGrid grid = Steps.Field<UltraGrid>(h, "UGList");
                 offered = grid.Rows.Count;
                 grid.ActiveRow = grid.Rows[0];
                 Steps.Click(h, "UBOK");

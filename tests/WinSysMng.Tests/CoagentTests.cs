@@ -50,7 +50,7 @@ namespace DormeVan.Tests
             string mode = null, id = null;
             Steps.When<frmCoagentCheck>(delegate (frmCoagentCheck c)
             {
-                UltraGrid grid = Steps.Field<UltraGrid>(c, "UGCoagent");
+                UltraGrid grid = Steps.Field<UltraGrid>(c, "UGList");
                 grid.ActiveRow = grid.Rows[0];
                 Steps.Click(c, "UBOK");
             });

@@ -1231,6 +1231,14 @@ namespace DormeVan.WinMain.WebService {
         }
         
         [SoapHeader("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetConsolGoodsByCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetConsolGoodsByCondition(string condition) {
+            object[] results = this.Invoke("GetConsolGoodsByCondition", new object[] {
+                        condition});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        [SoapHeader("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveConsolTruck", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SaveConsolTruck(ref System.Data.DataSet consoltruckData, ref System.Data.DataSet consolGoodsData) {
             object[] results = this.Invoke("SaveConsolTruck", new object[] {

@@ -319,6 +319,8 @@ namespace Infragistics.Win.UltraWinGrid
 			list.MultiSelect = false;
 			list.BackgroundColor = SystemColors.Window;
 			List<UltraGridColumn> columns = DisplayLayout.Bands.Count == 0 ? new List<UltraGridColumn>() : GridExport.VisibleColumns(DisplayLayout.Bands[0]);
+			// With every column hidden, the list shows the texts of the display column.
+			if (columns.Count == 0 && DisplayColumn != null) columns.Add(DisplayColumn);
 			int width = 0;
 			foreach (UltraGridColumn c in columns)
 			{

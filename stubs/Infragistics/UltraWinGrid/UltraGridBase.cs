@@ -306,9 +306,13 @@ namespace Infragistics.Win.UltraWinGrid
 				column.IsBound = true;
 				columns.Add(column);
 			}
-			// Unbound columns of the designer (a type of their own, no field in the source) stay; their rows keep the values.
+			// Unbound columns of the designer (a type of their own, a button or a check box, no field in the source) stay; their rows keep the values.
 			foreach (UltraGridColumn c in band.Columns)
-				if (!columns.Contains(c) && !c.IsBound && c.DataType != null) columns.Add(c);
+			{
+				if (columns.Contains(c) || c.IsBound || (c.DataType == null && !c.IsButton && c.Style != ColumnStyle.CheckBox)) continue;
+				if (c.DataType == null && c.Style == ColumnStyle.CheckBox) c.DataType = typeof(bool);
+				columns.Add(c);
+			}
 			band.Columns.SetColumns(columns);
 
 			if (table != null)

@@ -3,179 +3,181 @@
 -- before them, so that the views below stand in place of the tables of the same name.
 
 -- ======================================================================== code tables
--- A code table holds an ID with its name in Chinese, English and traditional Chinese. The client
--- keeps them in frmMain.memoryDB and binds them to combos and grid value lists by table name.
+-- A code table holds its <Table>ID with its name in Chinese, English and traditional Chinese
+-- (<Table>DefCN, <Table>DefEN, <Table>DefBIG), as the code table screen edits them. The client keeps
+-- them in frmMain.memoryDB as ID, DefCN, DefEN and DefBIG and binds them to combos and grid value
+-- lists by table name.
 
 -- Code table AccountStatus. Read by: frmAccountAuditing, frmCRMAccountList, frmCargoCustomerMng, frmConsolAccountMng, frmConsolMng, frmConsolUnitMng, frmPayApply.
-CREATE TABLE IF NOT EXISTS AccountStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS AccountStatus (AccountStatusID TEXT, AccountStatusDefCN TEXT, AccountStatusDefEN TEXT, AccountStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table AuditResult. Read by: frmOrderFormList, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS AuditResult (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS AuditResult (AuditResultID TEXT, AuditResultDefCN TEXT, AuditResultDefEN TEXT, AuditResultDefBIG TEXT, Memo TEXT);
 
 -- Code table BalanceDirection. Read by: frmAccountAuditing, frmAccountDetail, frmCRMAccountList, frmCargoCustomerMng, frmConsolAccountMng, frmConsolFeeDispart, frmConsolMng, frmConsolUnitMng and 6 more.
-CREATE TABLE IF NOT EXISTS BalanceDirection (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS BalanceDirection (BalanceDirectionID TEXT, BalanceDirectionDefCN TEXT, BalanceDirectionDefEN TEXT, BalanceDirectionDefBIG TEXT, Memo TEXT);
 
 -- Code table CoagentStatus. Read by: frmHKECoagentList, frmHKECoagentMng, frmTradeCoagentList, frmTradeCoagentMng, frmTruckCoagentList, frmTruckCoagentMng.
-CREATE TABLE IF NOT EXISTS CoagentStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS CoagentStatus (CoagentStatusID TEXT, CoagentStatusDefCN TEXT, CoagentStatusDefEN TEXT, CoagentStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table ConsolStatus. Read by: frmConsolList.
-CREATE TABLE IF NOT EXISTS ConsolStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS ConsolStatus (ConsolStatusID TEXT, ConsolStatusDefCN TEXT, ConsolStatusDefEN TEXT, ConsolStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table ConsolType. Read by: frmConsolList, frmFileConsolManifestNotice.
-CREATE TABLE IF NOT EXISTS ConsolType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS ConsolType (ConsolTypeID TEXT, ConsolTypeDefCN TEXT, ConsolTypeDefEN TEXT, ConsolTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table Country. Read by: frmPortList, frmPortMng.
-CREATE TABLE IF NOT EXISTS Country (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS Country (CountryID TEXT, CountryDefCN TEXT, CountryDefEN TEXT, CountryDefBIG TEXT, Memo TEXT);
 
 -- Code table CustomMode. Read by: frmEBookingMng, frmFeeDispart, frmOrderFormList, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS CustomMode (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS CustomMode (CustomModeID TEXT, CustomModeDefCN TEXT, CustomModeDefEN TEXT, CustomModeDefBIG TEXT, Memo TEXT);
 
 -- Code table ExchangeDirection. Read by: frmExchangeRateList.
-CREATE TABLE IF NOT EXISTS ExchangeDirection (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS ExchangeDirection (ExchangeDirectionID TEXT, ExchangeDirectionDefCN TEXT, ExchangeDirectionDefEN TEXT, ExchangeDirectionDefBIG TEXT, Memo TEXT);
 
 -- Code table FeeType. Read by: HelperCargo, frmAccountAuditing, frmAccountDetail, frmConsolAccountMng, frmConsolFeeDispart, frmConsolFeeMerge, frmConsolMng, frmConsolUnitMng and 14 more.
-CREATE TABLE IF NOT EXISTS FeeType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS FeeType (FeeTypeID TEXT, FeeTypeDefCN TEXT, FeeTypeDefEN TEXT, FeeTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table InvoiceType. Read by: frmAccountAuditing, frmAccountDetail, frmCRMAccountList, frmConsolAccountMng, frmConsolMng, frmConsolUnitMng, frmPayApply.
-CREATE TABLE IF NOT EXISTS InvoiceType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS InvoiceType (InvoiceTypeID TEXT, InvoiceTypeDefCN TEXT, InvoiceTypeDefEN TEXT, InvoiceTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table JobBLType. Read by: frmFeeDispart, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS JobBLType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobBLType (JobBLTypeID TEXT, JobBLTypeDefCN TEXT, JobBLTypeDefEN TEXT, JobBLTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table JobClassify. Read by: frmJobMng.
-CREATE TABLE IF NOT EXISTS JobClassify (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobClassify (JobClassifyID TEXT, JobClassifyDefCN TEXT, JobClassifyDefEN TEXT, JobClassifyDefBIG TEXT, Memo TEXT);
 
 -- Code table JobDocType. Read by: HelperCargo, frmCargoCustomerMng, frmDocTrackDetail, frmJobMng.
-CREATE TABLE IF NOT EXISTS JobDocType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobDocType (JobDocTypeID TEXT, JobDocTypeDefCN TEXT, JobDocTypeDefEN TEXT, JobDocTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table JobFileType. Read by: HelperCargo, frmCargoCustomerMng, frmConsolFileMng, frmConsolMng, frmConsolUnitMng, frmJobFileMng, frmJobFileSendList, frmJobMng.
-CREATE TABLE IF NOT EXISTS JobFileType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobFileType (JobFileTypeID TEXT, JobFileTypeDefCN TEXT, JobFileTypeDefEN TEXT, JobFileTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table JobMode. Read by: frmEBookingMng, frmFeeDispart, frmOrderFormList, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS JobMode (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobMode (JobModeID TEXT, JobModeDefCN TEXT, JobModeDefEN TEXT, JobModeDefBIG TEXT, Memo TEXT);
 
 -- Code table JobSource. Read by: frmFeeDispart.
-CREATE TABLE IF NOT EXISTS JobSource (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobSource (JobSourceID TEXT, JobSourceDefCN TEXT, JobSourceDefEN TEXT, JobSourceDefBIG TEXT, Memo TEXT);
 
 -- Code table JobStatus. Read by: frmAccountAuditing, frmCRMAccountList, frmConsolUnitMng, frmFeeDispart, frmFileOtherJob, frmJobMng, frmPayApply.
-CREATE TABLE IF NOT EXISTS JobStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobStatus (JobStatusID TEXT, JobStatusDefCN TEXT, JobStatusDefEN TEXT, JobStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table JobTruckStatus. Read by: frmConsolMng, frmConsolUnitMng.
-CREATE TABLE IF NOT EXISTS JobTruckStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobTruckStatus (JobTruckStatusID TEXT, JobTruckStatusDefCN TEXT, JobTruckStatusDefEN TEXT, JobTruckStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table Line. Read by: HelperCargo, frmBaseRptDesigner, frmFileContainerLoadPlan, frmLineDefMng, frmLineMng, frmMarketingMng, frmSAddOnFeeMng2, frmTemplateTmpDesigner.
-CREATE TABLE IF NOT EXISTS Line (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS Line (LineID TEXT, LineDefCN TEXT, LineDefEN TEXT, LineDefBIG TEXT, Memo TEXT);
 
 -- Code table OrderFormStatus. Read by: frmCargoCustomerMng, frmOrderFormList, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS OrderFormStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS OrderFormStatus (OrderFormStatusID TEXT, OrderFormStatusDefCN TEXT, OrderFormStatusDefEN TEXT, OrderFormStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table PackType. Read by: HelperCargo, frmAccountDetail, frmCargoCustomerMng, frmConsolFeeDispart, frmConsolMngDispatch, frmConsolUnitMng, frmEBookingMng, frmFileBL and 9 more.
-CREATE TABLE IF NOT EXISTS PackType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS PackType (PackTypeID TEXT, PackTypeDefCN TEXT, PackTypeDefEN TEXT, PackTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table PayCondition. Read by: frmAccountMng.
-CREATE TABLE IF NOT EXISTS PayCondition (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS PayCondition (PayConditionID TEXT, PayConditionDefCN TEXT, PayConditionDefEN TEXT, PayConditionDefBIG TEXT, Memo TEXT);
 
 -- Code table PayMode. Read by: frmEBookingMng, frmFeeDispart, frmFileOtherJob, frmOrderFormList, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS PayMode (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS PayMode (PayModeID TEXT, PayModeDefCN TEXT, PayModeDefEN TEXT, PayModeDefBIG TEXT, Memo TEXT);
 
 -- Code table PreJobStatus. Read by: frmEBookingMng.
-CREATE TABLE IF NOT EXISTS PreJobStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS PreJobStatus (PreJobStatusID TEXT, PreJobStatusDefCN TEXT, PreJobStatusDefEN TEXT, PreJobStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table Region. Read by: UCRPTCon3, frmAccountDetail, frmCavMng, frmConsolFeeDispart, frmConsolFeeMerge, frmConsolMng, frmConsolMngDispatch, frmConsolUnitMng and 23 more.
-CREATE TABLE IF NOT EXISTS Region (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS Region (RegionID TEXT, RegionDefCN TEXT, RegionDefEN TEXT, RegionDefBIG TEXT, Memo TEXT);
 
 -- Code table RemindItemType. Read by: frmRemindItem.
-CREATE TABLE IF NOT EXISTS RemindItemType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS RemindItemType (RemindItemTypeID TEXT, RemindItemTypeDefCN TEXT, RemindItemTypeDefEN TEXT, RemindItemTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table SActivityStatus. Read by: frmSCustomerActivityMng, frmSOpportunityTrack.
-CREATE TABLE IF NOT EXISTS SActivityStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SActivityStatus (SActivityStatusID TEXT, SActivityStatusDefCN TEXT, SActivityStatusDefEN TEXT, SActivityStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SActivityWay. Read by: frmSCustomerActivityDetail, frmSCustomerActivityMng, frmSCustomerTrack, frmSOpportunityTrack, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SActivityWay (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SActivityWay (SActivityWayID TEXT, SActivityWayDefCN TEXT, SActivityWayDefEN TEXT, SActivityWayDefBIG TEXT, Memo TEXT);
 
 -- Code table SAnalysisContent. Read by: frmMissionInfo, frmMissionMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SAnalysisContent (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SAnalysisContent (SAnalysisContentID TEXT, SAnalysisContentDefCN TEXT, SAnalysisContentDefEN TEXT, SAnalysisContentDefBIG TEXT, Memo TEXT);
 
 -- Code table SArea. Read by: frmSClueMng, frmSCustomerMng, frmSResourceMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SArea (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SArea (SAreaID TEXT, SAreaDefCN TEXT, SAreaDefEN TEXT, SAreaDefBIG TEXT, Memo TEXT);
 
 -- Code table SClueStatus. Read by: frmSClueMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SClueStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SClueStatus (SClueStatusID TEXT, SClueStatusDefCN TEXT, SClueStatusDefEN TEXT, SClueStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SContractStatus. Read by: frmMarketingMng, frmSContractMng.
-CREATE TABLE IF NOT EXISTS SContractStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SContractStatus (SContractStatusID TEXT, SContractStatusDefCN TEXT, SContractStatusDefEN TEXT, SContractStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SCustomerStage. Read by: frmSalesMng.
-CREATE TABLE IF NOT EXISTS SCustomerStage (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SCustomerStage (SCustomerStageID TEXT, SCustomerStageDefCN TEXT, SCustomerStageDefEN TEXT, SCustomerStageDefBIG TEXT, Memo TEXT);
 
 -- Code table SCustomerStatus. Read by: frmSCustomerMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SCustomerStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SCustomerStatus (SCustomerStatusID TEXT, SCustomerStatusDefCN TEXT, SCustomerStatusDefEN TEXT, SCustomerStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SCustomerType. Read by: frmSCustomerMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SCustomerType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SCustomerType (SCustomerTypeID TEXT, SCustomerTypeDefCN TEXT, SCustomerTypeDefEN TEXT, SCustomerTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table SFreightApplyStatus. Read by: frmSFreightApplyMng2.
-CREATE TABLE IF NOT EXISTS SFreightApplyStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SFreightApplyStatus (SFreightApplyStatusID TEXT, SFreightApplyStatusDefCN TEXT, SFreightApplyStatusDefEN TEXT, SFreightApplyStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SGoodsType. Read by: frmSClueMng, frmSCustomerMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SGoodsType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SGoodsType (SGoodsTypeID TEXT, SGoodsTypeDefCN TEXT, SGoodsTypeDefEN TEXT, SGoodsTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table SLevelType. Read by: frmSCustomerMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SLevelType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SLevelType (SLevelTypeID TEXT, SLevelTypeDefCN TEXT, SLevelTypeDefEN TEXT, SLevelTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table SMissionStatus. Read by: frmMissionInfo, frmMissionMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SMissionStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SMissionStatus (SMissionStatusID TEXT, SMissionStatusDefCN TEXT, SMissionStatusDefEN TEXT, SMissionStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SOpportunityResult. Read by: frmSOpportunityTrack, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SOpportunityResult (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SOpportunityResult (SOpportunityResultID TEXT, SOpportunityResultDefCN TEXT, SOpportunityResultDefEN TEXT, SOpportunityResultDefBIG TEXT, Memo TEXT);
 
 -- Code table SPlansStatus. Read by: frmSCustomerTrack, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SPlansStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SPlansStatus (SPlansStatusID TEXT, SPlansStatusDefCN TEXT, SPlansStatusDefEN TEXT, SPlansStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SQuoteStatus. Read by: frmSOpportunityTrack, frmSQuoteMng.
-CREATE TABLE IF NOT EXISTS SQuoteStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SQuoteStatus (SQuoteStatusID TEXT, SQuoteStatusDefCN TEXT, SQuoteStatusDefEN TEXT, SQuoteStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SQuoteType. Read by: frmSOpportunityTrack, frmSQuoteMng.
-CREATE TABLE IF NOT EXISTS SQuoteType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SQuoteType (SQuoteTypeID TEXT, SQuoteTypeDefCN TEXT, SQuoteTypeDefEN TEXT, SQuoteTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table SRateLevel. Read by: frmMarketingMng, frmSRateDetail, frmSRateModify, frmSRateNew.
-CREATE TABLE IF NOT EXISTS SRateLevel (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SRateLevel (SRateLevelID TEXT, SRateLevelDefCN TEXT, SRateLevelDefEN TEXT, SRateLevelDefBIG TEXT, Memo TEXT);
 
 -- Code table SRateStatus. Read by: frmMarketingMng.
-CREATE TABLE IF NOT EXISTS SRateStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SRateStatus (SRateStatusID TEXT, SRateStatusDefCN TEXT, SRateStatusDefEN TEXT, SRateStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SResourceStatus. Read by: frmSResourceMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SResourceStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SResourceStatus (SResourceStatusID TEXT, SResourceStatusDefCN TEXT, SResourceStatusDefEN TEXT, SResourceStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table SResourceType. Read by: frmSResourceMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS SResourceType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SResourceType (SResourceTypeID TEXT, SResourceTypeDefCN TEXT, SResourceTypeDefEN TEXT, SResourceTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table SROStatus. Read by: frmSROMng.
-CREATE TABLE IF NOT EXISTS SROStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS SROStatus (SROStatusID TEXT, SROStatusDefCN TEXT, SROStatusDefEN TEXT, SROStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table STrade. Read by: frmSResourceMng, frmSalesMng.
-CREATE TABLE IF NOT EXISTS STrade (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS STrade (STradeID TEXT, STradeDefCN TEXT, STradeDefEN TEXT, STradeDefBIG TEXT, Memo TEXT);
 
 -- Code table StatType. Read by: frmStatBusi.
-CREATE TABLE IF NOT EXISTS StatType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS StatType (StatTypeID TEXT, StatTypeDefCN TEXT, StatTypeDefEN TEXT, StatTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table TaxInvoiceStatus. Read by: frmTaxInvoiceDetail, frmTaxInvoiceMng.
-CREATE TABLE IF NOT EXISTS TaxInvoiceStatus (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS TaxInvoiceStatus (TaxInvoiceStatusID TEXT, TaxInvoiceStatusDefCN TEXT, TaxInvoiceStatusDefEN TEXT, TaxInvoiceStatusDefBIG TEXT, Memo TEXT);
 
 -- Code table TransitItem. Read by: frmCargoCustomerMng, frmConsolUnitMng, frmEBookingMng, frmFeeDispart, frmFileAddInfo, frmFileAddInfoConsol, frmFileBL, frmFileBLConsol and 9 more.
-CREATE TABLE IF NOT EXISTS TransitItem (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS TransitItem (TransitItemID TEXT, TransitItemDefCN TEXT, TransitItemDefEN TEXT, TransitItemDefBIG TEXT, Memo TEXT);
 
 -- Code table TransitMode. Read by: frmFeeDispart, frmFileBL, frmFilePickBL, frmOrderFormList, frmOrderFormMng, frmSROMng.
-CREATE TABLE IF NOT EXISTS TransitMode (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS TransitMode (TransitModeID TEXT, TransitModeDefCN TEXT, TransitModeDefEN TEXT, TransitModeDefBIG TEXT, Memo TEXT);
 
 -- Code table TransitType. Read by: frmEBookingMng, frmFeeDispart, frmOrderFormList, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS TransitType (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS TransitType (TransitTypeID TEXT, TransitTypeDefCN TEXT, TransitTypeDefEN TEXT, TransitTypeDefBIG TEXT, Memo TEXT);
 
 -- Code table TruckMode. Read by: frmEBookingMng, frmFeeDispart, frmOrderFormList, frmOrderFormMng.
-CREATE TABLE IF NOT EXISTS TruckMode (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS TruckMode (TruckModeID TEXT, TruckModeDefCN TEXT, TruckModeDefEN TEXT, TruckModeDefBIG TEXT, Memo TEXT);
 
 -- Code table Vessel. Read by: HelperCargo, frmAccountDetail, frmConsolAccountMng, frmConsolUnitMng, frmFileAccountMerge, frmFileAddInfo, frmFileAddInfoConsol, frmFileBL and 13 more.
-CREATE TABLE IF NOT EXISTS Vessel (ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS Vessel (VesselID TEXT, VesselDefCN TEXT, VesselDefEN TEXT, VesselDefBIG TEXT, Memo TEXT);
 
 -- ======================================================================== other memory tables
 
@@ -282,10 +284,10 @@ CREATE TABLE IF NOT EXISTS FileConfig (
 );
 
 -- Check list items of a job, with the text for done and not done. Read by: HelperCargo, frmJobListAdvanceSearch, frmJobMng, frmJobMng_Base.
-CREATE TABLE IF NOT EXISTS JobCheckList (JobCheckListID TEXT, DoDesc TEXT, UnDoDesc TEXT, IsPublicDefault BOOLEAN, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobCheckList (JobCheckListID TEXT, JobCheckListDisplayName TEXT, DoDesc TEXT, UnDoDesc TEXT, IsPublicDefault BOOLEAN, SN INTEGER, Memo TEXT);
 
 -- Conditions (filter expressions on the job) that bring check list items into a job. Read by: HelperCargo.
-CREATE TABLE IF NOT EXISTS JobCheckListCondition (JobCheckListConditionID TEXT, ConditionExp TEXT, Memo TEXT);
+CREATE TABLE IF NOT EXISTS JobCheckListCondition (JobCheckListConditionID TEXT, ConditionExp TEXT, SN INTEGER, Memo TEXT);
 
 -- Check list items that each condition brings. Read by: HelperCargo.
 CREATE TABLE IF NOT EXISTS JobCheckListDef (JobCheckListDefID TEXT, JobCheckListConditionID TEXT, JobCheckListID TEXT, Memo TEXT);
@@ -314,6 +316,10 @@ CREATE TABLE IF NOT EXISTS TemplateType (
 );
 
 -- ======================================================================== other server tables
+
+-- Texts with <%Name%> placeholders that a screen fills in (mail bodies, notices, the bank lines of a fee
+-- confirmation). Read by: Helper.GetFormattedText.
+CREATE TABLE IF NOT EXISTS TextTemplate (TextTemplateID TEXT, TemplateContent TEXT, Memo TEXT);
 
 -- Sign-in sessions. Read by: frmSessionOnline.
 CREATE TABLE IF NOT EXISTS Session (
@@ -629,12 +635,54 @@ SELECT o.*, s.SCustomerName, s.SCustomerShort
 FROM SOpportunity o
 LEFT JOIN SCustomer s ON s.SCustomerID = o.SCustomerID;
 
--- Trucking orders given to a trucker, with their job and whether they have been read. Read by: frmCargoTruckList.
+-- Trucking orders given to a trucker, with their job and whether they have been read; the Chinese-named columns are
+-- those the list shows and searches. Read by: frmCargoTruckList.
 CREATE VIEW IF NOT EXISTS VFCargoTruck AS
 SELECT t.*, j.SO, j.MasterBLNo, j.HouseBLNo, j.POL, j.POD, j.ETD, j.ClosingDate, j.CustomerID, j.ContainerInfo,
-  (SELECT MIN(r.ReadFlagID) FROM ReadFlag r WHERE r.BillID = t.JobTruckID) AS ReadFlagID
+  (SELECT MIN(r.ReadFlagID) FROM ReadFlag r WHERE r.BillID = t.JobTruckID) AS ReadFlagID,
+  t.JobID AS 作业号, t.JobTruckID AS 派车号, ps.StackName AS 提柜地点, ds.StackName AS 还柜地点
 FROM JobTruck t
-LEFT JOIN Job j ON j.JobID = t.JobID;
+LEFT JOIN Job j ON j.JobID = t.JobID
+LEFT JOIN Stack ps ON ps.StackID = t.PickupStackID
+LEFT JOIN Stack ds ON ds.StackID = t.DeliveryStackID;
+
+-- Bills in force with their amount in RMB (by the latest rate to RMB, 1 without one). Read by: VStatJob, RPTJobBalance, RPTAccountFund.
+CREATE VIEW IF NOT EXISTS VAccountRMB AS
+  SELECT a.*, IFNULL(a.AccountAmount, 0) * CASE WHEN IFNULL(a.AccountMoneyTypeID, 'RMB') = 'RMB' THEN 1
+    ELSE IFNULL((SELECT e.ExchangeRate FROM ExchangeRate e WHERE e.MoneyTypeID = a.AccountMoneyTypeID AND e.TargetMoneyTypeID = 'RMB'
+      ORDER BY e.EffTime DESC LIMIT 1), 1) END AS AmountRMB
+  FROM Account a WHERE IFNULL(a.AccountStatusID, '') <> 'Disabled';
+
+-- One row a job: its containers (T: 40 feet and more count 2) and its gross profit from its bills. Read by: the
+-- business statistics (GetBusiStat and the trend of the jobs), RPTJobBalance.
+CREATE VIEW IF NOT EXISTS VStatJob AS
+  SELECT j.JobID, j.BranchID, j.AgentID, j.CustomerID, j.SalesID, j.Principal, j.Creator, j.JobStatusID, j.TransitTypeID,
+    j.TransitModeID, j.JobModeID, j.SettleFlagDate, j.CreateTime, j.ClosingDate,
+    IFNULL(j.Pieces, 0) AS Pieces, IFNULL(j.GrossWeight, 0) AS GrossWeight, IFNULL(j.Measurement, 0) AS Measurement,
+    (SELECT COUNT(*) FROM JobGoods g WHERE g.JobID = j.JobID AND g.ContainerSizeID LIKE '20%') AS Container20Amount,
+    (SELECT COUNT(*) FROM JobGoods g WHERE g.JobID = j.JobID AND g.ContainerSizeID LIKE '40%' AND g.ContainerSizeID NOT LIKE '%HQ%') AS Container40Amount,
+    (SELECT COUNT(*) FROM JobGoods g WHERE g.JobID = j.JobID AND g.ContainerSizeID LIKE '%HQ%') AS Container40HQAmount,
+    (SELECT IFNULL(SUM(CASE WHEN CAST(g.ContainerSizeID AS INTEGER) >= 40 THEN 2 ELSE 1 END), 0) FROM JobGoods g
+      WHERE g.JobID = j.JobID AND IFNULL(g.ContainerSizeID, '') <> '') AS ContainerSumT,
+    (SELECT IFNULL(SUM(CASE r.BalanceDirectionID WHEN 'Payout' THEN -r.AmountRMB ELSE r.AmountRMB END), 0) FROM VAccountRMB r
+      WHERE r.JobID = j.JobID) AS GrossProfit
+  FROM Job j;
+
+-- Statistical reports: the report type code in SecuObj.Attribute3 names the view. Read by: frmStatReport.
+CREATE VIEW IF NOT EXISTS RPTJobBalance AS
+  SELECT j.JobID AS 作业号, IFNULL(c.CoagentShort, j.CustomerID) AS 客户, IFNULL(s.OperatorName, j.SalesID) AS 销售,
+    IFNULL(o.OperatorName, j.Principal) AS 操作, j.BranchID, j.JobStatusID, j.SettleFlagDate, j.CreateTime, j.ClosingDate,
+    (SELECT IFNULL(SUM(r.AmountRMB), 0) FROM VAccountRMB r WHERE r.JobID = j.JobID AND r.BalanceDirectionID = 'Income') AS 应收RMB,
+    (SELECT IFNULL(SUM(r.AmountRMB), 0) FROM VAccountRMB r WHERE r.JobID = j.JobID AND r.BalanceDirectionID = 'Payout') AS 应付RMB,
+    v.GrossProfit AS 毛利RMB
+  FROM Job j JOIN VStatJob v ON v.JobID = j.JobID LEFT JOIN Coagent c ON c.CoagentID = j.CustomerID
+    LEFT JOIN Operator s ON s.OperatorID = j.SalesID LEFT JOIN Operator o ON o.OperatorID = j.Principal;
+
+CREATE VIEW IF NOT EXISTS RPTAccountFund AS
+  SELECT r.AccountID AS 帐单号, r.JobID AS 作业号, IFNULL(c.CoagentShort, r.CoagentID) AS 往来单位,
+    CASE r.BalanceDirectionID WHEN 'Payout' THEN '应付' ELSE '应收' END AS 方向, r.AccountMoneyTypeID AS 币种,
+    r.AccountAmount AS 金额, r.AmountRMB AS 金额RMB, r.FundDate, j.BranchID, j.JobStatusID, j.SettleFlagDate, j.CreateTime, j.ClosingDate
+  FROM VAccountRMB r JOIN Job j ON j.JobID = r.JobID LEFT JOIN Coagent c ON c.CoagentID = r.CoagentID;
 
 -- ======================================================================== stored queries
 -- The screens ask for these by name (GetDataSetBySPCondition) with a WHERE text of their own;
@@ -652,25 +700,33 @@ SELECT * FROM VAccount;
 CREATE VIEW IF NOT EXISTS GetFJobMngJobTruck AS
 SELECT * FROM JobTruck;
 
--- Document tracking rows with their job. Read by: frmDocTrackPost.
+-- Document tracking rows with their job; the Chinese-named columns are those the lists show. Read by: frmDocTrackList, frmDocTrackPost.
 CREATE VIEW IF NOT EXISTS GetFJobDocTrackMng AS
-SELECT d.*, j.CustomerID, j.CustomsBrokerID, j.SO, j.MasterBLNo, j.HouseBLNo
+SELECT d.*, j.CustomerID, j.CustomsBrokerID, j.SO, j.MasterBLNo, j.HouseBLNo,
+  d.JobID AS 作业号, t.JobDocTypeDefCN AS 文件类型, d.JobDocTitle AS 抬头, d.JobDocNo AS 文件编号, d.Pieces AS 份数,
+  c.CoagentShort AS 客户, d.RecvDate AS 收到时间, d.PostDate AS 寄送时间, d.ReturnDate AS 返回时间, d.BackToCustDate AS 还单时间
 FROM JobDocTrack d
-LEFT JOIN Job j ON j.JobID = d.JobID;
+LEFT JOIN Job j ON j.JobID = d.JobID
+LEFT JOIN JobDocType t ON t.JobDocTypeID = d.JobDocTypeID
+LEFT JOIN Coagent c ON c.CoagentID = j.CustomerID;
 
 -- Fee lines of a job for auditing; the Chinese-named columns are those the balance grid shows. Read by: frmAccountAuditing.
 CREATE VIEW IF NOT EXISTS GetFAccountAuditingJobBalance AS
-SELECT b.*, ft.DefCN AS 费用, bd.DefCN AS 收支, c.CoagentShort AS 合作伙伴, m.MoneyTypeDefCN AS 币种, b.Amount AS 金额,
+SELECT b.*, ft.FeeTypeDefCN AS 费用, bd.BalanceDirectionDefCN AS 收支, c.CoagentShort AS 合作伙伴, m.MoneyTypeDefCN AS 币种, b.Amount AS 金额,
   b.UnitPrice AS 单价, b.UnitNumber AS 数量, b.AccountID AS 帐单号, b.Memo AS 备注
 FROM JobBalance b
-LEFT JOIN FeeType ft ON ft.ID = b.FeeTypeID
-LEFT JOIN BalanceDirection bd ON bd.ID = b.BalanceDirectionID
+LEFT JOIN FeeType ft ON ft.FeeTypeID = b.FeeTypeID
+LEFT JOIN BalanceDirection bd ON bd.BalanceDirectionID = b.BalanceDirectionID
 LEFT JOIN Coagent c ON c.CoagentID = b.CoagentID
 LEFT JOIN MoneyType m ON m.MoneyTypeID = b.MoneyTypeID;
 
--- Partners for the partner list. Read by: frmCoagentList.
+-- Partners for the partner list; the Chinese-named columns are those the list shows. Read by: frmCoagentList.
 CREATE VIEW IF NOT EXISTS GetFCoagentList AS
-SELECT * FROM VCoagent;
+SELECT c.*, c.CoagentShort AS 简称, c.CoagentNameCN AS 中文名称, c.CoagentNameEN AS 英文名称, s.CoagentStatusDefCN AS 状态,
+  b.BranchShort AS 分公司, c.ContactInfo AS 联系信息, c.ContractNo AS 合同编号, c.ContractExpDate AS 合同失效时间, c.Memo AS 备注
+FROM VCoagent c
+LEFT JOIN CoagentStatus s ON s.CoagentStatusID = c.CoagentStatusID
+LEFT JOIN Branch b ON b.BranchID = c.BranchID;
 
 -- Sea freight rates, one row per price line, read as table SRateSea. Read by: frmMarketingMng, frmSQuoteMng, frmSRateModify.
 CREATE VIEW IF NOT EXISTS GetFSRateSea AS

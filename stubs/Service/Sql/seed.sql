@@ -72,79 +72,47 @@ INSERT INTO SysParm (SysParmID, SysParmValue) VALUES
   ('JobGoodsPieces20', ''), ('JobGoodsPieces40', ''), ('JobGoodsPiecesHQ', ''), ('JobGoodsWeight20', ''), ('JobGoodsWeight40', ''),
   ('JobGoodsWeightHQ', ''), ('NeedAuditRate', '0'), ('ServiceCode', 'DV');
 
--- Code tables that the screens need on a first use (a code table holds ID, DefCN, DefEN, DefBIG, Memo).
+-- Code tables that the screens need on a first use (a code table holds <Table>ID, <Table>DefCN, <Table>DefEN, <Table>DefBIG, Memo).
 INSERT INTO MoneyType (MoneyTypeID, MoneyTypeCode, MoneyTypeDefCN, MoneyTypeDefEN, MoneyTypeDefBIG, Symbol, IsSettle) VALUES
   ('RMB', 'CNY', '人民币', 'Renminbi', '人民幣', '¥', 1), ('Dollar', 'USD', '美元', 'US Dollar', '美元', '$', 1),
   ('HKDollar', 'HKD', '港币', 'HK Dollar', '港幣', 'HK$', 1);
 INSERT INTO ExchangeRate (ExchangeRateID, MoneyTypeID, TargetMoneyTypeID, ExchangeRate, EffTime) VALUES
   ('00000001', 'Dollar', 'RMB', 7.0, '2000-01-01 00:00:00'), ('00000002', 'HKDollar', 'RMB', 0.9, '2000-01-01 00:00:00');
-INSERT INTO BalanceDirection (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO BalanceDirection (BalanceDirectionID, BalanceDirectionDefCN, BalanceDirectionDefEN, BalanceDirectionDefBIG) VALUES
   ('Income', '应收', 'Receivable', '應收'), ('Payout', '应付', 'Payable', '應付');
-INSERT INTO AccountStatus (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO AccountStatus (AccountStatusID, AccountStatusDefCN, AccountStatusDefEN, AccountStatusDefBIG) VALUES
   ('Normal', '正常', 'Normal', '正常'), ('Settle', '已结清', 'Settled', '已結清'), ('Disabled', '作废', 'Disabled', '作廢');
-INSERT INTO CoagentStatus (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO CoagentStatus (CoagentStatusID, CoagentStatusDefCN, CoagentStatusDefEN, CoagentStatusDefBIG) VALUES
   ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
-INSERT INTO JobStatus (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO JobStatus (JobStatusID, JobStatusDefCN, JobStatusDefEN, JobStatusDefBIG) VALUES
   ('Normal', '正常', 'Normal', '正常'), ('Finish', '完成', 'Finished', '完成'), ('Disabled', '作废', 'Disabled', '作廢');
-INSERT INTO JobTruckStatus (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO JobTruckStatus (JobTruckStatusID, JobTruckStatusDefCN, JobTruckStatusDefEN, JobTruckStatusDefBIG) VALUES
   ('Normal', '正常', 'Normal', '正常'), ('Disable', '作废', 'Disabled', '作廢');
 -- Business lines: forwarding is purchased; the customs screens are not part of this program.
 INSERT INTO BusiType (BusiTypeID, DefCN, DefEN, DefBIG, IsPurchase) VALUES
   ('Cargo', '货代', 'Forwarding', '貨代', 1), ('Customs', '报关', 'Customs', '報關', 0);
-INSERT INTO TransitMode (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO TransitMode (TransitModeID, TransitModeDefCN, TransitModeDefEN, TransitModeDefBIG) VALUES
   ('FCL', '整箱', 'FCL', '整箱'), ('LCL', '拼箱', 'LCL', '拼箱');
 INSERT INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES
   ('20GP', '20GP', '20GP', '20GP', 1), ('40GP', '40GP', '40GP', '40GP', 2), ('40HQ', '40HQ', '40HQ', '40HQ', 2);
-INSERT INTO Country (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO Country (CountryID, CountryDefCN, CountryDefEN, CountryDefBIG) VALUES
   ('CN', '中国', 'China', '中國'), ('US', '美国', 'United States', '美國');
-INSERT INTO Region (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO Region (RegionID, RegionDefCN, RegionDefEN, RegionDefBIG) VALUES
   ('Asia', '亚洲', 'Asia', '亞洲'), ('America', '美洲', 'America', '美洲'), ('Europe', '欧洲', 'Europe', '歐洲');
 INSERT INTO Port (PortID, PortName, CountryID, RegionID, IsBase) VALUES ('SHA', 'SHANGHAI', 'CN', 'Asia', 1);
-INSERT INTO PackType (ID, DefCN, DefEN, DefBIG) VALUES ('CTNS', '纸箱', 'Cartons', '紙箱');
+INSERT INTO PackType (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG) VALUES ('CTNS', '纸箱', 'Cartons', '紙箱');
 -- Fee types: FT0006 is the trucking fee a trucker is paid, FT0024 a commission, FT0030 an add-on by percentage of the rate.
-INSERT INTO FeeType (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO FeeType (FeeTypeID, FeeTypeDefCN, FeeTypeDefEN, FeeTypeDefBIG) VALUES
   ('FT0001', '海运费', 'Ocean Freight', '海運費'), ('FT0006', '拖车费', 'Trucking', '拖車費'), ('FT0024', '佣金', 'Commission', '佣金'),
   ('FT0030', '附加费(百分比)', 'Surcharge (percentage)', '附加費(百分比)');
-INSERT INTO InvoiceType (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO InvoiceType (InvoiceTypeID, InvoiceTypeDefCN, InvoiceTypeDefEN, InvoiceTypeDefBIG) VALUES
   ('Invoice', '发票', 'Invoice', '發票'), ('DebitNo', '借项通知', 'Debit Note', '借項通知'), ('CreditNo', '贷项通知', 'Credit Note', '貸項通知');
 
--- Statistics: the stat types of the business statistics and the views that the statistics read.
-INSERT INTO StatType (ID, DefCN, DefEN, DefBIG) VALUES
+-- Statistics: the stat types of the business statistics.
+INSERT INTO StatType (StatTypeID, StatTypeDefCN, StatTypeDefEN, StatTypeDefBIG) VALUES
   ('BAgent', '代理', 'Agent', '代理'), ('BCustomer', '客户', 'Customer', '客戶'), ('BBranch', '分公司', 'Branch', '分公司'),
   ('BOP', '操作', 'Operator', '操作'), ('BSales', '销售', 'Sales', '銷售');
--- Bills in force with their amount in RMB (by the latest rate to RMB, 1 without one).
-CREATE VIEW IF NOT EXISTS VAccountRMB AS
-  SELECT a.*, IFNULL(a.AccountAmount, 0) * CASE WHEN IFNULL(a.AccountMoneyTypeID, 'RMB') = 'RMB' THEN 1
-    ELSE IFNULL((SELECT e.ExchangeRate FROM ExchangeRate e WHERE e.MoneyTypeID = a.AccountMoneyTypeID AND e.TargetMoneyTypeID = 'RMB'
-      ORDER BY e.EffTime DESC LIMIT 1), 1) END AS AmountRMB
-  FROM Account a WHERE IFNULL(a.AccountStatusID, '') <> 'Disabled';
--- One row a job: its containers (T: 40 feet and more count 2) and its gross profit from its bills.
-CREATE VIEW IF NOT EXISTS VStatJob AS
-  SELECT j.JobID, j.BranchID, j.AgentID, j.CustomerID, j.SalesID, j.Principal, j.Creator, j.JobStatusID, j.TransitTypeID,
-    j.TransitModeID, j.JobModeID, j.SettleFlagDate, j.CreateTime, j.ClosingDate,
-    IFNULL(j.Pieces, 0) AS Pieces, IFNULL(j.GrossWeight, 0) AS GrossWeight, IFNULL(j.Measurement, 0) AS Measurement,
-    (SELECT COUNT(*) FROM JobGoods g WHERE g.JobID = j.JobID AND g.ContainerSizeID LIKE '20%') AS Container20Amount,
-    (SELECT COUNT(*) FROM JobGoods g WHERE g.JobID = j.JobID AND g.ContainerSizeID LIKE '40%' AND g.ContainerSizeID NOT LIKE '%HQ%') AS Container40Amount,
-    (SELECT COUNT(*) FROM JobGoods g WHERE g.JobID = j.JobID AND g.ContainerSizeID LIKE '%HQ%') AS Container40HQAmount,
-    (SELECT IFNULL(SUM(CASE WHEN CAST(g.ContainerSizeID AS INTEGER) >= 40 THEN 2 ELSE 1 END), 0) FROM JobGoods g
-      WHERE g.JobID = j.JobID AND IFNULL(g.ContainerSizeID, '') <> '') AS ContainerSumT,
-    (SELECT IFNULL(SUM(CASE r.BalanceDirectionID WHEN 'Payout' THEN -r.AmountRMB ELSE r.AmountRMB END), 0) FROM VAccountRMB r
-      WHERE r.JobID = j.JobID) AS GrossProfit
-  FROM Job j;
 -- Statistical reports (the report type code in SecuObj.Attribute3 names the view; SecuObjKey names the condition control).
-CREATE VIEW IF NOT EXISTS RPTJobBalance AS
-  SELECT j.JobID AS 作业号, IFNULL(c.CoagentShort, j.CustomerID) AS 客户, IFNULL(s.OperatorName, j.SalesID) AS 销售,
-    IFNULL(o.OperatorName, j.Principal) AS 操作, j.BranchID, j.JobStatusID, j.SettleFlagDate, j.CreateTime, j.ClosingDate,
-    (SELECT IFNULL(SUM(r.AmountRMB), 0) FROM VAccountRMB r WHERE r.JobID = j.JobID AND r.BalanceDirectionID = 'Income') AS 应收RMB,
-    (SELECT IFNULL(SUM(r.AmountRMB), 0) FROM VAccountRMB r WHERE r.JobID = j.JobID AND r.BalanceDirectionID = 'Payout') AS 应付RMB,
-    v.GrossProfit AS 毛利RMB
-  FROM Job j JOIN VStatJob v ON v.JobID = j.JobID LEFT JOIN Coagent c ON c.CoagentID = j.CustomerID
-    LEFT JOIN Operator s ON s.OperatorID = j.SalesID LEFT JOIN Operator o ON o.OperatorID = j.Principal;
-CREATE VIEW IF NOT EXISTS RPTAccountFund AS
-  SELECT r.AccountID AS 帐单号, r.JobID AS 作业号, IFNULL(c.CoagentShort, r.CoagentID) AS 往来单位,
-    CASE r.BalanceDirectionID WHEN 'Payout' THEN '应付' ELSE '应收' END AS 方向, r.AccountMoneyTypeID AS 币种,
-    r.AccountAmount AS 金额, r.AmountRMB AS 金额RMB, r.FundDate, j.BranchID, j.JobStatusID, j.SettleFlagDate, j.CreateTime, j.ClosingDate
-  FROM VAccountRMB r JOIN Job j ON j.JobID = r.JobID LEFT JOIN Coagent c ON c.CoagentID = r.CoagentID;
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute3, SN) VALUES
   ('SR01', 'StatReport', 'frmStatReport', 'UCRPTCon1', '收支平衡表', 'Job Balance', '收支平衡表', '作业的应收、应付和毛利', 'RPTJobBalance', 101),
   ('SR02', 'StatReport', 'frmStatReport', 'UCRPTCon2', '帐单收付（截止）', 'Bills Settled by Date', '帳單收付（截止）', '收付截止日前已收付的帐单', 'RPTAccountFund', 102),
@@ -153,7 +121,7 @@ INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuO
 INSERT INTO RoleDef (RoleID, SecuObjID) SELECT 'Admin', SecuObjID FROM SecuObj WHERE SecuObjCatalogID = 'StatReport';
 
 -- Customer orders: an order a customer makes waits for confirmation (frmCargoCustomerMng).
-INSERT INTO OrderFormStatus (ID, DefCN, DefEN, DefBIG) VALUES ('UnConfirm', '待确认', 'To confirm', '待確認');
+INSERT INTO OrderFormStatus (OrderFormStatusID, OrderFormStatusDefCN, OrderFormStatusDefEN, OrderFormStatusDefBIG) VALUES ('UnConfirm', '待确认', 'To confirm', '待確認');
 -- Data conditions of the customer relation screens (Attribute1 is the WHERE text a screen adds to its queries).
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, SN) VALUES
   ('CRMSS01', 'SecuString', 'frmSalesMng', 'Customer', '客户查看范围', 'Customers', '客戶查看範圍', '客户管理的客户范围', '1=1', 201),
@@ -177,34 +145,34 @@ INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuO
   ('UC16R', 'UIControl', 'frmExchangeRateList', 'UBNew', '新建汇率', 'New exchange rate', '新建匯率', '汇率列表的新建按钮', '1', '1', 303);
 INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('Admin', 'UC16N'), ('Admin', 'UC16E'), ('Admin', 'UC16R');
 -- Code tables of the customer relation screens.
-INSERT INTO SArea (ID, DefCN, DefEN, DefBIG) VALUES ('East', '华东', 'East China', '華東'), ('South', '华南', 'South China', '華南'), ('North', '华北', 'North China', '華北');
-INSERT INTO STrade (ID, DefCN, DefEN, DefBIG) VALUES ('Textile', '纺织', 'Textile', '紡織'), ('Electronics', '电子', 'Electronics', '電子');
-INSERT INTO SResourceType (ID, DefCN, DefEN, DefBIG) VALUES ('Exhibition', '展会', 'Exhibition', '展會'), ('Web', '网站', 'Web', '網站');
-INSERT INTO SResourceStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
-INSERT INTO SClueStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('ToCus', '已转客户', 'To customer', '已轉客戶'), ('Deleted', '已删除', 'Deleted', '已刪除');
+INSERT INTO SArea (SAreaID, SAreaDefCN, SAreaDefEN, SAreaDefBIG) VALUES ('East', '华东', 'East China', '華東'), ('South', '华南', 'South China', '華南'), ('North', '华北', 'North China', '華北');
+INSERT INTO STrade (STradeID, STradeDefCN, STradeDefEN, STradeDefBIG) VALUES ('Textile', '纺织', 'Textile', '紡織'), ('Electronics', '电子', 'Electronics', '電子');
+INSERT INTO SResourceType (SResourceTypeID, SResourceTypeDefCN, SResourceTypeDefEN, SResourceTypeDefBIG) VALUES ('Exhibition', '展会', 'Exhibition', '展會'), ('Web', '网站', 'Web', '網站');
+INSERT INTO SResourceStatus (SResourceStatusID, SResourceStatusDefCN, SResourceStatusDefEN, SResourceStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
+INSERT INTO SClueStatus (SClueStatusID, SClueStatusDefCN, SClueStatusDefEN, SClueStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('ToCus', '已转客户', 'To customer', '已轉客戶'), ('Deleted', '已删除', 'Deleted', '已刪除');
 -- The customer screen keeps the stage as the index of its option (0 to 3).
-INSERT INTO SCustomerStage (ID, DefCN, DefEN, DefBIG) VALUES ('0', '建资料', 'New', '建資料'), ('1', '联系中', 'In contact', '聯繫中'), ('2', '将合作', 'About to deal', '將合作'), ('3', '已合作', 'Dealing', '已合作');
-INSERT INTO SCustomerStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
-INSERT INTO SCustomerType (ID, DefCN, DefEN, DefBIG) VALUES ('Direct', '直客', 'Direct', '直客'), ('Peer', '同行', 'Peer', '同行');
-INSERT INTO SLevelType (ID, DefCN, DefEN, DefBIG) VALUES ('A', '重要', 'Key', '重要'), ('B', '一般', 'Normal', '一般');
-INSERT INTO SOpportunityResult (ID, DefCN, DefEN, DefBIG) VALUES ('Following', '跟进中', 'Following', '跟進中'), ('Success', '成功', 'Success', '成功'), ('Failure', '失败', 'Failure', '失敗'), ('Deleted', '已删除', 'Deleted', '已刪除');
-INSERT INTO SActivityWay (ID, DefCN, DefEN, DefBIG) VALUES ('SAW001', '电话', 'Phone', '電話'), ('SAW002', '拜访', 'Visit', '拜訪'), ('SAW003', '邮件', 'Email', '郵件');
-INSERT INTO SActivityStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Done', '完成', 'Done', '完成');
-INSERT INTO SPlansStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Plan', '计划', 'Planned', '計劃'), ('Done', '已完成', 'Done', '已完成');
-INSERT INTO SMissionStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '进行中', 'In progress', '進行中'), ('Done', '已完成', 'Done', '已完成'), ('Disabled', '作废', 'Disabled', '作廢');
-INSERT INTO SAnalysisContent (ID, DefCN, DefEN, DefBIG) VALUES ('SClue', '线索', 'Clues', '線索'), ('SCustomer', '客户', 'Customers', '客戶');
-INSERT INTO SContractStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
-INSERT INTO SQuoteStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
-INSERT INTO SQuoteType (ID, DefCN, DefEN, DefBIG) VALUES ('FCL', '整箱', 'FCL', '整箱'), ('LCL', '拼箱', 'LCL', '拼箱');
-INSERT INTO SRateLevel (ID, DefCN, DefEN, DefBIG) VALUES ('A', '一级', 'Level A', '一級'), ('B', '二级', 'Level B', '二級');
-INSERT INTO SRateStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
-INSERT INTO SGoodsType (ID, DefCN, DefEN, DefBIG) VALUES ('General', '普货', 'General cargo', '普貨'), ('Dangerous', '危险品', 'Dangerous goods', '危險品');
-INSERT INTO SROStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '完成', 'Finished', '完成');
-INSERT INTO SFreightApplyStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Apply', '询价', 'Inquiry', '詢價'), ('Reply', '已回复', 'Replied', '已回覆');
-INSERT INTO PreJobStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '未处理', 'Open', '未處理'), ('Processed', '已处理', 'Processed', '已處理'), ('Disabled', '作废', 'Disabled', '作廢');
-INSERT INTO OrderFormStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '已转作业', 'To job', '已轉作業');
-INSERT INTO TransitItem (ID, DefCN, DefEN, DefBIG) VALUES ('Invoice', '发票', 'Invoice', '發票'), ('PackingList', '装箱单', 'Packing list', '裝箱單');
-INSERT INTO Line (ID, DefCN, DefEN, DefBIG) VALUES ('EU', '欧洲线', 'Europe', '歐洲線'), ('US', '美洲线', 'America', '美洲線');
+INSERT INTO SCustomerStage (SCustomerStageID, SCustomerStageDefCN, SCustomerStageDefEN, SCustomerStageDefBIG) VALUES ('0', '建资料', 'New', '建資料'), ('1', '联系中', 'In contact', '聯繫中'), ('2', '将合作', 'About to deal', '將合作'), ('3', '已合作', 'Dealing', '已合作');
+INSERT INTO SCustomerStatus (SCustomerStatusID, SCustomerStatusDefCN, SCustomerStatusDefEN, SCustomerStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '停用', 'Disabled', '停用');
+INSERT INTO SCustomerType (SCustomerTypeID, SCustomerTypeDefCN, SCustomerTypeDefEN, SCustomerTypeDefBIG) VALUES ('Direct', '直客', 'Direct', '直客'), ('Peer', '同行', 'Peer', '同行');
+INSERT INTO SLevelType (SLevelTypeID, SLevelTypeDefCN, SLevelTypeDefEN, SLevelTypeDefBIG) VALUES ('A', '重要', 'Key', '重要'), ('B', '一般', 'Normal', '一般');
+INSERT INTO SOpportunityResult (SOpportunityResultID, SOpportunityResultDefCN, SOpportunityResultDefEN, SOpportunityResultDefBIG) VALUES ('Following', '跟进中', 'Following', '跟進中'), ('Success', '成功', 'Success', '成功'), ('Failure', '失败', 'Failure', '失敗'), ('Deleted', '已删除', 'Deleted', '已刪除');
+INSERT INTO SActivityWay (SActivityWayID, SActivityWayDefCN, SActivityWayDefEN, SActivityWayDefBIG) VALUES ('SAW001', '电话', 'Phone', '電話'), ('SAW002', '拜访', 'Visit', '拜訪'), ('SAW003', '邮件', 'Email', '郵件');
+INSERT INTO SActivityStatus (SActivityStatusID, SActivityStatusDefCN, SActivityStatusDefEN, SActivityStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Done', '完成', 'Done', '完成');
+INSERT INTO SPlansStatus (SPlansStatusID, SPlansStatusDefCN, SPlansStatusDefEN, SPlansStatusDefBIG) VALUES ('Plan', '计划', 'Planned', '計劃'), ('Done', '已完成', 'Done', '已完成');
+INSERT INTO SMissionStatus (SMissionStatusID, SMissionStatusDefCN, SMissionStatusDefEN, SMissionStatusDefBIG) VALUES ('Normal', '进行中', 'In progress', '進行中'), ('Done', '已完成', 'Done', '已完成'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO SAnalysisContent (SAnalysisContentID, SAnalysisContentDefCN, SAnalysisContentDefEN, SAnalysisContentDefBIG) VALUES ('SClue', '线索', 'Clues', '線索'), ('SCustomer', '客户', 'Customers', '客戶');
+INSERT INTO SContractStatus (SContractStatusID, SContractStatusDefCN, SContractStatusDefEN, SContractStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO SQuoteStatus (SQuoteStatusID, SQuoteStatusDefCN, SQuoteStatusDefEN, SQuoteStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
+INSERT INTO SQuoteType (SQuoteTypeID, SQuoteTypeDefCN, SQuoteTypeDefEN, SQuoteTypeDefBIG) VALUES ('FCL', '整箱', 'FCL', '整箱'), ('LCL', '拼箱', 'LCL', '拼箱');
+INSERT INTO SRateLevel (SRateLevelID, SRateLevelDefCN, SRateLevelDefEN, SRateLevelDefBIG) VALUES ('A', '一级', 'Level A', '一級'), ('B', '二级', 'Level B', '二級');
+INSERT INTO SRateStatus (SRateStatusID, SRateStatusDefCN, SRateStatusDefEN, SRateStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
+INSERT INTO SGoodsType (SGoodsTypeID, SGoodsTypeDefCN, SGoodsTypeDefEN, SGoodsTypeDefBIG) VALUES ('General', '普货', 'General cargo', '普貨'), ('Dangerous', '危险品', 'Dangerous goods', '危險品');
+INSERT INTO SROStatus (SROStatusID, SROStatusDefCN, SROStatusDefEN, SROStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '完成', 'Finished', '完成');
+INSERT INTO SFreightApplyStatus (SFreightApplyStatusID, SFreightApplyStatusDefCN, SFreightApplyStatusDefEN, SFreightApplyStatusDefBIG) VALUES ('Apply', '询价', 'Inquiry', '詢價'), ('Reply', '已回复', 'Replied', '已回覆');
+INSERT INTO PreJobStatus (PreJobStatusID, PreJobStatusDefCN, PreJobStatusDefEN, PreJobStatusDefBIG) VALUES ('Normal', '未处理', 'Open', '未處理'), ('Processed', '已处理', 'Processed', '已處理'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO OrderFormStatus (OrderFormStatusID, OrderFormStatusDefCN, OrderFormStatusDefEN, OrderFormStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '已转作业', 'To job', '已轉作業');
+INSERT INTO TransitItem (TransitItemID, TransitItemDefCN, TransitItemDefEN, TransitItemDefBIG) VALUES ('Invoice', '发票', 'Invoice', '發票'), ('PackingList', '装箱单', 'Packing list', '裝箱單');
+INSERT INTO Line (LineID, LineDefCN, LineDefEN, LineDefBIG) VALUES ('EU', '欧洲线', 'Europe', '歐洲線'), ('US', '美洲线', 'America', '美洲線');
 -- Partners and ports for a first use of the customer relation screens.
 INSERT INTO Port (PortID, PortName, CountryID, RegionID, IsBase) VALUES ('LAX', 'LOS ANGELES', 'US', 'America', 0), ('HAM', 'HAMBURG', 'DE', 'Europe', 0);
 INSERT INTO Coagent (CoagentID, CoagentStatusID, CoagentShort, CoagentNameCN, CoagentNameEN, BranchID, IsCustomer, IsShipper, IsCarrier, IsCargo, IsAgent, IsConsignee) VALUES
@@ -222,11 +190,17 @@ INSERT INTO CodeTableMng (CodeTableMngID, GroupName, DisplayName, DBTableName, W
   ('CT01', '基础代码', '港口', 'Port', 'ORDER BY PortName', 0, 1),
   ('CT02', '基础代码', '币种', 'MoneyType', '', 0, 2),
   ('CT03', '基础代码', '箱型', 'ContainerSize', '', 0, 3),
-  ('CT04', '系统代码', '业务类型', 'BusiType', '', 0, 4);
+  ('CT04', '系统代码', '业务类型', 'BusiType', '', 0, 4),
+  ('CT05', '基础代码', '国家', 'Country', '', 1, 5),
+  ('CT06', '基础代码', '区域', 'Region', '', 1, 6),
+  ('CT07', '基础代码', '航线', 'Line', '', 1, 7),
+  ('CT08', '基础代码', '船名', 'Vessel', '', 1, 8),
+  ('CT09', '基础代码', '包装', 'PackType', '', 1, 9),
+  ('CT10', '系统代码', '费用类型', 'FeeType', '', 1, 10);
 INSERT INTO CodeTableMngDetail (CodeTableMngDetailID, CodeTableMngID, ColumnKey, DisplayName, IsHide, IsCode, CodeSourceTable, IDColumnName, ValueColumnName, DefaultColumnValue) VALUES
   ('CTD01', 'CT01', 'PortName', '港口名称', 0, 0, NULL, NULL, NULL, NULL),
-  ('CTD02', 'CT01', 'CountryID', '国家', 0, 1, 'Country', 'ID', 'DefCN', 'CN'),
-  ('CTD03', 'CT01', 'RegionID', '区域', 0, 1, 'Region', 'ID', 'DefCN', NULL),
+  ('CTD02', 'CT01', 'CountryID', '国家', 0, 1, 'Country', 'CountryID', 'CountryDefCN', 'CN'),
+  ('CTD03', 'CT01', 'RegionID', '区域', 0, 1, 'Region', 'RegionID', 'RegionDefCN', NULL),
   ('CTD04', 'CT01', 'IsBase', '基本港', 0, 0, NULL, NULL, NULL, NULL),
   ('CTD05', 'CT01', 'Memo', '备注', 0, 0, NULL, NULL, NULL, NULL),
   ('CTD06', 'CT02', 'MoneyTypeCode', '代码', 0, 0, NULL, NULL, NULL, NULL),
@@ -249,10 +223,10 @@ INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, T
 
 -- Finance: tax invoice states, pay terms, the data conditions of the bill list and the tax invoice list, and one
 -- job with its fees billed to the customer (RMB) and the carrier (US dollars) for a first use of the finance screens.
-INSERT INTO TaxInvoiceStatus (ID, DefCN, DefEN, DefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO TaxInvoiceStatus (TaxInvoiceStatusID, TaxInvoiceStatusDefCN, TaxInvoiceStatusDefEN, TaxInvoiceStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
 -- The currency codes that sums by currency and the pay application print show.
 UPDATE MoneyType SET FSID = MoneyTypeCode WHERE FSID IS NULL;
-INSERT INTO PayCondition (ID, DefCN, DefEN, DefBIG) VALUES
+INSERT INTO PayCondition (PayConditionID, PayConditionDefCN, PayConditionDefEN, PayConditionDefBIG) VALUES
   ('PC0007', '船开付款', 'On sailing', '船開付款'), ('PC0008', '月结', 'Monthly', '月結'), ('PC0009', '半月结', 'Half-monthly', '半月結');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, SN) VALUES
   ('FINSS01', 'SecuString', 'frmAccountMng', 'Account', '帐单查看范围', 'Bills', '帳單查看範圍', '帐单管理的帐单范围', '1=1', 301),
@@ -285,3 +259,67 @@ INSERT INTO Account (AccountID, CoagentID, JobID, BalanceDirectionID, AccountMon
   ('FINA01', 'CRMC01', 'FIN0001', 'Income', 'RMB', 5300, 'Invoice', 'INV0001', '宏达贸易有限公司', 'Normal', '01', '01', 1, 0, 0, NULL, NULL, NULL, 0, 'admin', '2024-01-06 00:00:00'),
   ('FINA02', 'CRMC02', 'FIN0001', 'Payout', 'Dollar', 500, 'Invoice', 'INV0002', NULL, 'Normal', '01', '01', 0, 0, 1, '2024-01-20 00:00:00', '船开前付运费', 'Applying', 0, 'admin', '2024-01-06 00:00:00');
 INSERT INTO CoagentSales (CoagentSalesID, SalesID, CoagentID) VALUES ('CRMCS01', 'admin', 'CRMC01');
+
+-- Cargo jobs (frmJobMng): the job classes, the transit items a new job starts with, and the job sources.
+INSERT INTO JobClassify (JobClassifyID, JobClassifyDefCN, JobClassifyDefEN, JobClassifyDefBIG) VALUES ('General', '普通', 'General', '普通'), ('Project', '项目', 'Project', '項目');
+INSERT INTO TransitItem (TransitItemID, TransitItemDefCN, TransitItemDefEN, TransitItemDefBIG) VALUES ('CY-CY', 'CY-CY', 'CY-CY', 'CY-CY'), ('CFS-CFS', 'CFS-CFS', 'CFS-CFS', 'CFS-CFS');
+-- The check list of a job: the condition (an expression on the job's options) brings its items; ticking one logs its text.
+INSERT INTO JobCheckListCondition (JobCheckListConditionID, ConditionExp, SN) VALUES ('JCC01', '''^JobModeID^'' = ''Export''', 1);
+INSERT INTO JobCheckList (JobCheckListID, JobCheckListDisplayName, DoDesc, UnDoDesc, IsPublicDefault, SN) VALUES
+  ('JCL01', '订舱', '已订舱', '取消订舱', 1, 1), ('JCL02', '报关', '已报关', '取消报关', 1, 2), ('JCL03', '退关', '已退关', '取消退关', 1, 3);
+INSERT INTO JobCheckListDef (JobCheckListDefID, JobCheckListConditionID, JobCheckListID) VALUES
+  ('JCD01', 'JCC01', 'JCL01'), ('JCD02', 'JCC01', 'JCL02'), ('JCD03', 'JCC01', 'JCL03');
+-- Print templates of the job and consolidation documents (the layout is Templates\<TemplateID>.rpx) and their types
+-- for the template designer.
+-- The sea bills print with a template of type BL made in the template designer (or Templates\SeaBL.rpx under a row of
+-- its own); a first BL row here would change what the designer offers for that type.
+INSERT INTO Template (TemplateID, TemplateTypeID, TemplateDesc, IsDefault, BranchID, Creator) VALUES
+  ('BLAir', 'BLAir', '空运提单', 1, '01', 'admin'),
+  ('PickBL', 'PickBL', '提单草稿', 1, '01', 'admin'), ('SO', 'SO', '订舱单', 1, '01', 'admin'),
+  ('BookingCon', 'BookingCon', '订舱确认', 1, '01', 'admin'), ('ClManifest', 'ClManifest', '拼箱舱单', 1, '01', 'admin'),
+  ('ClNotice', 'ClNotice', '拼箱装箱通知', 1, '01', 'admin'), ('CtnLdPlan', 'CtnLdPlan', '装箱单', 1, '01', 'admin'),
+  ('Customs', 'Customs', '报关委托', 1, '01', 'admin'), ('Express', 'Express', '快递单', 1, '01', 'admin'),
+  ('FeeConfirm', 'FeeConfirm', '费用确认单', 1, '01', 'admin'), ('AcctMerge', 'AcctMerge', '对帐单', 1, '01', 'admin'),
+  ('OtherFile', 'OtherFile', '作业单', 1, '01', 'admin');
+INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, TemplateTypeFile, DataSetClass) VALUES
+  ('BLAir', 'Bill', '空运提单', 'BLAir.rpx', 'DormeVan.Common.Data.FileBLAirData'),
+  ('PickBL', 'Bill', '提单草稿', 'PickBL.rpx', 'DormeVan.Common.Data.FilePickBLData'),
+  ('SO', 'Bill', '订舱单', 'SO.rpx', 'DormeVan.Common.Data.FileBookingData'),
+  ('BookingCon', 'Bill', '订舱确认', 'BookingCon.rpx', 'DormeVan.Common.Data.FileBookingConfirmationData'),
+  ('ClManifest', 'Bill', '拼箱舱单', 'ClManifest.rpx', 'DormeVan.Common.Data.FileConsolManifestData'),
+  ('ClNotice', 'Bill', '拼箱装箱通知', 'ClNotice.rpx', 'DormeVan.Common.Data.FileConsolManifestNoticeData'),
+  ('CtnLdPlan', 'Bill', '装箱单', 'CtnLdPlan.rpx', 'DormeVan.Common.Data.FileContainerLoadPlanData'),
+  ('Customs', 'Bill', '报关委托', 'Customs.rpx', 'DormeVan.Common.Data.FileCustomsData'),
+  ('Express', 'Bill', '快递单', 'Express.rpx', 'DormeVan.Common.Data.FileExpressData'),
+  ('FeeConfirm', 'Bill', '费用确认单', 'FeeConfirm.rpx', 'DormeVan.Common.Data.FileFeeConfirmData'),
+  ('AcctMerge', 'Bill', '对帐单', 'AcctMerge.rpx', 'DormeVan.Common.Data.FileAccountMergeData'),
+  ('OtherFile', 'Bill', '作业单', 'OtherFile.rpx', 'DormeVan.Common.Data.FileOtherJobData');
+-- The container sizes and the pack type that a job's batch add of containers writes.
+INSERT INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES
+  ('20''', '20''', '20''', '20''', 1), ('40''', '40''', '40''', '40''', 2);
+INSERT INTO PackType (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG) VALUES ('PT0001', '件', 'Packages', '件');
+-- A trucker, a customs broker and a container yard for a job's dispatch and customs.
+INSERT INTO Coagent (CoagentID, CoagentStatusID, CoagentShort, CoagentNameCN, CoagentNameEN, BranchID, IsTruck, IsCustomsBroker, IsCustomer) VALUES
+  ('CGT01', 'Normal', '顺达拖车', '顺达拖车有限公司', 'SHUNDA TRUCKING CO., LTD.', '01', 1, 0, 0),
+  ('CGB01', 'Normal', '通关报关', '通关报关行有限公司', 'TONGGUAN CUSTOMS BROKER LTD.', '01', 0, 1, 0);
+INSERT INTO Stack (StackID, BranchID, StackName, StackAddress) VALUES ('STK01', '01', '外高桥堆场', '上海外高桥');
+-- Kinds of documents a job's document tracking follows.
+INSERT INTO JobDocType (JobDocTypeID, JobDocTypeDefCN, JobDocTypeDefEN, JobDocTypeDefBIG) VALUES ('JDT001', '核销单', 'Verification form', '核銷單'), ('JDT002', '报关单', 'Customs declaration', '報關單'),
+  ('JDT003', '正本提单', 'Original B/L', '正本提單');
+-- States and kinds of a consolidation (the consolidation screens and their list).
+INSERT INTO ConsolStatus (ConsolStatusID, ConsolStatusDefCN, ConsolStatusDefEN, ConsolStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '完成', 'Finished', '完成'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO ConsolType (ConsolTypeID, ConsolTypeDefCN, ConsolTypeDefEN, ConsolTypeDefBIG) VALUES ('CT00001', '直拼', 'Direct', '直拼'), ('CT00002', '外拼', 'Co-loaded', '外拼');
+-- Kinds of progress log entries that the progress boxes of a consolidation write, with the text for done and undone.
+INSERT INTO JobLogType (JobLogTypeID, JobLogDoDesc, JobLogUnDoDesc) VALUES ('JLT001', '已订舱', '取消订舱'), ('JLT002', '已做柜', '取消做柜'),
+  ('JLT003', '已通知', '取消通知'), ('JLT004', '已放货', '取消放货'), ('JLT005', '已报关', '取消报关'), ('JLT006', '已做提单', '取消提单'),
+  ('JLT007', '已补料', '取消补料'), ('JLT008', '已计费', '取消计费'), ('JLT010', '已审核', '取消审核'), ('JLT011', '已电放', '取消电放');
+-- Texts of the bill screens: the check notice sent to the customer, the mail bodies of a house bill and of the
+-- shipping instructions, and the bank lines of a fee confirmation.
+INSERT INTO TextTemplate (TextTemplateID, TemplateContent) VALUES
+  ('BLCheckNotice', '<%CustomerPIC%>：提单已出草稿，请登录 <%CheckBLUrl%> ，以对单号 <%CheckBLNo%> 核对提单。'),
+  ('HouseBL', '提单（作业号 <%JobID%>，提单号 <%BLNo%>）' || char(13) || char(10) || 'SHIPPER: <%ShipperInfo%>' || char(13) || char(10) || 'CONSIGNEE: <%ConsigneeInfo%>' || char(13) || char(10) || 'NOTIFY: <%NotifyPartyInfo%>' || char(13) || char(10) || 'VESSEL/VOY: <%Vessel%> <%VoyNo%>' || char(13) || char(10) || 'POL/POD: <%POL%> / <%POD%>' || char(13) || char(10) || '<%ContainerNo%>' || char(13) || char(10) || '<%GoodsDesc%>' || char(13) || char(10) || '<%Pieces%> <%GrossWeight%> <%Measurement%>' || char(13) || char(10) || '<%OperatorName%> <%OperatorTEL%> <%Date%>'),
+  ('AddInfo', '补料（作业号 <%JobID%>，S/O <%BLNo%>）' || char(13) || char(10) || 'SHIPPER: <%ShipperInfo%>' || char(13) || char(10) || 'CONSIGNEE: <%ConsigneeInfo%>' || char(13) || char(10) || 'NOTIFY: <%NotifyPartyInfo%>' || char(13) || char(10) || 'VESSEL/VOY: <%Vessel%> <%VoyNo%>' || char(13) || char(10) || 'POL/POD: <%POL%> / <%POD%>' || char(13) || char(10) || '<%ContainerNo%>' || char(13) || char(10) || '<%GoodsDesc%>' || char(13) || char(10) || '<%Pieces%> <%GrossWeight%> <%Measurement%>' || char(13) || char(10) || '<%OperatorName%> <%OperatorTEL%> <%Date%>'),
+  ('FeeConfirmBank', '<%MoneyTypeEN%>: <%BankNameEN%> (<%BankName%>)' || char(13) || char(10) || 'A/C NAME: <%BankAccountName%>  A/C NO.: <%BankAccount%>' || char(13) || char(10) || 'ADDRESS: <%BankAddress%>  SWIFT: <%BankCode%>');
+-- The head office as shipper of the bookings and the duplicate shipping instructions (PT0001), and where its bills are issued.
+INSERT INTO BranchProperty (BranchPropertyID, BranchID, PropertyTypeID, PropertyValue) VALUES
+  ('BP0001', '01', 'PT0001', 'DORMEVAN FREIGHT' || char(13) || char(10) || 'HEAD OFFICE, SHANGHAI'), ('BP0002', '01', 'IssuePlace', 'SHANGHAI');

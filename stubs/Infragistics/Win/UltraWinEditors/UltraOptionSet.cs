@@ -113,10 +113,12 @@ namespace Infragistics.Win.UltraWinEditors
         // Items run left to right and wrap to the next row where the set is too narrow.
         private void ArrangeItems()
         {
-            int x = 2, y = 2, rowHeight = 0;
+            int x = 2, y = 0, rowHeight = 0;
             foreach (Control c in Controls)
             {
+                // An item is as high as its text (and the least a radio button shows its text in), as the designer laid the sets out.
                 Size s = c.GetPreferredSize(Size.Empty);
+                s.Height = Math.Min(s.Height, c.Font.Height + 2);
                 c.Size = s;
                 if (x > 2 && x + s.Width > ClientSize.Width)
                 {
@@ -130,9 +132,10 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        protected override void OnResize(EventArgs eventargs)
+        // Also after the form scales the items with itself: they keep their own size.
+        protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnResize(eventargs);
+            base.OnLayout(levent);
             ArrangeItems();
         }
 

@@ -1,0 +1,251 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DormeVan.WinCargo;
+using DormeVan.WinMain;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace DormeVan.Tests
+{
+    public class JobTests
+    {
+        [Fact]
+        public void NewJobFromTheListSavesWithGoodsAndFeesAndComesBackWhenReopened()
+        {
+            Ui.Clear();
+            Form list;
+            frmJobMng job = Steps.NewJob(out list);
+            string jobID = null;
+            Ui.Run(delegate
+            {
+                Assert.IsType<frmJobList>(list);
+                Assert.Equal("新增作业", job.Text);
+                jobID = job.UTEJobID.Text;
+                Steps.Customer(job, "CRMC01");
+                Steps.Choose(job, "UCCarrier", "CRMC02");
+                Steps.Choose(job, "UCPOL", "SHA");
+                Steps.Type(job, "UTESO", "SO-N1");
+                Steps.AddContainers(job, 2, 1);
+                Steps.AddFee(job, "CRMC01", "Dollar", "Income", "FT0001", 1000m, 500m, 2m);
+                Steps.AddFee(job, "CRMC02", "RMB", "Payout", "FT0001", 5000m);
+                Steps.Press(job, "UBSave_Click");
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Contains("保存成功！", Ui.Messages);
+            Assert.Equal("作业(" + jobID + ")", job.Text);
+            DataRow stored = Steps.Job(jobID);
+            Assert.Equal("CRMC01", stored["CustomerID"]);
+            Assert.Equal("SO-N1", stored["SO"]);
+            Assert.Equal(3, Steps.Rows("SELECT * FROM JobGoods WHERE JobID = '" + jobID + "'").Rows.Count);
+            Assert.Equal(2, Steps.Rows("SELECT * FROM JobBalance WHERE JobID = '" + jobID + "'").Rows.Count);
+            // The list the job was made from shows it after the save.
+            Assert.NotNull(Ui.Run(() => Steps.Row(Steps.Grid(list, "UGList"), "JobID", jobID)));
+
+            Ui.Run(delegate
+            {
+                job.Close();
+                UltraGrid grid = Steps.Grid(list, "UGList");
+                grid.ActiveRow = Steps.Row(grid, "JobID", jobID);
+                Steps.Press(list, "UBModify_Click");
+                Ui.Pump(300);
+            });
+            frmJobMng reopened = Ui.Run(() => (frmJobMng)Session.MainWindow.ActiveMdiChild);
+            Ui.Run(delegate
+            {
+                Assert.Equal("作业(" + jobID + ")", reopened.Text);
+                Assert.Equal("SO-N1", Steps.Text(reopened, "UTESO"));
+                Assert.Equal("CRMC01", Steps.Value(reopened, "UCCustomer"));
+                Assert.Equal(3, reopened.UGGoods.Rows.Count);
+                Assert.Equal(1, reopened.UGFeeIncome.Rows.Count);
+                Assert.Equal(1, reopened.UGFeePayout.Rows.Count);
+                reopened.Close();
+            });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void EachNewJobGetsTheNextNumberAndKeepsItWhenSaved()
+        {
+            Ui.Clear();
+            Form list;
+            frmJobMng first = Steps.NewJob(out list);
+            frmJobMng second = Steps.NewJob(out list);
+            string firstID = null, secondID = null;
+            Ui.Run(delegate
+            {
+                firstID = first.UTEJobID.Text;
+                secondID = second.UTEJobID.Text;
+                Steps.Customer(second, "CRMC01");
+                Steps.Press(second, "UBSave_Click");
+                first.Close();
+                second.Close();
+            });
+
+            Assert.Equal(8, firstID.Length);
+            Assert.True(long.Parse(secondID) > long.Parse(firstID));
+            Assert.Equal(secondID, second.id);
+            Assert.Equal(secondID, Steps.Job(secondID)["JobID"]);
+            Assert.Equal(0, Steps.Rows("SELECT * FROM Job WHERE JobID = '" + firstID + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void GrossProfitIsIncomeLessPayoutInRmbAtTheSettleDateRate()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = Ui.Run(() => job.UTEJobID.Text);
+            string profit = null, profitUsd = null;
+            Ui.Run(delegate
+            {
+                // US$1000 income at the seed rate of 7, RMB 5000 and US$100 payout.
+                Steps.AddFee(job, "CRMC01", "Dollar", "Income", "FT0001", 1000m);
+                Steps.AddFee(job, "CRMC02", "RMB", "Payout", "FT0001", 5000m);
+                Steps.AddFee(job, "CRMC02", "Dollar", "Payout", "FT0006", 100m);
+                Steps.Press(job, "UBSave_Click");
+                profit = Steps.Text(job, "UTEProfitRMB");
+                profitUsd = HelperCargo.GetGrossProfitEx(job).ToString("0.00");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("1,300.00", profit);
+            Assert.Equal(1300m, Convert.ToDecimal(Steps.Job(jobID)["GrossProfit"]));
+            // In the profit currency (US$ by default): 1000 - 5000 / 7 - 100.
+            Assert.Equal("185.71", profitUsd);
+        }
+
+        [Fact]
+        public void FinishIsRefusedWhileAFeeHasNoBillAndHoldsOnceAllAreBilled()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = job.UTEJobID.Text;
+            Ui.Run(delegate
+            {
+                Steps.AddFee(job, "CRMC01", "RMB", "Income", "FT0001", 3000m);
+                Steps.Press(job, "UBSave_Click");
+                Ui.Messages.Clear();
+                Steps.Choose(job, "UCJobStatus", "Finish");
+                Steps.Press(job, "UBSave_Click");
+            });
+            Assert.Equal(new[] { "完成作业前请为每笔费用生成帐单!" }, Ui.Messages.ToArray());
+            Assert.Equal("Normal", Ui.Run(() => Steps.Value(job, "UCJobStatus")));
+            Assert.Equal("Normal", Steps.Job(jobID)["JobStatusID"]);
+
+            Ui.Run(delegate
+            {
+                Ui.Messages.Clear();
+                Steps.When<frmJobAccountBatchNew>(delegate (frmJobAccountBatchNew batch) { Ui.Click(Steps.Field<Control>(batch, "UBOK")); });
+                Steps.Press(job, "UBInvoiceNewBatch_Click");
+                Ui.Pump(300);
+                Assert.Equal(1, job.UGInvoice.Rows.Count);
+                // The bills' profit in the account profit currency (US$ by default): RMB 3000 / 7.
+                Assert.Equal("428.57", Steps.Text(job, "UTEProfitAccount"));
+                Steps.Choose(job, "UCJobStatus", "Finish");
+                Steps.Press(job, "UBSave_Click");
+            });
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("Finish", Steps.Job(jobID)["JobStatusID"]);
+            Assert.Equal(1, Steps.Rows("SELECT * FROM Account WHERE JobID = '" + jobID + "' AND AccountAmount = 3000 AND AccountMoneyTypeID = 'RMB'").Rows.Count);
+
+            // A job with a bill in force cannot be disabled.
+            Ui.Run(delegate
+            {
+                Ui.Messages.Clear();
+                Steps.Choose(job, "UCJobStatus", "Disabled");
+                Steps.Press(job, "UBSave_Click");
+                job.Close();
+            });
+            Assert.Equal(new[] { "该作业有非作废帐单,不能作废" }, Ui.Messages.ToArray());
+            Assert.Equal("Finish", Steps.Job(jobID)["JobStatusID"]);
+        }
+
+        [Fact]
+        public void AnEditSavesAndATickedCheckItemIsLoggedWithTheJob()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = job.UTEJobID.Text;
+            Ui.Run(delegate
+            {
+                Steps.Type(job, "UTEMasterNo", "MBL-E1");
+                Panel checkList = Steps.Field<Panel>(job, "PNLCheckList");
+                UltraCheckEditor booked = (UltraCheckEditor)checkList.Controls["JCL01"];
+                booked.Checked = true;
+                Ui.Pump(50);
+                Steps.Press(job, "UBSave_Click");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            DataRow stored = Steps.Job(jobID);
+            Assert.Equal("MBL-E1", stored["MasterBLNo"]);
+            Assert.Contains("订舱", Convert.ToString(stored["JobCheckList"]));
+            DataTable log = Steps.Rows("SELECT * FROM JobLog WHERE JobID = '" + jobID + "'");
+            Assert.Equal(1, log.Rows.Count);
+            Assert.Equal("已订舱", log.Rows[0]["OperateContent"]);
+        }
+
+        [Fact]
+        public void ADispatchTakesTheContainersAndOffersItsTruckingFeeAsAPayout()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(2);
+            string jobID = job.UTEJobID.Text;
+            Ui.Run(delegate
+            {
+                Steps.Choose(job, "UOSTruckMode", "Consign");
+                Steps.When<frmJobMngDispatch>(delegate (frmJobMngDispatch dispatch)
+                {
+                    Steps.Choose(dispatch, "UCTrucker", "CGT01");
+                    Steps.Choose(dispatch, "UCDeliveryStack", "STK01");
+                    Steps.Choose(dispatch, "UCDDTruckFee", 800m);
+                    Steps.Press(dispatch, "UBSave_Click");
+                    Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
+                });
+                Steps.Press(job, "UBDispatchNew_Click");
+                Ui.Pump(300);
+                Assert.Equal(1, job.UGDispatch.Rows.Count);
+                Assert.Equal(1, job.UGFeePayout.Rows.Count);
+                Steps.Press(job, "UBSave_Click");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Contains("是否把拖车费加入应付费用？", Ui.Messages);
+            DataTable truck = Steps.Rows("SELECT * FROM JobTruck WHERE JobID = '" + jobID + "'");
+            Assert.Equal(1, truck.Rows.Count);
+            Assert.Equal("CGT01", truck.Rows[0]["TruckerID"]);
+            Assert.Equal(2, Steps.Rows("SELECT * FROM JobGoods WHERE JobTruckID = '" + truck.Rows[0]["JobTruckID"] + "'").Rows.Count);
+            Assert.Equal(1, Steps.Rows("SELECT * FROM JobBalance WHERE JobID = '" + jobID + "' AND CoagentID = 'CGT01' AND FeeTypeID = 'FT0006' AND Amount = 800").Rows.Count);
+        }
+
+        [Fact]
+        public void AdvancedSearchOfTheListShowsTheJobsThatMeetItsFilter()
+        {
+            Ui.Clear();
+            Steps.SeedJob("ADV-F1", delegate (DataRow j) { j["JobStatusID"] = "Finish"; j["JobModeID"] = "Export"; });
+            Steps.SeedJob("ADV-N1", delegate (DataRow j) { j["JobModeID"] = "Export"; });
+            Form list = Steps.Open("作业列表");
+            UltraGrid grid = Steps.Grid(list, "UGList");
+            Ui.Run(delegate
+            {
+                Steps.When<frmJobListAdvanceSearch>(delegate (frmJobListAdvanceSearch search)
+                {
+                    Steps.Choose(search, "UOSJobStatus", "Finish");
+                    Ui.Click(Steps.Field<Control>(search, "UBQuery"));
+                });
+                Steps.Press(list, "UBAdvanceSearch_Click");
+                Ui.Pump(300);
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.NotNull(Ui.Run(() => Steps.Row(grid, "JobID", "ADV-F1")));
+            Assert.Null(Ui.Run(() => Steps.Row(grid, "JobID", "ADV-N1")));
+            Ui.Run(delegate { list.Close(); });
+        }
+    }
+}
