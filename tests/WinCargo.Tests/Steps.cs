@@ -122,14 +122,16 @@ namespace DormeVan.Tests
         }
 
         /// <summary>
-        /// Chooses the job's customer; when the customer has jobs already, the job screen offers to copy one
-        /// (历史作业), and the user answers 不复制.
+        /// Chooses the job's customer and moves on; when the customer has jobs already, the job screen then
+        /// offers to copy one (历史作业), and the user answers 不复制.
         /// </summary>
         public static void Customer(frmJobMng job, string coagentID)
         {
             When<frmJobHistory>(delegate (frmJobHistory history) { Ui.Click(Field<Control>(history, "UBCancel")); });
             Choose(job, "UCCustomer", coagentID);
-            Ui.Pump(200);
+            // The offer comes when the focus leaves the customer.
+            Field<Control>(job, "UTESO").Focus();
+            Ui.Pump(300);
         }
 
         /// <summary>The job screen that 新增 of the job list opens, with the list it was opened from.</summary>

@@ -100,6 +100,19 @@ namespace Infragistics.Win.UltraWinEditors
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
+        // An empty box drops its calendar down at today's date, not at the date the designer left behind.
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (isNull && !ReadOnly)
+            {
+                DateTime today = DateTime.Today;
+                setting = true;
+                try { base.Value = today < MinDate ? MinDate : today > MaxDate ? MaxDate : today; shown = base.Value; }
+                finally { setting = false; }
+            }
+            base.OnMouseDown(e);
+        }
+
         protected override void OnCloseUp(EventArgs e)
         {
             base.OnCloseUp(e);

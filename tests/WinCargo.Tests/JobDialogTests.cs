@@ -1,0 +1,269 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DormeVan.WinCargo;
+using DormeVan.WinMain;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace DormeVan.Tests
+{
+    public class JobDialogTests
+    {
+        [Fact]
+        public void ADocumentTrackedOnTheJobIsPostedFromTheDocumentList()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = Ui.Run(() => job.UTEJobID.Text);
+            Ui.Run(delegate
+            {
+                Steps.When<frmDocTrackDetail>(delegate (frmDocTrackDetail detail)
+                {
+                    Steps.Type(detail, "UTEJobDocNo", "DOC-" + jobID);
+                    Steps.Press(detail, "UBSave_Click");
+                    // A second save changes the same record.
+                    Steps.Type(detail, "UTEMemo", "正本");
+                    Steps.Press(detail, "UBSave_Click");
+                });
+                Steps.Press(job, "UBJobDocTrackNew_Click");
+                Assert.Equal(1, Steps.Grid(job, "UGJobDocTrack").Rows.Count);
+                job.Close();
+            });
+
+            Form list = Steps.Open("文件跟踪");
+            Ui.Run(delegate
+            {
+                Assert.IsType<frmDocTrackList>(list);
+                UltraGrid grid = Steps.Grid(list, "UGList");
+                Ui.Messages.Clear();
+                grid.ActiveRow = null;
+                Steps.Press(list, "UBPost_Click");
+                Assert.Equal(new[] { "请选择要收寄的文件！" }, Ui.Messages.ToArray());
+
+                grid.ActiveRow = Steps.Row(grid, "JobID", jobID);
+                Steps.When<frmDocTrackPost>(delegate (frmDocTrackPost post)
+                {
+                    Assert.Equal(1, Steps.Grid(post, "UGList").Rows.Count);
+                    Steps.Choose(post, "UOSPostType", "Post");
+                    Steps.Type(post, "UTERemark", "EMS");
+                    Steps.Press(post, "UBSave_Click");
+                });
+                Steps.Press(list, "UBPost_Click");
+                Assert.NotEqual(DBNull.Value, Steps.Row(grid, "JobID", jobID).Cells["寄送时间"].Value);
+                list.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            DataTable track = Steps.Rows("SELECT * FROM JobDocTrack WHERE JobID = '" + jobID + "'");
+            Assert.Equal(1, track.Rows.Count);
+            Assert.Equal("DOC-" + jobID, track.Rows[0]["JobDocNo"]);
+            Assert.Equal("正本", track.Rows[0]["Memo"]);
+            Assert.Equal("EMS", track.Rows[0]["PostRemark"]);
+            Assert.Equal("系统管理员", track.Rows[0]["PostHandler"]);
+            Assert.NotEqual(DBNull.Value, track.Rows[0]["PostDate"]);
+        }
+
+        [Fact]
+        public void TheVerificationListOpensAJobsCustomsInformationWhoseEditsSave()
+        {
+            Ui.Clear();
+            Steps.SeedJob("CAV-J1", delegate (DataRow j) { j["CavNumber"] = "CAV-001"; j["CustomsBrokerID"] = "CGB01"; });
+            Form cav = Steps.Open("核销单管理");
+            Ui.Run(delegate
+            {
+                UltraGrid grid = Steps.Grid(cav, "UGList");
+                Steps.Press(cav, "UBQuery_Click");
+                Assert.NotNull(Steps.Row(grid, "JobID", "CAV-J1"));
+                Steps.Choose(cav, "UOSQueryManner", "Recv");
+                Steps.Press(cav, "UBQuery_Click");
+                Assert.Null(Steps.Row(grid, "JobID", "CAV-J1"));
+
+                Steps.Choose(cav, "UOSQueryManner", "All");
+                Steps.Press(cav, "UBQuery_Click");
+                grid.ActiveRow = Steps.Row(grid, "JobID", "CAV-J1");
+                string number = null;
+                Steps.When<frmCustomInfoInput>(delegate (frmCustomInfoInput input)
+                {
+                    number = Steps.Text(input, "UTECAVNumber");
+                    Steps.Type(input, "UTECavHandler", "张三");
+                    Steps.Choose(input, "UDTECavRecvDate", DateTime.Today.AddDays(-1));
+                    Steps.Press(input, "UBSave_Click");
+                });
+                Steps.Press(cav, "UBViewCav_Click");
+                Assert.Equal("CAV-001", number);
+
+                // Received yesterday and not yet sent: the 收到还未寄给报关行 filter shows it now.
+                Steps.Choose(cav, "UOSQueryManner", "Recv");
+                Steps.Press(cav, "UBQuery_Click");
+                Assert.NotNull(Steps.Row(grid, "JobID", "CAV-J1"));
+                cav.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            DataRow stored = Steps.Job("CAV-J1");
+            Assert.Equal("张三", stored["CavHandler"]);
+            Assert.Equal(DateTime.Today.AddDays(-1), ((DateTime)stored["CavRecvDate"]).Date);
+        }
+
+        [Fact]
+        public void ASplitContainerSharesItsPiecesWeightAndVolumeEvenly()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = Ui.Run(() => job.UTEJobID.Text);
+            Ui.Run(delegate
+            {
+                UltraGridRow row = job.UGGoods.Rows[0];
+                row.Cells["Piece"].Value = 10m;
+                row.Cells["GrossWeight"].Value = 900m;
+                row.Cells["Measurement"].Value = 30m;
+                job.UGGoods.UpdateData();
+                job.UGGoods.ActiveRow = row;
+                Steps.When<frmJobMngContainerDispart>(delegate (frmJobMngContainerDispart dispart)
+                {
+                    dispart.UNEDispartCount.Value = 3;
+                    dispart.UCEIsAverage.Checked = true;
+                    Steps.Press(dispart, "UBSave_Click");
+                });
+                Steps.Press(job, "UBContainerDispart_Click");
+                Steps.Press(job, "UBSave_Click");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            DataTable goods = Steps.Rows("SELECT * FROM JobGoods WHERE JobID = '" + jobID + "'");
+            Assert.Equal(3, goods.Rows.Count);
+            foreach (DataRow g in goods.Rows)
+            {
+                Assert.Equal(3.333m, Convert.ToDecimal(g["Piece"]));
+                Assert.Equal(300m, Convert.ToDecimal(g["GrossWeight"]));
+                Assert.Equal(10m, Convert.ToDecimal(g["Measurement"]));
+            }
+        }
+
+        [Fact]
+        public void TheAgentAccountTakesTheAgentsFeesAndComesBackWhenReopened()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = Ui.Run(() => job.UTEJobID.Text);
+            int loaded = 0, reloaded = 0;
+            Ui.Run(delegate
+            {
+                Steps.Choose(job, "UCAgent", "CRMC03");
+                Steps.AddFee(job, "CRMC03", "Dollar", "Payout", "FT0001", 300m);
+                Steps.AddFee(job, "CRMC01", "Dollar", "Income", "FT0001", 800m);
+                Steps.Press(job, "UBSave_Click");
+                Steps.When<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
+                {
+                    Assert.Equal("CRMC03", Steps.Value(account, "UCCoagent"));
+                    Steps.Press(account, "UBLoadOriginalFee_Click");
+                    loaded = Steps.Grid(account, "UGBalance").Rows.Count;
+                    Steps.Press(account, "UBSave_Click");
+                });
+                Steps.Press(job, "UBJobAgentAccount_Click");
+                Steps.When<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
+                {
+                    reloaded = Steps.Grid(account, "UGBalance").Rows.Count;
+                });
+                Steps.Press(job, "UBJobAgentAccount_Click");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal(1, loaded);
+            Assert.Equal(1, reloaded);
+            DataTable acct = Steps.Rows("SELECT * FROM JobAgentAcct WHERE JobID = '" + jobID + "'");
+            Assert.Equal(1, acct.Rows.Count);
+            Assert.Equal("CRMC03", acct.Rows[0]["CoagentID"]);
+            DataTable fees = Steps.Rows("SELECT * FROM JobAgentAcctBalance WHERE JobAgentAcctID = '" + acct.Rows[0]["JobAgentAcctID"] + "'");
+            Assert.Equal(300m, Convert.ToDecimal(fees.Rows[0]["Amount"]));
+        }
+
+        [Fact]
+        public void AnOfficialFileIsStoredWithTheJobAndOfferedForSending()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = Ui.Run(() => job.UTEJobID.Text);
+            string path = Path.Combine(Path.GetTempPath(), "dormevan-file-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(path, "shipping instruction");
+            int offered = 0;
+            Ui.Run(delegate
+            {
+                Steps.When<frmJobFileMng>(delegate (frmJobFileMng file)
+                {
+                    Steps.Type(file, "UTEFileNo", "F-" + jobID);
+                    // What the browse button of the file name leaves behind: the name and the packed content.
+                    Steps.Type(file, "UTEFileName", Path.GetFileName(path));
+                    typeof(frmJobFileMng).GetField("byteFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(file, Helper.ZipFileToByte(path));
+                    Steps.Field<Control>(file, "UTEFilleDesc").Focus();
+                    Ui.Pump(50);
+                    Steps.Press(file, "UBSave_Click");
+                });
+                Steps.Press(job, "UBOfficialFileNew_Click");
+                Assert.Equal(1, Steps.Grid(job, "UGJobFile").Rows.Count);
+                Steps.When<frmJobFileSendList>(delegate (frmJobFileSendList send)
+                {
+                    offered = send.UGJobFile.Rows.Count;
+                });
+                Steps.Press(job, "UBShippingAdvice_Click");
+                job.Close();
+            });
+            File.Delete(path);
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal(1, offered);
+            DataTable files = Steps.Rows("SELECT * FROM JobFile WHERE JobID = '" + jobID + "'");
+            Assert.Equal(1, files.Rows.Count);
+            Assert.Equal("F-" + jobID, files.Rows[0]["FileNo"]);
+            Assert.Equal("Official", files.Rows[0]["JobFileCatalogID"]);
+            Assert.IsType<byte[]>(files.Rows[0]["FileContent"]);
+        }
+
+        [Fact]
+        public void AnAirJobsDispatchIsSavedAndReopens()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = Ui.Run(() => job.UTEJobID.Text);
+            string reopenedTrucker = null;
+            Ui.Run(delegate
+            {
+                Steps.Choose(job, "UOSTransitType", "Air");
+                Steps.Choose(job, "UOSTruckMode", "Consign");
+                Steps.When<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
+                {
+                    Ui.Messages.Clear();
+                    Steps.Press(dispatch, "UBSave_Click");
+                    Assert.Equal(new[] { "请选择拖车行！" }, Ui.Messages.ToArray());
+                    Steps.Choose(dispatch, "UCTrucker", "CGT01");
+                    Steps.Choose(dispatch, "UCDDTruckFee", 450m);
+                    Steps.Type(dispatch, "UTEPickupAddress", "浦东机场");
+                    Steps.Press(dispatch, "UBSave_Click");
+                    Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
+                });
+                Steps.Press(job, "UBDispatchNew_Click");
+                Ui.Pump(300);
+                Assert.Equal(1, job.UGDispatch.Rows.Count);
+                job.UGDispatch.ActiveRow = job.UGDispatch.Rows[0];
+                Steps.When<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
+                {
+                    reopenedTrucker = Convert.ToString(Steps.Value(dispatch, "UCTrucker")) + "/" + Steps.Text(dispatch, "UTEPickupAddress");
+                    Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
+                });
+                Steps.Press(job, "UBDispatchModify_Click");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("CGT01/浦东机场", reopenedTrucker);
+            DataTable truck = Steps.Rows("SELECT * FROM JobTruck WHERE JobID = '" + jobID + "'");
+            Assert.Equal(1, truck.Rows.Count);
+            Assert.Equal(450m, Convert.ToDecimal(truck.Rows[0]["TruckingCharge"]));
+        }
+    }
+}
