@@ -77,9 +77,9 @@ namespace DormeVan.WinCargo
 		/// </summary>
 		private void SetDefaultValue()
 		{
-			// parm1 is a DataSet whose first table has an ID column listing the picked records;
-			// opened from the main menu no record is picked.
-			dsID = parm1 as DataSet ?? new DormeVan.Common.Data.IDData();
+			// parm1 must be a DataSet whose first table has an ID column listing the picked
+			// records.
+			dsID = parm1 as DataSet;
 			string strID = "";
 			foreach(DataRow dr in dsID.Tables[0].Rows)
 			{
