@@ -8,10 +8,6 @@ namespace LHHComLib
 	/// </summary>
 	public class ComboBoxCoagent : ComboBoxHz2Py
 	{
-		public ComboBoxCoagent()
-		{
-		}
-
 		public ComboBoxCoagent(IContainer container)
 		{
 			if (container != null)

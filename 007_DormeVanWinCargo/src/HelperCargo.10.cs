@@ -1081,7 +1081,6 @@ namespace DormeVan.WinCargo
         }
 #endif
 
-
         #endregion
     }
 }

@@ -216,7 +216,7 @@ namespace DormeVan.WinCargo
 			}
 		}
 #endif
-		
+
 		public static string GetGoodsWeight(DataSet dsJobGoods)
 		{
 			try

@@ -870,7 +870,6 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
         /// <summary>
         /// 从ugGoods获取货物总件数(航空格式)
         /// </summary>
@@ -892,7 +891,6 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
         /// <summary>
         /// 从ugGoods获取货物选中项总件数(航空格式)
         /// </summary>
@@ -936,7 +934,7 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
+        
         /// <summary>
         /// 获取fileID为空的cntr/sealno/size/piece/kgs/cbm生成的字符串
         /// </summary>
@@ -959,6 +957,5 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
 	}
 }

@@ -246,7 +246,6 @@ namespace DormeVan.WinCargo
 			}
 		}
 #endif
-
 		#endregion
 #if false
 		public static void DoCoagentNotExist(string coagentShort, string coagentType, frmJobMng owner)
@@ -443,6 +442,5 @@ namespace DormeVan.WinCargo
 			}
 		}
 #endif
-
 	}
 }

@@ -332,7 +332,7 @@ namespace DormeVan.WinCargo
 			}	
 			
 		}
-
+		
 		public static void InitUGJobLog(frmJobMng owner)
 		{			
 			try

@@ -384,7 +384,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
 
         #region 工作单复制

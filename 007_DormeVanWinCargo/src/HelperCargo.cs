@@ -804,6 +804,5 @@ namespace DormeVan.WinCargo
 			}
 		}
 #endif
-
 	}
 }

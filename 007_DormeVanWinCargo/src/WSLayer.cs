@@ -33,13 +33,15 @@ namespace DormeVan.WinCargo
             return service;
         }
 
-        public static DataSet GetJobDocTrackByJobDocTrackID(string id)
+        /// <summary>
+        /// 以新代理调用一次；出错时提示并返回默认值（null、false）。
+        /// </summary>
+        private static T Call<T>(Func<WebService.ServiceWse, T> call)
         {
-            DataSet ret = null;
             WebService.ServiceWse ws = GetWebServiceReference();
             try
             {
-                ret = ws.GetJobDocTrackByJobDocTrackID(id);
+                return call(ws);
             }
             catch (WebException)
             {
@@ -53,237 +55,70 @@ namespace DormeVan.WinCargo
             {
                 WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
             }
-            return ret;
+            return default(T);
+        }
+
+        public static DataSet GetJobDocTrackByJobDocTrackID(string id)
+        {
+            return Call(ws => ws.GetJobDocTrackByJobDocTrackID(id));
         }
 
         public static DataSet GetJobDocTrackByCondition(string condition)
         {
-            DataSet ret = null;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.GetJobDocTrackByCondition(condition);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return Call(ws => ws.GetJobDocTrackByCondition(condition));
         }
 
         public static bool SaveJobDocTrack(ref DataSet jobdoctrackData)
         {
-            bool ret = false;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.SaveJobDocTrack(ref jobdoctrackData);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
+            DataSet data = jobdoctrackData;
+            bool ret = Call(ws => ws.SaveJobDocTrack(ref data));
+            jobdoctrackData = data;
             return ret;
         }
 
         public static DataSet GetJobAgentAcctByCondition(string condition)
         {
-            DataSet ret = null;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.GetJobAgentAcctByCondition(condition);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return Call(ws => ws.GetJobAgentAcctByCondition(condition));
         }
 
         public static DataSet GetJobAgentAcctBalanceByCondition(string condition)
         {
-            DataSet ret = null;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.GetJobAgentAcctBalanceByCondition(condition);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return Call(ws => ws.GetJobAgentAcctBalanceByCondition(condition));
         }
 
         public static bool SaveJobAgentAcct(ref DataSet jobagentacctData, ref DataSet jobagentacctbalanceData)
         {
-            bool ret = false;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.SaveJobAgentAcct(ref jobagentacctData, ref jobagentacctbalanceData);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
+            DataSet acct = jobagentacctData;
+            DataSet balance = jobagentacctbalanceData;
+            bool ret = Call(ws => ws.SaveJobAgentAcct(ref acct, ref balance));
+            jobagentacctData = acct;
+            jobagentacctbalanceData = balance;
             return ret;
         }
 
         public static DataSet GetJobFeeConfirmByCondition(string condition)
         {
-            DataSet ret = null;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.GetJobFeeConfirmByCondition(condition);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return Call(ws => ws.GetJobFeeConfirmByCondition(condition));
         }
 
         public static bool SaveJobFeeConfirm(DataSet jobfeeconfirmData)
         {
-            bool ret = false;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.SaveJobFeeConfirm(jobfeeconfirmData);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return Call(ws => ws.SaveJobFeeConfirm(jobfeeconfirmData));
         }
 
         public static DataSet GetOrderFormPickInfoByCondition(string condition)
         {
-            DataSet ret = null;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.GetOrderFormPickInfoByCondition(condition);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return Call(ws => ws.GetOrderFormPickInfoByCondition(condition));
         }
 
         public static bool SaveSRO(DataSet sroData)
         {
-            bool ret = false;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.SaveSRO(sroData);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return Call(ws => ws.SaveSRO(sroData));
         }
 
         public static DataSet GetTemplateScriptByCondition(string condition)
         {
-            DataSet ret = null;
-            WebService.ServiceWse ws = GetWebServiceReference();
-            try
-            {
-                ret = ws.GetTemplateScriptByCondition(condition);
-            }
-            catch (WebException)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.WebException);
-            }
-            catch (SoapException ex)
-            {
-                WebServicesLayer.HandleSoapException(ex);
-            }
-            catch (Exception)
-            {
-                WebServicesLayer.HandleWebServicesException(WebServicesExceptionType.Exception);
-            }
-            return ret;
+            return WebServicesLayer.GetTemplateScriptByCondition(condition);
         }
     }
 }

@@ -4,7 +4,7 @@ using LHHComLib;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmCavMng : DormeVan.WinMain.frmBase
+	public partial class frmCavMng :DormeVan.WinMain.frmBase
 	{
 		private System.Windows.Forms.GroupBox groupBox1;
 		protected Infragistics.Win.Misc.UltraButton UBQuery;

@@ -11,17 +11,45 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// 核销单管理
 	/// </summary>
-	public partial class frmCavMng : DormeVan.WinMain.frmBase
+	public partial class frmCavMng : frmBase
 	{
 #if false
 		private Infragistics.Win.Misc.UltraButton UBViewCav;
-
 		private Infragistics.Win.Misc.UltraButton UBQuery;
-
 		private Infragistics.Win.Misc.UltraButton UBExport;
-
 		private Infragistics.Win.Misc.UltraButton UBClose;
-
+		private System.Windows.Forms.GroupBox groupBox2;
+		private System.Windows.Forms.GroupBox groupBox5;
+		private System.Windows.Forms.GroupBox groupBox7;
+		private System.Windows.Forms.GroupBox groupBox4;
+		/// <summary>
+		/// UOSQueryManner and UOSTimeManner share the DataValues All, Recv, Post, PostBack and
+		/// Return, and both start at index 0.
+		/// </summary>
+		private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSQueryManner;
+		private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSTimeManner;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel5;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+		private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+		/// <summary>
+		/// Both date editors start disabled with a null Value.
+		/// </summary>
+		private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEBeginDate;
+		private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEEndDate;
+		private LHHComLib.ComboBoxCoagent UCCustomsBroker;
+		private LHHComLib.ComboBoxCoagent UCCoagent;
+		private LHHComLib.ComboBoxHz2Py UCBranch;
+		private System.Windows.Forms.GroupBox groupBox6;
+		/// <summary>
+		/// Each item's DataValue equals a UGList column key: CavNumber, JobID, SO or ContainerInfo.
+		/// </summary>
+		private Infragistics.Win.UltraWinEditors.UltraOptionSet UOSNumberManner;
+		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENumber;
+		private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
+		private System.Windows.Forms.SaveFileDialog SFDExportFile;
+		private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExport;
 		private DataDynamics.ActiveReports.Export.Tiff.TiffExport tiffExport1;
 #endif
 		/// <summary>

@@ -13,7 +13,7 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmConsolAccountMng : DormeVan.WinMain.frmBasePrint
+    public partial class frmConsolAccountMng : frmBasePrint
     {
         #region 生命周期
 

@@ -13,7 +13,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// frmConsolFeeMerge 的摘要说明。
 	/// </summary>
-	public class frmConsolFeeMerge : DormeVan.WinMain.frmBaseMng
+	public class frmConsolFeeMerge : frmBaseMng
 	{
 		private System.Windows.Forms.GroupBox groupBox1;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel54;

@@ -244,6 +244,7 @@ namespace DormeVan.WinCargo
             this.UBManifestNotice = new Infragistics.Win.Misc.UltraButton();
             this.UBManifest = new Infragistics.Win.Misc.UltraButton();
             this.UBBooking = new Infragistics.Win.Misc.UltraButton();
+            this.UBBL = new Infragistics.Win.Misc.UltraButton();
             this.UBShippingAdvice = new Infragistics.Win.Misc.UltraButton();
 			this.UGConsolFile = new Infragistics.Win.UltraWinGrid.UltraGrid();
 			this.groupBox22 = new System.Windows.Forms.GroupBox();

@@ -224,6 +224,7 @@ namespace DormeVan.WinCargo
             this.ultraTabPageControl4.Controls.Add(this.UBManifestNotice);
             this.ultraTabPageControl4.Controls.Add(this.UBManifest);
             this.ultraTabPageControl4.Controls.Add(this.UBBooking);
+            this.ultraTabPageControl4.Controls.Add(this.UBBL);
             this.ultraTabPageControl4.Controls.Add(this.UBShippingAdvice);
             this.ultraTabPageControl4.Controls.Add(this.UGConsolFile);
             this.ultraTabPageControl4.Controls.Add(this.groupBox22);
@@ -234,7 +235,7 @@ namespace DormeVan.WinCargo
 
             this.UBManifestNotice.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             this.UBManifestNotice.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.UBManifestNotice.Location = new System.Drawing.Point(623, 94);
+            this.UBManifestNotice.Location = new System.Drawing.Point(623, 112);
             this.UBManifestNotice.Name = "UBManifestNotice";
             this.UBManifestNotice.Size = new System.Drawing.Size(131, 25);
             this.UBManifestNotice.TabIndex = 10;
@@ -243,7 +244,7 @@ namespace DormeVan.WinCargo
 
             this.UBManifest.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             this.UBManifest.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.UBManifest.Location = new System.Drawing.Point(623, 55);
+            this.UBManifest.Location = new System.Drawing.Point(623, 80);
             this.UBManifest.Name = "UBManifest";
             this.UBManifest.Size = new System.Drawing.Size(131, 25);
             this.UBManifest.TabIndex = 9;
@@ -259,9 +260,18 @@ namespace DormeVan.WinCargo
             this.UBBooking.Text = "定舱单";
             this.UBBooking.Click += new System.EventHandler(this.UBBooking_Click);
 
+            this.UBBL.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
+            this.UBBL.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBBL.Location = new System.Drawing.Point(623, 48);
+            this.UBBL.Name = "UBBL";
+            this.UBBL.Size = new System.Drawing.Size(131, 25);
+            this.UBBL.TabIndex = 2;
+            this.UBBL.Text = "提单";
+            this.UBBL.Click += new System.EventHandler(this.UBBL_Click);
+
             this.UBShippingAdvice.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             this.UBShippingAdvice.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.UBShippingAdvice.Location = new System.Drawing.Point(623, 133);
+            this.UBShippingAdvice.Location = new System.Drawing.Point(623, 144);
             this.UBShippingAdvice.Name = "UBShippingAdvice";
             this.UBShippingAdvice.Size = new System.Drawing.Size(131, 25);
             this.UBShippingAdvice.TabIndex = 3;
@@ -389,7 +399,7 @@ namespace DormeVan.WinCargo
 
             this.UBAddInfoCarrier.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
             this.UBAddInfoCarrier.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.UBAddInfoCarrier.Location = new System.Drawing.Point(623, 172);
+            this.UBAddInfoCarrier.Location = new System.Drawing.Point(623, 176);
             this.UBAddInfoCarrier.Name = "UBAddInfoCarrier";
             this.UBAddInfoCarrier.Size = new System.Drawing.Size(131, 25);
             this.UBAddInfoCarrier.TabIndex = 0;

@@ -652,16 +652,16 @@ namespace DormeVan.WinCargo
 			try
 			{
                 string fileType = "HouseBL";
-				DataRow[] drs = dsConsolFile.Tables["ConsolFile"].Select(string.Format("JobFileCatalogID='{0}' AND JobFileTypeID='{1}'","Print",fileType));
+				DataRow[] drs = WinMain.WebServicesLayer.GetJobFileByCondition(" WHERE JobID='" + this.UTEConsolID.Text.Replace("'", "''") + "'").Tables["JobFile"].Select(string.Format("JobFileCatalogID='{0}' AND JobFileTypeID='{1}'","Print",fileType));
 
 				if(drs.Length == 0)
 					FileBL("N");//新增
 				else
 					FileBL("M");//编辑
 				
-				// The house number is recomputed from the file grid after the dialog, whether or
-				// not it was confirmed.
-				this.UTEHouseNo.Text = HelperCargo.GetHouseBLNoString(this.UGConsolFile);
+				// The house number is recomputed from the consolidation's stored house bills after
+				// the dialog, whether or not it was confirmed.
+				this.UTEHouseNo.Text = HelperCargo.GetHouseBLNoString(this.UTEConsolID.Text);
 			}
 			catch(Exception ex)
 			{
@@ -684,7 +684,7 @@ namespace DormeVan.WinCargo
 				{}
 				else if(OPType == "M")
 				{
-                    DataRow[] drs = this.dsConsolFile.Tables["ConsolFile"].Select(string.Format("{0}='{1}' AND {2}='{3}'","JobFileTypeID", fileType,"JobFileCatalogID","Print"));
+                    DataRow[] drs = WinMain.WebServicesLayer.GetJobFileByCondition(" WHERE JobID='" + this.UTEConsolID.Text.Replace("'", "''") + "'").Tables["JobFile"].Select(string.Format("{0}='{1}' AND {2}='{3}'","JobFileTypeID", fileType,"JobFileCatalogID","Print"));
 
 					// fileID is filled only when exactly one printable HouseBL exists. With
 					// several, the dialog gets an empty fileID even in mode "M".
@@ -760,9 +760,7 @@ namespace DormeVan.WinCargo
 
 				if(DialogResult.OK == frmFileBL.ShowDialog(this))
 				{
-					// This reload filters on JobID, whereas the other file reloads on this form
-					// filter on ConsolID.
-					dsConsolFile = WinMain.WebServicesLayer.GetConsolFileByCondition(" WHERE JobID='" + this.UTEConsolID.Text.Replace("'", "''") + "'");
+					dsConsolFile = WinMain.WebServicesLayer.GetConsolFileByCondition(" WHERE ConsolID='" + this.UTEConsolID.Text.Replace("'", "''") + "'");
                     LoadUGConsolFile();
 				}
 			}

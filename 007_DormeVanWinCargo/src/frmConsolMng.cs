@@ -145,6 +145,7 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
 		
         private Infragistics.Win.Misc.UltraButton UBBooking;
+        private Infragistics.Win.Misc.UltraButton UBBL;
         private Infragistics.Win.Misc.UltraButton UBShippingAdvice;
         public Infragistics.Win.Misc.UltraButton UBAddInfoCarrier;
 		private System.Windows.Forms.GroupBox groupBox22;

@@ -501,8 +501,8 @@ namespace DormeVan.WinCargo
             try
             {
                 string bl = "HouseBL";
-                // An existing printed house bill is opened for editing first; the new-bill dialog
-                // still follows when goods exist.
+                // An existing printed house bill is opened for editing; otherwise a new one is
+                // made, once goods exist.
                 DataRow[] rows = this.dsJobFile.Tables["JobFile"].Select("JobFileCatalogID='Print' AND JobFileTypeID='" + bl + "'");
                 if (rows.Length > 0 )
                 {
@@ -510,12 +510,12 @@ namespace DormeVan.WinCargo
                 }
                 // No bill can be created until at least one container or goods row has been
                 // entered.
-                if (dsJobGoods.Tables["JobGoods"].Rows.Count == 0)
+                else if (dsJobGoods.Tables["JobGoods"].Rows.Count == 0)
                 {
                     Helper.MsgInformation("请先录入柜信息！");
                     return;
                 }
-                FileBL("N");
+                else FileBL("N");
                 // House bill numbers are generated only for export jobs, from the rows now in the
                 // job file grid.
                 if(UOSJobMode.Value.ToString()=="Export")
@@ -580,6 +580,8 @@ namespace DormeVan.WinCargo
                 }
                 frmFileBL aFrm = new frmFileBL();
                 aFrm.mode = OPType;//"N" add | "M" update
+                aFrm.parm1 = "HouseBL";
+                aFrm.parm3 = this.dsJob;
                 aFrm.IsCanSave = this.UBSave.Enabled;
                 aFrm.fileID = iJobFileID;
                 aFrm.customerContact = this.UCCustomerPIC.Text;

@@ -12,6 +12,7 @@ namespace DormeVan.WinCargo
 			this.UBBLNew.Click += new System.EventHandler(this.UBBLNew_Click);
 			this.UBAddInfoDouble.Click += new System.EventHandler(this.UBAddInfoDouble_Click);
 			this.UBAddInfoCarrier.Click += new System.EventHandler(this.UBAddInfoCarrier_Click);
+			this.UBFileContainerLoadPlan.Click += new System.EventHandler(this.UBFileContainerLoadPlan_Click);
 			this.UGJobFile.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGFile_InitializeLayout);
 			this.UBOfficialFileDownload.Click += new System.EventHandler(this.UBOfficialFileDownload_Click);
 			this.UBOfficialFileDelete.Click += new System.EventHandler(this.UBOfficialFileDelete_Click);
@@ -297,6 +298,7 @@ namespace DormeVan.WinCargo
 			this.ultraTabPageControl4.Controls.Add(this.groupBox9);
 			this.ultraTabPageControl4.Controls.Add(this.UGJobFile);
 			this.ultraTabPageControl4.Controls.Add(this.groupBox22);
+			this.ultraTabPageControl4.Controls.Add(this.UBFileContainerLoadPlan);
 			this.ultraTabPageControl4.Enabled = ((bool)(resources.GetObject("ultraTabPageControl4.Enabled")));
 			this.ultraTabPageControl4.Font = ((System.Drawing.Font)(resources.GetObject("ultraTabPageControl4.Font")));
 			this.ultraTabPageControl4.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("ultraTabPageControl4.ImeMode")));
@@ -390,6 +392,11 @@ namespace DormeVan.WinCargo
 			this.UBAddInfoCarrier.TabIndex = ((int)(resources.GetObject("UBAddInfoCarrier.TabIndex")));
 			this.UBAddInfoCarrier.Text = resources.GetString("UBAddInfoCarrier.Text");
 			this.UBAddInfoCarrier.Visible = ((bool)(resources.GetObject("UBAddInfoCarrier.Visible")));
+			this.UBFileContainerLoadPlan.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003Button;
+			this.UBFileContainerLoadPlan.Location = new System.Drawing.Point(588, 164);
+			this.UBFileContainerLoadPlan.Name = "UBFileContainerLoadPlan";
+			this.UBFileContainerLoadPlan.Size = new System.Drawing.Size(170, 25);
+			this.UBFileContainerLoadPlan.Text = "装箱单";
 			this.UGJobFile.AccessibleDescription = resources.GetString("UGJobFile.AccessibleDescription");
 			this.UGJobFile.AccessibleName = resources.GetString("UGJobFile.AccessibleName");
 			this.UGJobFile.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("UGJobFile.Anchor")));

@@ -279,6 +279,7 @@ namespace DormeVan.WinCargo
             this.SFDDownload = new System.Windows.Forms.SaveFileDialog();
             this.tiffExport1 = new DataDynamics.ActiveReports.Export.Tiff.TiffExport();
             this.UBRefresh = new Infragistics.Win.Misc.UltraButton();
+            this.UBFileContainerLoadPlan = new Infragistics.Win.Misc.UltraButton();
             this.ultraTabPageControl1.SuspendLayout();
             this.GBCustomerInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UTEConsolID)).BeginInit();

@@ -83,6 +83,7 @@ namespace DormeVan.WinCargo
         public Infragistics.Win.Misc.UltraButton UBBLNew;
         public Infragistics.Win.Misc.UltraButton UBAddInfoDouble;
         public Infragistics.Win.Misc.UltraButton UBAddInfoCarrier;
+        private Infragistics.Win.Misc.UltraButton UBFileContainerLoadPlan;
         private Infragistics.Win.Misc.UltraButton UBOfficialFileDownload;
         private Infragistics.Win.Misc.UltraButton UBOfficialFileNew;
         public LHHComLib.ComboBoxHz2Py UCCustomer;

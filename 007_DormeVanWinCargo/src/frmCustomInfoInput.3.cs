@@ -19,7 +19,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmCustomInfoInput : DormeVan.WinMain.frmBaseMng
+    public partial class frmCustomInfoInput : WinMain.frmBaseMng
     {
         #region [내부 프로시저] InitializeComponent() 서브 프로시저, Text 언어 변경시 분리하여 프로시저 내용만 수정한다.
         /// <summary>

@@ -14,7 +14,7 @@ namespace DormeVan.WinCargo
 	// <summary>
 	// 화물반입신고 기타서류 
 	// </summary>
-    public partial class frmCustomInfoInput : DormeVan.WinMain.frmBaseMng
+    public partial class frmCustomInfoInput : WinMain.frmBaseMng
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmCustomInfoInput : DormeVan.WinMain.frmBaseMng
+	public partial class frmCustomInfoInput : frmBaseMng
 	{
 		/// <summary>
 		/// Both UCCustomer bands show only CoagentShort and CoagentNameCN; every other column is

@@ -5,7 +5,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmCustomInfoInput : DormeVan.WinMain.frmBaseMng
+	public partial class frmCustomInfoInput : frmBaseMng
 	{
 		#region private method
 		private void UDTEReturnDocDate_Leave(object sender, System.EventArgs e)

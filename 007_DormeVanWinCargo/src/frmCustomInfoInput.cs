@@ -18,7 +18,7 @@ namespace DormeVan.WinCargo
 	/// frmCustomInfoInput 的摘要说明。
 	/// </summary>
 	#endregion
-	public partial class frmCustomInfoInput : DormeVan.WinMain.frmBaseMng
+	public partial class frmCustomInfoInput : frmBaseMng
     {
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;

@@ -21,7 +21,7 @@ namespace DormeVan.WinCargo
     /// <summary>
     /// frmFileAccountMerge 的摘要说明。
     /// </summary>
-    public class frmFileAccountMerge : DormeVan.WinMain.frmBasePrint
+    public class frmFileAccountMerge : frmBasePrint
     {
         private System.Windows.Forms.GroupBox groupBox1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTETo;
@@ -1058,7 +1058,6 @@ namespace DormeVan.WinCargo
             this.DialogResult = DialogResult.Cancel;
         }
 
-#if false
         private void UCCoagent_ValueChanged(object sender, System.EventArgs e)
         {
             try
@@ -1134,7 +1133,8 @@ namespace DormeVan.WinCargo
 
                     // The handler is called directly with null arguments so the invoice headers
                     // load as soon as a partner is picked. It loads data only while
-                    // UCInvoiceHeader has no DataSource.
+                    // UCInvoiceHeader has no DataSource, so that is cleared first.
+                    this.UCInvoiceHeader.DataSource = null;
                     this.UCInvoiceHeader_BeforeDropDown(null, null);
                     LoadUGBalance();
                     CalSum();
@@ -1152,97 +1152,6 @@ namespace DormeVan.WinCargo
                 throw exp;
             }
         }
-#endif
-		private void UCCoagent_ValueChanged(object sender, System.EventArgs e)
-		{
-			try
-			{
-				if(UCCoagent.SelectedRow!=null)
-				{
-					string CoagentID = DormeVan.Common.GHelper.GetDBString(UCCoagent.Value);
-					DataRow rowJob = dsJob.Tables["Job"].Rows[0];
-					string attn="";
-					string tel = "";
-					string AgentID = rowJob["AgentID"].ToString();
-					// These role checks all run in order and each match overwrites the last. A
-					// partner holding several roles on the job gets the contact of the last
-					// matching role.
-					if(CoagentID==AgentID)
-					{
-						attn = rowJob["AgentPIC"].ToString();
-						tel  = rowJob["AgentTEL"].ToString();
-						email = rowJob["AgentEmail"].ToString();
-					}
-					string CustomerID = rowJob["CustomerID"].ToString();
-					if(CoagentID==CustomerID)
-					{
-						attn = rowJob["CustomerPIC"].ToString();
-						tel  = rowJob["CustomerTEL"].ToString();
-						email = rowJob["CustomerEmail"].ToString();
-					}
-					string ShipperID = rowJob["ShipperID"].ToString();
-					if(CoagentID==ShipperID)
-					{
-						attn = rowJob["ShipperPIC"].ToString();
-						tel  = rowJob["ShipperTEL"].ToString();
-						email = rowJob["ShipperEmail"].ToString();
-					}
-					string ConsigneeID = rowJob["ConsigneeID"].ToString();
-					if(CoagentID==ConsigneeID)
-					{
-						attn = rowJob["ConsigneePIC"].ToString();
-						tel  = rowJob["ConsigneeTEL"].ToString();
-						email = rowJob["ConsigneeEmail"].ToString();
-					}
-					string CargoID = rowJob["CargoID"].ToString();
-					if(CoagentID==CargoID)
-					{
-						attn = rowJob["CargoPIC"].ToString();
-						tel  = rowJob["CargoTEL"].ToString();
-						email = rowJob["CargoEmail"].ToString();
-					}
-					string CarrierID = rowJob["CarrierID"].ToString();
-					if(CoagentID==CarrierID)
-					{
-						attn = rowJob["CarrierPIC"].ToString();
-						tel  = rowJob["CarrierTEL"].ToString();
-						email = rowJob["CarrierEmail"].ToString();
-					}
-					string CustomsBrokerID = rowJob["CustomsBrokerID"].ToString();
-					if(CoagentID==CustomsBrokerID)
-					{
-						attn = rowJob["CustomerPIC"].ToString();
-						tel  = rowJob["CustomerTEL"].ToString();
-						email = rowJob["CustomerEmail"].ToString();
-					}
-					UTETo.Text = DormeVan.WinMain.Helper.GetCoagentNameCN(CoagentID);
-					UTEAttn.Text = attn;
-					UTETel.Text = tel;
-					UTEFrom.Text = DormeVan.WinMain.frmMain.branchName+"/"+DormeVan.WinMain.frmMain.operatorName;
-					UTESubject.Text = "费用";
-					// Clearing the data source is what makes the handler below reload invoice
-					// headers for the new partner. That handler only queries when DataSource is
-					// null, and it does not use its arguments.
-					this.UCInvoiceHeader.DataSource = null;
-					this.UCInvoiceHeader_BeforeDropDown(null,null);
-					LoadUGBalance();
-					CalSum();
-
-					// Fee lines of type FT0024 for this partner only raise a reminder; they stay
-					// in the list.
-					DataRow[] rows = this.dsJobBalanceInfo.Tables["JobBalanceInfo"].Select("FeeTypeID='FT0024' AND CoagentID='"+DormeVan.Common.GHelper.GetDBString(this.UCCoagent.Value)+"'");
-					if(rows.Length>0)
-					{
-						DormeVan.WinMain.Helper.MsgInformation("提醒：该合作伙伴有佣金！");
-					}
-				}
-			}
-			catch(Exception ex)
-			{
-				DormeVan.WinMain.WebServicesLayer.ReportException("Operator:"+DormeVan.WinMain.frmMain.operatorID+ex.ToString());
-				throw ex;
-			}
-		}
 
         private void LoadUGBalance()
         {
@@ -1293,7 +1202,6 @@ namespace DormeVan.WinCargo
             CalSum();
         }
 
-#if false
         private void UBDelete_Click(object sender, System.EventArgs e)
         {
             try
@@ -1309,9 +1217,6 @@ namespace DormeVan.WinCargo
                     }
                     foreach (UltraGridRow row in UGBalance.Selected.Rows)
                         row.Hidden = true;
-                    // The rows were just hidden, and LoadUGBalance now rebinds the grid. After the
-                    // rebind, the Hidden flags set above may not survive.
-                    LoadUGBalance();
                     CalSum();
                 }
                 else
@@ -1323,39 +1228,6 @@ namespace DormeVan.WinCargo
                 throw exp;
             }
         }
-#endif
-		private void UBDelete_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				if(UGBalance.Selected.Rows.Count>0)
-				{
-					// Lines are only hidden, never removed from the data, and at least one line
-					// must stay visible. Selecting every visible line is refused.
-					if(this.UGBalance.Rows.VisibleRowCount==this.UGBalance.Selected.Rows.Count)
-					{
-						DormeVan.WinMain.Helper.MsgInformation("费用项不能少于1项！");
-					}
-					else
-					{
-						foreach(Infragistics.Win.UltraWinGrid.UltraGridRow row in UGBalance.Selected.Rows)
-						{
-							row.Hidden=true;
-						}
-						CalSum();
-					}
-				}
-				else
-				{
-					DormeVan.WinMain.Helper.MsgConfirm("请选择要删除的项!");
-				}
-			}
-			catch(Exception ex)
-			{
-				DormeVan.WinMain.WebServicesLayer.ReportException("Operator:"+DormeVan.WinMain.frmMain.operatorID+ex.ToString());
-				throw ex;
-			}
-		}
         #endregion
 
         #region "业务函数"
@@ -1627,12 +1499,10 @@ namespace DormeVan.WinCargo
             // inside a quoted condition.
             return value == null ? "" : value.Replace("'", "''");
         }
-		
-#if false
+
         private void UCInvoiceHeader_BeforeDropDown(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Headers are fetched only once, while the combo has no DataSource. Later partner
-            // changes keep the headers of the first partner chosen.
+            // Headers are fetched while the combo has no DataSource; a partner change clears it.
             if (UCInvoiceHeader.DataSource == null)
             {
                 DataSet dsInvoiceHeader = WebServicesLayer.GetCoagentInvoiceHeaderByCondition(" WHERE CoagentID='" + QuoteSqlValue(GHelper.GetDBString(UCCoagent.Value)) + "'");
@@ -1646,26 +1516,6 @@ namespace DormeVan.WinCargo
                     this.UCInvoiceHeader.SelectedRow = this.UCInvoiceHeader.Rows[0];
             }
         }
-#endif
-		/// <summary>
-		/// Queries only when there is no data source, so the list is fetched once per partner. The
-		/// first header is selected by default. Quotes in the partner ID are doubled.
-		/// </summary>
-		private void UCInvoiceHeader_BeforeDropDown(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			if(this.UCInvoiceHeader.DataSource==null)
-			{
-				DataSet ds = DormeVan.WinMain.WebServicesLayer.GetCoagentInvoiceHeaderByCondition(" WHERE CoagentID='"+DormeVan.Common.GHelper.GetDBString(this.UCCoagent.Value).Replace("'","''")+"'");
-				this.UCInvoiceHeader.DataSource = ds.Tables["CoagentInvoiceHeader"].DefaultView;
-				this.UCInvoiceHeader.ValueMember="CoagentInvoiceHeaderID";
-				this.UCInvoiceHeader.DisplayMember="InvoiceHeader";
-				this.UCInvoiceHeader.DataBind();
-				if(UCInvoiceHeader.Rows.Count>0)
-				{
-					this.UCInvoiceHeader.SelectedRow = UCInvoiceHeader.Rows[0];
-				}					
-			}
-		}
 
         /// <summary>
         /// 客户离开，重新加载银行帐号列表

@@ -17,7 +17,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmFileAddInfo : DormeVan.WinMain.frmBaseMng
+    public partial class frmFileAddInfo : frmBaseMng
     {
         /// <summary>
         /// Colours a label red when its editor text differs from the stored original, and black

@@ -9,7 +9,7 @@ namespace DormeVan.WinCargo
     /// <summary>
     /// frmFileAddInfo 的摘要说明。
     /// </summary>
-    public partial class frmFileAddInfo : DormeVan.WinMain.frmBaseMng
+    public partial class frmFileAddInfo : frmBaseMng
     {
         /// <summary>
         /// Clicking a field's label puts back the value it held when loaded, then SetLableColor

@@ -11,7 +11,7 @@ namespace DormeVan.WinCargo
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class frmFileAddInfo : DormeVan.WinMain.frmBaseMng
+    public partial class frmFileAddInfo : frmBaseMng
     {
         #region Private Methods
 

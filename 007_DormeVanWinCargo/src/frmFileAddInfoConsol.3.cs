@@ -16,7 +16,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmFileAddInfoConsol : DormeVan.WinMain.frmBaseMng
+    public partial class frmFileAddInfoConsol : frmBaseMng
     {
 
         /// <summary>

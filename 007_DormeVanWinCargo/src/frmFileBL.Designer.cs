@@ -279,12 +279,14 @@ namespace DormeVan.WinCargo
             // 
             // UBSave
             // 
+            this.UBSave.Location = new System.Drawing.Point(640, 6);
             this.UBSave.Name = "UBSave";
             this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
             // 
             // UBClose
             // 
             this.UBClose.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.UBClose.Location = new System.Drawing.Point(716, 6);
             this.UBClose.Name = "UBClose";
             this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 

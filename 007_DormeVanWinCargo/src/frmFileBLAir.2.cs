@@ -11,7 +11,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmFileBLAir : DormeVan.WinMain.frmBaseMng
+    public partial class frmFileBLAir : frmBaseMng
     {
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  

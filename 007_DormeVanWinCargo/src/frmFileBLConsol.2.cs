@@ -246,11 +246,13 @@ namespace DormeVan.WinCargo
             // 
             // UBSave
             // 
+            this.UBSave.Location = new System.Drawing.Point(640, 6);
             this.UBSave.Name = "UBSave";
             this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
             // 
             // UBClose
             // 
+            this.UBClose.Location = new System.Drawing.Point(716, 6);
             this.UBClose.Name = "UBClose";
             // 
             // ultraTabPageControl1

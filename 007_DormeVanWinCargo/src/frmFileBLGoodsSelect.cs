@@ -17,7 +17,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// 提单货物选择窗体。
 	/// </summary>
-    public class frmFileBLGoodsSelect : DormeVan.WinMain.frmBase
+    public class frmFileBLGoodsSelect : frmBase
 	{
         protected Infragistics.Win.Misc.UltraButton UBClose;
         protected Infragistics.Win.Misc.UltraButton UBModify;

@@ -15,7 +15,7 @@ namespace DormeVan.WinCargo
     /// old_* source values before the form loads, because Load reads them to fill the editors and
     /// to decide which labels turn red.
     /// </summary>
-    public class frmFileBookingConsol : DormeVan.WinMain.frmBasePrint
+    public class frmFileBookingConsol : frmBasePrint
     {       
         #region
         /// <summary>

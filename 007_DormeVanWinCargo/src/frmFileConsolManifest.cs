@@ -15,7 +15,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// frmFileConsolManifest 的摘要说明。
 	/// </summary>
-    public class frmFileConsolManifest : DormeVan.WinMain.frmBasePrint2
+    public class frmFileConsolManifest : frmBasePrint2
     {
         private System.Windows.Forms.GroupBox groupBox1;
         private Infragistics.Win.Misc.UltraLabel ULMeasurement;

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmFileConsolManifestNotice : DormeVan.WinMain.frmBasePrint2
+	public partial class frmFileConsolManifestNotice : frmBasePrint2
 	{
 
 		private void frmManifestNotice_Load(object sender, EventArgs e)

@@ -15,7 +15,7 @@ namespace DormeVan.WinCargo
 	/// frmFileContainerLoadPlan  柜装货清单
 	/// </summary>
 
-	public partial class frmFileContainerLoadPlan : DormeVan.WinMain.frmBasePrint
+	public partial class frmFileContainerLoadPlan : frmBasePrint
 	{
 
 		#region frmFileContainerLoadPlan_Load

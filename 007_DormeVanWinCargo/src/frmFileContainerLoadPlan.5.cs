@@ -16,7 +16,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// 装箱工作单
 	/// </summary>
-	public partial class frmFileContainerLoadPlan : DormeVan.WinMain.frmBasePrint
+	public partial class frmFileContainerLoadPlan : frmBasePrint
 	{
 		private Infragistics.Win.Misc.UltraLabel ultraLabel20;
 		private System.Windows.Forms.GroupBox groupBox1;

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmFileContainerLoadPlan : DormeVan.WinMain.frmBasePrint
+	public partial class frmFileContainerLoadPlan : WinMain.frmBasePrint
 	{
         #region Private Methods
         private void UGPickInfo_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)

@@ -22,7 +22,7 @@ namespace DormeVan.WinCargo
 	/// frmFileFeeConfirm 的摘要说明。
 	/// </summary>
  
-    public class frmFileFeeConfirm : DormeVan.WinMain.frmBasePrint
+    public class frmFileFeeConfirm : WinMain.frmBasePrint
     {
 
         #region 变量定义

@@ -1057,10 +1057,5 @@ namespace DormeVan.WinCargo
             this.DialogResult = DialogResult.Cancel;
         }
 		#endregion
-		public override void UBSave_Click(object sender, System.EventArgs e)
-		{
-			base.UBSave_Click (sender, e);
-
-		}
 	}
 }

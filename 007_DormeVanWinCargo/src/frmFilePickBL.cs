@@ -12,7 +12,7 @@ using DataDynamics.ActiveReports;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmFilePickBL : DormeVan.WinMain.frmBaseMng
+    public partial class frmFilePickBL : frmBaseMng
     {
         public frmFilePickBL()
         {
@@ -644,29 +644,14 @@ namespace DormeVan.WinCargo
         }
 
         #region 静态值修改相关
-#if false
+
         private void ULPOL_Click(object sender, System.EventArgs e)
-        {
-            UTEPOL.Text = old_POL;
-        }
-#endif
-        /// <summary>
-        /// Clicking a field's caption restores that field to the job value, then recolours the
-        /// captions.
-        /// </summary>
-        private void ULPOL_Click(object sender, EventArgs e)
         {
             UTEPOL.Text = old_POL;
             SetLableColor();
         }
 
-#if false
         private void ULPOD_Click(object sender, System.EventArgs e)
-        {
-            UTEPOD.Text = old_POD;
-        }
-#endif
-        private void ULPOD_Click(object sender, EventArgs e)
         {
             UTEPOD.Text = old_POD;
             SetLableColor();

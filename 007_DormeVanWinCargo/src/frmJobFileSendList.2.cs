@@ -516,15 +516,54 @@ namespace DormeVan.WinCargo
 
 		}
 
+		private void SetDefaultValue()
+		{
+			try
+			{
+				DataView dvJobFile = new DataView();
+				dvJobFile.Table=dsJobFile.Tables["JobFile"];
+				// Only Official documents are listed. The view works on dsJobFile's own JobFile
+				// table, so ticks land in those rows.
+				dvJobFile.RowFilter="JobFileCatalogID='Official'";
+				UGJobFile.DataSource=dvJobFile;
+				UGJobFile.DataBind();
+
+				foreach (UltraGridRow row in UGJobFile.Rows)
+				{
+					// Every listed document starts unticked. UpdateData then commits the pending
+					// cell values to the rows.
+					row.Cells["Select"].Value=false;
+				}
+				UGJobFile.UpdateData();
+			}
+			catch(Exception e)
+			{
+				WebServicesLayer.ReportException("Operator:"+DormeVan.WinMain.frmMain.operatorID+e.ToString());
+				throw e;
+			}
+
+		}
 		#endregion
 
 		#region Control Events
+
+		private void UBOK_Click(object sender, System.EventArgs e)
+		{
+			// This only closes the dialog with OK. Reading the ticked rows is left to the caller.
+			DialogResult=DialogResult.OK;
+		}
 
 		private void UBCancel_Click(object sender, System.EventArgs e)
 		{
 			DialogResult=DialogResult.Cancel;
 		}
 
+		private void UGJobFile_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
+		{
+			// These show operator and file-type names in place of the stored IDs.
+			e.Layout.Bands[0].Columns["JobFileTypeID"].ValueList=e.Layout.ValueLists["JobFileType"];
+			e.Layout.Bands[0].Columns["Creator"].ValueList=e.Layout.ValueLists["Operator"];
+		}
 		#endregion
 
 		public override void BuildFileData()
@@ -739,90 +778,5 @@ namespace DormeVan.WinCargo
 			}
 		}
 
-
-#if false
-		private void SetDefaultValue()
-		{
-			try
-			{
-				DataView dvJobFile = new DataView();
-				dvJobFile.Table=dsJobFile.Tables["JobFile"];
-				// Only Official documents are listed. The view works on dsJobFile's own JobFile
-				// table, so ticks land in those rows.
-				dvJobFile.RowFilter="JobFileCatalogID='Official'";
-				UGJobFile.DataSource=dvJobFile;
-				UGJobFile.DataBind();
-
-				foreach (UltraGridRow row in UGJobFile.Rows)
-				{
-					// Every listed document starts unticked. UpdateData then commits the pending
-					// cell values to the rows.
-					row.Cells["Select"].Value=false;
-				}
-				UGJobFile.UpdateData();
-			}
-			catch(Exception e)
-			{
-				WebServicesLayer.ReportException("Operator:"+DormeVan.WinMain.frmMain.operatorID+e.ToString());
-				throw e;
-			}
-
-		}
-#endif
-        private void SetDefaultValue()
-        {
-            try
-            {
-                System.Data.DataView dv = new DataView();
-                dv.Table = this.dsJobFile.Tables["JobFile"];
-                // Only files in the Official catalog are listed. Other JobFile rows stay in the
-                // dataset but cannot be ticked.
-                dv.RowFilter = "JobFileCatalogID='Official'";
-                this.UGJobFile.DataSource = dv;
-                this.UGJobFile.DataBind();
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugRow in this.UGJobFile.Rows)
-                {
-                    // Every listed row starts unticked. UpdateData commits the grid edits to the
-                    // underlying rows, so callers reading dsJobFile see false rather than an empty
-                    // value.
-                    ugRow.Cells["Select"].Value = false;
-                }
-                this.UGJobFile.UpdateData();
-            }
-            catch (Exception error)
-            {
-                DormeVan.WinMain.WebServicesLayer.ReportException("Operator:" + DormeVan.WinMain.frmMain.operatorID + error.ToString());
-                throw error;
-            }
-        }
-#if false
-		private void UBOK_Click(object sender, System.EventArgs e)
-		{
-			// This only closes the dialog with OK. Reading the ticked rows is left to the caller.
-			DialogResult=DialogResult.OK;
-		}
-#endif
-        private void UBOK_Click(object sender, System.EventArgs e)
-        {
-            // Closing with OK leaves the ticked rows and the telex-release box readable through
-            // the public members after ShowDialog returns.
-            this.DialogResult = DialogResult.OK;
-        }
-#if false
-		private void UGJobFile_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
-		{
-			// These show operator and file-type names in place of the stored IDs.
-			e.Layout.Bands[0].Columns["JobFileTypeID"].ValueList=e.Layout.ValueLists["JobFileType"];
-			e.Layout.Bands[0].Columns["Creator"].ValueList=e.Layout.ValueLists["Operator"];
-		}
-#endif
-        private void UGJobFile_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
-        {
-            // These value lists are created in InitControl. The layout event fires when
-            // SetDefaultValue binds the grid, so InitControl must run first or the lookups come
-            // back null.
-            e.Layout.Bands[0].Columns["JobFileTypeID"].ValueList = e.Layout.ValueLists["JobFileType"];
-            e.Layout.Bands[0].Columns["Creator"].ValueList = e.Layout.ValueLists["Operator"];
-        }
     }
 }

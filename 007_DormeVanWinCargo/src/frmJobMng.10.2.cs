@@ -10,7 +10,7 @@ using DormeVan.WinMain;
 using DormeVan.Common;
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmJobMng : frmBaseMng
     {
         /// <summary>
         /// Handles every checklist tick box; the control's Name is the JobCheckListID, and it also
@@ -182,10 +182,8 @@ namespace DormeVan.WinCargo
         }
 #endif
 
-
-       
-
         
+
         private void UOSTruckMode_ValueChanged(object sender, EventArgs e)
         {
             if (!this.isLoading)

@@ -17,7 +17,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// Summary description for frmJobMng.
 	/// </summary>
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
         //是否是报关生成费用账单
         public bool IsFeeAccountNotice = false;

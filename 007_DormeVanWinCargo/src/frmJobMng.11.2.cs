@@ -10,7 +10,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
 
 		/// <summary>
@@ -586,6 +586,5 @@ namespace DormeVan.WinCargo
 			}					
 		}
 #endif
-
 	}
 }

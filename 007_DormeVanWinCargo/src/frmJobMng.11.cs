@@ -20,7 +20,6 @@ namespace DormeVan.WinCargo
 {
     public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
     {
-
         /// <summary>
         /// 提单制作
         /// </summary>
@@ -152,7 +151,6 @@ namespace DormeVan.WinCargo
                 FileBL("AddCarrier", "N");
             }
         }
-
         /// <summary>
         /// 添加双份单
         /// </summary>
@@ -407,7 +405,6 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
         /// <summary>
         /// 装货通知
         /// </summary>
@@ -592,7 +589,6 @@ namespace DormeVan.WinCargo
                 throw ex;
             }
         }
-
         /// <summary>
         /// 到港通知
         /// </summary>

@@ -16,7 +16,7 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : WinMain.frmBaseMng
 	{
 		private void UCCustomsBrokerPIC_BeforeDropDown(object sender, CancelEventArgs e)
 		{

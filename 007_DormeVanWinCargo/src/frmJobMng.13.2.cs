@@ -17,7 +17,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// Summary description for frmJobMng.
 	/// </summary>
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
 		#region    /*--所有引用到的控件--*/
 
@@ -313,7 +313,6 @@ namespace DormeVan.WinCargo
 			return true;
 		}
 #endif
-
 		private void ULSourceID_Click(object sender, EventArgs e)
 		{
 			try

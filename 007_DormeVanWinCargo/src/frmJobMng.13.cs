@@ -14,7 +14,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmJobMng : frmBaseMng
     {
         public bool IsFeeDirectModify;
 
@@ -691,6 +691,5 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
     }
 }

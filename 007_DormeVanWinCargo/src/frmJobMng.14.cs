@@ -16,7 +16,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// frmJob.
 	/// </summary>
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
 		#region Event Handlers
 #if false
@@ -134,7 +134,6 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
-
 		private void UCCustomerPIC_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
@@ -268,7 +267,6 @@ namespace DormeVan.WinCargo
 				throw err;
 			}
 		}
-
 		private void UCCargoPIC_ValueChanged(object sender, System.EventArgs e)
 		{
 			try
@@ -300,7 +298,6 @@ namespace DormeVan.WinCargo
                 throw err;
             }
 		}
-
         private void UCCarrierPIC_ValueChanged(object sender, System.EventArgs e)
         {
             try
@@ -476,7 +473,6 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
-
         private void UCShipperPIC_BeforeDropDown(object sender, CancelEventArgs e)
         {
             try
@@ -506,7 +502,6 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
-
         private void UCConsigneePIC_BeforeDropDown(object sender, CancelEventArgs e)
         {
             try
@@ -536,7 +531,6 @@ namespace DormeVan.WinCargo
                 throw err;
             }
         }
-
         private void UCCargoPIC_BeforeDropDown(object sender, CancelEventArgs e)
         {
             try

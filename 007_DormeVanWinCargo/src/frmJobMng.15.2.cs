@@ -357,6 +357,5 @@ namespace DormeVan.WinCargo
             UBInvoiceNewBatch_Click(null, null);
         }
 #endif
-
 	}
 }

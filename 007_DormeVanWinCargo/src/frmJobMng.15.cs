@@ -153,7 +153,6 @@ namespace DormeVan.WinCargo
         }
 #endif
 
-
         private void UCCustomer_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
             // The second argument names the party role, so the helper can deal with a name that is
@@ -379,7 +378,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
 
         private void omdb_MemoryDBChanged(string tableName)
         {

@@ -24,7 +24,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
 #if false
 		private void UBFeeInput_Click(object sender, EventArgs e)
@@ -128,7 +128,6 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
 		/// <summary>
 		/// Adds a fee row with an amount entered directly, not yet settled.
 		/// </summary>
@@ -197,7 +196,6 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
 		/// <summary>
 		/// Adds a fee row with price, number, amount and memo all taken as given; nothing is
 		/// computed.
@@ -254,7 +252,6 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
 		public void UCEIsDisplayPrice_CheckedChanged(object sender, System.EventArgs e)
 		{
 			//单价和个数
@@ -281,7 +278,6 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}
-
 		private void UGFeeIncome_CellChange(object sender, CellEventArgs e)
 		{
 			CalcAmount(e);
@@ -291,7 +287,7 @@ namespace DormeVan.WinCargo
 		{
 			CalcAmount(e);
 		}
-
+		
 		/// <summary>
 		/// Recomputes Amount as number times price rounded to 2 places, e.g. 3 x 1.235 = 3.705
 		/// gives about 3.71. The edited cell's Text is read because its Value is not yet committed
@@ -419,7 +415,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
 		private bool CheckCloseJob()
 		{
 			if(GHelper.GetDBString(UCJobStatus.Value)=="Finish")

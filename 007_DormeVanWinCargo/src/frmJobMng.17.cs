@@ -18,9 +18,11 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : WinMain.frmBaseMng
 	{
 #if false
+        // module-level
+        private bool IsCreditControl = false;
         private int IsVesselLimited = 0;
 #endif
 
@@ -639,7 +641,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
 
 

@@ -303,7 +303,7 @@ namespace DormeVan.WinCargo
             }
 		}
 #endif
-
+		
 		private void UBInvoiceNewBatch1_Click(object sender, EventArgs e)
 		{
             // Runs the same handler as the other new-batch invoice button.

@@ -15,7 +15,7 @@ namespace DormeVan.WinCargo
     /// <summary>
     /// Work JobMng
     /// </summary>
-    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmJobMng : frmBaseMng
     {
         #region Common Field
 
@@ -67,11 +67,15 @@ namespace DormeVan.WinCargo
         public bool IsFeeDirectModify = false;
 
         /// <summary>
+        /// If it is false,can't notice account after modify fee,false is yes
+        /// </summary>
+        public bool IsFeeAccountNotice = false;
+
+        /// <summary>
         /// Is the request by Haulier
         /// </summary>
         private bool IsUDTELeaving = false;
 #endif
-
         #endregion Common Field
 
         #region Component Designer generated code

@@ -16,7 +16,7 @@ using Infragistics.Win.Misc;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmJobMng : frmBaseMng
     {
 #if false
         public bool IsJobSOEachContainer;
@@ -218,7 +218,6 @@ namespace DormeVan.WinCargo
             isLoading = false;
         }
 #endif
-
 
     }
 }

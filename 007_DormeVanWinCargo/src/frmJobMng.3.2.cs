@@ -13,7 +13,7 @@ using DormeVan.Common.Data;
 using DormeVan.WinMain;
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmJobMng : frmBaseMng
     {
         /// <summary>
         /// Prepares the form for its mode. "N" and "NP" start a new job with defaults. "NP" also
@@ -534,6 +534,5 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
     }
 }

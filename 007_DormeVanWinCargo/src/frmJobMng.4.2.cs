@@ -14,7 +14,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
 #if false
 		private bool IsCreditControl;
@@ -390,7 +390,7 @@ namespace DormeVan.WinCargo
 			e.Layout.Bands[0].Columns["JobLogTypeID"].DefaultCellValue="Custom";
 		}
 #endif
-		
+
 		private void UGFeeIncome_InitializeRow(object sender, InitializeRowEventArgs e)
 		{
 			try

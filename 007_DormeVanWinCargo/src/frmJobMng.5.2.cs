@@ -19,6 +19,15 @@ namespace DormeVan.WinCargo
 	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
 	{
 #if false
+        /// <summary>
+        /// Set for a job created as a copy that includes its bill-of-lading files. The first
+        /// successful save reassigns those files to the new job number and then clears it.
+        /// </summary>
+        public bool IsNewCopyedWithBL=false;
+
+        //费用相关信息已同步到帐单的标志
+        public bool IsFeeAccountNotice = false;
+
         private void UBSave_Click(object sender, EventArgs e)
         {
             try

@@ -31,15 +31,31 @@ namespace DormeVan.WinCargo
         public LHHComLib.ComboBoxHz2Py UCPackType;
 #if false
         /// <summary>
+        /// 是否允许出结算单
+        /// </summary>
+        public bool IsCanFinishJob=false;
+        /// <summary>
         /// 是否启用不符规则提示
         /// </summary>
         bool IsCreditControl;
-
+        /// <summary>
+        /// 系数IsJobSOEachContainer=0,单号统一
+        /// </summary>
+        public bool IsJobSOEachContainer = false;
+        /// <summary>
+        /// 代理帮忙代填作业中销账
+        /// </summary>
+        public bool IsJobAccountAtOnce=false;
         /// <summary>
         /// 销账审核后的账单是否能直接修改
         /// </summary>
         public bool IsFeeDirectModify = false;
+        /// <summary>
+        /// 单证发出收款通知
+        /// </summary>
+        public bool IsFeeAccountNotice = false;
 #endif
+
 
         private void frmJobMng_Load(object sender, System.EventArgs e)
         {
@@ -175,6 +191,5 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
     }
 }

@@ -12,7 +12,7 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Export.Tiff;
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{ 
 		public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
 		public Infragistics.Win.UltraWinGrid.UltraGrid UGGoods;
@@ -262,7 +262,7 @@ namespace DormeVan.WinCargo
 				throw (excp);
 			}
 		}
-
+		
 		/// <summary>
 		/// Returns the text after the last dot, or "" when there is no dot or the name ends with
 		/// one. For example, "a.b.pdf" gives "pdf", and "readme" or "x." give "".

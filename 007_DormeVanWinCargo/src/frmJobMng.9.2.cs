@@ -15,7 +15,7 @@ namespace DormeVan.WinCargo
 	/// <summary>
 	/// 外贸币仓货管理
 	/// </summary>
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
 #if false
 		private bool IsCreditControl;
@@ -676,6 +676,5 @@ namespace DormeVan.WinCargo
 			}
 		}
 #endif
-
 	}
 }

@@ -16,7 +16,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmJobMng : frmBaseMng
 	{
 		private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
 		{
@@ -358,7 +358,6 @@ namespace DormeVan.WinCargo
 			}
 		}
 #endif
-
 		#endregion
 
 		#region 检查录入正确性

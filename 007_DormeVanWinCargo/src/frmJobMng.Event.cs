@@ -10,7 +10,7 @@ using System.Collections;
 
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmJobMng : frmBaseMng
     {
         #region 客户选择
 
@@ -206,7 +206,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
         #region 自定义模块,对应运输子公司
 
@@ -235,7 +234,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
         #region 操作模块
 #if false
@@ -248,7 +246,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
         #region UOSJobSource操作来源
 #if false
@@ -269,7 +266,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
 
         #region 分单类型
@@ -359,7 +355,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
 
         #region 货物类型
@@ -377,7 +372,6 @@ namespace DormeVan.WinCargo
             if (!isLoading) HelperCargo.SetJobCheckLists(this);
         }
 #endif
-
         #endregion
         #region 运输手段
 #if false
@@ -386,7 +380,6 @@ namespace DormeVan.WinCargo
             if (!isLoading) HelperCargo.SetJobCheckLists(this);
         }
 #endif
-
         #endregion
 
         #region 客户事件
@@ -446,7 +439,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
 
         #region 代理
@@ -493,7 +485,6 @@ namespace DormeVan.WinCargo
             }
         }
 #endif
-
         #endregion
         #region 发货人事件
 #if false

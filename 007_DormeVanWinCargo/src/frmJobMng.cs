@@ -35,6 +35,13 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
+#if false
+        /// <summary>
+        /// This field is public, like most editors and grids here, so other types can read and set
+        /// it directly. Renaming it or narrowing its access breaks any such caller.
+        /// </summary>
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
+#endif
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private System.Windows.Forms.GroupBox groupBox5;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
@@ -50,9 +57,7 @@ namespace DormeVan.WinCargo
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTESO;
 #if false
         public UltraGrid UGGoods;
-
         public UltraOptionSet UOSJobMode;
-
         public UltraOptionSet UOSTransitType;
 #endif
         public UltraOptionSet UOSTruckMode;
@@ -60,6 +65,11 @@ namespace DormeVan.WinCargo
         public UltraOptionSet UOSCustomMode;
         public UltraOptionSet UOSTransitMode;
 #if false
+        /// <summary>
+        /// Disposing this container disposes every component added to it. Non-control components
+        /// such as dialogs and exporters rely on it, since they are not children of the form.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
         public UltraTextEditor UTEHouseNo;
 #endif
         public UltraTextEditor UTEMasterNo;
@@ -114,6 +124,13 @@ namespace DormeVan.WinCargo
         public UltraGrid UGInvoice;
         private Infragistics.Win.Misc.UltraDropDownButton UDDBGoodsBatchAdd;
         /// <summary>
+#if false
+        /// The toolbars manager is public, so outside code can add, remove or toggle tools on this
+        /// form's toolbars.
+        /// </summary>
+        public Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
+        /// <summary>
+#endif
         /// There is one dock area per form edge, and toolbars can only dock into an edge that has
         /// one. These names carry the base form's name rather than this form's.
         /// </summary>
@@ -146,6 +163,13 @@ namespace DormeVan.WinCargo
         /// </summary>
         private C1.Win.C1Sizer.C1SizerLight c1SizerLight1;
         private Infragistics.Win.Misc.UltraButton UBOfficialFileDelete;
+#if false
+        /// <summary>
+        /// A SaveFileDialog instance keeps its FileName and InitialDirectory between showings.
+        /// Reusing this one field carries the last chosen path into the next download.
+        /// </summary>
+        private System.Windows.Forms.SaveFileDialog SFDDownload;
+#endif
         public UltraGrid UGJobLog;
         /// <summary>
         /// This button is protected, not private, so forms derived from this one can reach it, for
@@ -160,6 +184,12 @@ namespace DormeVan.WinCargo
         private Infragistics.Win.Misc.UltraDropDownButton UDDBBalance;
         private Infragistics.Win.Misc.UltraLabel ULShippingMark;
         public UltraCheckEditor UCEIsCoagentAll;
+#if false
+        /// <summary>
+        /// The exporter writes an ActiveReports document out as a TIFF image.
+        /// </summary>
+        private DataDynamics.ActiveReports.Export.Tiff.TiffExport tiffExport1;
+#endif
         /// <summary>
         /// The drop-down is a control of its own. It does nothing until it is bound to data and
         /// attached to a grid column or editor.
@@ -416,6 +446,13 @@ namespace DormeVan.WinCargo
         /// </summary>
         public System.Data.DataView viewBalanceIncome;
         public System.Data.DataView viewBalancePayout;
+#if false
+        /// <summary>
+        /// The two balance views are only valid while the table they wrap stays in this DataSet.
+        /// Replacing or clearing that table leaves them pointing at old data.
+        /// </summary>
+        public System.Data.DataSet dsFileBalance;
+#endif
         private GroupBox groupBox23;
         private GroupBox groupBox25;
         private UltraButton UBPrintAccountMerge;
@@ -486,6 +523,21 @@ namespace DormeVan.WinCargo
         private UltraButton UBInvoiceNewBatch1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
 
+#if false
+        /// <summary>
+        /// Each DataSet is a separate container. A DataRelation or constraint can only link tables
+        /// inside one set, so the job, goods, fee, log and other data are not kept consistent with
+        /// each other by ADO.NET.
+        /// </summary>
+        public System.Data.DataSet dsJob;
+        /// <summary>
+        /// GetChanges, AcceptChanges and RejectChanges act on one DataSet at a time. Saving or
+        /// undoing a job means calling them on every set that was edited.
+        /// </summary>
+        public System.Data.DataSet dsJobGoods;
+        public System.Data.DataSet dsJobFile;
+        public System.Data.DataSet dsJobBalanceInfo;
+#endif
         public System.Data.DataSet dsVAccount;
         public System.Data.DataSet dsJobLog;
         public System.Data.DataSet dsJobDocTrack;

@@ -370,7 +370,6 @@ namespace DormeVan.WinCargo
         }
 #endif
 
-
         #endregion
 
         #region 基本事件处理

@@ -11,7 +11,7 @@ namespace DormeVan.WinCargo
     /// <summary>
     /// 工作指派单
     /// </summary>
-    public partial class frmJobMngDispatch : DormeVan.WinMain.frmBasePrint
+    public partial class frmJobMngDispatch : frmBasePrint
     {
         /// <summary>
         /// 重写生产打印的数据集

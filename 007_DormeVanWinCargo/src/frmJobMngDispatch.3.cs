@@ -13,7 +13,7 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCargo
 {
-	public partial class frmJobMngDispatch : DormeVan.WinMain.frmBasePrint
+	public partial class frmJobMngDispatch : frmBasePrint
 	{
 #if false
 		public override void BuildFileData()

@@ -339,7 +339,6 @@ namespace DormeVan.WinCargo
             HelperCargo.SavePIC(UCTruckPIC, UTETruckEmail, UTETruckFax, UTETruckMobile, UTETruckMsn, UTETruckTel, UCTrucker);
         }
 #endif
-
         #endregion
 
 

@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinEditors;
     
 namespace DormeVan.WinCargo
 {
-    public partial class frmJobMngDispatch : DormeVan.WinMain.frmBasePrint
+    public partial class frmJobMngDispatch : frmBasePrint
     {
 #if false
         /// <summary>

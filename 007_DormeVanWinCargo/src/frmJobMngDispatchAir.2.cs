@@ -107,6 +107,10 @@ namespace DormeVan.WinCargo
 		public string old_CustomsBrokerPIC;
 		private System.ComponentModel.IContainer components = null;
 
+		public frmJobMngDispatchAir()
+		{
+			InitializeComponent();
+		}
 		protected override void Dispose( bool disposing )
 		{
 			if (disposing)
@@ -1817,6 +1821,10 @@ namespace DormeVan.WinCargo
 		public string old_Measurement;
 		#endregion			
 
+		private void UBClose_Click(object sender, System.EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;	
+		}
 		public override void UBSave_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -2223,18 +2231,5 @@ namespace DormeVan.WinCargo
 				throw ex;
 			}
 		}		
-
-		public frmJobMngDispatchAir()
-		{
-			//
-			// Windows 窗体设计器支持所必需的
-			//
-			InitializeComponent();
-		}
-		private void UBClose_Click(object sender, System.EventArgs e)
-		{
-			// Close returns OK whether or not anything was saved.
-			this.DialogResult = DialogResult.OK;
-		}
 	}
 }

@@ -17,7 +17,7 @@ using DormeVan.WinMain.UserControls;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmEBookingMng : DormeVan.WinMain.frmBasePrint
+	public partial class frmEBookingMng : frmBasePrint
 	{
 
 		#region Designer generated code

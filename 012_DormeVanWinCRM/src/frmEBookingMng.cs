@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace DormeVan.WinCRM
 {
-    public partial class frmEBookingMng : DormeVan.WinMain.frmBasePrint
+    public partial class frmEBookingMng : WinMain.frmBasePrint
     {
         /// <summary>
         /// These fields are assigned in InitializeComponent. Renaming one means renaming it there

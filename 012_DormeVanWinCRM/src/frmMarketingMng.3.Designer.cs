@@ -14,7 +14,7 @@ using System.Windows.Forms;
 using System.Resources; 
  
 namespace DormeVan.WinCRM { 
-	public partial class frmMarketingMng : DormeVan.WinMain.frmBaseListBar { 
+	public partial class frmMarketingMng : frmBaseListBar { 
 		private void InitializeComponentPart4() {
             global::System.Resources.ResourceManager resources = new global::System.Resources.ResourceManager(typeof(frmMarketingMng));
             Infragistics.Win.Appearance appearance70 = new Infragistics.Win.Appearance();

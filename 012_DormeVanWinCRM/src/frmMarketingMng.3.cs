@@ -3,7 +3,7 @@ using System.Data;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmMarketingMng : DormeVan.WinMain.frmBaseListBar
+	public partial class frmMarketingMng : WinMain.frmBaseListBar
 	{
         #region 窗口加载事件和数据初始化
         /// <summary>

@@ -11,7 +11,7 @@ using System.Diagnostics;
 
 namespace DormeVan.WinCRM
 {
-    public partial class frmMarketingMng : DormeVan.WinMain.frmBaseListBar
+    public partial class frmMarketingMng : frmBaseListBar
     {
         private void UGRateLCL4_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {

@@ -17,7 +17,7 @@ namespace DormeVan.WinCRM
     /// <summary>
     /// frmMarketingMng 
     /// </summary>
-    public partial class frmMarketingMng : DormeVan.WinMain.frmBaseListBar
+    public partial class frmMarketingMng : frmBaseListBar
     {       
         private UltraTabControl ultraTabControl1;
         private UltraTabSharedControlsPage ultraTabSharedControlsPage1;

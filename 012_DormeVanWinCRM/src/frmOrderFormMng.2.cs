@@ -11,7 +11,7 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmOrderFormMng : DormeVan.WinMain.frmBasePrint2
+	public partial class frmOrderFormMng : frmBasePrint2
 	{
 
 

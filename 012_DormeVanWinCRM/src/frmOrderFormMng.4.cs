@@ -9,12 +9,13 @@ using DormeVan.Common.Data;
 using DormeVan.WinMain;
 using DormeVan.WinCargo;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
 namespace DormeVan.WinCRM
 {
-    public partial class frmOrderFormMng : DormeVan.WinMain.frmBasePrint2
+    public partial class frmOrderFormMng : frmBasePrint2
     {
         private void UBBindJob_Click(object sender, EventArgs e)
         {
@@ -469,9 +470,9 @@ namespace DormeVan.WinCRM
             e.Layout.Bands[0].Columns["CreateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["UpdateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownValidate;
             // Create and update stamps use the operator and time at the moment the layout is set
             // up, not at the moment the row is added.
             e.Layout.Bands[0].Columns["CreateID"].DefaultCellValue = frmMain.operatorID;
@@ -492,9 +493,9 @@ namespace DormeVan.WinCRM
             e.Layout.Bands[0].Columns["CreateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["UpdateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownValidate;
             e.Layout.Bands[0].Columns["CreateID"].DefaultCellValue = frmMain.operatorID;
             e.Layout.Bands[0].Columns["CreateTime"].DefaultCellValue = Helper.GetSysTime();
             e.Layout.Bands[0].Columns["UpdateID"].DefaultCellValue = frmMain.operatorID;

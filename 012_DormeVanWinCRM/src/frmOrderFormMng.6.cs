@@ -14,7 +14,7 @@ namespace DormeVan.WinCRM
     using System.Data;
     using System.Windows.Forms;
 
-    public partial class frmOrderFormMng : DormeVan.WinMain.frmBasePrint2
+    public partial class frmOrderFormMng : frmBasePrint2
     {
         /// <summary>
         /// Builds a per-currency net balance: Income rows add, Payout rows subtract, and rows with

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinToolbars;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmOrderFormMng : DormeVan.WinMain.frmBasePrint2
+	public partial class frmOrderFormMng : WinMain.frmBasePrint2
 	{
 
 

@@ -1,6 +1,6 @@
 namespace DormeVan.WinCRM
 {
-    public partial class frmSClueMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmSClueMng : WinMain.frmBaseMng
     {
         private void InitializeComponentPart2()
         {

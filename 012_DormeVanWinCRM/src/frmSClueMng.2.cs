@@ -9,7 +9,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmSClueMng : DormeVan.WinMain.frmBaseMng
+	public partial class frmSClueMng : frmBaseMng
 	{
 		/// <summary>
 		/// Captions, sizes and positions come from frmSClueMng resources, so culture-specific

@@ -15,7 +15,7 @@ using DormeVan.WinFinance;
 
 namespace DormeVan.WinCRM
 {
-    public partial class frmSClueMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmSClueMng : frmBaseMng
     {
         /// <summary>
         /// Must run last in form setup, because it ends each control's initialization and resumes

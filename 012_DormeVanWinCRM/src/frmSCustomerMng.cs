@@ -2193,7 +2193,7 @@ namespace DormeVan.WinCRM
 				UTEVesselName.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerName"]);
 				UTETelephone.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerTel"]);
 				UTEFax.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerFax"]);
-				// The lead's SaleID column fills the area combo, while its CreateID fills the
+				// The lead's SAreaID column fills the area combo, while its CreateID fills the
 				// salesperson.
 				UCArea.Value = DormeVan.Common.GHelper.GetDBString(drsclue["SAreaID"]);
 				UTESGoodStatus.Text = DormeVan.Common.GHelper.GetDBString(drsclue["GoodsDesc"]);

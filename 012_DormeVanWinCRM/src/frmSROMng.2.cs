@@ -20,7 +20,7 @@ using DormeVan.WinCargo;
 
 namespace DormeVan.WinCRM
 {
-    public partial class frmSROMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmSROMng : frmBaseMng
     {
 		#region 事件
         /// <summary>

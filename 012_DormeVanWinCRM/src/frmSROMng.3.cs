@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace DormeVan.WinCRM
 {	
-    public partial class frmSROMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmSROMng : frmBaseMng
     {
         #region UTBSendMail_Click(object sender, EventArgs e) CRM建议发送事件
         private void UTBSendMail_Click(object sender, System.EventArgs e)

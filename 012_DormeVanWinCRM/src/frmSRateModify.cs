@@ -13,7 +13,7 @@ namespace DormeVan.WinCRM
 	using System.Windows.Forms;
 	using DormeVan.WinCargo;
 
-	public partial class frmSRateModify : DormeVan.WinMain.frmBaseMng
+	public partial class frmSRateModify : frmBaseMng
 	{
 		private Infragistics.Win.Misc.UltraButton UBDelete;
 		private Infragistics.Win.Misc.UltraButton UBContent;

@@ -10,7 +10,7 @@ using DormeVan.Common;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmSRateNew : DormeVan.WinMain.frmBase
+	public partial class frmSRateNew : WinMain.frmBase
 	{
 		private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel4;

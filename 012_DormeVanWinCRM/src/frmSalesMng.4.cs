@@ -17,7 +17,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmSalesMng : DormeVan.WinMain.frmBaseListBar
+	public partial class frmSalesMng : WinMain.frmBaseListBar
 	{
 		private void UGCustomer2_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
 		{

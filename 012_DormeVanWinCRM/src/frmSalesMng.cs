@@ -23,7 +23,7 @@ using Infragistics.Win.UltraWinChart;
 
 namespace DormeVan.WinCRM
 {
-	public partial class frmSalesMng : DormeVan.WinMain.frmBaseListBar
+	public partial class frmSalesMng : frmBaseListBar
 	{
 		/// <summary>
 		/// Every control field below stays null until InitializeComponent runs in the constructor,

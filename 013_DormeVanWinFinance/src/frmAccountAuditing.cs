@@ -18,7 +18,7 @@ namespace DormeVan.WinFinance
     /// <summary>
     /// 帐单审核
     /// </summary>
-    public partial class frmAccountAuditing : DormeVan.WinMain.frmBaseMng
+    public partial class frmAccountAuditing : frmBaseMng
     {
         #region Load
 

@@ -7,7 +7,7 @@ using System.Resources;
 
 namespace DormeVan.WinFinance
 {
-	public partial class frmFeeDispart : DormeVan.WinMain.frmBaseMng
+	public partial class frmFeeDispart : WinMain.frmBaseMng
 	{		
         #region 窗体加载和关闭
 

@@ -8,7 +8,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinFinance
 {
-    public partial class frmFeeDispart : DormeVan.WinMain.frmBaseMng
+    public partial class frmFeeDispart : frmBaseMng
     {
         private GroupBox groupBox2;
         private GroupBox groupBox1;

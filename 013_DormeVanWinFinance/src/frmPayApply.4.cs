@@ -11,7 +11,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinFinance
 {
-    public partial class frmPayApply : DormeVan.WinMain.frmBasePrint2
+    public partial class frmPayApply : WinMain.frmBasePrint2
     {
 		private void LoadUGJobVAccount()
 		{

@@ -12,7 +12,7 @@ using DormeVan.WinMain;
 
 namespace DormeVan.WinFinance
 {
-	public partial class frmPayApply : DormeVan.WinMain.frmBasePrint2
+	public partial class frmPayApply : frmBasePrint2
 	{
 		private Infragistics.Win.UltraWinGrid.UltraGrid UGVAccount;
 		private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;

@@ -24,7 +24,7 @@ using LHHComLib;
     /// Summary description for frmTaxInvoiceMng.
     /// </summary>
     // TaxInvoice Management
-    public partial class frmTaxInvoiceMng : DormeVan.WinMain.frmBasePrint {
+    public partial class frmTaxInvoiceMng : frmBasePrint {
 
         #region Method
 

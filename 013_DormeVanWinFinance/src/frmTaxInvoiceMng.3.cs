@@ -19,7 +19,7 @@ namespace DormeVan.WinFinance
 	/// <summary>
 	/// （费用）税票管理
 	/// </summary>
-	public partial class frmTaxInvoiceMng : DormeVan.WinMain.frmBasePrint
+	public partial class frmTaxInvoiceMng : frmBasePrint
 	{
 		public override void BuildFileData()
 		{

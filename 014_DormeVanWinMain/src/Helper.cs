@@ -228,11 +228,6 @@ namespace DormeVan.WinMain
 			return WebServicesLayer.GetSysParmValueBySysParmID(sysParmID);
 		}
 
-		public static string GetCurrentOperatorID()
-		{
-			return frmMain.operatorID;
-		}
-
 		/// <summary>
 		/// 客户为VIP客户时（系统参数IsVIPClient为1）开放知识库维护等功能
 		/// </summary>

@@ -1997,7 +1997,8 @@ namespace DormeVan.WinMain
             frmParam.SetReport(ardMain.Report, ds, isNeedAttachment);
             frmParam.ShowDialog(this);
 
-            // The layout is saved only when a job is set. It goes to <startup
+            // The layout goes to the per-file copy when one is handed in; otherwise it is saved
+            // only when a job is set. It goes to <startup
             // path>\Templates\<jobFileID>.rpx, so a jobFileID of "J001" writes Templates\J001.rpx
             // under frmMain.startupPath and overwrites any earlier copy.
             if (tmpTemplateFileName != null && tmpTemplateFileName != "")

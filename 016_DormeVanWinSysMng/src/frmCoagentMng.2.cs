@@ -6,7 +6,7 @@ namespace DormeVan.WinSysMng
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class frmCoagentMng : DormeVan.WinMain.frmBaseMng
+    public partial class frmCoagentMng : frmBaseMng
     {
         /// <summary>
         /// Designer-generated layout; grid bands and columns must match bound data column names.

@@ -39,8 +39,6 @@ namespace DormeVan.WinSysMng
         public frmHKETruckMng()
         {
             this.InitializeComponent();
-            // 从主菜单打开时为新增
-            this.mode = "N";
         }
 
         protected override void Dispose(bool disposing)

@@ -42,8 +42,6 @@ namespace DormeVan.WinSysMng
 		public frmLineDefMng()
 		{
 			InitializeComponent();
-			// 从主菜单打开时为新增
-			mode = "N";
 		}
 
 		/// <summary>

@@ -39,8 +39,6 @@ namespace DormeVan.WinSysMng
 		public frmLineMng()
 		{
 			InitializeComponent();
-			// 从主菜单打开时为新增
-			mode = "N";
 		}
 
 		protected override void Dispose( bool disposing )

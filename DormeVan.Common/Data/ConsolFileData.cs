@@ -30,7 +30,6 @@ namespace DormeVan.Common.Data
       public const string JOBFILECATALOGID_FIELD = "JobFileCatalogID";
       public const string VERIFYCODE_FIELD = "VerifyCode";
       public const string JOBFILESTATUSTIME_FIELD = "JobFileStatusTime";
-      public const string JOBFILEID_FIELD = "JobFileID";
 
       /// <summary>
       /// Deserialization constructor. The tables come from the serialized data instead of from
@@ -75,7 +74,6 @@ namespace DormeVan.Common.Data
         ConsolFileColumns.Add(JOBFILECATALOGID_FIELD, typeof(System.String));
         ConsolFileColumns.Add(VERIFYCODE_FIELD, typeof(System.String));
         ConsolFileColumns.Add(JOBFILESTATUSTIME_FIELD, typeof(System.DateTime));
-        ConsolFileColumns.Add(JOBFILEID_FIELD, typeof(System.String));
 
         Tables.Add(tblConsolFile);
       }

@@ -104,76 +104,6 @@ namespace DormeVan.Common.Data
       public const string OPERATOREMAIL_FIELD = "OperatorEmail";
       public const string OPERATORMSN_FIELD = "OperatorMsn";
       public const string PRINTDATE_FIELD = "PrintDate";
-      public const string GOODSCONTAINERNO1_FIELD = "GoodsContainerNo1";
-      public const string GOODSSEALNO1_FIELD = "GoodsSealNo1";
-      public const string GOODSPIECES1_FIELD = "GoodsPieces1";
-      public const string GOODSGROSSWEIGHT1_FIELD = "GoodsGrossWeight1";
-      public const string GOODSMEASUREMENT1_FIELD = "GoodsMeasurement1";
-      public const string GOODSMEMO11_FIELD = "GoodsMemo11";
-      public const string GOODSMEMO1_FIELD = "GoodsMemo1";
-      public const string GOODSCONTAINERNO2_FIELD = "GoodsContainerNo2";
-      public const string GOODSSEALNO2_FIELD = "GoodsSealNo2";
-      public const string GOODSPIECES2_FIELD = "GoodsPieces2";
-      public const string GOODSGROSSWEIGHT2_FIELD = "GoodsGrossWeight2";
-      public const string GOODSMEASUREMENT2_FIELD = "GoodsMeasurement2";
-      public const string GOODSMEMO12_FIELD = "GoodsMemo12";
-      public const string GOODSMEMO2_FIELD = "GoodsMemo2";
-      public const string GOODSCONTAINERNO3_FIELD = "GoodsContainerNo3";
-      public const string GOODSSEALNO3_FIELD = "GoodsSealNo3";
-      public const string GOODSPIECES3_FIELD = "GoodsPieces3";
-      public const string GOODSGROSSWEIGHT3_FIELD = "GoodsGrossWeight3";
-      public const string GOODSMEASUREMENT3_FIELD = "GoodsMeasurement3";
-      public const string GOODSMEMO13_FIELD = "GoodsMemo13";
-      public const string GOODSMEMO3_FIELD = "GoodsMemo3";
-      public const string GOODSCONTAINERNO4_FIELD = "GoodsContainerNo4";
-      public const string GOODSSEALNO4_FIELD = "GoodsSealNo4";
-      public const string GOODSPIECES4_FIELD = "GoodsPieces4";
-      public const string GOODSGROSSWEIGHT4_FIELD = "GoodsGrossWeight4";
-      public const string GOODSMEASUREMENT4_FIELD = "GoodsMeasurement4";
-      public const string GOODSMEMO14_FIELD = "GoodsMemo14";
-      public const string GOODSMEMO4_FIELD = "GoodsMemo4";
-      public const string GOODSCONTAINERNO5_FIELD = "GoodsContainerNo5";
-      public const string GOODSSEALNO5_FIELD = "GoodsSealNo5";
-      public const string GOODSPIECES5_FIELD = "GoodsPieces5";
-      public const string GOODSGROSSWEIGHT5_FIELD = "GoodsGrossWeight5";
-      public const string GOODSMEASUREMENT5_FIELD = "GoodsMeasurement5";
-      public const string GOODSMEMO15_FIELD = "GoodsMemo15";
-      public const string GOODSMEMO5_FIELD = "GoodsMemo5";
-      public const string GOODSCONTAINERNO6_FIELD = "GoodsContainerNo6";
-      public const string GOODSSEALNO6_FIELD = "GoodsSealNo6";
-      public const string GOODSPIECES6_FIELD = "GoodsPieces6";
-      public const string GOODSGROSSWEIGHT6_FIELD = "GoodsGrossWeight6";
-      public const string GOODSMEASUREMENT6_FIELD = "GoodsMeasurement6";
-      public const string GOODSMEMO16_FIELD = "GoodsMemo16";
-      public const string GOODSMEMO6_FIELD = "GoodsMemo6";
-      public const string GOODSCONTAINERNO7_FIELD = "GoodsContainerNo7";
-      public const string GOODSSEALNO7_FIELD = "GoodsSealNo7";
-      public const string GOODSPIECES7_FIELD = "GoodsPieces7";
-      public const string GOODSGROSSWEIGHT7_FIELD = "GoodsGrossWeight7";
-      public const string GOODSMEASUREMENT7_FIELD = "GoodsMeasurement7";
-      public const string GOODSMEMO17_FIELD = "GoodsMemo17";
-      public const string GOODSMEMO7_FIELD = "GoodsMemo7";
-      public const string GOODSCONTAINERNO8_FIELD = "GoodsContainerNo8";
-      public const string GOODSSEALNO8_FIELD = "GoodsSealNo8";
-      public const string GOODSPIECES8_FIELD = "GoodsPieces8";
-      public const string GOODSGROSSWEIGHT8_FIELD = "GoodsGrossWeight8";
-      public const string GOODSMEASUREMENT8_FIELD = "GoodsMeasurement8";
-      public const string GOODSMEMO18_FIELD = "GoodsMemo18";
-      public const string GOODSMEMO8_FIELD = "GoodsMemo8";
-      public const string GOODSCONTAINERNO9_FIELD = "GoodsContainerNo9";
-      public const string GOODSSEALNO9_FIELD = "GoodsSealNo9";
-      public const string GOODSPIECES9_FIELD = "GoodsPieces9";
-      public const string GOODSGROSSWEIGHT9_FIELD = "GoodsGrossWeight9";
-      public const string GOODSMEASUREMENT9_FIELD = "GoodsMeasurement9";
-      public const string GOODSMEMO19_FIELD = "GoodsMemo19";
-      public const string GOODSMEMO9_FIELD = "GoodsMemo9";
-      public const string GOODSCONTAINERNO10_FIELD = "GoodsContainerNo10";
-      public const string GOODSSEALNO10_FIELD = "GoodsSealNo10";
-      public const string GOODSPIECES10_FIELD = "GoodsPieces10";
-      public const string GOODSGROSSWEIGHT10_FIELD = "GoodsGrossWeight10";
-      public const string GOODSMEASUREMENT10_FIELD = "GoodsMeasurement10";
-      public const string GOODSMEMO110_FIELD = "GoodsMemo110";
-      public const string GOODSMEMO10_FIELD = "GoodsMemo10";
 
       /// <summary>
       /// Deserialization constructor. The tables come from the serialized data instead of from
@@ -290,76 +220,17 @@ namespace DormeVan.Common.Data
         FileColumns.Add(OPERATOREMAIL_FIELD, typeof(System.String));
         FileColumns.Add(OPERATORMSN_FIELD, typeof(System.String));
         FileColumns.Add(PRINTDATE_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO1_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO1_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES1_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT1_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT1_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO11_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO1_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO2_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO2_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES2_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT2_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT2_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO12_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO2_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO3_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO3_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES3_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT3_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT3_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO13_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO3_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO4_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO4_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES4_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT4_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT4_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO14_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO4_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO5_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO5_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES5_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT5_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT5_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO15_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO5_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO6_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO6_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES6_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT6_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT6_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO16_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO6_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO7_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO7_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES7_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT7_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT7_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO17_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO7_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO8_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO8_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES8_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT8_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT8_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO18_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO8_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO9_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO9_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES9_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT9_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT9_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO19_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO9_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSCONTAINERNO10_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSSEALNO10_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSPIECES10_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSGROSSWEIGHT10_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEASUREMENT10_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO110_FIELD, typeof(System.String));
-        FileColumns.Add(GOODSMEMO10_FIELD, typeof(System.String));
+
+        // Goods lines 1 to 10: GoodsMemo1 and the number hold the line's Memo1, GoodsMemo and
+        // the number its Memo.
+        string[] goodsFields = { "GoodsContainerNo", "GoodsSealNo", "GoodsPieces", "GoodsGrossWeight", "GoodsMeasurement", "GoodsMemo1", "GoodsMemo" };
+        for (int i = 1; i <= 10; i++)
+        {
+          foreach (string field in goodsFields)
+          {
+            FileColumns.Add(field + i, typeof(System.String));
+          }
+        }
 
         Tables.Add(tblFile);
       }

@@ -24,37 +24,7 @@ namespace DormeVan.Common.Data
       public const string POD_FIELD = "POD";
       public const string RECEIPTPLACE_FIELD = "ReceiptPlace";
       public const string DELIVERYPLACE_FIELD = "DeliveryPlace";
-      public const string BLNO1_FIELD = "BLNo1";
-      public const string BLNO2_FIELD = "BLNo2";
-      public const string BLNO3_FIELD = "BLNo3";
-      public const string BLNO4_FIELD = "BLNo4";
-      public const string BLNO5_FIELD = "BLNo5";
       public const string SCNINFO_FIELD = "SCNInfo";
-      public const string MARK1_FIELD = "Mark1";
-      public const string MARK2_FIELD = "Mark2";
-      public const string MARK3_FIELD = "Mark3";
-      public const string MARK4_FIELD = "Mark4";
-      public const string MARK5_FIELD = "Mark5";
-      public const string PACK1_FIELD = "Pack1";
-      public const string PACK2_FIELD = "Pack2";
-      public const string PACK3_FIELD = "Pack3";
-      public const string PACK4_FIELD = "Pack4";
-      public const string PACK5_FIELD = "Pack5";
-      public const string GOODS1_FIELD = "Goods1";
-      public const string GOODS2_FIELD = "Goods2";
-      public const string GOODS3_FIELD = "Goods3";
-      public const string GOODS4_FIELD = "Goods4";
-      public const string GOODS5_FIELD = "Goods5";
-      public const string WEIGHT1_FIELD = "Weight1";
-      public const string WEIGHT2_FIELD = "Weight2";
-      public const string WEIGHT3_FIELD = "Weight3";
-      public const string WEIGHT4_FIELD = "Weight4";
-      public const string WEIGHT5_FIELD = "Weight5";
-      public const string MEASUREMENT1_FIELD = "Measurement1";
-      public const string MEASUREMENT2_FIELD = "Measurement2";
-      public const string MEASUREMENT3_FIELD = "Measurement3";
-      public const string MEASUREMENT4_FIELD = "Measurement4";
-      public const string MEASUREMENT5_FIELD = "Measurement5";
       public const string NEWSEALNO_FIELD = "NewSealNo";
       public const string REASON_FIELD = "Reason";
       public const string VANNINGDATE_FIELD = "VanningDate";
@@ -88,30 +58,6 @@ namespace DormeVan.Common.Data
       public const string FACTORYNAME_FIELD = "FactoryName";
       public const string FACTORYTEL_FIELD = "FactoryTel";
       public const string PICKUPTIME_FIELD = "PickupTime";
-      public const string FACTORYADDRESS1_FIELD = "FactoryAddress1";
-      public const string FACTORYCONTACT1_FIELD = "FactoryContact1";
-      public const string FACTORYFAX1_FIELD = "FactoryFax1";
-      public const string FACTORYMEMO1_FIELD = "FactoryMemo1";
-      public const string FACTORYMOBILE1_FIELD = "FactoryMobile1";
-      public const string FACTORYNAME1_FIELD = "FactoryName1";
-      public const string FACTORYTEL1_FIELD = "FactoryTel1";
-      public const string PICKUPTIME1_FIELD = "PickupTime1";
-      public const string FACTORYADDRESS2_FIELD = "FactoryAddress2";
-      public const string FACTORYCONTACT2_FIELD = "FactoryContact2";
-      public const string FACTORYFAX2_FIELD = "FactoryFax2";
-      public const string FACTORYMEMO2_FIELD = "FactoryMemo2";
-      public const string FACTORYMOBILE2_FIELD = "FactoryMobile2";
-      public const string FACTORYNAME2_FIELD = "FactoryName2";
-      public const string FACTORYTEL2_FIELD = "FactoryTel2";
-      public const string PICKUPTIME2_FIELD = "PickupTime2";
-      public const string FACTORYADDRESS3_FIELD = "FactoryAddress3";
-      public const string FACTORYCONTACT3_FIELD = "FactoryContact3";
-      public const string FACTORYFAX3_FIELD = "FactoryFax3";
-      public const string FACTORYMEMO3_FIELD = "FactoryMemo3";
-      public const string FACTORYMOBILE3_FIELD = "FactoryMobile3";
-      public const string FACTORYNAME3_FIELD = "FactoryName3";
-      public const string FACTORYTEL3_FIELD = "FactoryTel3";
-      public const string PICKUPTIME3_FIELD = "PickupTime3";
       public const string OTHERPICKINFO_FIELD = "OtherPickInfo";
       public const string CONTAINERVOLUME_FIELD = "ContainerVolume";
       public const string JOBID_FIELD = "JobID";
@@ -172,37 +118,24 @@ namespace DormeVan.Common.Data
         FileColumns.Add(POD_FIELD, typeof(System.String));
         FileColumns.Add(RECEIPTPLACE_FIELD, typeof(System.String));
         FileColumns.Add(DELIVERYPLACE_FIELD, typeof(System.String));
-        FileColumns.Add(BLNO1_FIELD, typeof(System.String));
-        FileColumns.Add(BLNO2_FIELD, typeof(System.String));
-        FileColumns.Add(BLNO3_FIELD, typeof(System.String));
-        FileColumns.Add(BLNO4_FIELD, typeof(System.String));
-        FileColumns.Add(BLNO5_FIELD, typeof(System.String));
+
+        // Bills 1 to 5.
+        for (int i = 1; i <= 5; i++)
+        {
+          FileColumns.Add("BLNo" + i, typeof(System.String));
+        }
+
         FileColumns.Add(SCNINFO_FIELD, typeof(System.String));
-        FileColumns.Add(MARK1_FIELD, typeof(System.String));
-        FileColumns.Add(MARK2_FIELD, typeof(System.String));
-        FileColumns.Add(MARK3_FIELD, typeof(System.String));
-        FileColumns.Add(MARK4_FIELD, typeof(System.String));
-        FileColumns.Add(MARK5_FIELD, typeof(System.String));
-        FileColumns.Add(PACK1_FIELD, typeof(System.String));
-        FileColumns.Add(PACK2_FIELD, typeof(System.String));
-        FileColumns.Add(PACK3_FIELD, typeof(System.String));
-        FileColumns.Add(PACK4_FIELD, typeof(System.String));
-        FileColumns.Add(PACK5_FIELD, typeof(System.String));
-        FileColumns.Add(GOODS1_FIELD, typeof(System.String));
-        FileColumns.Add(GOODS2_FIELD, typeof(System.String));
-        FileColumns.Add(GOODS3_FIELD, typeof(System.String));
-        FileColumns.Add(GOODS4_FIELD, typeof(System.String));
-        FileColumns.Add(GOODS5_FIELD, typeof(System.String));
-        FileColumns.Add(WEIGHT1_FIELD, typeof(System.String));
-        FileColumns.Add(WEIGHT2_FIELD, typeof(System.String));
-        FileColumns.Add(WEIGHT3_FIELD, typeof(System.String));
-        FileColumns.Add(WEIGHT4_FIELD, typeof(System.String));
-        FileColumns.Add(WEIGHT5_FIELD, typeof(System.String));
-        FileColumns.Add(MEASUREMENT1_FIELD, typeof(System.String));
-        FileColumns.Add(MEASUREMENT2_FIELD, typeof(System.String));
-        FileColumns.Add(MEASUREMENT3_FIELD, typeof(System.String));
-        FileColumns.Add(MEASUREMENT4_FIELD, typeof(System.String));
-        FileColumns.Add(MEASUREMENT5_FIELD, typeof(System.String));
+
+        // Goods lines 1 to 5, each field for all lines in turn.
+        foreach (string field in new string[] { "Mark", "Pack", "Goods", "Weight", "Measurement" })
+        {
+          for (int i = 1; i <= 5; i++)
+          {
+            FileColumns.Add(field + i, typeof(System.String));
+          }
+        }
+
         FileColumns.Add(NEWSEALNO_FIELD, typeof(System.String));
         FileColumns.Add(REASON_FIELD, typeof(System.String));
         FileColumns.Add(VANNINGDATE_FIELD, typeof(System.String));
@@ -236,30 +169,17 @@ namespace DormeVan.Common.Data
         FileColumns.Add(FACTORYNAME_FIELD, typeof(System.String));
         FileColumns.Add(FACTORYTEL_FIELD, typeof(System.String));
         FileColumns.Add(PICKUPTIME_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYADDRESS1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYCONTACT1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYFAX1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMEMO1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMOBILE1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYNAME1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYTEL1_FIELD, typeof(System.String));
-        FileColumns.Add(PICKUPTIME1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYADDRESS2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYCONTACT2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYFAX2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMEMO2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMOBILE2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYNAME2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYTEL2_FIELD, typeof(System.String));
-        FileColumns.Add(PICKUPTIME2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYADDRESS3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYCONTACT3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYFAX3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMEMO3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMOBILE3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYNAME3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYTEL3_FIELD, typeof(System.String));
-        FileColumns.Add(PICKUPTIME3_FIELD, typeof(System.String));
+
+        // Further pick-up places 1 to 3.
+        string[] pickFields = { "FactoryAddress", "FactoryContact", "FactoryFax", "FactoryMemo", "FactoryMobile", "FactoryName", "FactoryTel", "PickupTime" };
+        for (int i = 1; i <= 3; i++)
+        {
+          foreach (string field in pickFields)
+          {
+            FileColumns.Add(field + i, typeof(System.String));
+          }
+        }
+
         FileColumns.Add(OTHERPICKINFO_FIELD, typeof(System.String));
         FileColumns.Add(CONTAINERVOLUME_FIELD, typeof(System.String));
         FileColumns.Add(JOBID_FIELD, typeof(System.String));

@@ -81,30 +81,6 @@ namespace DormeVan.Common.Data
       public const string FACTORYNAME_FIELD = "FactoryName";
       public const string FACTORYTEL_FIELD = "FactoryTel";
       public const string PICKUPTIME_FIELD = "PickupTime";
-      public const string FACTORYADDRESS1_FIELD = "FactoryAddress1";
-      public const string FACTORYCONTACT1_FIELD = "FactoryContact1";
-      public const string FACTORYFAX1_FIELD = "FactoryFax1";
-      public const string FACTORYMEMO1_FIELD = "FactoryMemo1";
-      public const string FACTORYMOBILE1_FIELD = "FactoryMobile1";
-      public const string FACTORYNAME1_FIELD = "FactoryName1";
-      public const string FACTORYTEL1_FIELD = "FactoryTel1";
-      public const string PICKUPTIME1_FIELD = "PickupTime1";
-      public const string FACTORYADDRESS2_FIELD = "FactoryAddress2";
-      public const string FACTORYCONTACT2_FIELD = "FactoryContact2";
-      public const string FACTORYFAX2_FIELD = "FactoryFax2";
-      public const string FACTORYMEMO2_FIELD = "FactoryMemo2";
-      public const string FACTORYMOBILE2_FIELD = "FactoryMobile2";
-      public const string FACTORYNAME2_FIELD = "FactoryName2";
-      public const string FACTORYTEL2_FIELD = "FactoryTel2";
-      public const string PICKUPTIME2_FIELD = "PickupTime2";
-      public const string FACTORYADDRESS3_FIELD = "FactoryAddress3";
-      public const string FACTORYCONTACT3_FIELD = "FactoryContact3";
-      public const string FACTORYFAX3_FIELD = "FactoryFax3";
-      public const string FACTORYMEMO3_FIELD = "FactoryMemo3";
-      public const string FACTORYMOBILE3_FIELD = "FactoryMobile3";
-      public const string FACTORYNAME3_FIELD = "FactoryName3";
-      public const string FACTORYTEL3_FIELD = "FactoryTel3";
-      public const string PICKUPTIME3_FIELD = "PickupTime3";
       public const string OTHERPICKINFO_FIELD = "OtherPickInfo";
       public const string BRANCHSHORT_FIELD = "BranchShort";
       public const string BRANCHNAME_FIELD = "BranchName";
@@ -153,14 +129,6 @@ namespace DormeVan.Common.Data
       public const string ICCARDNO_FIELD = "ICCardNo";
       public const string CUSTOMSNO_FIELD = "CustomsNo";
       public const string NO_FIELD = "NO";
-      public const string FACTORYADDRESS4_FIELD = "FactoryAddress4";
-      public const string FACTORYCONTACT4_FIELD = "FactoryContact4";
-      public const string FACTORYFAX4_FIELD = "FactoryFax4";
-      public const string FACTORYMEMO4_FIELD = "FactoryMemo4";
-      public const string FACTORYMOBILE4_FIELD = "FactoryMobile4";
-      public const string FACTORYNAME4_FIELD = "FactoryName4";
-      public const string FACTORYTEL4_FIELD = "FactoryTel4";
-      public const string PICKUPTIME4_FIELD = "PickupTime4";
 
       /// <summary>
       /// Deserialization constructor. The tables come from the serialized data instead of from
@@ -255,30 +223,17 @@ namespace DormeVan.Common.Data
         FileColumns.Add(FACTORYNAME_FIELD, typeof(System.String));
         FileColumns.Add(FACTORYTEL_FIELD, typeof(System.String));
         FileColumns.Add(PICKUPTIME_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYADDRESS1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYCONTACT1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYFAX1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMEMO1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMOBILE1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYNAME1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYTEL1_FIELD, typeof(System.String));
-        FileColumns.Add(PICKUPTIME1_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYADDRESS2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYCONTACT2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYFAX2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMEMO2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMOBILE2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYNAME2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYTEL2_FIELD, typeof(System.String));
-        FileColumns.Add(PICKUPTIME2_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYADDRESS3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYCONTACT3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYFAX3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMEMO3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMOBILE3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYNAME3_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYTEL3_FIELD, typeof(System.String));
-        FileColumns.Add(PICKUPTIME3_FIELD, typeof(System.String));
+
+        // Further pick-up places 1 to 3.
+        string[] pickFields = { "FactoryAddress", "FactoryContact", "FactoryFax", "FactoryMemo", "FactoryMobile", "FactoryName", "FactoryTel", "PickupTime" };
+        for (int i = 1; i <= 3; i++)
+        {
+          foreach (string field in pickFields)
+          {
+            FileColumns.Add(field + i, typeof(System.String));
+          }
+        }
+
         FileColumns.Add(OTHERPICKINFO_FIELD, typeof(System.String));
         FileColumns.Add(BRANCHSHORT_FIELD, typeof(System.String));
         FileColumns.Add(BRANCHNAME_FIELD, typeof(System.String));
@@ -327,14 +282,12 @@ namespace DormeVan.Common.Data
         FileColumns.Add(ICCARDNO_FIELD, typeof(System.String));
         FileColumns.Add(CUSTOMSNO_FIELD, typeof(System.String));
         FileColumns.Add(NO_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYADDRESS4_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYCONTACT4_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYFAX4_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMEMO4_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYMOBILE4_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYNAME4_FIELD, typeof(System.String));
-        FileColumns.Add(FACTORYTEL4_FIELD, typeof(System.String));
-        FileColumns.Add(PICKUPTIME4_FIELD, typeof(System.String));
+
+        // Pick-up place 4.
+        foreach (string field in pickFields)
+        {
+          FileColumns.Add(field + 4, typeof(System.String));
+        }
 
         Tables.Add(tblFile);
       }

@@ -10,7 +10,6 @@ namespace DataDynamics.ActiveReports.Design
     public enum MeasurementUnits
     {
         Inches,
-        Centimeters,
         Document
     }
 

@@ -348,11 +348,6 @@ namespace DataDynamics.ActiveReports
 
     public class SectionCollection : CollectionBase
     {
-        public Section this[int index]
-        {
-            get { return (Section)List[index]; }
-        }
-
         public Section this[string name]
         {
             get

@@ -46,11 +46,6 @@ namespace DataDynamics.ActiveReports.Toolbar
     {
         internal event EventHandler Changed;
 
-        public Tool this[int index]
-        {
-            get { return (Tool)List[index]; }
-        }
-
         public int Add(Tool tool)
         {
             return List.Add(tool);

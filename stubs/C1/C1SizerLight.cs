@@ -13,10 +13,6 @@ namespace C1.Win.C1Sizer
         private Size baseSize;
         private Hashtable baseBounds;
 
-        public C1SizerLight()
-        {
-        }
-
         public C1SizerLight(IContainer container)
         {
             container.Add(this);

@@ -296,21 +296,6 @@ namespace DormeVan.Service
         }
 
         /// <summary>
-        /// Fills every table of the data set that the database holds, each with the given WHERE text.
-        /// </summary>
-        public DataSet Select(DataSet ds, string where, params object[] values)
-        {
-            foreach (DataTable table in ds.Tables)
-            {
-                if (TableExists(table.TableName))
-                {
-                    Fill(table, "SELECT * FROM [" + table.TableName + "] " + where, values);
-                }
-            }
-            return ds;
-        }
-
-        /// <summary>
         /// The key of a table: its TableName+"ID" column, else its first column.
         /// </summary>
         public static string KeyColumn(DataTable table)

@@ -16,9 +16,6 @@ namespace DormeVan.Tests
         private readonly Process process;
         private readonly System.Text.StringBuilder output = new System.Text.StringBuilder();
 
-        /// <summary>What the service wrote to its console so far.</summary>
-        public string Output { get { lock (output) { return output.ToString(); } } }
-
         public int Port { get; private set; }
         public string Url { get { return "http://127.0.0.1:" + Port + "/iCargo_WebService/Service.asmx"; } }
 

@@ -70,9 +70,6 @@ namespace Infragistics.Excel
 	{
 		private readonly List<Worksheet> list = new List<Worksheet>();
 
-		public int Count { get { return list.Count; } }
-		public Worksheet this[int index] { get { return list[index]; } }
-
 		public Worksheet Add(string name)
 		{
 			Worksheet sheet = new Worksheet(name);

@@ -217,11 +217,7 @@ namespace Infragistics.Win.UltraWinGrid
 			set { SetSelection(value, value == null ? null : ValueOf(value), value == null ? "" : TextOf(value)); }
 		}
 
-		public UltraGridRow ActiveRow
-		{
-			get { return selectedRow; }
-			set { SelectedRow = value; }
-		}
+		public UltraGridRow ActiveRow { get { return selectedRow; } }
 
 		private bool IsDroppedDown { get { return popup != null && popup.Visible; } }
 

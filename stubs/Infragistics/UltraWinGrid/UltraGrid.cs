@@ -576,10 +576,8 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				List<string> parts = new List<string>();
 				for (UltraGridBand b = band; b.ParentBand != null; b = b.ParentBand) parts.Insert(0, b.RelationName);
-				string root = owner.DataMember;
-				DataSet ds = owner.DataSource as DataSet;
-				if (string.IsNullOrEmpty(root) && ds != null && ds.Tables.Count > 0) root = ds.Tables[0].TableName;
-				if (!string.IsNullOrEmpty(root)) parts.Insert(0, root);
+				string root = owner.EffectiveMember;
+				if (root.Length > 0) parts.Insert(0, root);
 				return string.Join(".", parts.ToArray());
 			}
 		}

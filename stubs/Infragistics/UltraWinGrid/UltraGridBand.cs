@@ -52,8 +52,6 @@ namespace Infragistics.Win.UltraWinGrid
 
 		// The relation (or list property) that leads from the parent band's rows to this band's rows.
 		internal string RelationName { get; set; }
-		// The data member that reaches this band's list from the grid's data source ("Job", "Job.JobFee").
-		internal string DataMember { get; set; }
 		internal DataTable Table { get; set; }
 
 		internal UltraGridBase Grid { get { return Layout == null ? null : Layout.Grid; } }
@@ -161,8 +159,6 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly UltraGridBand band;
 
 		internal ColumnsCollection(UltraGridBand band) { this.band = band; }
-
-		public UltraGridBand Band { get { return band; } }
 
 		internal UltraGridColumn Add(UltraGridColumn column)
 		{
@@ -419,8 +415,8 @@ namespace Infragistics.Win.UltraWinGrid
 
 	public class SummarySettings : KeyedSubObjectBase
 	{
-		internal SummarySettings(UltraGridBand band, string key, SummaryType type, ICustomSummaryCalculator calculator,
-			UltraGridColumn sourceColumn, SummaryPosition position, UltraGridColumn positionColumn) : base(key)
+		internal SummarySettings(UltraGridBand band, SummaryType type, ICustomSummaryCalculator calculator,
+			UltraGridColumn sourceColumn, SummaryPosition position, UltraGridColumn positionColumn) : base("")
 		{
 			Band = band;
 			SummaryType = type;
@@ -514,36 +510,25 @@ namespace Infragistics.Win.UltraWinGrid
 
 		internal SummarySettingsCollection(UltraGridBand band) { this.band = band; }
 
-		public SummarySettings Add(SummaryType type, UltraGridColumn sourceColumn)
-		{
-			return Add(null, type, null, sourceColumn, SummaryPosition.UseSummaryPositionColumn, null);
-		}
-
 		public SummarySettings Add(SummaryType type, UltraGridColumn sourceColumn, SummaryPosition position)
 		{
-			return Add(null, type, null, sourceColumn, position, null);
+			return Add(type, null, sourceColumn, position, null);
 		}
 
 		public SummarySettings Add(SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn sourceColumn)
 		{
-			return Add(null, type, calculator, sourceColumn, SummaryPosition.UseSummaryPositionColumn, null);
+			return Add(type, calculator, sourceColumn, SummaryPosition.UseSummaryPositionColumn, null);
 		}
 
 		public SummarySettings Add(SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn sourceColumn, SummaryPosition position)
 		{
-			return Add(null, type, calculator, sourceColumn, position, null);
+			return Add(type, calculator, sourceColumn, position, null);
 		}
 
 		public SummarySettings Add(SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn sourceColumn,
 			SummaryPosition position, UltraGridColumn positionColumn)
 		{
-			return Add(null, type, calculator, sourceColumn, position, positionColumn);
-		}
-
-		private SummarySettings Add(string key, SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn sourceColumn,
-			SummaryPosition position, UltraGridColumn positionColumn)
-		{
-			SummarySettings settings = new SummarySettings(band, key ?? "", type, calculator, sourceColumn, position, positionColumn);
+			SummarySettings settings = new SummarySettings(band, type, calculator, sourceColumn, position, positionColumn);
 			InternalAdd(settings);
 			band.Grid?.RefreshSummaries(band);
 			return settings;

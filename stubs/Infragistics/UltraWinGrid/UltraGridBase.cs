@@ -1,4 +1,4 @@
-// Stand-in for the Infragistics grid base: binds a DataSource (+ DataMember), builds its bands and columns, and keeps one row object per data row.
+// Stand-in for the Infragistics grid base: binds a DataSource, builds its bands and columns, and keeps one row object per data row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly UltraGridLayout layout = new UltraGridLayout();
 		private readonly LayoutsCollection layouts = new LayoutsCollection();
 		private object dataSource;
-		private string dataMember = "";
 		private bool initializing;
 		private bool bound;
 		private IList list;
@@ -50,21 +49,6 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		[DefaultValue("")]
-		public string DataMember
-		{
-			get { return dataMember; }
-			set
-			{
-				value = value ?? "";
-				if (dataMember == value) return;
-				string before = EffectiveMember;
-				dataMember = value;
-				listResolved = false;
-				if (!initializing && dataSource != null && (!bound || EffectiveMember != before)) Bind();
-			}
-		}
-
 		// Reads the data source again: a new structure is laid out anew, else the rows are refreshed.
 		public void DataBind()
 		{
@@ -93,14 +77,13 @@ namespace Infragistics.Win.UltraWinGrid
 
 		#region The bound list
 
-		// The member actually bound: a DataSet with no member shows its first table.
-		private string EffectiveMember
+		// The member actually bound: a DataSet shows its first table.
+		internal string EffectiveMember
 		{
 			get
 			{
 				DataSet ds = dataSource as DataSet;
-				if (string.IsNullOrEmpty(dataMember) && ds != null && ds.Tables.Count > 0) return ds.Tables[0].TableName;
-				return dataMember;
+				return ds != null && ds.Tables.Count > 0 ? ds.Tables[0].TableName : "";
 			}
 		}
 

@@ -6,28 +6,20 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
 	public class UltraGridExcelExporter : Component
 	{
-		public UltraGridExcelExporter() { }
-		public UltraGridExcelExporter(IContainer container) { container.Add(this); }
-
-		public Workbook Export(UltraGrid grid, string fileName)
+		// One worksheet: a header line of the column captions, then each shown row of the first band with its child rows under it.
+		public void Export(UltraGrid grid, string fileName)
 		{
 			Workbook workbook = new Workbook();
-			Export(grid, workbook);
-			workbook.Save(fileName);
-			return workbook;
-		}
-
-		// One worksheet: a header line of the column captions, then each shown row of the first band with its child rows under it.
-		private static Workbook Export(UltraGrid grid, Workbook workbook)
-		{
 			Worksheet sheet = workbook.Worksheets.Add("Sheet1");
-			if (grid.DisplayLayout.Bands.Count == 0) return workbook;
-			grid.UpdateData();
-			int r = 0;
-			UltraGridBand band = grid.DisplayLayout.Bands[0];
-			WriteHeader(sheet, r++, band, 0);
-			foreach (UltraGridRow row in grid.Rows) r = WriteRow(sheet, r, row, 0);
-			return workbook;
+			if (grid.DisplayLayout.Bands.Count > 0)
+			{
+				grid.UpdateData();
+				int r = 0;
+				UltraGridBand band = grid.DisplayLayout.Bands[0];
+				WriteHeader(sheet, r++, band, 0);
+				foreach (UltraGridRow row in grid.Rows) r = WriteRow(sheet, r, row, 0);
+			}
+			workbook.Save(fileName);
 		}
 
 		private static void WriteHeader(Worksheet sheet, int r, UltraGridBand band, int indent)

@@ -174,8 +174,6 @@ namespace Infragistics.Win.UltraWinGrid
 
 		internal BandsCollection(UltraGridLayout layout) { this.layout = layout; }
 
-		public UltraGridLayout Layout { get { return layout; } }
-
 		internal void InternalAddBand(UltraGridBand band)
 		{
 			band.Layout = layout;
@@ -249,6 +247,5 @@ namespace Infragistics.Win.UltraWinGrid
 	public class AddNewBox
 	{
 		public string Prompt { get; set; }
-		public bool Hidden { get; set; }
 	}
 }

@@ -85,7 +85,6 @@ namespace Infragistics.Win.UltraWinGrid
 				}
 				return appearance;
 			}
-			set { appearance = value; Refresh(); }
 		}
 
 		internal Appearance AppearanceIfSet { get { return appearance; } }
@@ -271,7 +270,6 @@ namespace Infragistics.Win.UltraWinGrid
 				}
 				return appearance;
 			}
-			set { appearance = value; Row.Refresh(); }
 		}
 
 		internal Appearance AppearanceIfSet { get { return appearance; } }
@@ -396,7 +394,6 @@ namespace Infragistics.Win.UltraWinGrid
 		private List<UltraGridRow> Rows { get { return grid.GetSelectedRows(); } }
 
 		public int Count { get { return Rows.Count; } }
-		public UltraGridRow this[int index] { get { return Rows[index]; } }
 		public int IndexOf(object row) { return Rows.IndexOf(row as UltraGridRow); }
 
 		public IEnumerator<UltraGridRow> GetEnumerator() { return Rows.GetEnumerator(); }

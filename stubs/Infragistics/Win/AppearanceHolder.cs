@@ -10,8 +10,6 @@ namespace Infragistics.Win
 
         public AppearanceHolder(Action changed) { this.changed = changed; }
 
-        public bool HasValue { get { return appearance != null; } }
-
         // Reading the appearance creates it, so code can write appearance values straight onto a control.
         public Appearance Value
         {

@@ -14,7 +14,7 @@ namespace Infragistics.Win
     public enum UIElementButtonStyle
     {
         Default, Borderless, Button3D, ButtonBorderless, ButtonSoft, Flat, FlatBorder, FlatBorderless, FlatButtonControl,
-        FormCaptionButton, HotTrackButton, Office2000ButtonFlat, Office2003, Office2003Button, Office2003ToolbarButton,
+        FormCaptionButton, HotTrackButton, Office2003, Office2003Button, Office2003ToolbarButton,
         Office2007RibbonButton, OfficeXPButton, OfficeXPToolbarButton, PopupBorderless, RoundedFlat, VistaButton,
         VisualStudio2005Button, Web, WindowsColorButton, WindowsForceFlat, WindowsVista, WindowsVistaButton,
         WindowsVistaToolbar, WindowsXPButtonWithCustomImage, WindowsXPCommandButton, WindowsXPElement, WindowsXPToolbarButton
@@ -23,7 +23,7 @@ namespace Infragistics.Win
     public enum EmbeddableElementDisplayStyle
     {
         Default, Flat, FlatBorder, HighlightText, Office2000, Office2003, Office2007, OfficeXP, Standard, StandardAlternate,
-        StandardInputArea, StandardLight, StandardOffice2003, UltraFlat, VisualStudio2005
+        StandardInputArea, StandardOffice2003, UltraFlat, VisualStudio2005
     }
 
     public enum ImageBackgroundStyle { Default, Centered, Stretched }

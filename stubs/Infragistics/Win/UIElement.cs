@@ -11,9 +11,6 @@ namespace Infragistics.Win
 
         public UIElement Parent { get; private set; }
 
-        // Where the element lies on its control.
-        public Rectangle Rect { get; set; }
-
         // The object this element stands for (a row, a cell ...); the base has none.
         public virtual object Context { get { return null; } }
 
@@ -46,6 +43,5 @@ namespace Infragistics.Win
     // An element the user drags to resize a row or column.
     public class AdjustableRowColElement : UIElement
     {
-        public AdjustableRowColElement(UIElement parent) : base(parent) { }
     }
 }

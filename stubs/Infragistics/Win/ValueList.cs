@@ -23,7 +23,6 @@ namespace Infragistics.Win
         private string displayText;
 
         public ValueListItem() { }
-        public ValueListItem(object dataValue) { DataValue = dataValue; }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; this.displayText = displayText; }
 
         public object DataValue { get; set; }
@@ -57,7 +56,6 @@ namespace Infragistics.Win
         public int Count { get { return items.Count; } }
         public ValueListItem this[int index] { get { return items[index]; } }
 
-        public ValueListItem Add(object dataValue) { return Add(new ValueListItem(dataValue)); }
         public ValueListItem Add(object dataValue, string displayText) { return Add(new ValueListItem(dataValue, displayText)); }
 
         public ValueListItem Add(ValueListItem item)

@@ -246,10 +246,22 @@ INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, T
   ('PayApply', 'Bill', '付款申请', 'PayApply.rpx', 'DormeVan.Common.Data.FilePayApplyData'),
   ('Invoice', 'Bill', '发票', 'Invoice.rpx', 'DormeVan.Common.Data.FileInvoiceData'),
   ('Balance', 'Bill', '结算表', 'Balance.rpx', 'DormeVan.Common.Data.FileBalanceData');
-INSERT INTO Job (JobID, BranchID, CustomerID, CarrierID, JobStatusID, JobBLTypeID, SO, MasterBLNo, HouseBLNo, VesselName, ShippingLine,
-  POL, POD, FinalDestination, ContainerInfo, ETD, ETA, SettleFlagDate, GrossProfit, Principal, SalesID, Creator, CreateTime) VALUES
-  ('FIN0001', '01', 'CRMC01', 'CRMC02', 'Normal', 'MasterBL', 'SO0001', 'MBL0001', 'HBL0001', 'EVER GIVEN', '001E',
-   'SHA', 'SHA', 'LOS ANGELES', 'TGHU1234567', '2024-01-10 00:00:00', '2024-01-25 00:00:00', '2024-01-10 00:00:00', 1800, 'admin', 'admin', 'admin', '2024-01-05 00:00:00');
+-- The job holds what the job screen saves: its options (a sea FCL export, CY-CY, freight prepaid, on a house bill), the
+-- customer as shipper, and its container as goods.
+INSERT INTO Job (JobID, BranchID, CustomerID, ShipperID, CarrierID, JobStatusID, JobBLTypeID, SO, MasterBLNo, HouseBLNo, VesselName, ShippingLine,
+  POL, POD, FinalDestination, DeliveryPlaceID, ContainerInfo, ContainerVolume, Pieces, PackTypeID, GrossWeight, Measurement, WHFee,
+  ETD, ETA, SettleFlagDate, GrossProfit, Principal, SalesID, Creator, CreateTime, UpdateID, UpdateTime,
+  JobModeID, TransitTypeID, TransitModeID, TransitItemID, CustomModeID, TruckModeID, JobSourceID, MasterPayModeID, HousePayModeID,
+  JobClassifyID, JobCatalogID, VesselID) VALUES
+  ('FIN0001', '01', 'CRMC01', 'CRMC01', 'CRMC02', 'Normal', 'CargoBL', 'SO0001', 'MBL0001', 'HBL0001', 'EVER GIVEN', '001E',
+   'SHA', 'LAX', 'LOS ANGELES', 'LAX', 'TGHU1234567', '1X20GP', 100, 'CTNS', 2000, 25, 0,
+   '2024-01-10 00:00:00', '2024-01-25 00:00:00', '2024-01-10 00:00:00', 1800, 'admin', 'admin', 'admin', '2024-01-05 00:00:00', 'admin', '2024-01-05 00:00:00',
+   'Export', 'Sea', 'FCL', 'CY-CY', 'Self', 'Self', 'JS002', 'Prepay', 'Prepay',
+   'General', 'General', 'V0001');
+-- A vessel name typed on the job screen becomes a row of the vessel code table.
+INSERT INTO Vessel (VesselID, VesselDefCN, VesselDefEN, VesselDefBIG) VALUES ('V0001', 'EVER GIVEN', 'EVER GIVEN', 'EVER GIVEN');
+INSERT INTO JobGoods (JobGoodsID, JobID, ContainerSizeID, ContainerNumber, SealNumber, Piece, PackTypeID, GrossWeight, Measurement) VALUES
+  ('FINJG01', 'FIN0001', '20GP', 'TGHU1234567', NULL, 100, 'CTNS', 2000, 25);
 INSERT INTO JobBalance (JobBalanceID, JobID, Seq, BalanceDirectionID, CoagentID, FeeTypeID, MoneyTypeID, Amount, UnitPrice, UnitNumber, AccountID, BalanceStatusID, BranchID, CreateID, CreateTime) VALUES
   ('FINJB01', 'FIN0001', 1, 'Income', 'CRMC01', 'FT0001', 'RMB', 5000, 2500, 2, 'FINA01', 'Normal', '01', 'admin', '2024-01-05 00:00:00'),
   ('FINJB02', 'FIN0001', 2, 'Income', 'CRMC01', 'FT0006', 'RMB', 300, NULL, NULL, 'FINA01', 'Normal', '01', 'admin', '2024-01-05 00:00:00'),

@@ -10,13 +10,13 @@ namespace Infragistics.Win.Misc
 
     public enum GroupBoxHeaderPosition
     {
-        Default, BottomLeft, BottomOnBorder, BottomWithMiddleAlignment, Center, TopJustify, TopLeft, TopOutsideBorder
+        Default, BottomLeft, BottomWithMiddleAlignment, Center, TopLeft, TopOutsideBorder
     }
 
     public enum GroupBoxBorderStyle
     {
         Default, HeaderLine, Heading, None, Rectangular, RectangularDouble, RectangularSolid, Rounded4, RoundedCorners,
-        RoundedSolid, UltraFlat, WindowsXPExplorerBar
+        RoundedSolid, WindowsXPExplorerBar
     }
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
@@ -130,7 +130,6 @@ namespace Infragistics.Win.Misc
     {
         private Control containerControl;
 
-        public UltraFlowLayoutManager() { }
         public UltraFlowLayoutManager(IContainer container) { container.Add(this); }
 
         public Orientation Orientation { get; set; }

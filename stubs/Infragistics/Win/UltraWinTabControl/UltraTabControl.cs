@@ -10,9 +10,9 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public enum UltraTabControlStyle
     {
-        Default, BoldBorderSelected, Excel, ExcelFlat, Flat, FlatButtons, FlatThin, Office2003, Office2007, PropertyPage,
-        PropertyPage2003, StateButtons, VisioOffice, VisioOffice2003, VisualStudio, VisualStudio2005,
-        VisualStudio2005AutoMerge, VisualStudio2005TabbedMdi, WindowsXPCommand, Wizard
+        Default, BoldBorderSelected, ExcelFlat, Flat, FlatButtons, FlatThin, Office2003, Office2007, PropertyPage,
+        PropertyPage2003, StateButtons, VisioOffice2003, VisualStudio, VisualStudio2005,
+        VisualStudio2005AutoMerge, VisualStudio2005TabbedMdi, Wizard
     }
 
     public class TabPageMarginsSettings

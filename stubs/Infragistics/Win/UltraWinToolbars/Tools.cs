@@ -65,11 +65,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public SharedProps SharedProps { get { return Shared.sharedProps; } }
         public InstanceProps InstanceProps { get { return instanceProps; } }
 
-        // The value the tool edits (a combo's chosen value); none for other tools.
-        public object Value { get { return GetValue(); } }
-
-        internal virtual object GetValue() { return null; }
-
         internal string DisplayCaption
         {
             get { return InstanceProps.Caption ?? SharedProps.Caption ?? Key; }
@@ -214,13 +209,11 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         // The data value of the chosen item.
-        public new object Value
+        public object Value
         {
             get { return Root0.value; }
             set { Root0.value = value; }
         }
-
-        internal override object GetValue() { return Value; }
 
         public string PasswordChar { get; set; }
 
