@@ -148,6 +148,8 @@ namespace DormeVan.WinCargo
                 DormeVan.WinCargo.frmFileContainerLoadPlan frmPlan = new DormeVan.WinCargo.frmFileContainerLoadPlan();
                 frmPlan.dsJob = this.dsJob;
                 frmPlan.dsJobGoods = this.dsJobGoods;
+                // The unit's one goods row is the container of its load plan.
+                frmPlan.parm1 = WinMain.Helper.GetDBString(this.dsJobGoods.Tables["JobGoods"].Rows[0]["JobGoodsID"]);
                 frmPlan.ShowDialog();
             }
             catch (Exception ex)

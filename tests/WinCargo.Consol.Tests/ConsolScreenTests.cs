@@ -37,6 +37,28 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void SavedUnitOpensTheLoadPlanOfItsGoods()
+        {
+            Form unit = Session.OpenFromMenu("货运", "拼箱小票");
+            string weight = null;
+            Ui.Run(delegate
+            {
+                Steps.Choose(unit, "UCCustomer", "CRMC01");
+                Ui.Field<UltraNumericEditor>(unit, "UNEGrossWeight").Value = 340m;
+                Ui.Call(unit, "UBSave_Click", null, EventArgs.Empty);
+                Ui.When<frmFileContainerLoadPlan>(delegate (frmFileContainerLoadPlan f)
+                {
+                    weight = Ui.Field<UltraTextEditor>(f, "UTEWeight1").Text;
+                    f.Close();
+                });
+                Ui.Call(unit, "UBFileContainerLoadPlan_Click", null, EventArgs.Empty);
+                unit.Close();
+            });
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("340KGS", weight);
+        }
+
+        [Fact]
         public void UnitWithoutPrincipalIsRefusedAndNotSaved()
         {
             Form unit = Session.OpenFromMenu("货运", "拼箱小票");

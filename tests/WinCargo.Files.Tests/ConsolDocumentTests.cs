@@ -154,51 +154,27 @@ namespace DormeVan.Tests
         }
 
         /// <summary>
-        /// The consolidation's house bill as the consolidation screen's FileBL opens it (its dialog
-        /// with the consolidation's values); shown over the consolidation screen.
+        /// The consolidation's house bill as the consolidation screen's 提单 button opens it (a new
+        /// bill, or the one stored for the consolidation).
         /// </summary>
-        private static void OpenHouseBill(frmConsolMng consol, string mode, string fileID, Action<frmFileBLConsol> steps)
+        private static void OpenHouseBill(frmConsolMng consol, Action<frmFileBLConsol> steps)
         {
             Ui.When<frmFileBLConsol>(delegate (frmFileBLConsol f)
             {
-                f.BeginInvoke(new System.Windows.Forms.MethodInvoker(delegate
+                try
                 {
-                    try
-                    {
-                        steps(f);
-                    }
-                    catch (Exception ex)
-                    {
-                        Ui.Errors.Add(ex);
-                    }
-                    if (f.Visible)
-                    {
-                        f.Close();
-                    }
-                }));
+                    steps(f);
+                }
+                catch (Exception ex)
+                {
+                    Ui.Errors.Add(ex);
+                }
+                if (f.Visible)
+                {
+                    f.Close();
+                }
             });
-            Ui.Run(delegate
-            {
-                frmFileBLConsol f = new frmFileBLConsol();
-                f.mode = mode;
-                f.IsCanSave = true;
-                f.fileID = fileID;
-                f.old_AgentReference = "";
-                f.old_BLNumber = "THREE";
-                f.old_BLNo = "";
-                f.old_ConsolID = Steps.Text(consol, "UTEConsolID");
-                f.old_Pieces = Steps.Text(consol, "UTEPieces");
-                f.old_ShippingMark = Steps.Text(consol, "UTEShippingMark");
-                f.old_GrossWeight = Steps.Text(consol, "UTEGrossWeight");
-                f.old_Measurement = Steps.Text(consol, "UTEMeasurement");
-                f.old_NotifyParty = "TO ORDER";
-                f.old_Vessel = Steps.Text(consol, "UTEVesselName");
-                f.old_VoyNo = Steps.Text(consol, "UTEShippingLine");
-                f.old_POL = Steps.Text(consol, "UCPOL");
-                f.old_POD = Steps.Text(consol, "UCPOD");
-                f.ShowDialog(consol);
-                f.Dispose();
-            });
+            Ui.Run(delegate { Ui.Call(consol, "UBBL_Click", null, EventArgs.Empty); });
         }
 
         [Fact]
@@ -209,8 +185,9 @@ namespace DormeVan.Tests
             frmConsolMng consol = Steps.OpenConsol("DC06");
             List<string> preview = null;
             string fileID = null;
-            OpenHouseBill(consol, "N", "", delegate (frmFileBLConsol f)
+            OpenHouseBill(consol, delegate (frmFileBLConsol f)
             {
+                Assert.Equal("N", f.mode);
                 Steps.Type(f, "UTEConsignee", "TO ORDER OF DOC AGENT INC");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
@@ -233,12 +210,12 @@ namespace DormeVan.Tests
             Assert.Contains("TO ORDER OF DOC AGENT INC", preview[0]);
 
             string reopened = null;
-            OpenHouseBill(consol, "M", fileID, delegate (frmFileBLConsol f)
+            OpenHouseBill(consol, delegate (frmFileBLConsol f)
             {
-                reopened = Steps.Text(f, "UTEConsignee") + "|" + Steps.Text(f, "UTEConsolID");
+                reopened = f.mode + "|" + f.fileID + "|" + Steps.Text(f, "UTEConsignee") + "|" + Steps.Text(f, "UTEConsolID");
                 Steps.Click(f, "UBClose_Click");
             });
-            Assert.Equal("TO ORDER OF DOC AGENT INC|DC06", reopened);
+            Assert.Equal("M|" + fileID + "|TO ORDER OF DOC AGENT INC|DC06", reopened);
             Assert.Empty(Ui.Errors);
         }
     }
