@@ -312,7 +312,10 @@ namespace DormeVan.WinCargo
 			}
 		}
 
-		private void UBNew_Click(object sender, System.EventArgs e)
+		/// <summary>
+		/// 打开作业（mode "N" 新增、"M" 修改 id 所指作业），其保存刷新本列表
+		/// </summary>
+		private void OpenJob(string mode, string id)
 		{
 			Cursor currentCur = Cursor.Current;
 			try
@@ -321,17 +324,26 @@ namespace DormeVan.WinCargo
 				frmJobMng frm = new frmJobMng();
 				frm.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshJob);
 				frm.MdiParent = this.MdiParent;
-				frm.mode = "N";
+				frm.mode = mode;
+				frm.id = id;
 				frm.Show();
+			}
+			finally
+			{
+				Cursor.Current = currentCur;
+			}
+		}
+
+		private void UBNew_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				OpenJob("N", null);
 			}
 			catch (Exception err)
 			{
 				WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + err.ToString());
 				throw err;
-			}
-			finally
-			{
-				Cursor.Current = currentCur;
 			}
 		}
 
@@ -341,21 +353,7 @@ namespace DormeVan.WinCargo
 			{
 				if (this.UGList.ActiveRow != null && !(this.UGList.ActiveRow is UltraGridGroupByRow))
 				{
-					Cursor currentCur = Cursor.Current;
-					try
-					{
-						Cursor.Current = Cursors.WaitCursor;
-						frmJobMng frm = new frmJobMng();
-						frm.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshJob);
-						frm.MdiParent = this.MdiParent;
-						frm.mode = "M";
-						frm.id = this.UGList.ActiveRow.Cells["JobID"].Text;
-						frm.Show();
-					}
-					finally
-					{
-						Cursor.Current = currentCur;
-					}
+					OpenJob("M", this.UGList.ActiveRow.Cells["JobID"].Text);
 				}
 				else
 				{
