@@ -28,7 +28,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileAddInfoConsol>(consol, "UBAddInfoCarrier_Click", delegate (frmFileAddInfoConsol f)
             {
-                Steps.Type(f, "UTEContainerNo", "CNTR-DC01/S003");
+                Ui.Type(f, "UTEContainerNo", "CNTR-DC01/S003");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
@@ -71,7 +71,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileBookingConsol>(consol, "UBBooking_Click", delegate (frmFileBookingConsol f)
             {
-                Steps.Type(f, "UTERemark", "1X40HQ PLEASE");
+                Ui.Type(f, "UTERemark", "1X40HQ PLEASE");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
@@ -153,30 +153,6 @@ namespace DormeVan.Tests
             Assert.Empty(Ui.Errors);
         }
 
-        /// <summary>
-        /// The consolidation's house bill as the consolidation screen's 提单 button opens it (a new
-        /// bill, or the one stored for the consolidation).
-        /// </summary>
-        private static void OpenHouseBill(frmConsolMng consol, Action<frmFileBLConsol> steps)
-        {
-            Ui.When<frmFileBLConsol>(delegate (frmFileBLConsol f)
-            {
-                try
-                {
-                    steps(f);
-                }
-                catch (Exception ex)
-                {
-                    Ui.Errors.Add(ex);
-                }
-                if (f.Visible)
-                {
-                    f.Close();
-                }
-            });
-            Ui.Run(delegate { Ui.Call(consol, "UBBL_Click", null, EventArgs.Empty); });
-        }
-
         [Fact]
         public void HouseBillOfTheConsolidationIsSavedWithItsGoodsAndReopensAsSaved()
         {
@@ -185,15 +161,16 @@ namespace DormeVan.Tests
             frmConsolMng consol = Steps.OpenConsol("DC06");
             List<string> preview = null;
             string fileID = null;
-            OpenHouseBill(consol, delegate (frmFileBLConsol f)
+            // The consolidation's 提单 button: a new bill first, then the one stored for it.
+            Assert.True(Steps.Press<frmFileBLConsol>(consol, "UBBL_Click", delegate (frmFileBLConsol f)
             {
                 Assert.Equal("N", f.mode);
-                Steps.Type(f, "UTEConsignee", "TO ORDER OF DOC AGENT INC");
+                Ui.Type(f, "UTEConsignee", "TO ORDER OF DOC AGENT INC");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 fileID = f.fileID;
                 Steps.Click(f, "UBClose_Click");
-            });
+            }));
             DataRow[] files = FileTestData.JobFiles("DC06", "HouseBL");
             Assert.Single(files);
             Assert.Equal(fileID, files[0]["JobFileID"]);
@@ -210,11 +187,11 @@ namespace DormeVan.Tests
             Assert.Contains("TO ORDER OF DOC AGENT INC", preview[0]);
 
             string reopened = null;
-            OpenHouseBill(consol, delegate (frmFileBLConsol f)
+            Assert.True(Steps.Press<frmFileBLConsol>(consol, "UBBL_Click", delegate (frmFileBLConsol f)
             {
                 reopened = f.mode + "|" + f.fileID + "|" + Steps.Text(f, "UTEConsignee") + "|" + Steps.Text(f, "UTEConsolID");
                 Steps.Click(f, "UBClose_Click");
-            });
+            }));
             Assert.Equal("M|" + fileID + "|TO ORDER OF DOC AGENT INC|DC06", reopened);
             Assert.Empty(Ui.Errors);
         }
