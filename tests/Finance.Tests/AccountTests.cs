@@ -51,8 +51,8 @@ namespace DormeVan.Tests
             Steps.When<frmAccountDetail>(delegate (frmAccountDetail f)
             {
                 fees = Steps.Field<UltraGrid>(f, "UGAccountDetail").Rows.Count;
-                amount = Steps.Value(f, "UNEAccountAmount");
-                Steps.Type(f, "UTEOtherNo", "A2-OTHER");
+                amount = Ui.Value(f, "UNEAccountAmount");
+                Ui.Type(f, "UTEOtherNo", "A2-OTHER");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate
@@ -79,7 +79,7 @@ namespace DormeVan.Tests
             {
                 profit = Steps.Text(f, "UTEProfitAccount");
                 totals = Summaries(Steps.Field<UltraGrid>(f, "UGAccount"));
-                Steps.Choose(f, "UCProfitMoneyTypeAccount", "Dollar");
+                Ui.Choose(f, "UCProfitMoneyTypeAccount", "Dollar");
                 dollarProfit = Steps.Text(f, "UTEProfitAccount");
                 UltraGrid bills = Steps.Field<UltraGrid>(f, "UGAccount");
                 Steps.Row(bills, "AccountID", "A3P").Cells["IsAuditing"].Value = true;
@@ -150,9 +150,9 @@ namespace DormeVan.Tests
                 UltraGrid bills = Steps.Field<UltraGrid>(f, "UGVAccount");
                 Steps.Row(bills, "AccountID", "A5P").Cells["Checked"].Value = true;
                 bills.UpdateData();
-                rmbAmount = Steps.Value(f, "UNEFundAmount");
-                Steps.Choose(f, "UCFundMoneyType", "Dollar");
-                dollarAmount = Steps.Value(f, "UNEFundAmount");
+                rmbAmount = Ui.Value(f, "UNEFundAmount");
+                Ui.Choose(f, "UCFundMoneyType", "Dollar");
+                dollarAmount = Ui.Value(f, "UNEFundAmount");
                 Steps.Click(f, "UBSave");
                 fundID = f.id;
             });
@@ -185,20 +185,20 @@ namespace DormeVan.Tests
             object first = null, edited = null;
             Ui.Run(delegate
             {
-                Steps.Choose(form, "UCCoagent", "CRMC01");
+                Ui.Choose(form, "UCCoagent", "CRMC01");
                 Steps.Click(form, "UBQuery");
                 UltraGrid jobs = Steps.Field<UltraGrid>(form, "UGJob");
-                Steps.Choose(form, "UCFeeType", "FT0006");
-                Steps.Choose(form, "UCFeeCoagent", "CRMC03");
-                Steps.Choose(form, "UCMoneyType", "RMB");
-                Steps.Choose(form, "UNEAmountPerJob", 150m);
+                Ui.Choose(form, "UCFeeType", "FT0006");
+                Ui.Choose(form, "UCFeeCoagent", "CRMC03");
+                Ui.Choose(form, "UCMoneyType", "RMB");
+                Ui.Choose(form, "UNEAmountPerJob", 150m);
                 UltraGridRow row = Steps.Row(jobs, "JobID", job);
                 row.Cells["Checked"].Value = true;
                 jobs.UpdateData();
-                first = Steps.Value(form, "UNEAmount");
+                first = Ui.Value(form, "UNEAmount");
                 row.Cells["FeeAmount"].Value = 120m;
                 jobs.UpdateData();
-                edited = Steps.Value(form, "UNEAmount");
+                edited = Ui.Value(form, "UNEAmount");
                 Steps.Click(form, "UBSave");
             });
 

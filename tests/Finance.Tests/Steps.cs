@@ -124,42 +124,6 @@ namespace DormeVan.Tests
             Ui.Pump(300);
         }
 
-        public static void Type(object owner, string field, string text)
-        {
-            Control c = Ui.Field<Control>(owner, field);
-            c.Focus();
-            c.Text = text;
-            Ui.Pump(50);
-        }
-
-        /// <summary>Sets the Value of an editor, combo or option set.</summary>
-        public static void Choose(object owner, string control, object value)
-        {
-            Control c = Ui.Field<Control>(owner, control);
-            c.Focus();
-            ValueProperty(c).SetValue(c, value, null);
-            Ui.Pump(50);
-        }
-
-        public static object Value(object owner, string control)
-        {
-            object c = Ui.Field<object>(owner, control);
-            return ValueProperty(c).GetValue(c, null);
-        }
-
-        private static PropertyInfo ValueProperty(object control)
-        {
-            for (Type t = control.GetType(); t != null; t = t.BaseType)
-            {
-                PropertyInfo p = t.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (p != null)
-                {
-                    return p;
-                }
-            }
-            throw new MissingMemberException(control.GetType().Name, "Value");
-        }
-
         public static UltraGridRow Row(UltraGrid grid, string column, object value)
         {
             foreach (UltraGridRow row in grid.Rows)
@@ -193,9 +157,9 @@ namespace DormeVan.Tests
             Form list = Open("财务", "帐单管理");
             Ui.Run(delegate
             {
-                Choose(list, "UOSAccountStatus", "All");
-                Choose(list, "UOSNumberManner", "j.JobID");
-                Type(list, "UTENumber", jobID);
+                Ui.Choose(list, "UOSAccountStatus", "All");
+                Ui.Choose(list, "UOSNumberManner", "j.JobID");
+                Ui.Type(list, "UTENumber", jobID);
                 Click(list, "UBQuery");
             });
             return list;

@@ -24,7 +24,7 @@ namespace DormeVan.Tests
                 feeAmounts = Steps.Text(f, "UTEFeeAmount");
                 Steps.Click(f, "UBSave");
                 savedWithoutNumber = f.id;
-                Steps.Type(f, "UTETaxInvoiceNo", "T1-001");
+                Ui.Type(f, "UTETaxInvoiceNo", "T1-001");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate
@@ -78,12 +78,12 @@ namespace DormeVan.Tests
                     dialog.DialogResult = DialogResult.OK;
                 });
                 Steps.Click(f, "UBFeeDetailSelect");
-                accountAmount = Steps.Value(f, "UNEAccountAmount");
-                invoiceAmount = Steps.Value(f, "UNEAmount");
+                accountAmount = Ui.Value(f, "UNEAccountAmount");
+                invoiceAmount = Ui.Value(f, "UNEAmount");
                 detail = Steps.Text(f, "UTEFeeDetail");
                 Steps.Field<UltraCheckEditor>(f, "UCEDisplayUnitPrice").Checked = true;
                 unitDetail = Steps.Text(f, "UTEFeeDetail");
-                Steps.Type(f, "UTETaxInvoiceNo", "T2-001");
+                Ui.Type(f, "UTETaxInvoiceNo", "T2-001");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate
@@ -104,7 +104,7 @@ namespace DormeVan.Tests
             Assert.Equal("T21", chosen.Rows[0]["JobBalanceID"]);
 
             object rest = null;
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f) { rest = Steps.Value(f, "UNEAmount"); });
+            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f) { rest = Ui.Value(f, "UNEAmount"); });
             Ui.Run(delegate
             {
                 Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "T2I");
@@ -123,10 +123,10 @@ namespace DormeVan.Tests
             string capital = null, dollarCapital = null;
             Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
-                amount = Steps.Value(f, "UNEAmount");
-                moneyType = Steps.Value(f, "UCMoneyType");
+                amount = Ui.Value(f, "UNEAmount");
+                moneyType = Ui.Value(f, "UCMoneyType");
                 capital = Steps.Text(f, "UTETotalInCapital");
-                Steps.Choose(f, "UCMoneyType", "Dollar");
+                Ui.Choose(f, "UCMoneyType", "Dollar");
                 dollarCapital = Steps.Text(f, "UTETotalInCapital");
             });
             Ui.Run(delegate
@@ -151,7 +151,7 @@ namespace DormeVan.Tests
             Form bills = Steps.AccountList(job);
             Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
-                Steps.Type(f, "UTETaxInvoiceNo", "T4-001");
+                Ui.Type(f, "UTETaxInvoiceNo", "T4-001");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate
@@ -167,14 +167,14 @@ namespace DormeVan.Tests
             Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
                 lumpSum = Steps.Text(f, "UTELumpSum");
-                Steps.Choose(f, "UCTaxInvoiceStatus", "Disabled");
+                Ui.Choose(f, "UCTaxInvoiceStatus", "Disabled");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
-                Steps.Choose(list, "UOSTaxInvoiceStatus", "All");
-                Steps.Choose(list, "UOSNumberManner", "TaxInvoiceNo");
-                Steps.Type(list, "UTENumber", "T4-001");
+                Ui.Choose(list, "UOSTaxInvoiceStatus", "All");
+                Ui.Choose(list, "UOSNumberManner", "TaxInvoiceNo");
+                Ui.Type(list, "UTENumber", "T4-001");
                 Steps.Click(list, "UBQuery");
                 UltraGrid grid = Steps.Field<UltraGrid>(list, "UGTaxInvoice");
                 Assert.Equal(1, grid.Rows.Count);
@@ -191,11 +191,11 @@ namespace DormeVan.Tests
             Ui.Clear();
             Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
-                Steps.Choose(f, "UCCoagent", "CRMC03");
-                Steps.Type(f, "UCInvoiceHeader", "环球货运代理有限公司");
-                Steps.Choose(f, "UCMoneyType", "RMB");
-                Steps.Choose(f, "UNEAmount", 1234.5m);
-                Steps.Type(f, "UTETaxInvoiceNo", "T4-D01");
+                Ui.Choose(f, "UCCoagent", "CRMC03");
+                Ui.Type(f, "UCInvoiceHeader", "环球货运代理有限公司");
+                Ui.Choose(f, "UCMoneyType", "RMB");
+                Ui.Choose(f, "UNEAmount", 1234.5m);
+                Ui.Type(f, "UTETaxInvoiceNo", "T4-D01");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate { Steps.Click(list, "UBDoFor"); });
@@ -205,7 +205,7 @@ namespace DormeVan.Tests
 
             Ui.Run(delegate
             {
-                Steps.Type(list, "UTENumber", "T4-D01");
+                Ui.Type(list, "UTENumber", "T4-D01");
                 Steps.Click(list, "UBQuery");
                 UltraGrid grid = Steps.Field<UltraGrid>(list, "UGTaxInvoice");
                 grid.ActiveRow = grid.Rows[0];

@@ -113,10 +113,10 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Assert.Equal("拼箱大票(" + consolID + ")", reopened.Text);
-                Assert.Equal("CRMC02", Steps.Value(reopened, "UCCarrier"));
+                Assert.Equal("CRMC02", Ui.Value(reopened, "UCCarrier"));
                 Assert.Equal("TGHU1234567", Ui.Field<UltraTextEditor>(reopened, "UTEContainerNum").Text);
                 Assert.Equal(10m, Convert.ToDecimal(Ui.Field<UltraTextEditor>(reopened, "UTEPieces").Text));
-                Assert.Null(Steps.Value(reopened, "UDTEETA"));
+                Assert.Null(Ui.Value(reopened, "UDTEETA"));
                 Assert.Equal(2, Ui.Field<UltraGrid>(reopened, "UGConsolJob").Rows.Count);
                 Assert.Single(Ui.Field<UltraGrid>(reopened, "UGDispatch").Rows);
                 Assert.Single(Ui.Field<UltraGrid>(reopened, "UGFeeIncome").Rows);

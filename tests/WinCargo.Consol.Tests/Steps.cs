@@ -30,27 +30,7 @@ namespace DormeVan.Tests
         public static void Choose(object owner, string control, object value)
         {
             object c = Ui.Field<object>(owner, control);
-            ValueProperty(c).SetValue(c, value, null);
-        }
-
-        // The Value that the control's own class (or the nearest base) declares.
-        private static PropertyInfo ValueProperty(object control)
-        {
-            for (Type t = control.GetType(); t != null; t = t.BaseType)
-            {
-                PropertyInfo p = t.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (p != null)
-                {
-                    return p;
-                }
-            }
-            throw new MissingMemberException(control.GetType().Name, "Value");
-        }
-
-        public static object Value(object owner, string control)
-        {
-            object c = Ui.Field<object>(owner, control);
-            return ValueProperty(c).GetValue(c, null);
+            Ui.ValueProperty(c).SetValue(c, value, null);
         }
 
         public static DataTable Query(string sql)

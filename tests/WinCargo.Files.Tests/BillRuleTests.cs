@@ -127,7 +127,7 @@ namespace DormeVan.Tests
             int shown = -1;
             Assert.True(Steps.Press<frmFileBL>(job, "UBBLModify_Click", delegate (frmFileBL f)
             {
-                Steps.Type(f, "UTEDeliveryPlace", "BREMEN");
+                Ui.Type(f, "UTEDeliveryPlace", "BREMEN");
                 Steps.Click(f, "UBSave_Click");
                 Ui.When<frmDataHistoryViewer>(delegate (frmDataHistoryViewer h)
                 {
@@ -181,7 +181,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileBL>(job, "UBBLNew_Click", delegate (frmFileBL f)
             {
-                Steps.Type(f, "UTECheckNotes", "PLEASE CHECK");
+                Ui.Type(f, "UTECheckNotes", "PLEASE CHECK");
                 Steps.Option(f, "OSPrintOption", "TelexRelease");
                 numbered = Steps.Text(f, "UTEBLNo");
                 // Taking the option back takes back the number it gave.

@@ -28,7 +28,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileBL>(job, "UBBLNew_Click", delegate (frmFileBL f)
             {
-                Steps.Type(f, "UTEMeasurement", "30.000 CBM");
+                Ui.Type(f, "UTEMeasurement", "30.000 CBM");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
             }));
@@ -126,7 +126,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileBLAir>(job, "UBBLNew_Click", delegate (frmFileBLAir f)
             {
-                Steps.Type(f, "UTEFlightDate", "MU583/06MAR");
+                Ui.Type(f, "UTEFlightDate", "MU583/06MAR");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
@@ -167,7 +167,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFilePickBL>(job, "UBPickBL_Click", delegate (frmFilePickBL f)
             {
-                Steps.Type(f, "UTEPayableAt", "HAMBURG");
+                Ui.Type(f, "UTEPayableAt", "HAMBURG");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
@@ -206,7 +206,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileBooking>(job, "UBBooking_Click", delegate (frmFileBooking f)
             {
-                Steps.Type(f, "UTEFreightRate", "USD 750/20GP");
+                Ui.Type(f, "UTEFreightRate", "USD 750/20GP");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
@@ -250,7 +250,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileBookingConfirmation>(job, "UBBookingConfirmation_Click", delegate (frmFileBookingConfirmation f)
             {
-                Steps.Type(f, "UTEPickupTime", "03-03 09:00");
+                Ui.Type(f, "UTEPickupTime", "03-03 09:00");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
@@ -291,7 +291,7 @@ namespace DormeVan.Tests
             Assert.True(Steps.Press<frmFileCustom>(job, "UBCustom_Click", delegate (frmFileCustom f)
             {
                 to = Steps.Text(f, "UTETO") + "|" + Steps.Text(f, "UTEATTN") + "|" + Steps.Text(f, "UTEPiece");
-                Steps.Choose(f, "UCDDCustomsFee", 350m);
+                Ui.Choose(f, "UCDDCustomsFee", 350m);
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
             }));
@@ -321,7 +321,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileFeeConfirm>(job, "UBFeeConfirm_Click", delegate (frmFileFeeConfirm f)
             {
-                Steps.Choose(f, "UCCoagent", "DC1");
+                Ui.Choose(f, "UCCoagent", "DC1");
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = Ui.Field<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "UGBalance");
                 Assert.Equal(2, grid.Rows.Count);
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Rows)
@@ -343,7 +343,7 @@ namespace DormeVan.Tests
             List<string> ticked = new List<string>();
             Assert.True(Steps.Press<frmFileFeeConfirm>(job, "UBFeeConfirm_Click", delegate (frmFileFeeConfirm f)
             {
-                Steps.Choose(f, "UCCoagent", "DC1");
+                Ui.Choose(f, "UCCoagent", "DC1");
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in Ui.Field<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "UGBalance").Rows)
                 {
                     if (Convert.ToBoolean(row.Cells["Checked"].Value))
@@ -365,7 +365,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileAccountMerge>(job, "UBPrintAccountMerge_Click", delegate (frmFileAccountMerge f)
             {
-                Steps.Choose(f, "UCCoagent", "DC1");
+                Ui.Choose(f, "UCCoagent", "DC1");
                 preview = Steps.Preview(f);
             }));
             Assert.Single(preview);

@@ -28,15 +28,15 @@ namespace DormeVan.Tests
             Form unit = Session.OpenFromMenu("货运", "拼箱小票");
             Ui.Run(delegate
             {
-                Steps.Choose(unit, "UCCustomer", "DC1");
+                Ui.Choose(unit, "UCCustomer", "DC1");
                 Ui.Field<UltraNumericEditor>(unit, "UNEPieces").Value = 40m;
                 Ui.Field<UltraNumericEditor>(unit, "UNEGrossWeight").Value = 400m;
                 Ui.Field<UltraNumericEditor>(unit, "UNEMeasurement").Value = 4m;
-                Steps.Choose(unit, "UCPackType", "CTNS");
-                Steps.Type(unit, "UTEShipperInfo", "UNIT SHIPPER LTD");
-                Steps.Type(unit, "UTEConsigneeInfo", "UNIT CONSIGNEE SA");
-                Steps.Type(unit, "UTENotifyInfo", "UNIT NOTIFY");
-                Steps.Type(unit, "UTEShippingMark", "UNIT MARK");
+                Ui.Choose(unit, "UCPackType", "CTNS");
+                Ui.Type(unit, "UTEShipperInfo", "UNIT SHIPPER LTD");
+                Ui.Type(unit, "UTEConsigneeInfo", "UNIT CONSIGNEE SA");
+                Ui.Type(unit, "UTENotifyInfo", "UNIT NOTIFY");
+                Ui.Type(unit, "UTEShippingMark", "UNIT MARK");
                 Ui.Call(unit, "UBSave_Click", null, EventArgs.Empty);
                 Ui.Pump(200);
             });
@@ -52,7 +52,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileAddInfo>(unit, "UBAddInfoCarrier_Click", delegate (frmFileAddInfo f)
             {
-                Steps.Type(f, "UTEVessel", "UNIT VESSEL");
+                Ui.Type(f, "UTEVessel", "UNIT VESSEL");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
@@ -110,7 +110,7 @@ namespace DormeVan.Tests
                 f.parm1 = picked;
                 f.Show();
                 Ui.Pump(300);
-                Steps.Choose(f, "UOSPostType", "Return");
+                Ui.Choose(f, "UOSPostType", "Return");
                 return (Form)f;
             });
 
@@ -119,7 +119,7 @@ namespace DormeVan.Tests
             Assert.True(Steps.Press<frmFileExpress>(post, "UBExpressBill_Click", delegate (frmFileExpress f)
             {
                 receiver = Steps.Text(f, "UTEConsigneeCompany");
-                Steps.Type(f, "UTEMemo", "ORIGINAL INVOICE");
+                Ui.Type(f, "UTEMemo", "ORIGINAL INVOICE");
                 preview = Steps.Preview(f);
             }));
             Assert.Equal("DOC-CUST", receiver);

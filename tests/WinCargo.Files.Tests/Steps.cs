@@ -142,30 +142,5 @@ namespace DormeVan.Tests
             return Ui.Field<Control>(owner, name).Text;
         }
 
-        public static void Type(object owner, string field, string text)
-        {
-            Control c = Ui.Field<Control>(owner, field);
-            c.Focus();
-            c.Text = text;
-            Ui.Pump(50);
-        }
-
-        /// <summary>Sets the Value of an editor, combo or option set.</summary>
-        public static void Choose(object owner, string control, object value)
-        {
-            Control c = Ui.Field<Control>(owner, control);
-            c.Focus();
-            for (System.Type t = c.GetType(); t != null; t = t.BaseType)
-            {
-                PropertyInfo p = t.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (p != null)
-                {
-                    p.SetValue(c, value, null);
-                    Ui.Pump(50);
-                    return;
-                }
-            }
-            throw new MissingMemberException(c.GetType().Name, "Value");
-        }
     }
 }

@@ -22,10 +22,10 @@ namespace DormeVan.Tests
             {
                 Steps.When<frmDocTrackDetail>(delegate (frmDocTrackDetail detail)
                 {
-                    Steps.Type(detail, "UTEJobDocNo", "DOC-" + jobID);
+                    Ui.Type(detail, "UTEJobDocNo", "DOC-" + jobID);
                     Steps.Press(detail, "UBSave_Click");
                     // A second save changes the same record.
-                    Steps.Type(detail, "UTEMemo", "正本");
+                    Ui.Type(detail, "UTEMemo", "正本");
                     Steps.Press(detail, "UBSave_Click");
                 });
                 Steps.Press(job, "UBJobDocTrackNew_Click");
@@ -47,8 +47,8 @@ namespace DormeVan.Tests
                 Steps.When<frmDocTrackPost>(delegate (frmDocTrackPost post)
                 {
                     Assert.Equal(1, Steps.Grid(post, "UGList").Rows.Count);
-                    Steps.Choose(post, "UOSPostType", "Post");
-                    Steps.Type(post, "UTERemark", "EMS");
+                    Ui.Choose(post, "UOSPostType", "Post");
+                    Ui.Type(post, "UTERemark", "EMS");
                     Steps.Press(post, "UBSave_Click");
                 });
                 Steps.Press(list, "UBPost_Click");
@@ -77,26 +77,26 @@ namespace DormeVan.Tests
                 UltraGrid grid = Steps.Grid(cav, "UGList");
                 Steps.Press(cav, "UBQuery_Click");
                 Assert.NotNull(Steps.Row(grid, "JobID", "CAV-J1"));
-                Steps.Choose(cav, "UOSQueryManner", "Recv");
+                Ui.Choose(cav, "UOSQueryManner", "Recv");
                 Steps.Press(cav, "UBQuery_Click");
                 Assert.Null(Steps.Row(grid, "JobID", "CAV-J1"));
 
-                Steps.Choose(cav, "UOSQueryManner", "All");
+                Ui.Choose(cav, "UOSQueryManner", "All");
                 Steps.Press(cav, "UBQuery_Click");
                 grid.ActiveRow = Steps.Row(grid, "JobID", "CAV-J1");
                 string number = null;
                 Steps.When<frmCustomInfoInput>(delegate (frmCustomInfoInput input)
                 {
                     number = Steps.Text(input, "UTECAVNumber");
-                    Steps.Type(input, "UTECavHandler", "张三");
-                    Steps.Choose(input, "UDTECavRecvDate", DateTime.Today.AddDays(-1));
+                    Ui.Type(input, "UTECavHandler", "张三");
+                    Ui.Choose(input, "UDTECavRecvDate", DateTime.Today.AddDays(-1));
                     Steps.Press(input, "UBSave_Click");
                 });
                 Steps.Press(cav, "UBViewCav_Click");
                 Assert.Equal("CAV-001", number);
 
                 // Received yesterday and not yet sent: the 收到还未寄给报关行 filter shows it now.
-                Steps.Choose(cav, "UOSQueryManner", "Recv");
+                Ui.Choose(cav, "UOSQueryManner", "Recv");
                 Steps.Press(cav, "UBQuery_Click");
                 Assert.NotNull(Steps.Row(grid, "JobID", "CAV-J1"));
                 cav.Close();
@@ -153,13 +153,13 @@ namespace DormeVan.Tests
             int loaded = 0, reloaded = 0;
             Ui.Run(delegate
             {
-                Steps.Choose(job, "UCAgent", "CRMC03");
+                Ui.Choose(job, "UCAgent", "CRMC03");
                 Steps.AddFee(job, "CRMC03", "Dollar", "Payout", "FT0001", 300m);
                 Steps.AddFee(job, "CRMC01", "Dollar", "Income", "FT0001", 800m);
                 Steps.Press(job, "UBSave_Click");
                 Steps.When<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
                 {
-                    Assert.Equal("CRMC03", Steps.Value(account, "UCCoagent"));
+                    Assert.Equal("CRMC03", Ui.Value(account, "UCCoagent"));
                     Steps.Press(account, "UBLoadOriginalFee_Click");
                     loaded = Steps.Grid(account, "UGBalance").Rows.Count;
                     Steps.Press(account, "UBSave_Click");
@@ -196,9 +196,9 @@ namespace DormeVan.Tests
             {
                 Steps.When<frmJobFileMng>(delegate (frmJobFileMng file)
                 {
-                    Steps.Type(file, "UTEFileNo", "F-" + jobID);
+                    Ui.Type(file, "UTEFileNo", "F-" + jobID);
                     // What the browse button of the file name leaves behind: the name and the packed content.
-                    Steps.Type(file, "UTEFileName", Path.GetFileName(path));
+                    Ui.Type(file, "UTEFileName", Path.GetFileName(path));
                     typeof(frmJobFileMng).GetField("byteFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(file, Helper.ZipFileToByte(path));
                     Steps.Field<Control>(file, "UTEFilleDesc").Focus();
                     Ui.Pump(50);
@@ -233,16 +233,16 @@ namespace DormeVan.Tests
             string reopenedTrucker = null;
             Ui.Run(delegate
             {
-                Steps.Choose(job, "UOSTransitType", "Air");
-                Steps.Choose(job, "UOSTruckMode", "Consign");
+                Ui.Choose(job, "UOSTransitType", "Air");
+                Ui.Choose(job, "UOSTruckMode", "Consign");
                 Steps.When<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
                 {
                     Ui.Messages.Clear();
                     Steps.Press(dispatch, "UBSave_Click");
                     Assert.Equal(new[] { "请选择拖车行！" }, Ui.Messages.ToArray());
-                    Steps.Choose(dispatch, "UCTrucker", "CGT01");
-                    Steps.Choose(dispatch, "UCDDTruckFee", 450m);
-                    Steps.Type(dispatch, "UTEPickupAddress", "浦东机场");
+                    Ui.Choose(dispatch, "UCTrucker", "CGT01");
+                    Ui.Choose(dispatch, "UCDDTruckFee", 450m);
+                    Ui.Type(dispatch, "UTEPickupAddress", "浦东机场");
                     Steps.Press(dispatch, "UBSave_Click");
                     Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
                 });
@@ -252,7 +252,7 @@ namespace DormeVan.Tests
                 job.UGDispatch.ActiveRow = job.UGDispatch.Rows[0];
                 Steps.When<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
                 {
-                    reopenedTrucker = Convert.ToString(Steps.Value(dispatch, "UCTrucker")) + "/" + Steps.Text(dispatch, "UTEPickupAddress");
+                    reopenedTrucker = Convert.ToString(Ui.Value(dispatch, "UCTrucker")) + "/" + Steps.Text(dispatch, "UTEPickupAddress");
                     Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
                 });
                 Steps.Press(job, "UBDispatchModify_Click");

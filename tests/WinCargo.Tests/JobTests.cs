@@ -24,9 +24,9 @@ namespace DormeVan.Tests
                 Assert.Equal("新增作业", job.Text);
                 jobID = job.UTEJobID.Text;
                 Steps.Customer(job, "CRMC01");
-                Steps.Choose(job, "UCCarrier", "CRMC02");
-                Steps.Choose(job, "UCPOL", "SHA");
-                Steps.Type(job, "UTESO", "SO-N1");
+                Ui.Choose(job, "UCCarrier", "CRMC02");
+                Ui.Choose(job, "UCPOL", "SHA");
+                Ui.Type(job, "UTESO", "SO-N1");
                 Steps.AddContainers(job, 2, 1);
                 Steps.AddFee(job, "CRMC01", "Dollar", "Income", "FT0001", 1000m, 500m, 2m);
                 Steps.AddFee(job, "CRMC02", "RMB", "Payout", "FT0001", 5000m);
@@ -57,7 +57,7 @@ namespace DormeVan.Tests
             {
                 Assert.Equal("作业(" + jobID + ")", reopened.Text);
                 Assert.Equal("SO-N1", Steps.Text(reopened, "UTESO"));
-                Assert.Equal("CRMC01", Steps.Value(reopened, "UCCustomer"));
+                Assert.Equal("CRMC01", Ui.Value(reopened, "UCCustomer"));
                 Assert.Equal(3, reopened.UGGoods.Rows.Count);
                 Assert.Equal(1, reopened.UGFeeIncome.Rows.Count);
                 Assert.Equal(1, reopened.UGFeePayout.Rows.Count);
@@ -128,11 +128,11 @@ namespace DormeVan.Tests
                 Steps.AddFee(job, "CRMC01", "RMB", "Income", "FT0001", 3000m);
                 Steps.Press(job, "UBSave_Click");
                 Ui.Messages.Clear();
-                Steps.Choose(job, "UCJobStatus", "Finish");
+                Ui.Choose(job, "UCJobStatus", "Finish");
                 Steps.Press(job, "UBSave_Click");
             });
             Assert.Equal(new[] { "完成作业前请为每笔费用生成帐单!" }, Ui.Messages.ToArray());
-            Assert.Equal("Normal", Ui.Run(() => Steps.Value(job, "UCJobStatus")));
+            Assert.Equal("Normal", Ui.Run(() => Ui.Value(job, "UCJobStatus")));
             Assert.Equal("Normal", Steps.Job(jobID)["JobStatusID"]);
 
             Ui.Run(delegate
@@ -144,7 +144,7 @@ namespace DormeVan.Tests
                 Assert.Equal(1, job.UGInvoice.Rows.Count);
                 // The bills' profit in the account profit currency (US$ by default): RMB 3000 / 7.
                 Assert.Equal("428.57", Steps.Text(job, "UTEProfitAccount"));
-                Steps.Choose(job, "UCJobStatus", "Finish");
+                Ui.Choose(job, "UCJobStatus", "Finish");
                 Steps.Press(job, "UBSave_Click");
             });
             Assert.Empty(Ui.Errors);
@@ -155,7 +155,7 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Ui.Messages.Clear();
-                Steps.Choose(job, "UCJobStatus", "Disabled");
+                Ui.Choose(job, "UCJobStatus", "Disabled");
                 Steps.Press(job, "UBSave_Click");
                 job.Close();
             });
@@ -171,7 +171,7 @@ namespace DormeVan.Tests
             string jobID = job.UTEJobID.Text;
             Ui.Run(delegate
             {
-                Steps.Type(job, "UTEMasterNo", "MBL-E1");
+                Ui.Type(job, "UTEMasterNo", "MBL-E1");
                 Panel checkList = Steps.Field<Panel>(job, "PNLCheckList");
                 UltraCheckEditor booked = (UltraCheckEditor)checkList.Controls["JCL01"];
                 booked.Checked = true;
@@ -197,12 +197,12 @@ namespace DormeVan.Tests
             string jobID = job.UTEJobID.Text;
             Ui.Run(delegate
             {
-                Steps.Choose(job, "UOSTruckMode", "Consign");
+                Ui.Choose(job, "UOSTruckMode", "Consign");
                 Steps.When<frmJobMngDispatch>(delegate (frmJobMngDispatch dispatch)
                 {
-                    Steps.Choose(dispatch, "UCTrucker", "CGT01");
-                    Steps.Choose(dispatch, "UCDeliveryStack", "STK01");
-                    Steps.Choose(dispatch, "UCDDTruckFee", 800m);
+                    Ui.Choose(dispatch, "UCTrucker", "CGT01");
+                    Ui.Choose(dispatch, "UCDeliveryStack", "STK01");
+                    Ui.Choose(dispatch, "UCDDTruckFee", 800m);
                     Steps.Press(dispatch, "UBSave_Click");
                     Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
                 });
@@ -235,7 +235,7 @@ namespace DormeVan.Tests
             {
                 Steps.When<frmJobListAdvanceSearch>(delegate (frmJobListAdvanceSearch search)
                 {
-                    Steps.Choose(search, "UOSJobStatus", "Finish");
+                    Ui.Choose(search, "UOSJobStatus", "Finish");
                     Ui.Click(Steps.Field<Control>(search, "UBQuery"));
                 });
                 Steps.Press(list, "UBAdvanceSearch_Click");

@@ -65,43 +65,6 @@ namespace DormeVan.Tests
             return Ui.Field<Control>(owner, name).Text;
         }
 
-        /// <summary>Moves the focus to the field and types the text, as a user does.</summary>
-        public static void Type(object owner, string field, string text)
-        {
-            Control c = Ui.Field<Control>(owner, field);
-            c.Focus();
-            c.Text = text;
-            Ui.Pump(50);
-        }
-
-        /// <summary>Sets the Value of an editor, combo or option set.</summary>
-        public static void Choose(object owner, string control, object value)
-        {
-            Control c = Ui.Field<Control>(owner, control);
-            c.Focus();
-            ValueProperty(c).SetValue(c, value, null);
-            Ui.Pump(50);
-        }
-
-        public static object Value(object owner, string control)
-        {
-            object c = Ui.Field<object>(owner, control);
-            return ValueProperty(c).GetValue(c, null);
-        }
-
-        private static PropertyInfo ValueProperty(object control)
-        {
-            for (Type t = control.GetType(); t != null; t = t.BaseType)
-            {
-                PropertyInfo p = t.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (p != null)
-                {
-                    return p;
-                }
-            }
-            throw new MissingMemberException(control.GetType().Name, "Value");
-        }
-
         /// <summary>Raises the button's Click handler the way the button does.</summary>
         public static void Press(object owner, string handler)
         {
@@ -128,7 +91,7 @@ namespace DormeVan.Tests
         public static void Customer(frmJobMng job, string coagentID)
         {
             When<frmJobHistory>(delegate (frmJobHistory history) { Ui.Click(Field<Control>(history, "UBCancel")); });
-            Choose(job, "UCCustomer", coagentID);
+            Ui.Choose(job, "UCCustomer", coagentID);
             // The offer comes when the focus leaves the customer.
             Field<Control>(job, "UTESO").Focus();
             Ui.Pump(300);
@@ -158,9 +121,9 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Customer(job, "CRMC01");
-                Choose(job, "UCCarrier", "CRMC02");
-                Choose(job, "UCPOL", "SHA");
-                Choose(job, "UCPOD", "LAX");
+                Ui.Choose(job, "UCCarrier", "CRMC02");
+                Ui.Choose(job, "UCPOL", "SHA");
+                Ui.Choose(job, "UCPOD", "LAX");
                 AddContainers(job, containers20, 0);
                 Press(job, "UBSave_Click");
             });

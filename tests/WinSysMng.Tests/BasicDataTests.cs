@@ -20,10 +20,10 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Steps.Click(form, "UBSave");
-                Steps.Type(form, "UTENumberPlate", "粤B16016");
-                Steps.Type(form, "UTEHKEDriverName", "钱七");
+                Ui.Type(form, "UTENumberPlate", "粤B16016");
+                Ui.Type(form, "UTEHKEDriverName", "钱七");
                 Steps.Click(form, "UBSave");
-                Steps.Type(form, "UTEHKEDriverTel", "020-16016");
+                Ui.Type(form, "UTEHKEDriverTel", "020-16016");
                 Steps.Click(form, "UBSave");
                 form.Close();
             });
@@ -42,9 +42,9 @@ namespace DormeVan.Tests
             Steps.When<frmPortMng>(delegate (frmPortMng f)
             {
                 Steps.Click(f, "UBSave");
-                Steps.Type(f, "UTEPortName", "XIAMEN16");
-                Steps.Choose(f, "UCCountry", "CN");
-                Steps.Choose(f, "UCRegion", "Asia");
+                Ui.Type(f, "UTEPortName", "XIAMEN16");
+                Ui.Choose(f, "UCCountry", "CN");
+                Ui.Choose(f, "UCRegion", "Asia");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate { Steps.Click(list, "UBNew"); });
@@ -55,7 +55,7 @@ namespace DormeVan.Tests
 
             Steps.When<frmPortMng>(delegate (frmPortMng f)
             {
-                Steps.Type(f, "UTEMemo", "十六号");
+                Ui.Type(f, "UTEMemo", "十六号");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate
@@ -78,10 +78,10 @@ namespace DormeVan.Tests
             DataTable regions = frmMain.memoryDB.Tables["Region"];
             Ui.Run(delegate
             {
-                Steps.Choose(form, "UCLine", frmMain.memoryDB.Tables["Line"].Rows[0]["ID"]);
-                Steps.Choose(form, "UCRegion1", regions.Rows[0]["ID"]);
-                Steps.Choose(form, "UCRegion2", regions.Rows[regions.Rows.Count - 1]["ID"]);
-                Steps.Type(form, "UTEMemo", menu + "16");
+                Ui.Choose(form, "UCLine", frmMain.memoryDB.Tables["Line"].Rows[0]["ID"]);
+                Ui.Choose(form, "UCRegion1", regions.Rows[0]["ID"]);
+                Ui.Choose(form, "UCRegion2", regions.Rows[regions.Rows.Count - 1]["ID"]);
+                Ui.Type(form, "UTEMemo", menu + "16");
                 Steps.Click(form, "UBSave");
                 form.Close();
             });
@@ -126,11 +126,11 @@ namespace DormeVan.Tests
             Form list = Steps.Open("基础资料", "汇率");
             Steps.When<frmExchangeRateMng>(delegate (frmExchangeRateMng f)
             {
-                Steps.Choose(f, "UCMoneyType", "HKDollar");
-                Steps.Choose(f, "UCTargetMoneyType", "HKDollar");
+                Ui.Choose(f, "UCMoneyType", "HKDollar");
+                Ui.Choose(f, "UCTargetMoneyType", "HKDollar");
                 Steps.Field<UltraNumericEditor>(f, "UNEExchangeRate").Value = 0.916m;
                 Steps.Click(f, "UBSave");
-                Steps.Choose(f, "UCTargetMoneyType", "Dollar");
+                Ui.Choose(f, "UCTargetMoneyType", "Dollar");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate { Steps.Click(list, "UBNew"); });
@@ -149,7 +149,7 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Steps.Field<UltraCheckEditor>(form, "ultraCheckEditor2").Checked = true;
-                Steps.Type(form, "UTERegion", "运费十六");
+                Ui.Type(form, "UTERegion", "运费十六");
                 Steps.Click(form, "UBSave");
                 form.Close();
             });
@@ -182,10 +182,10 @@ namespace DormeVan.Tests
             });
             Steps.When<frmTemplateDesigner>(delegate (frmTemplateDesigner f)
             {
-                Steps.Choose(f, "UCTemplateType", "BL");
-                Steps.Type(f, "UTEDescription", "提单十六");
+                Ui.Choose(f, "UCTemplateType", "BL");
+                Ui.Type(f, "UTEDescription", "提单十六");
                 Steps.Click(f, "UBSave");
-                Steps.Choose(f, "UCTemplateType", "BL");
+                Ui.Choose(f, "UCTemplateType", "BL");
                 Ui.Pump(1000);
             });
             Ui.Run(delegate { Session.OpenFromMenu("系统", "单证模版设计"); });

@@ -23,11 +23,11 @@ namespace DormeVan.Tests
             {
                 saveBeforeCheck = Steps.Field<Control>(f, "UBSave").Enabled;
                 f.UCEIsCustomer.Checked = true;
-                Steps.Type(f, "UTECoagentShort", "T16A");
+                Ui.Type(f, "UTECoagentShort", "T16A");
                 Steps.Click(f, "UBCheck");
                 Steps.Click(f, "UBSave");
                 Assert.Equal(0, Steps.Rows("SELECT * FROM Coagent WHERE CoagentShort='T16A'").Rows.Count);
-                Steps.Type(f, "UTECoagentNameCN", "十六甲贸易");
+                Ui.Type(f, "UTECoagentNameCN", "十六甲贸易");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate { Steps.Click(list, "UBNew"); Ui.Pump(2000); });
@@ -56,7 +56,7 @@ namespace DormeVan.Tests
             });
             Steps.When<frmCoagentMng>(delegate (frmCoagentMng f)
             {
-                Steps.Type(f, "UTECoagentShort", "宏达");
+                Ui.Type(f, "UTECoagentShort", "宏达");
                 Steps.Click(f, "UBCheck");
                 Ui.Pump(1000);
                 mode = f.mode;
@@ -77,10 +77,10 @@ namespace DormeVan.Tests
             Steps.When<frmCoagentMng>(delegate (frmCoagentMng f)
             {
                 f.UCEIsShipper.Checked = true;
-                Steps.Type(f, "UTECoagentShort", "T16B");
+                Ui.Type(f, "UTECoagentShort", "T16B");
                 Steps.Click(f, "UBCheck");
-                Steps.Type(f, "UTECoagentNameCN", "十六乙工贸");
-                Steps.Type(f, "UTEAddressCN", "工业路8号");
+                Ui.Type(f, "UTECoagentNameCN", "十六乙工贸");
+                Ui.Type(f, "UTEAddressCN", "工业路8号");
                 Steps.Field<UltraCheckEditor>(f, "UCEIsAddFactory").Checked = true;
                 DataView contacts = (DataView)Steps.Field<UltraGrid>(f, "UGContact").DataSource;
                 DataRowView contact = contacts.AddNew();
@@ -106,7 +106,7 @@ namespace DormeVan.Tests
             Form list = Steps.Open("基础资料", "合作伙伴");
             Steps.When<frmCoagentMng>(delegate (frmCoagentMng f)
             {
-                Steps.Type(f, "UTECoagentShort", "远洋船务");
+                Ui.Type(f, "UTECoagentShort", "远洋船务");
                 Steps.Click(f, "UTEFSID");
             });
             Ui.Run(delegate { Steps.Click(list, "UBNew"); Ui.Pump(1500); });
@@ -122,13 +122,13 @@ namespace DormeVan.Tests
             Steps.When<T>(delegate (T f)
             {
                 Steps.Click(f, "UBSave");
-                Steps.Type(f, "UTECoagentShort", shortName);
+                Ui.Type(f, "UTECoagentShort", shortName);
                 Steps.Click(f, "UBCheck");
                 Steps.Click(f, "UBSave");
-                Steps.Type(f, "UTECoagentNameCN", shortName + "公司");
+                Ui.Type(f, "UTECoagentNameCN", shortName + "公司");
                 if (english)
                 {
-                    Steps.Type(f, "UTECoagentNameEN", shortName + " Co.");
+                    Ui.Type(f, "UTECoagentNameEN", shortName + " Co.");
                 }
                 Steps.Click(f, "UBSave");
             });
@@ -140,7 +140,7 @@ namespace DormeVan.Tests
 
             Steps.When<T>(delegate (T f)
             {
-                Steps.Type(f, "UTEMemo", "已修改");
+                Ui.Type(f, "UTEMemo", "已修改");
                 Steps.Click(f, "UBSave");
             });
             Ui.Run(delegate

@@ -28,9 +28,9 @@ namespace DormeVan.Tests
             Steps.When<frmRoleMng2>(delegate (frmRoleMng2 f)
             {
                 Steps.Click(f, "UBSave");
-                Steps.Type(f, "UTERoleNameCN", "系统管理员");
+                Ui.Type(f, "UTERoleNameCN", "系统管理员");
                 Steps.Click(f, "UBSave");
-                Steps.Type(f, "UTERoleNameCN", "单证员十六");
+                Ui.Type(f, "UTERoleNameCN", "单证员十六");
                 Select(f, "CanModifyCoagentName", true);
                 Select(f, "GBAudit", true);
                 Steps.Click(f, "UBSave");

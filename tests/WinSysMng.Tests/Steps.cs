@@ -66,22 +66,6 @@ namespace DormeVan.Tests
             Ui.Pump(300);
         }
 
-        public static void Type(object owner, string field, string text)
-        {
-            Control c = Ui.Field<Control>(owner, field);
-            c.Focus();
-            c.Text = text;
-            Ui.Pump(50);
-        }
-
-        public static void Choose(object owner, string combo, object value)
-        {
-            UltraCombo c = Ui.Field<UltraCombo>(owner, combo);
-            c.Focus();
-            c.Value = value;
-            Ui.Pump(50);
-        }
-
         /// <summary>Makes the list's row whose column holds the value the active row.</summary>
         public static void Pick(Form list, string column, object value)
         {
