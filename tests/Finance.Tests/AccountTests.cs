@@ -29,7 +29,7 @@ namespace DormeVan.Tests
             string job = Steps.NewJob("A1");
             Form list = Steps.AccountList(job);
             Assert.IsType<frmAccountMng>(list);
-            UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+            UltraGrid grid = Ui.Field<UltraGrid>(list, "UGVAccount");
             string totals = Ui.Run(() => Summaries(grid));
 
             Assert.Empty(Ui.Errors);
@@ -48,18 +48,18 @@ namespace DormeVan.Tests
             Form list = Steps.AccountList(job);
             int fees = 0;
             object amount = null;
-            Steps.When<frmAccountDetail>(delegate (frmAccountDetail f)
+            Ui.Handle<frmAccountDetail>(delegate (frmAccountDetail f)
             {
-                fees = Steps.Field<UltraGrid>(f, "UGAccountDetail").Rows.Count;
+                fees = Ui.Field<UltraGrid>(f, "UGAccountDetail").Rows.Count;
                 amount = Ui.Value(f, "UNEAccountAmount");
                 Ui.Type(f, "UTEOtherNo", "A2-OTHER");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
-                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+                UltraGrid grid = Ui.Field<UltraGrid>(list, "UGVAccount");
                 grid.ActiveRow = Steps.Row(grid, "AccountID", "A2I");
-                Steps.Click(list, "UBAccountDetail");
+                Ui.Click(list, "UBAccountDetail");
             });
 
             Assert.Empty(Ui.Errors);
@@ -75,22 +75,22 @@ namespace DormeVan.Tests
             string job = Steps.NewJob("A3");
             Form list = Steps.AccountList(job);
             string profit = null, dollarProfit = null, totals = null;
-            Steps.When<frmAccountAuditing>(delegate (frmAccountAuditing f)
+            Ui.Handle<frmAccountAuditing>(delegate (frmAccountAuditing f)
             {
-                profit = Steps.Text(f, "UTEProfitAccount");
-                totals = Summaries(Steps.Field<UltraGrid>(f, "UGAccount"));
+                profit = Ui.Text(f, "UTEProfitAccount");
+                totals = Summaries(Ui.Field<UltraGrid>(f, "UGAccount"));
                 Ui.Choose(f, "UCProfitMoneyTypeAccount", "Dollar");
-                dollarProfit = Steps.Text(f, "UTEProfitAccount");
-                UltraGrid bills = Steps.Field<UltraGrid>(f, "UGAccount");
+                dollarProfit = Ui.Text(f, "UTEProfitAccount");
+                UltraGrid bills = Ui.Field<UltraGrid>(f, "UGAccount");
                 Steps.Row(bills, "AccountID", "A3P").Cells["IsAuditing"].Value = true;
                 bills.UpdateData();
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
-                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+                UltraGrid grid = Ui.Field<UltraGrid>(list, "UGVAccount");
                 grid.ActiveRow = Steps.Row(grid, "AccountID", "A3I");
-                Steps.Click(list, "UBFeeAuditing");
+                Ui.Click(list, "UBFeeAuditing");
             });
 
             Assert.Empty(Ui.Errors);
@@ -113,18 +113,18 @@ namespace DormeVan.Tests
             string total = null;
             Ui.Run(delegate
             {
-                Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "A4P");
-                Steps.Click(list, "UBHandlePayApply");
+                Steps.Tick(Ui.Field<UltraGrid>(list, "UGVAccount"), "A4P");
+                Ui.Click(list, "UBHandlePayApply");
                 frmPayApply pay = null;
                 foreach (Form f in Application.OpenForms)
                 {
                     if (f is frmPayApply) pay = (frmPayApply)f;
                 }
-                UltraGrid bills = Steps.Field<UltraGrid>(pay, "UGVAccount");
+                UltraGrid bills = Ui.Field<UltraGrid>(pay, "UGVAccount");
                 bills.Rows[0].Cells["Checked"].Value = true;
                 bills.UpdateData();
-                total = Steps.Text(pay, "ULTotal");
-                Steps.Click(pay, "UBSavePayApplyResult");
+                total = Ui.Text(pay, "ULTotal");
+                Ui.Click(pay, "UBSavePayApplyResult");
                 pay.Close();
             });
 
@@ -144,23 +144,23 @@ namespace DormeVan.Tests
             Form list = Steps.AccountList(job);
             object rmbAmount = null, dollarAmount = null;
             string fundID = null;
-            Steps.When<frmFundMng>(delegate (frmFundMng f)
+            Ui.Handle<frmFundMng>(delegate (frmFundMng f)
             {
-                Steps.Click(f, "UBSave");
-                UltraGrid bills = Steps.Field<UltraGrid>(f, "UGVAccount");
+                Ui.Click(f, "UBSave");
+                UltraGrid bills = Ui.Field<UltraGrid>(f, "UGVAccount");
                 Steps.Row(bills, "AccountID", "A5P").Cells["Checked"].Value = true;
                 bills.UpdateData();
                 rmbAmount = Ui.Value(f, "UNEFundAmount");
                 Ui.Choose(f, "UCFundMoneyType", "Dollar");
                 dollarAmount = Ui.Value(f, "UNEFundAmount");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
                 fundID = f.id;
             });
             Ui.Run(delegate
             {
-                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGVAccount");
+                UltraGrid grid = Ui.Field<UltraGrid>(list, "UGVAccount");
                 grid.ActiveRow = Steps.Row(grid, "AccountID", "A5P");
-                Steps.Click(list, "UBFund");
+                Ui.Click(list, "UBFund");
             });
 
             Assert.Empty(Ui.Errors);
@@ -186,8 +186,8 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Ui.Choose(form, "UCCoagent", "CRMC01");
-                Steps.Click(form, "UBQuery");
-                UltraGrid jobs = Steps.Field<UltraGrid>(form, "UGJob");
+                Ui.Click(form, "UBQuery");
+                UltraGrid jobs = Ui.Field<UltraGrid>(form, "UGJob");
                 Ui.Choose(form, "UCFeeType", "FT0006");
                 Ui.Choose(form, "UCFeeCoagent", "CRMC03");
                 Ui.Choose(form, "UCMoneyType", "RMB");
@@ -199,7 +199,7 @@ namespace DormeVan.Tests
                 row.Cells["FeeAmount"].Value = 120m;
                 jobs.UpdateData();
                 edited = Ui.Value(form, "UNEAmount");
-                Steps.Click(form, "UBSave");
+                Ui.Click(form, "UBSave");
             });
 
             Assert.Empty(Ui.Errors);

@@ -59,32 +59,6 @@ namespace DormeVan.Tests
             });
         }
 
-        /// <summary>
-        /// Runs the steps on the next form of type T that opens, after its Load; the form is closed
-        /// afterwards if the steps left it open.
-        /// </summary>
-        public static void When<T>(Action<T> steps) where T : Form
-        {
-            Ui.When<T>(delegate (T form)
-            {
-                form.BeginInvoke(new MethodInvoker(delegate
-                {
-                    try
-                    {
-                        steps(form);
-                    }
-                    catch (Exception ex)
-                    {
-                        Ui.Errors.Add(ex);
-                    }
-                    if (form.Visible)
-                    {
-                        form.Close();
-                    }
-                }));
-            });
-        }
-
         /// <summary>Runs the steps on the next plain dialog (a Form of no class of its own) that opens.</summary>
         public static void WhenDialog(Action<Form> steps)
         {
@@ -103,25 +77,6 @@ namespace DormeVan.Tests
                 }
             };
             timer.Start();
-        }
-
-        public static T Field<T>(object owner, string name)
-        {
-            return Ui.Field<T>(owner, name);
-        }
-
-        public static string Text(object owner, string name)
-        {
-            return Ui.Field<Control>(owner, name).Text;
-        }
-
-        public static void Click(object owner, string button)
-        {
-            Control c = Ui.Field<Control>(owner, button);
-            c.Focus();
-            Ui.Pump(50);
-            Ui.Click(c);
-            Ui.Pump(300);
         }
 
         public static UltraGridRow Row(UltraGrid grid, string column, object value)
@@ -160,7 +115,7 @@ namespace DormeVan.Tests
                 Ui.Choose(list, "UOSAccountStatus", "All");
                 Ui.Choose(list, "UOSNumberManner", "j.JobID");
                 Ui.Type(list, "UTENumber", jobID);
-                Click(list, "UBQuery");
+                Ui.Click(list, "UBQuery");
             });
             return list;
         }

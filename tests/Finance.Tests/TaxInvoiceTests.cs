@@ -16,21 +16,21 @@ namespace DormeVan.Tests
             string job = Steps.NewJob("T1");
             Form list = Steps.AccountList(job);
             string amount = null, capital = null, detail = null, feeAmounts = null, savedWithoutNumber = null;
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
-                amount = Steps.Text(f, "UTELumpSum");
-                capital = Steps.Text(f, "UTETotalInCapital");
-                detail = Steps.Text(f, "UTEFeeDetail");
-                feeAmounts = Steps.Text(f, "UTEFeeAmount");
-                Steps.Click(f, "UBSave");
+                amount = Ui.Text(f, "UTELumpSum");
+                capital = Ui.Text(f, "UTETotalInCapital");
+                detail = Ui.Text(f, "UTEFeeDetail");
+                feeAmounts = Ui.Text(f, "UTEFeeAmount");
+                Ui.Click(f, "UBSave");
                 savedWithoutNumber = f.id;
                 Ui.Type(f, "UTETaxInvoiceNo", "T1-001");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
-                Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "T1I");
-                Steps.Click(list, "UBTaxInvoice");
+                Steps.Tick(Ui.Field<UltraGrid>(list, "UGVAccount"), "T1I");
+                Ui.Click(list, "UBTaxInvoice");
             });
 
             Assert.Empty(Ui.Errors);
@@ -50,8 +50,8 @@ namespace DormeVan.Tests
             Ui.Clear();
             Ui.Run(delegate
             {
-                Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "T1I");
-                Steps.Click(list, "UBTaxInvoice");
+                Steps.Tick(Ui.Field<UltraGrid>(list, "UGVAccount"), "T1I");
+                Ui.Click(list, "UBTaxInvoice");
             });
             Assert.Contains("选择帐单已全数开具税票！", Ui.Messages);
         }
@@ -64,7 +64,7 @@ namespace DormeVan.Tests
             Form list = Steps.AccountList(job);
             object accountAmount = null, invoiceAmount = null;
             string detail = null, unitDetail = null;
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
                 Steps.WhenDialog(delegate (Form dialog)
                 {
@@ -77,19 +77,19 @@ namespace DormeVan.Tests
                     fees.UpdateData();
                     dialog.DialogResult = DialogResult.OK;
                 });
-                Steps.Click(f, "UBFeeDetailSelect");
+                Ui.Click(f, "UBFeeDetailSelect");
                 accountAmount = Ui.Value(f, "UNEAccountAmount");
                 invoiceAmount = Ui.Value(f, "UNEAmount");
-                detail = Steps.Text(f, "UTEFeeDetail");
-                Steps.Field<UltraCheckEditor>(f, "UCEDisplayUnitPrice").Checked = true;
-                unitDetail = Steps.Text(f, "UTEFeeDetail");
+                detail = Ui.Text(f, "UTEFeeDetail");
+                Ui.Field<UltraCheckEditor>(f, "UCEDisplayUnitPrice").Checked = true;
+                unitDetail = Ui.Text(f, "UTEFeeDetail");
                 Ui.Type(f, "UTETaxInvoiceNo", "T2-001");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
-                Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "T2I");
-                Steps.Click(list, "UBTaxInvoice");
+                Steps.Tick(Ui.Field<UltraGrid>(list, "UGVAccount"), "T2I");
+                Ui.Click(list, "UBTaxInvoice");
                 Ui.Pump(500);
             });
 
@@ -104,11 +104,11 @@ namespace DormeVan.Tests
             Assert.Equal("T21", chosen.Rows[0]["JobBalanceID"]);
 
             object rest = null;
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f) { rest = Ui.Value(f, "UNEAmount"); });
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f) { rest = Ui.Value(f, "UNEAmount"); });
             Ui.Run(delegate
             {
-                Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "T2I");
-                Steps.Click(list, "UBTaxInvoice");
+                Steps.Tick(Ui.Field<UltraGrid>(list, "UGVAccount"), "T2I");
+                Ui.Click(list, "UBTaxInvoice");
             });
             Assert.Equal(300m, System.Convert.ToDecimal(rest));
         }
@@ -121,18 +121,18 @@ namespace DormeVan.Tests
             Form list = Steps.AccountList(job);
             object amount = null, moneyType = null;
             string capital = null, dollarCapital = null;
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
                 amount = Ui.Value(f, "UNEAmount");
                 moneyType = Ui.Value(f, "UCMoneyType");
-                capital = Steps.Text(f, "UTETotalInCapital");
+                capital = Ui.Text(f, "UTETotalInCapital");
                 Ui.Choose(f, "UCMoneyType", "Dollar");
-                dollarCapital = Steps.Text(f, "UTETotalInCapital");
+                dollarCapital = Ui.Text(f, "UTETotalInCapital");
             });
             Ui.Run(delegate
             {
-                Steps.Tick(Steps.Field<UltraGrid>(list, "UGVAccount"), "T3I", "T3P");
-                Steps.Click(list, "UBTaxInvoice");
+                Steps.Tick(Ui.Field<UltraGrid>(list, "UGVAccount"), "T3I", "T3P");
+                Ui.Click(list, "UBTaxInvoice");
             });
 
             Assert.Empty(Ui.Errors);
@@ -149,37 +149,37 @@ namespace DormeVan.Tests
             Ui.Clear();
             string job = Steps.NewJob("T4");
             Form bills = Steps.AccountList(job);
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
                 Ui.Type(f, "UTETaxInvoiceNo", "T4-001");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
-                Steps.Tick(Steps.Field<UltraGrid>(bills, "UGVAccount"), "T4I");
-                Steps.Click(bills, "UBTaxInvoice");
+                Steps.Tick(Ui.Field<UltraGrid>(bills, "UGVAccount"), "T4I");
+                Ui.Click(bills, "UBTaxInvoice");
             });
             Assert.Equal(5300m, Steps.Account("T4I")["TaxInvoiceAmount"]);
 
             Form list = Steps.Open("财务", "税票清单");
             Assert.IsType<frmTaxInvoiceDetail>(list);
             string lumpSum = null;
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
-                lumpSum = Steps.Text(f, "UTELumpSum");
+                lumpSum = Ui.Text(f, "UTELumpSum");
                 Ui.Choose(f, "UCTaxInvoiceStatus", "Disabled");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
                 Ui.Choose(list, "UOSTaxInvoiceStatus", "All");
                 Ui.Choose(list, "UOSNumberManner", "TaxInvoiceNo");
                 Ui.Type(list, "UTENumber", "T4-001");
-                Steps.Click(list, "UBQuery");
-                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGTaxInvoice");
+                Ui.Click(list, "UBQuery");
+                UltraGrid grid = Ui.Field<UltraGrid>(list, "UGTaxInvoice");
                 Assert.Equal(1, grid.Rows.Count);
                 grid.ActiveRow = grid.Rows[0];
-                Steps.Click(list, "UBTaxInvoiceDetail");
+                Ui.Click(list, "UBTaxInvoiceDetail");
             });
 
             Assert.Empty(Ui.Errors);
@@ -189,16 +189,16 @@ namespace DormeVan.Tests
             Assert.Equal(0m, Steps.Account("T4I")["TaxInvoiceAmount"]);
 
             Ui.Clear();
-            Steps.When<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f)
             {
                 Ui.Choose(f, "UCCoagent", "CRMC03");
                 Ui.Type(f, "UCInvoiceHeader", "环球货运代理有限公司");
                 Ui.Choose(f, "UCMoneyType", "RMB");
                 Ui.Choose(f, "UNEAmount", 1234.5m);
                 Ui.Type(f, "UTETaxInvoiceNo", "T4-D01");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBDoFor"); });
+            Ui.Run(delegate { Ui.Click(list, "UBDoFor"); });
             DataTable doFor = Steps.Rows("SELECT * FROM TaxInvoice WHERE TaxInvoiceNo='T4-D01'");
             Assert.Equal("DoFor", doFor.Rows[0]["TaxInvoiceTypeID"]);
             Assert.Equal(1234.5m, System.Convert.ToDecimal(doFor.Rows[0]["Amount"]));
@@ -206,10 +206,10 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Ui.Type(list, "UTENumber", "T4-D01");
-                Steps.Click(list, "UBQuery");
-                UltraGrid grid = Steps.Field<UltraGrid>(list, "UGTaxInvoice");
+                Ui.Click(list, "UBQuery");
+                UltraGrid grid = Ui.Field<UltraGrid>(list, "UGTaxInvoice");
                 grid.ActiveRow = grid.Rows[0];
-                Steps.Click(list, "UBDelete");
+                Ui.Click(list, "UBDelete");
             });
             Assert.Empty(Ui.Errors);
             Assert.Contains("删除成功!", Ui.Messages);

@@ -77,12 +77,12 @@ namespace DormeVan.Tests
             Assert.True(Steps.Press<frmFileBL>(job, "UBBLNew_Click", delegate (frmFileBL f)
             {
                 NewBillNumber(f);
-                number = Steps.Text(f, "UTEBLNo");
+                number = Ui.Text(f, "UTEBLNo");
                 NewBillNumber(f);
-                again = Steps.Text(f, "UTEBLNo");
+                again = Ui.Text(f, "UTEBLNo");
                 Steps.Click(f, "UBCheckNotes_Click");
-                check = Steps.Text(f, "UTECheckBLNo");
-                notice = Steps.Text(f, "UTECheckNotes");
+                check = Ui.Text(f, "UTECheckBLNo");
+                notice = Ui.Text(f, "UTECheckNotes");
                 fileID = f.fileID;
                 Steps.SaveAndClose(f);
             }));
@@ -100,7 +100,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileBL>(job, "UBBLModify_Click", delegate (frmFileBL f)
             {
-                reopened = Steps.Text(f, "UTEBLNo") + "|" + Steps.Text(f, "UTECheckBLNo");
+                reopened = Ui.Text(f, "UTEBLNo") + "|" + Ui.Text(f, "UTECheckBLNo");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal(number + "|" + check, reopened);
@@ -183,14 +183,14 @@ namespace DormeVan.Tests
             {
                 Ui.Type(f, "UTECheckNotes", "PLEASE CHECK");
                 Steps.Option(f, "OSPrintOption", "TelexRelease");
-                numbered = Steps.Text(f, "UTEBLNo");
+                numbered = Ui.Text(f, "UTEBLNo");
                 // Taking the option back takes back the number it gave.
                 Infragistics.Win.UltraWinToolbars.UltraToolbarsManager utm = Ui.Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(f, "UTM");
                 utm.OptionSets["OSPrintOption"].SelectedTool = null;
                 Ui.Call(f, "UTM_ToolClick", utm, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(utm.Tools["TelexRelease"]));
-                cleared = Steps.Text(f, "UTEBLNo");
+                cleared = Ui.Text(f, "UTEBLNo");
                 Steps.Option(f, "OSPrintOption", "TelexRelease");
-                renumbered = Steps.Text(f, "UTEBLNo");
+                renumbered = Ui.Text(f, "UTEBLNo");
                 preview = Steps.Preview(f);
                 Steps.Click(f, "UBClose_Click");
             }));

@@ -54,7 +54,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileAddInfoConsol>(consol, "UBAddInfoCarrier_Click", delegate (frmFileAddInfoConsol f)
             {
-                reopened = Steps.Text(f, "UTEContainerNo");
+                reopened = Ui.Text(f, "UTEContainerNo");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("CNTR-DC01/S003", reopened);
@@ -93,7 +93,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileBookingConsol>(consol, "UBBooking_Click", delegate (frmFileBookingConsol f)
             {
-                reopened = Steps.Text(f, "UTERemark");
+                reopened = Ui.Text(f, "UTERemark");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("1X40HQ PLEASE", reopened);
@@ -189,7 +189,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileBLConsol>(consol, "UBBL_Click", delegate (frmFileBLConsol f)
             {
-                reopened = f.mode + "|" + f.fileID + "|" + Steps.Text(f, "UTEConsignee") + "|" + Steps.Text(f, "UTEConsolID");
+                reopened = f.mode + "|" + f.fileID + "|" + Ui.Text(f, "UTEConsignee") + "|" + Ui.Text(f, "UTEConsolID");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("M|" + fileID + "|TO ORDER OF DOC AGENT INC|DC06", reopened);

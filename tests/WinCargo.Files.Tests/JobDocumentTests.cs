@@ -65,7 +65,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileBL>(job, "UBBLModify_Click", delegate (frmFileBL f)
             {
-                reopened = Steps.Text(f, "UTEMeasurement") + "|" + Steps.Text(f, "UTEConsignee");
+                reopened = Ui.Text(f, "UTEMeasurement") + "|" + Ui.Text(f, "UTEConsignee");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal(Lines("30.000 CBM|" + FileTestData.Consignee), Lines(reopened));
@@ -151,7 +151,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileBLAir>(job, "UBBLModify_Click", delegate (frmFileBLAir f)
             {
-                reopened = Steps.Text(f, "UTEFlightDate");
+                reopened = Ui.Text(f, "UTEFlightDate");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("MU583/06MAR", reopened);
@@ -189,7 +189,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFilePickBL>(job, "UBPickBL_Click", delegate (frmFilePickBL f)
             {
-                reopened = Steps.Text(f, "UTEPayableAt");
+                reopened = Ui.Text(f, "UTEPayableAt");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("HAMBURG", reopened);
@@ -234,7 +234,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileBooking>(job, "UBBooking_Click", delegate (frmFileBooking f)
             {
-                reopened = Steps.Text(f, "UTEFreightRate");
+                reopened = Ui.Text(f, "UTEFreightRate");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("USD 750/20GP", reopened);
@@ -273,7 +273,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileBookingConfirmation>(job, "UBBookingConfirmation_Click", delegate (frmFileBookingConfirmation f)
             {
-                reopened = Steps.Text(f, "UTEPickupTime");
+                reopened = Ui.Text(f, "UTEPickupTime");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("03-03 09:00", reopened);
@@ -290,7 +290,7 @@ namespace DormeVan.Tests
             string to = null;
             Assert.True(Steps.Press<frmFileCustom>(job, "UBCustom_Click", delegate (frmFileCustom f)
             {
-                to = Steps.Text(f, "UTETO") + "|" + Steps.Text(f, "UTEATTN") + "|" + Steps.Text(f, "UTEPiece");
+                to = Ui.Text(f, "UTETO") + "|" + Ui.Text(f, "UTEATTN") + "|" + Ui.Text(f, "UTEPiece");
                 Ui.Choose(f, "UCDDCustomsFee", 350m);
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);

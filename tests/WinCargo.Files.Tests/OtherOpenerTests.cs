@@ -48,7 +48,7 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form unit = NewUnit();
-            string jobID = Steps.Text(unit, "UTEJobID");
+            string jobID = Ui.Text(unit, "UTEJobID");
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileAddInfo>(unit, "UBAddInfoCarrier_Click", delegate (frmFileAddInfo f)
             {
@@ -75,7 +75,7 @@ namespace DormeVan.Tests
             string reopened = null;
             Assert.True(Steps.Press<frmFileAddInfo>(unit, "UBAddInfoCarrier_Click", delegate (frmFileAddInfo f)
             {
-                reopened = Steps.Text(f, "UTEVessel");
+                reopened = Ui.Text(f, "UTEVessel");
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("UNIT VESSEL", reopened);
@@ -118,7 +118,7 @@ namespace DormeVan.Tests
             List<string> preview = null;
             Assert.True(Steps.Press<frmFileExpress>(post, "UBExpressBill_Click", delegate (frmFileExpress f)
             {
-                receiver = Steps.Text(f, "UTEConsigneeCompany");
+                receiver = Ui.Text(f, "UTEConsigneeCompany");
                 Ui.Type(f, "UTEMemo", "ORIGINAL INVOICE");
                 preview = Steps.Preview(f);
             }));

@@ -55,24 +55,10 @@ namespace DormeVan.Tests
         public static bool Press<T>(Form screen, string handler, Action<T> steps) where T : Form
         {
             bool opened = false;
-            Ui.When<T>(delegate (T form)
+            Ui.Handle<T>(delegate (T form)
             {
                 opened = true;
-                form.BeginInvoke(new MethodInvoker(delegate
-                {
-                    try
-                    {
-                        steps(form);
-                    }
-                    catch (Exception ex)
-                    {
-                        Ui.Errors.Add(ex);
-                    }
-                    if (form.Visible)
-                    {
-                        form.Close();
-                    }
-                }));
+                steps(form);
             });
             Ui.Run(delegate
             {
@@ -135,11 +121,6 @@ namespace DormeVan.Tests
             {
                 toolClick.Invoke(form, new object[] { utm, new ToolClickEventArgs(button) });
             }
-        }
-
-        public static string Text(object owner, string name)
-        {
-            return Ui.Field<Control>(owner, name).Text;
         }
 
     }

@@ -20,7 +20,7 @@ namespace DormeVan.Tests
             string jobID = Ui.Run(() => job.UTEJobID.Text);
             Ui.Run(delegate
             {
-                Steps.When<frmDocTrackDetail>(delegate (frmDocTrackDetail detail)
+                Ui.Handle<frmDocTrackDetail>(delegate (frmDocTrackDetail detail)
                 {
                     Ui.Type(detail, "UTEJobDocNo", "DOC-" + jobID);
                     Steps.Press(detail, "UBSave_Click");
@@ -44,7 +44,7 @@ namespace DormeVan.Tests
                 Assert.Equal(new[] { "请选择要收寄的文件！" }, Ui.Messages.ToArray());
 
                 grid.ActiveRow = Steps.Row(grid, "JobID", jobID);
-                Steps.When<frmDocTrackPost>(delegate (frmDocTrackPost post)
+                Ui.Handle<frmDocTrackPost>(delegate (frmDocTrackPost post)
                 {
                     Assert.Equal(1, Steps.Grid(post, "UGList").Rows.Count);
                     Ui.Choose(post, "UOSPostType", "Post");
@@ -85,9 +85,9 @@ namespace DormeVan.Tests
                 Steps.Press(cav, "UBQuery_Click");
                 grid.ActiveRow = Steps.Row(grid, "JobID", "CAV-J1");
                 string number = null;
-                Steps.When<frmCustomInfoInput>(delegate (frmCustomInfoInput input)
+                Ui.Handle<frmCustomInfoInput>(delegate (frmCustomInfoInput input)
                 {
-                    number = Steps.Text(input, "UTECAVNumber");
+                    number = Ui.Text(input, "UTECAVNumber");
                     Ui.Type(input, "UTECavHandler", "张三");
                     Ui.Choose(input, "UDTECavRecvDate", DateTime.Today.AddDays(-1));
                     Steps.Press(input, "UBSave_Click");
@@ -122,7 +122,7 @@ namespace DormeVan.Tests
                 row.Cells["Measurement"].Value = 30m;
                 job.UGGoods.UpdateData();
                 job.UGGoods.ActiveRow = row;
-                Steps.When<frmJobMngContainerDispart>(delegate (frmJobMngContainerDispart dispart)
+                Ui.Handle<frmJobMngContainerDispart>(delegate (frmJobMngContainerDispart dispart)
                 {
                     dispart.UNEDispartCount.Value = 3;
                     dispart.UCEIsAverage.Checked = true;
@@ -157,7 +157,7 @@ namespace DormeVan.Tests
                 Steps.AddFee(job, "CRMC03", "Dollar", "Payout", "FT0001", 300m);
                 Steps.AddFee(job, "CRMC01", "Dollar", "Income", "FT0001", 800m);
                 Steps.Press(job, "UBSave_Click");
-                Steps.When<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
+                Ui.Handle<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
                 {
                     Assert.Equal("CRMC03", Ui.Value(account, "UCCoagent"));
                     Steps.Press(account, "UBLoadOriginalFee_Click");
@@ -165,7 +165,7 @@ namespace DormeVan.Tests
                     Steps.Press(account, "UBSave_Click");
                 });
                 Steps.Press(job, "UBJobAgentAccount_Click");
-                Steps.When<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
+                Ui.Handle<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
                 {
                     reloaded = Steps.Grid(account, "UGBalance").Rows.Count;
                 });
@@ -194,19 +194,19 @@ namespace DormeVan.Tests
             int offered = 0;
             Ui.Run(delegate
             {
-                Steps.When<frmJobFileMng>(delegate (frmJobFileMng file)
+                Ui.Handle<frmJobFileMng>(delegate (frmJobFileMng file)
                 {
                     Ui.Type(file, "UTEFileNo", "F-" + jobID);
                     // What the browse button of the file name leaves behind: the name and the packed content.
                     Ui.Type(file, "UTEFileName", Path.GetFileName(path));
                     typeof(frmJobFileMng).GetField("byteFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(file, Helper.ZipFileToByte(path));
-                    Steps.Field<Control>(file, "UTEFilleDesc").Focus();
+                    Ui.Field<Control>(file, "UTEFilleDesc").Focus();
                     Ui.Pump(50);
                     Steps.Press(file, "UBSave_Click");
                 });
                 Steps.Press(job, "UBOfficialFileNew_Click");
                 Assert.Equal(1, Steps.Grid(job, "UGJobFile").Rows.Count);
-                Steps.When<frmJobFileSendList>(delegate (frmJobFileSendList send)
+                Ui.Handle<frmJobFileSendList>(delegate (frmJobFileSendList send)
                 {
                     offered = send.UGJobFile.Rows.Count;
                 });
@@ -235,7 +235,7 @@ namespace DormeVan.Tests
             {
                 Ui.Choose(job, "UOSTransitType", "Air");
                 Ui.Choose(job, "UOSTruckMode", "Consign");
-                Steps.When<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
+                Ui.Handle<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
                 {
                     Ui.Messages.Clear();
                     Steps.Press(dispatch, "UBSave_Click");
@@ -244,16 +244,16 @@ namespace DormeVan.Tests
                     Ui.Choose(dispatch, "UCDDTruckFee", 450m);
                     Ui.Type(dispatch, "UTEPickupAddress", "浦东机场");
                     Steps.Press(dispatch, "UBSave_Click");
-                    Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
+                    Ui.Click(Ui.Field<Control>(dispatch, "UBClose"));
                 });
                 Steps.Press(job, "UBDispatchNew_Click");
                 Ui.Pump(300);
                 Assert.Equal(1, job.UGDispatch.Rows.Count);
                 job.UGDispatch.ActiveRow = job.UGDispatch.Rows[0];
-                Steps.When<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
+                Ui.Handle<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
                 {
-                    reopenedTrucker = Convert.ToString(Ui.Value(dispatch, "UCTrucker")) + "/" + Steps.Text(dispatch, "UTEPickupAddress");
-                    Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
+                    reopenedTrucker = Convert.ToString(Ui.Value(dispatch, "UCTrucker")) + "/" + Ui.Text(dispatch, "UTEPickupAddress");
+                    Ui.Click(Ui.Field<Control>(dispatch, "UBClose"));
                 });
                 Steps.Press(job, "UBDispatchModify_Click");
                 job.Close();

@@ -56,7 +56,7 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Assert.Equal("作业(" + jobID + ")", reopened.Text);
-                Assert.Equal("SO-N1", Steps.Text(reopened, "UTESO"));
+                Assert.Equal("SO-N1", Ui.Text(reopened, "UTESO"));
                 Assert.Equal("CRMC01", Ui.Value(reopened, "UCCustomer"));
                 Assert.Equal(3, reopened.UGGoods.Rows.Count);
                 Assert.Equal(1, reopened.UGFeeIncome.Rows.Count);
@@ -105,7 +105,7 @@ namespace DormeVan.Tests
                 Steps.AddFee(job, "CRMC02", "RMB", "Payout", "FT0001", 5000m);
                 Steps.AddFee(job, "CRMC02", "Dollar", "Payout", "FT0006", 100m);
                 Steps.Press(job, "UBSave_Click");
-                profit = Steps.Text(job, "UTEProfitRMB");
+                profit = Ui.Text(job, "UTEProfitRMB");
                 profitUsd = HelperCargo.GetGrossProfitEx(job).ToString("0.00");
                 job.Close();
             });
@@ -138,12 +138,12 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Ui.Messages.Clear();
-                Steps.When<frmJobAccountBatchNew>(delegate (frmJobAccountBatchNew batch) { Ui.Click(Steps.Field<Control>(batch, "UBOK")); });
+                Ui.Handle<frmJobAccountBatchNew>(delegate (frmJobAccountBatchNew batch) { Ui.Click(Ui.Field<Control>(batch, "UBOK")); });
                 Steps.Press(job, "UBInvoiceNewBatch_Click");
                 Ui.Pump(300);
                 Assert.Equal(1, job.UGInvoice.Rows.Count);
                 // The bills' profit in the account profit currency (US$ by default): RMB 3000 / 7.
-                Assert.Equal("428.57", Steps.Text(job, "UTEProfitAccount"));
+                Assert.Equal("428.57", Ui.Text(job, "UTEProfitAccount"));
                 Ui.Choose(job, "UCJobStatus", "Finish");
                 Steps.Press(job, "UBSave_Click");
             });
@@ -172,7 +172,7 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Ui.Type(job, "UTEMasterNo", "MBL-E1");
-                Panel checkList = Steps.Field<Panel>(job, "PNLCheckList");
+                Panel checkList = Ui.Field<Panel>(job, "PNLCheckList");
                 UltraCheckEditor booked = (UltraCheckEditor)checkList.Controls["JCL01"];
                 booked.Checked = true;
                 Ui.Pump(50);
@@ -198,13 +198,13 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Ui.Choose(job, "UOSTruckMode", "Consign");
-                Steps.When<frmJobMngDispatch>(delegate (frmJobMngDispatch dispatch)
+                Ui.Handle<frmJobMngDispatch>(delegate (frmJobMngDispatch dispatch)
                 {
                     Ui.Choose(dispatch, "UCTrucker", "CGT01");
                     Ui.Choose(dispatch, "UCDeliveryStack", "STK01");
                     Ui.Choose(dispatch, "UCDDTruckFee", 800m);
                     Steps.Press(dispatch, "UBSave_Click");
-                    Ui.Click(Steps.Field<Control>(dispatch, "UBClose"));
+                    Ui.Click(Ui.Field<Control>(dispatch, "UBClose"));
                 });
                 Steps.Press(job, "UBDispatchNew_Click");
                 Ui.Pump(300);
@@ -233,10 +233,10 @@ namespace DormeVan.Tests
             UltraGrid grid = Steps.Grid(list, "UGList");
             Ui.Run(delegate
             {
-                Steps.When<frmJobListAdvanceSearch>(delegate (frmJobListAdvanceSearch search)
+                Ui.Handle<frmJobListAdvanceSearch>(delegate (frmJobListAdvanceSearch search)
                 {
                     Ui.Choose(search, "UOSJobStatus", "Finish");
-                    Ui.Click(Steps.Field<Control>(search, "UBQuery"));
+                    Ui.Click(Ui.Field<Control>(search, "UBQuery"));
                 });
                 Steps.Press(list, "UBAdvanceSearch_Click");
                 Ui.Pump(300);

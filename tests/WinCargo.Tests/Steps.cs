@@ -27,42 +27,9 @@ namespace DormeVan.Tests
             return form;
         }
 
-        /// <summary>
-        /// Runs the steps on the next form of type T that opens (a dialog), after its Load; the form is
-        /// closed afterwards if the steps left it open, so that a failing step cannot leave it waiting.
-        /// </summary>
-        public static void When<T>(Action<T> steps) where T : Form
-        {
-            Ui.When<T>(delegate (T form)
-            {
-                try
-                {
-                    steps(form);
-                }
-                catch (Exception ex)
-                {
-                    Ui.Errors.Add(ex);
-                }
-                if (form.Visible)
-                {
-                    form.Close();
-                }
-            });
-        }
-
-        public static T Field<T>(object owner, string name)
-        {
-            return Ui.Field<T>(owner, name);
-        }
-
         public static UltraGrid Grid(object owner, string name)
         {
             return Ui.Field<UltraGrid>(owner, name);
-        }
-
-        public static string Text(object owner, string name)
-        {
-            return Ui.Field<Control>(owner, name).Text;
         }
 
         /// <summary>Raises the button's Click handler the way the button does.</summary>
@@ -90,10 +57,10 @@ namespace DormeVan.Tests
         /// </summary>
         public static void Customer(frmJobMng job, string coagentID)
         {
-            When<frmJobHistory>(delegate (frmJobHistory history) { Ui.Click(Field<Control>(history, "UBCancel")); });
+            Ui.Handle<frmJobHistory>(delegate (frmJobHistory history) { Ui.Click(Ui.Field<Control>(history, "UBCancel")); });
             Ui.Choose(job, "UCCustomer", coagentID);
             // The offer comes when the focus leaves the customer.
-            Field<Control>(job, "UTESO").Focus();
+            Ui.Field<Control>(job, "UTESO").Focus();
             Ui.Pump(300);
         }
 
@@ -133,7 +100,7 @@ namespace DormeVan.Tests
         /// <summary>批量增加 on the goods tab: the counts of 20' and 40' containers, then the drop-down button.</summary>
         public static void AddContainers(frmJobMng job, int count20, int count40)
         {
-            UltraToolbarsManager tools = Field<UltraToolbarsManager>(job, "ultraToolbarsManager1");
+            UltraToolbarsManager tools = Ui.Field<UltraToolbarsManager>(job, "ultraToolbarsManager1");
             ((TextBoxTool)tools.Tools["TB20Count"]).Text = count20.ToString();
             ((TextBoxTool)tools.Tools["TB40Count"]).Text = count40.ToString();
             Press(job, "UDDBGoodsBatchAdd_Click");
@@ -143,7 +110,7 @@ namespace DormeVan.Tests
         public static void AddFee(frmJobMng job, string coagentID, string moneyType, string direction, string feeType,
             decimal amount, object unitPrice = null, object unitNumber = null)
         {
-            When<frmJobMngFeeInput>(delegate (frmJobMngFeeInput input)
+            Ui.Handle<frmJobMngFeeInput>(delegate (frmJobMngFeeInput input)
             {
                 input.UTCMain.SelectedTab = input.UTCMain.Tabs[1];
                 input.UCM2Coagent.Value = coagentID;
@@ -153,7 +120,7 @@ namespace DormeVan.Tests
                 input.UNEM2UnitPrice1.Value = unitPrice;
                 input.UNEM2UnitNumber1.Value = unitNumber;
                 input.UNEM2Amount1.Value = amount;
-                Ui.Click(Field<Control>(input, "UBOK"));
+                Ui.Click(Ui.Field<Control>(input, "UBOK"));
             });
             Press(job, "UBFeeInput_Click");
             Ui.Pump(200);

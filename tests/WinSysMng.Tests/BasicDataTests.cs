@@ -19,12 +19,12 @@ namespace DormeVan.Tests
             Form form = Steps.Open("基础资料", "中港快运车辆");
             Ui.Run(delegate
             {
-                Steps.Click(form, "UBSave");
+                Ui.Click(form, "UBSave");
                 Ui.Type(form, "UTENumberPlate", "粤B16016");
                 Ui.Type(form, "UTEHKEDriverName", "钱七");
-                Steps.Click(form, "UBSave");
+                Ui.Click(form, "UBSave");
                 Ui.Type(form, "UTEHKEDriverTel", "020-16016");
-                Steps.Click(form, "UBSave");
+                Ui.Click(form, "UBSave");
                 form.Close();
             });
             Assert.Empty(Ui.Errors);
@@ -39,29 +39,29 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form list = Steps.Open("基础资料", "港口");
-            Steps.When<frmPortMng>(delegate (frmPortMng f)
+            Ui.Handle<frmPortMng>(delegate (frmPortMng f)
             {
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
                 Ui.Type(f, "UTEPortName", "XIAMEN16");
                 Ui.Choose(f, "UCCountry", "CN");
                 Ui.Choose(f, "UCRegion", "Asia");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); });
             Assert.Contains("请输入港口名称！", Ui.Messages);
             DataRow port = Steps.Rows("SELECT * FROM Port WHERE PortName='XIAMEN16'").Rows[0];
             Assert.Equal("CN", port["CountryID"]);
             Assert.Equal("Asia", port["RegionID"]);
 
-            Steps.When<frmPortMng>(delegate (frmPortMng f)
+            Ui.Handle<frmPortMng>(delegate (frmPortMng f)
             {
                 Ui.Type(f, "UTEMemo", "十六号");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
                 Steps.Pick(list, "PortID", port["PortID"]);
-                Steps.Click(list, "UBModify");
+                Ui.Click(list, "UBModify");
             });
             Assert.Empty(Ui.Errors);
             Assert.Equal("十六号", Steps.Rows("SELECT Memo FROM Port WHERE PortName='XIAMEN16'").Rows[0][0]);
@@ -82,7 +82,7 @@ namespace DormeVan.Tests
                 Ui.Choose(form, "UCRegion1", regions.Rows[0]["ID"]);
                 Ui.Choose(form, "UCRegion2", regions.Rows[regions.Rows.Count - 1]["ID"]);
                 Ui.Type(form, "UTEMemo", menu + "16");
-                Steps.Click(form, "UBSave");
+                Ui.Click(form, "UBSave");
                 form.Close();
             });
             Assert.Empty(Ui.Errors);
@@ -97,7 +97,7 @@ namespace DormeVan.Tests
             Form form = Steps.Open("基础资料", "代码管理");
             Ui.Run(delegate
             {
-                Infragistics.Win.UltraWinListBar.UltraListBar bar = Steps.Field<Infragistics.Win.UltraWinListBar.UltraListBar>(form, "ULBNavigator");
+                Infragistics.Win.UltraWinListBar.UltraListBar bar = Ui.Field<Infragistics.Win.UltraWinListBar.UltraListBar>(form, "ULBNavigator");
                 foreach (Control c in bar.Controls)
                 {
                     if (c is ListBox)
@@ -106,11 +106,11 @@ namespace DormeVan.Tests
                     }
                 }
                 Ui.Pump(300);
-                DataView rows = (DataView)Steps.Field<UltraGrid>(form, "UGCodeTable").DataSource;
+                DataView rows = (DataView)Ui.Field<UltraGrid>(form, "UGCodeTable").DataSource;
                 Assert.Equal("Port", rows.Table.TableName);
                 rows[0]["Memo"] = "代码十六";
                 rows[0].EndEdit();
-                Steps.Click(form, "UBSave");
+                Ui.Click(form, "UBSave");
                 form.Close();
             });
             Assert.Empty(Ui.Errors);
@@ -124,16 +124,16 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form list = Steps.Open("基础资料", "汇率");
-            Steps.When<frmExchangeRateMng>(delegate (frmExchangeRateMng f)
+            Ui.Handle<frmExchangeRateMng>(delegate (frmExchangeRateMng f)
             {
                 Ui.Choose(f, "UCMoneyType", "HKDollar");
                 Ui.Choose(f, "UCTargetMoneyType", "HKDollar");
-                Steps.Field<UltraNumericEditor>(f, "UNEExchangeRate").Value = 0.916m;
-                Steps.Click(f, "UBSave");
+                Ui.Field<UltraNumericEditor>(f, "UNEExchangeRate").Value = 0.916m;
+                Ui.Click(f, "UBSave");
                 Ui.Choose(f, "UCTargetMoneyType", "Dollar");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); });
             Assert.Empty(Ui.Errors);
             Assert.Contains("原币种和折算币种不能相同！", Ui.Messages);
             DataTable rates = Steps.Rows("SELECT * FROM ExchangeRate WHERE MoneyTypeID='HKDollar' AND TargetMoneyTypeID='Dollar'");
@@ -148,9 +148,9 @@ namespace DormeVan.Tests
             Form form = Steps.Open("系统", "系统设置");
             Ui.Run(delegate
             {
-                Steps.Field<UltraCheckEditor>(form, "ultraCheckEditor2").Checked = true;
+                Ui.Field<UltraCheckEditor>(form, "ultraCheckEditor2").Checked = true;
                 Ui.Type(form, "UTERegion", "运费十六");
-                Steps.Click(form, "UBSave");
+                Ui.Click(form, "UBSave");
                 form.Close();
             });
             Form again = Steps.Open("系统", "系统设置");
@@ -158,8 +158,8 @@ namespace DormeVan.Tests
             string item = null;
             Ui.Run(delegate
             {
-                vesselLimited = Steps.Field<UltraCheckEditor>(again, "ultraCheckEditor2").Checked;
-                item = Steps.Field<Control>(again, "UTERegion").Text;
+                vesselLimited = Ui.Field<UltraCheckEditor>(again, "ultraCheckEditor2").Checked;
+                item = Ui.Field<Control>(again, "UTERegion").Text;
                 again.Close();
             });
             Assert.Empty(Ui.Errors);
@@ -173,18 +173,18 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             int offered = -1;
-            Steps.When<frmTemplateHistory>(delegate (frmTemplateHistory h)
+            Ui.Handle<frmTemplateHistory>(delegate (frmTemplateHistory h)
             {
-                UltraGrid grid = Steps.Field<UltraGrid>(h, "UGList");
+                UltraGrid grid = Ui.Field<UltraGrid>(h, "UGList");
                 offered = grid.Rows.Count;
                 grid.ActiveRow = grid.Rows[0];
-                Steps.Click(h, "UBOK");
+                Ui.Click(h, "UBOK");
             });
-            Steps.When<frmTemplateDesigner>(delegate (frmTemplateDesigner f)
+            Ui.Handle<frmTemplateDesigner>(delegate (frmTemplateDesigner f)
             {
                 Ui.Choose(f, "UCTemplateType", "BL");
                 Ui.Type(f, "UTEDescription", "提单十六");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
                 Ui.Choose(f, "UCTemplateType", "BL");
                 Ui.Pump(1000);
             });

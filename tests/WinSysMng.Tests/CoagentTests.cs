@@ -19,18 +19,18 @@ namespace DormeVan.Tests
             Form list = Steps.Open("基础资料", "合作伙伴");
             Assert.IsType<frmCoagentList>(list);
             bool saveBeforeCheck = true;
-            Steps.When<frmCoagentMng>(delegate (frmCoagentMng f)
+            Ui.Handle<frmCoagentMng>(delegate (frmCoagentMng f)
             {
-                saveBeforeCheck = Steps.Field<Control>(f, "UBSave").Enabled;
+                saveBeforeCheck = Ui.Field<Control>(f, "UBSave").Enabled;
                 f.UCEIsCustomer.Checked = true;
                 Ui.Type(f, "UTECoagentShort", "T16A");
-                Steps.Click(f, "UBCheck");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBCheck");
+                Ui.Click(f, "UBSave");
                 Assert.Equal(0, Steps.Rows("SELECT * FROM Coagent WHERE CoagentShort='T16A'").Rows.Count);
                 Ui.Type(f, "UTECoagentNameCN", "十六甲贸易");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); Ui.Pump(2000); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); Ui.Pump(2000); });
 
             Assert.Empty(Ui.Errors);
             Assert.False(saveBeforeCheck);
@@ -48,21 +48,21 @@ namespace DormeVan.Tests
             Ui.Clear();
             Form list = Steps.Open("基础资料", "合作伙伴");
             string mode = null, id = null;
-            Steps.When<frmCoagentCheck>(delegate (frmCoagentCheck c)
+            Ui.Handle<frmCoagentCheck>(delegate (frmCoagentCheck c)
             {
-                UltraGrid grid = Steps.Field<UltraGrid>(c, "UGList");
+                UltraGrid grid = Ui.Field<UltraGrid>(c, "UGList");
                 grid.ActiveRow = grid.Rows[0];
-                Steps.Click(c, "UBOK");
+                Ui.Click(c, "UBOK");
             });
-            Steps.When<frmCoagentMng>(delegate (frmCoagentMng f)
+            Ui.Handle<frmCoagentMng>(delegate (frmCoagentMng f)
             {
                 Ui.Type(f, "UTECoagentShort", "宏达");
-                Steps.Click(f, "UBCheck");
+                Ui.Click(f, "UBCheck");
                 Ui.Pump(1000);
                 mode = f.mode;
                 id = f.id;
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); Ui.Pump(3000); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); Ui.Pump(3000); });
 
             Assert.Empty(Ui.Errors);
             Assert.Equal("M", mode);
@@ -74,22 +74,22 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form list = Steps.Open("基础资料", "合作伙伴");
-            Steps.When<frmCoagentMng>(delegate (frmCoagentMng f)
+            Ui.Handle<frmCoagentMng>(delegate (frmCoagentMng f)
             {
                 f.UCEIsShipper.Checked = true;
                 Ui.Type(f, "UTECoagentShort", "T16B");
-                Steps.Click(f, "UBCheck");
+                Ui.Click(f, "UBCheck");
                 Ui.Type(f, "UTECoagentNameCN", "十六乙工贸");
                 Ui.Type(f, "UTEAddressCN", "工业路8号");
-                Steps.Field<UltraCheckEditor>(f, "UCEIsAddFactory").Checked = true;
-                DataView contacts = (DataView)Steps.Field<UltraGrid>(f, "UGContact").DataSource;
+                Ui.Field<UltraCheckEditor>(f, "UCEIsAddFactory").Checked = true;
+                DataView contacts = (DataView)Ui.Field<UltraGrid>(f, "UGContact").DataSource;
                 DataRowView contact = contacts.AddNew();
                 contact["CoagentContactID"] = WSLayer.NextCoagentContactID();
                 contact["ContactName"] = "赵六";
                 contact.EndEdit();
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); Ui.Pump(2000); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); Ui.Pump(2000); });
 
             Assert.Empty(Ui.Errors);
             string id = (string)Steps.Rows("SELECT CoagentID FROM Coagent WHERE CoagentShort='T16B'").Rows[0][0];
@@ -104,12 +104,12 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form list = Steps.Open("基础资料", "合作伙伴");
-            Steps.When<frmCoagentMng>(delegate (frmCoagentMng f)
+            Ui.Handle<frmCoagentMng>(delegate (frmCoagentMng f)
             {
                 Ui.Type(f, "UTECoagentShort", "远洋船务");
-                Steps.Click(f, "UTEFSID");
+                Ui.Click(f, "UTEFSID");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); Ui.Pump(1500); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); Ui.Pump(1500); });
 
             Assert.Contains("该简称的合作伙伴已经存在！", Ui.Messages);
         }
@@ -119,34 +119,34 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form list = Steps.Open("基础资料", menu);
-            Steps.When<T>(delegate (T f)
+            Ui.Handle<T>(delegate (T f)
             {
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
                 Ui.Type(f, "UTECoagentShort", shortName);
-                Steps.Click(f, "UBCheck");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBCheck");
+                Ui.Click(f, "UBSave");
                 Ui.Type(f, "UTECoagentNameCN", shortName + "公司");
                 if (english)
                 {
                     Ui.Type(f, "UTECoagentNameEN", shortName + " Co.");
                 }
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); Ui.Pump(1500); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); Ui.Pump(1500); });
             Assert.Contains("请点击'检测'按钮检查系统是否存在该合作伙伴！", Ui.Messages);
             Assert.Contains("请输入中文名称", Ui.Messages);
             DataTable saved = Steps.Rows("SELECT * FROM Coagent WHERE CoagentShort='" + shortName + "'");
             Assert.Equal(1, saved.Rows.Count);
 
-            Steps.When<T>(delegate (T f)
+            Ui.Handle<T>(delegate (T f)
             {
                 Ui.Type(f, "UTEMemo", "已修改");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
                 Steps.Pick(list, "CoagentID", saved.Rows[0]["CoagentID"]);
-                Steps.Click(list, "UBModify");
+                Ui.Click(list, "UBModify");
                 Ui.Pump(1500);
             });
             Assert.Empty(Ui.Errors);

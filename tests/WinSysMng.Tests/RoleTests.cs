@@ -11,7 +11,7 @@ namespace DormeVan.Tests
     {
         private static void Select(frmRoleMng2 f, string secuObjKey, bool selected)
         {
-            foreach (DataRowView row in (DataView)Steps.Field<UltraGrid>(f, "UGSecuObj").DataSource)
+            foreach (DataRowView row in (DataView)Ui.Field<UltraGrid>(f, "UGSecuObj").DataSource)
             {
                 if ((string)row["SecuObjKey"] == secuObjKey)
                 {
@@ -25,31 +25,31 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form list = Steps.Open("系统", "角色");
-            Steps.When<frmRoleMng2>(delegate (frmRoleMng2 f)
+            Ui.Handle<frmRoleMng2>(delegate (frmRoleMng2 f)
             {
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
                 Ui.Type(f, "UTERoleNameCN", "系统管理员");
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
                 Ui.Type(f, "UTERoleNameCN", "单证员十六");
                 Select(f, "CanModifyCoagentName", true);
                 Select(f, "GBAudit", true);
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
-            Ui.Run(delegate { Steps.Click(list, "UBNew"); });
+            Ui.Run(delegate { Ui.Click(list, "UBNew"); });
             Assert.Contains("请输入角色名称！", Ui.Messages);
             Assert.Contains("该角色名称已经存在！", Ui.Messages);
             string roleID = (string)Steps.Rows("SELECT RoleID FROM Role WHERE RoleNameCN='单证员十六'").Rows[0][0];
             Assert.Equal(2, Steps.Rows("SELECT * FROM RoleDef WHERE RoleID='" + roleID + "'").Rows.Count);
 
-            Steps.When<frmRoleMng2>(delegate (frmRoleMng2 f)
+            Ui.Handle<frmRoleMng2>(delegate (frmRoleMng2 f)
             {
                 Select(f, "GBAudit", false);
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
                 Steps.Pick(list, "RoleID", roleID);
-                Steps.Click(list, "UBModify");
+                Ui.Click(list, "UBModify");
             });
             DataTable defs = Steps.Rows("SELECT s.SecuObjKey FROM RoleDef d JOIN SecuObj s ON s.SecuObjID = d.SecuObjID WHERE d.RoleID='" + roleID + "'");
             Assert.Equal(1, defs.Rows.Count);
@@ -59,7 +59,7 @@ namespace DormeVan.Tests
             Ui.Run(delegate
             {
                 Steps.Pick(list, "RoleID", roleID);
-                Steps.Click(list, "UBDelete");
+                Ui.Click(list, "UBDelete");
                 list.Close();
             });
             Assert.Empty(Ui.Errors);
@@ -73,15 +73,15 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Form list = Steps.Open("系统", "角色");
-            Steps.When<frmRoleMng2>(delegate (frmRoleMng2 f)
+            Ui.Handle<frmRoleMng2>(delegate (frmRoleMng2 f)
             {
                 Select(f, "GBAudit", false);
-                Steps.Click(f, "UBSave");
+                Ui.Click(f, "UBSave");
             });
             Ui.Run(delegate
             {
                 Steps.Pick(list, "RoleID", "Admin");
-                Steps.Click(list, "UBModify");
+                Ui.Click(list, "UBModify");
                 list.Close();
             });
             Assert.True(Helper.IsAuthorized("GBAudit"));

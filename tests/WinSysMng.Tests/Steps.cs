@@ -25,47 +25,6 @@ namespace DormeVan.Tests
             return Ui.Run(() => Application.OpenForms.Count > before ? Application.OpenForms[Application.OpenForms.Count - 1] : null);
         }
 
-        /// <summary>
-        /// Runs the steps on the next form of type T that opens, after its Load, outside the watcher, so
-        /// that the message boxes the steps raise are answered too; the form is closed afterwards if
-        /// the steps left it open.
-        /// </summary>
-        public static void When<T>(Action<T> steps) where T : Form
-        {
-            Ui.When<T>(delegate (T form)
-            {
-                form.BeginInvoke(new MethodInvoker(delegate
-                {
-                    try
-                    {
-                        steps(form);
-                    }
-                    catch (Exception ex)
-                    {
-                        Ui.Errors.Add(ex);
-                    }
-                    if (form.Visible)
-                    {
-                        form.Close();
-                    }
-                }));
-            });
-        }
-
-        public static T Field<T>(object owner, string name)
-        {
-            return Ui.Field<T>(owner, name);
-        }
-
-        public static void Click(object owner, string button)
-        {
-            Control c = Ui.Field<Control>(owner, button);
-            c.Focus();
-            Ui.Pump(50);
-            Ui.Click(c);
-            Ui.Pump(300);
-        }
-
         /// <summary>Makes the list's row whose column holds the value the active row.</summary>
         public static void Pick(Form list, string column, object value)
         {
