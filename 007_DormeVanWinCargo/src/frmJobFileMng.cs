@@ -485,10 +485,8 @@ namespace DormeVan.WinCargo
 							if(DialogResult.OK == OFDBrowse.ShowDialog(this)) 
 							{
 								fullFileName=OFDBrowse.FileName;
-								// Keeps only the part after the last backslash, e.g.
-								// "C:\docs\a.pdf" gives "a.pdf"; with no backslash, LastIndexOf
-								// returns -1 and the whole string is kept.
-								UTEFileName.Text=fullFileName.Substring(fullFileName.LastIndexOf("\\")+1);
+								// Keeps only the file name, after the last separator of this system.
+								UTEFileName.Text=System.IO.Path.GetFileName(fullFileName);
 								//二进制内容
 								try
 								{

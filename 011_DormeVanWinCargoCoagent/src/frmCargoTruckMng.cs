@@ -27,6 +27,12 @@ namespace DormeVan.WinCargoCoagent
 		private Infragistics.Win.UltraWinGrid.UltraGrid UGGoods;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel6;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFollowUp;
+		private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsAccept;
+		private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsPickupContainer;
+		private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsDepart;
+		private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsEntryPort;
+		private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsReturnContainer;
+		private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsFinish;
 
 		private DataSet dsJobTruck;
 		private DataSet dsJobGoods;
@@ -70,6 +76,12 @@ namespace DormeVan.WinCargoCoagent
 			this.UGGoods = new Infragistics.Win.UltraWinGrid.UltraGrid();
 			this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
 			this.UTEFollowUp = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+			this.UCEIsAccept = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.UCEIsPickupContainer = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.UCEIsDepart = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.UCEIsEntryPort = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.UCEIsReturnContainer = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.UCEIsFinish = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
 			((System.ComponentModel.ISupportInitialize)(this.UTEJobTruckID)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.UTEJobID)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.UTEPickupStack)).BeginInit();
@@ -220,10 +232,64 @@ namespace DormeVan.WinCargoCoagent
 			this.UTEFollowUp.Size = new System.Drawing.Size(616, 48);
 			this.UTEFollowUp.TabIndex = 1;
 			// 
+			// UCEIsAccept
+			// 
+			this.UCEIsAccept.Location = new System.Drawing.Point(8, 10);
+			this.UCEIsAccept.Name = "UCEIsAccept";
+			this.UCEIsAccept.Size = new System.Drawing.Size(84, 20);
+			this.UCEIsAccept.Tag = "IsAccept";
+			this.UCEIsAccept.Text = "接受订单";
+			// 
+			// UCEIsPickupContainer
+			// 
+			this.UCEIsPickupContainer.Location = new System.Drawing.Point(96, 10);
+			this.UCEIsPickupContainer.Name = "UCEIsPickupContainer";
+			this.UCEIsPickupContainer.Size = new System.Drawing.Size(60, 20);
+			this.UCEIsPickupContainer.Tag = "IsPickupContainer";
+			this.UCEIsPickupContainer.Text = "提柜";
+			// 
+			// UCEIsDepart
+			// 
+			this.UCEIsDepart.Location = new System.Drawing.Point(160, 10);
+			this.UCEIsDepart.Name = "UCEIsDepart";
+			this.UCEIsDepart.Size = new System.Drawing.Size(60, 20);
+			this.UCEIsDepart.Tag = "IsDepart";
+			this.UCEIsDepart.Text = "发车";
+			// 
+			// UCEIsEntryPort
+			// 
+			this.UCEIsEntryPort.Location = new System.Drawing.Point(224, 10);
+			this.UCEIsEntryPort.Name = "UCEIsEntryPort";
+			this.UCEIsEntryPort.Size = new System.Drawing.Size(60, 20);
+			this.UCEIsEntryPort.Tag = "IsEntryPort";
+			this.UCEIsEntryPort.Text = "进港";
+			// 
+			// UCEIsReturnContainer
+			// 
+			this.UCEIsReturnContainer.Location = new System.Drawing.Point(288, 10);
+			this.UCEIsReturnContainer.Name = "UCEIsReturnContainer";
+			this.UCEIsReturnContainer.Size = new System.Drawing.Size(60, 20);
+			this.UCEIsReturnContainer.Tag = "IsReturnContainer";
+			this.UCEIsReturnContainer.Text = "还柜";
+			// 
+			// UCEIsFinish
+			// 
+			this.UCEIsFinish.Location = new System.Drawing.Point(352, 10);
+			this.UCEIsFinish.Name = "UCEIsFinish";
+			this.UCEIsFinish.Size = new System.Drawing.Size(60, 20);
+			this.UCEIsFinish.Tag = "IsFinish";
+			this.UCEIsFinish.Text = "完成";
+			// 
 			// frmCargoTruckMng
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.ClientSize = new System.Drawing.Size(696, 416);
+			this.Controls.Add(this.UCEIsAccept);
+			this.Controls.Add(this.UCEIsPickupContainer);
+			this.Controls.Add(this.UCEIsDepart);
+			this.Controls.Add(this.UCEIsEntryPort);
+			this.Controls.Add(this.UCEIsReturnContainer);
+			this.Controls.Add(this.UCEIsFinish);
 			this.Controls.Add(this.UTEFollowUp);
 			this.Controls.Add(this.ultraLabel6);
 			this.Controls.Add(this.UGGoods);
@@ -296,6 +362,10 @@ namespace DormeVan.WinCargoCoagent
 			UTEDeliveryStack.Text = Helper.GetMemoryDBValueByID(GHelper.GetDBString(rowTruck["DeliveryStackID"]), "StackID", "StackName", "Stack");
 			UTEMemo.Text = GHelper.GetDBString(rowTruck["Memo"]);
 			UTEFollowUp.Text = "";
+			foreach (Infragistics.Win.UltraWinEditors.UltraCheckEditor check in Progress())
+			{
+				check.Checked = GHelper.GetDBBool(rowTruck[(string)check.Tag]);
+			}
 
 			dsJobGoods = WebServicesLayer.GetJobGoodsByCondition(" WHERE JobTruckID='" + EscapeSqlValue(id) + "'");
 			UGGoods.DataSource = dsJobGoods.Tables["JobGoods"].DefaultView;
@@ -303,11 +373,23 @@ namespace DormeVan.WinCargoCoagent
 			dsJobLog = new JobLogData();
 		}
 
+		/// <summary>
+		/// 拖车进度：接受订单、提柜、发车、进港、还柜、完成，各勾选框的 Tag 为派车的字段名
+		/// </summary>
+		private Infragistics.Win.UltraWinEditors.UltraCheckEditor[] Progress()
+		{
+			return new Infragistics.Win.UltraWinEditors.UltraCheckEditor[] { UCEIsAccept, UCEIsPickupContainer, UCEIsDepart, UCEIsEntryPort, UCEIsReturnContainer, UCEIsFinish };
+		}
+
 		private void UBSave_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
 				UGGoods.UpdateData();
+				foreach (Infragistics.Win.UltraWinEditors.UltraCheckEditor check in Progress())
+				{
+					dsJobTruck.Tables["JobTruck"].Rows[0][(string)check.Tag] = check.Checked;
+				}
 				if (UTEFollowUp.Text.Trim() != "")
 				{
 					DataRow rowLog = dsJobLog.Tables["JobLog"].NewRow();

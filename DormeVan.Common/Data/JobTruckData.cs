@@ -35,6 +35,12 @@ namespace DormeVan.Common.Data
       public const string CLOSESITE_FIELD = "CloseSite";
       public const string TRANSFERSITE_FIELD = "TransferSite";
       public const string NO_FIELD = "NO";
+      public const string ISACCEPT_FIELD = "IsAccept";
+      public const string ISPICKUPCONTAINER_FIELD = "IsPickupContainer";
+      public const string ISDEPART_FIELD = "IsDepart";
+      public const string ISENTRYPORT_FIELD = "IsEntryPort";
+      public const string ISRETURNCONTAINER_FIELD = "IsReturnContainer";
+      public const string ISFINISH_FIELD = "IsFinish";
 
       /// <summary>
       /// Deserialization constructor. The tables come from the serialized data instead of from
@@ -84,6 +90,12 @@ namespace DormeVan.Common.Data
         JobTruckColumns.Add(CLOSESITE_FIELD, typeof(System.String));
         JobTruckColumns.Add(TRANSFERSITE_FIELD, typeof(System.String));
         JobTruckColumns.Add(NO_FIELD, typeof(System.String));
+        JobTruckColumns.Add(ISACCEPT_FIELD, typeof(System.Boolean));
+        JobTruckColumns.Add(ISPICKUPCONTAINER_FIELD, typeof(System.Boolean));
+        JobTruckColumns.Add(ISDEPART_FIELD, typeof(System.Boolean));
+        JobTruckColumns.Add(ISENTRYPORT_FIELD, typeof(System.Boolean));
+        JobTruckColumns.Add(ISRETURNCONTAINER_FIELD, typeof(System.Boolean));
+        JobTruckColumns.Add(ISFINISH_FIELD, typeof(System.Boolean));
 
         Tables.Add(tblJobTruck);
       }

@@ -409,8 +409,14 @@ namespace DormeVan.Service
         /// </summary>
         public DataSet GetJobInfoByJobID(string id)
         {
-            return Tables("WHERE JobID = @p0", id, "Job", "JobGoods", "JobFile", "JobBalanceInfo", "JobTruck", "VAccount", "JobLog",
+            DataSet ds = Tables("WHERE JobID = @p0", id, "Job", "JobGoods", "JobFile", "JobBalanceInfo", "JobTruck", "VAccount", "JobLog",
                 "JobDocTrack", "JobCustoms", "JobCoPrincipal");
+            // The trucking orders and bills as the job screen's dispatch and bill lists show them.
+            ds.Tables["JobTruck"].Clear();
+            store.Fill(ds.Tables["JobTruck"], "SELECT * FROM GetFJobMngJobTruck WHERE JobID = @p0", id);
+            ds.Tables["VAccount"].Clear();
+            store.Fill(ds.Tables["VAccount"], "SELECT * FROM GetFJobMngAccount WHERE JobID = @p0", id);
+            return ds;
         }
 
         /// <summary>

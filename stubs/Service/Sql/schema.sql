@@ -614,9 +614,12 @@ SELECT c.*,
    FROM CoagentContact cc WHERE cc.CoagentID = c.CoagentID ORDER BY cc.IsDefault DESC LIMIT 1) AS ContactInfo
 FROM Coagent c;
 
--- Jobs with a mark whether all their income is settled. Read by: frmCavMng.
+-- Jobs with a mark whether all their income is settled, and their CAV numbers: the job's own, else the numbers of its
+-- tracked verification forms (JDT001); standing first, that CavNumber is the one read (the job's own follows as CavNumber:1).
+-- Read by: frmCavMng.
 CREATE VIEW IF NOT EXISTS VJob AS
-SELECT j.*,
+SELECT IFNULL(NULLIF(j.CavNumber, ''), (SELECT GROUP_CONCAT(d.JobDocNo, ',') FROM JobDocTrack d
+    WHERE d.JobID = j.JobID AND d.JobDocTypeID = 'JDT001')) AS CavNumber, j.*,
   CASE WHEN EXISTS (SELECT 1 FROM JobBalance b WHERE b.JobID = j.JobID AND b.BalanceDirectionID = 'Income' AND IFNULL(b.IsSettled, 0) = 0)
        THEN 0 ELSE 1 END AS IsIncomeSettled
 FROM Job j;
@@ -688,17 +691,28 @@ CREATE VIEW IF NOT EXISTS RPTAccountFund AS
 -- The screens ask for these by name (GetDataSetBySPCondition) with a WHERE text of their own;
 -- the comment names the table under which they read the result.
 
--- Bills of a job, read as table VAccount. Read by: frmJobMng.
+-- Bills of a job, read as table VAccount; the Chinese-named columns are those the bill list shows. Read by: frmJobMng.
 CREATE VIEW IF NOT EXISTS GetFJobMngAccount AS
-SELECT * FROM VAccount;
+SELECT a.*, a.AccountID AS 帐单号, c.CoagentShort AS 往来单位, bd.BalanceDirectionDefCN AS 收支, m.MoneyTypeDefCN AS 币种,
+  a.AccountAmount AS 金额, s.AccountStatusDefCN AS 状态
+FROM VAccount a
+LEFT JOIN Coagent c ON c.CoagentID = a.CoagentID
+LEFT JOIN BalanceDirection bd ON bd.BalanceDirectionID = a.BalanceDirectionID
+LEFT JOIN MoneyType m ON m.MoneyTypeID = a.AccountMoneyTypeID
+LEFT JOIN AccountStatus s ON s.AccountStatusID = a.AccountStatusID;
 
 -- Bills for the bill list, read as table VAccount. Read by: frmAccountMng.
 CREATE VIEW IF NOT EXISTS GetFAccountMng AS
 SELECT * FROM VAccount;
 
--- Trucking orders of a job, read as table JobTruck. Read by: frmJobMng.
+-- Trucking orders of a job, read as table JobTruck; the Chinese-named columns are those the dispatch list shows. Read by: frmJobMng.
 CREATE VIEW IF NOT EXISTS GetFJobMngJobTruck AS
-SELECT * FROM JobTruck;
+SELECT t.*, t.JobTruckID AS 派车号, c.CoagentShort AS 拖车行, t.CreateTime AS 派车日期,
+  (SELECT GROUP_CONCAT(g.ContainerSizeID, ',') FROM JobGoods g WHERE g.JobTruckID = t.JobTruckID) AS 柜型,
+  s.JobTruckStatusDefCN AS 状态
+FROM JobTruck t
+LEFT JOIN Coagent c ON c.CoagentID = t.TruckerID
+LEFT JOIN JobTruckStatus s ON s.JobTruckStatusID = t.JobTruckStatusID;
 
 -- Document tracking rows with their job; the Chinese-named columns are those the lists show. Read by: frmDocTrackList, frmDocTrackPost.
 CREATE VIEW IF NOT EXISTS GetFJobDocTrackMng AS

@@ -247,13 +247,14 @@ INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, T
   ('Invoice', 'Bill', '发票', 'Invoice.rpx', 'DormeVan.Common.Data.FileInvoiceData'),
   ('Balance', 'Bill', '结算表', 'Balance.rpx', 'DormeVan.Common.Data.FileBalanceData');
 -- The job holds what the job screen saves: its options (a sea FCL export, CY-CY, freight prepaid, on a house bill), the
--- customer as shipper, and its container as goods.
+-- customer as shipper, and its container as goods. An export job's house bill number is that of its house bill documents,
+-- so with none made yet it has none.
 INSERT INTO Job (JobID, BranchID, CustomerID, ShipperID, CarrierID, JobStatusID, JobBLTypeID, SO, MasterBLNo, HouseBLNo, VesselName, ShippingLine,
   POL, POD, FinalDestination, DeliveryPlaceID, ContainerInfo, ContainerVolume, Pieces, PackTypeID, GrossWeight, Measurement, WHFee,
   ETD, ETA, SettleFlagDate, GrossProfit, Principal, SalesID, Creator, CreateTime, UpdateID, UpdateTime,
   JobModeID, TransitTypeID, TransitModeID, TransitItemID, CustomModeID, TruckModeID, JobSourceID, MasterPayModeID, HousePayModeID,
   JobClassifyID, JobCatalogID, VesselID) VALUES
-  ('FIN0001', '01', 'CRMC01', 'CRMC01', 'CRMC02', 'Normal', 'CargoBL', 'SO0001', 'MBL0001', 'HBL0001', 'EVER GIVEN', '001E',
+  ('FIN0001', '01', 'CRMC01', 'CRMC01', 'CRMC02', 'Normal', 'CargoBL', 'SO0001', 'MBL0001', NULL, 'EVER GIVEN', '001E',
    'SHA', 'LAX', 'LOS ANGELES', 'LAX', 'TGHU1234567', '1X20GP', 100, 'CTNS', 2000, 25, 0,
    '2024-01-10 00:00:00', '2024-01-25 00:00:00', '2024-01-10 00:00:00', 1800, 'admin', 'admin', 'admin', '2024-01-05 00:00:00', 'admin', '2024-01-05 00:00:00',
    'Export', 'Sea', 'FCL', 'CY-CY', 'Self', 'Self', 'JS002', 'Prepay', 'Prepay',
