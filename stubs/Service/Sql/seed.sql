@@ -293,7 +293,8 @@ INSERT INTO Template (TemplateID, TemplateTypeID, TemplateDesc, IsDefault, Branc
   ('ClNotice', 'ClNotice', '拼箱装箱通知', 1, '01', 'admin'), ('CtnLdPlan', 'CtnLdPlan', '装箱单', 1, '01', 'admin'),
   ('Customs', 'Customs', '报关委托', 1, '01', 'admin'), ('Express', 'Express', '快递单', 1, '01', 'admin'),
   ('FeeConfirm', 'FeeConfirm', '费用确认单', 1, '01', 'admin'), ('AcctMerge', 'AcctMerge', '对帐单', 1, '01', 'admin'),
-  ('OtherFile', 'OtherFile', '作业单', 1, '01', 'admin');
+  ('OtherFile', 'OtherFile', '作业单', 1, '01', 'admin'), ('AgentAcct', 'AgentAcct', '代理帐单', 1, '01', 'admin'),
+  ('Dispatch', 'Dispatch', '派车单', 1, '01', 'admin'), ('DispatchA', 'DispatchA', '空运派车单', 1, '01', 'admin');
 INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, TemplateTypeFile, DataSetClass) VALUES
   ('BLAir', 'Bill', '空运提单', 'BLAir.rpx', 'DormeVan.Common.Data.FileBLAirData'),
   ('PickBL', 'Bill', '提单草稿', 'PickBL.rpx', 'DormeVan.Common.Data.FilePickBLData'),
@@ -306,7 +307,10 @@ INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, T
   ('Express', 'Bill', '快递单', 'Express.rpx', 'DormeVan.Common.Data.FileExpressData'),
   ('FeeConfirm', 'Bill', '费用确认单', 'FeeConfirm.rpx', 'DormeVan.Common.Data.FileFeeConfirmData'),
   ('AcctMerge', 'Bill', '对帐单', 'AcctMerge.rpx', 'DormeVan.Common.Data.FileAccountMergeData'),
-  ('OtherFile', 'Bill', '作业单', 'OtherFile.rpx', 'DormeVan.Common.Data.FileOtherJobData');
+  ('OtherFile', 'Bill', '作业单', 'OtherFile.rpx', 'DormeVan.Common.Data.FileOtherJobData'),
+  ('AgentAcct', 'Bill', '代理帐单', 'AgentAcct.rpx', 'DormeVan.Common.Data.FileAgentAccountData'),
+  ('Dispatch', 'Bill', '派车单', 'Dispatch.rpx', 'DormeVan.Common.Data.FileDispatchData'),
+  ('DispatchA', 'Bill', '空运派车单', 'DispatchA.rpx', 'DormeVan.Common.Data.FileDispatchAirData');
 -- The container sizes and the pack type that a job's batch add of containers writes.
 INSERT INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES
   ('20''', '20''', '20''', '20''', 1), ('40''', '40''', '40''', '40''', 2);
@@ -327,12 +331,16 @@ INSERT INTO JobLogType (JobLogTypeID, JobLogDoDesc, JobLogUnDoDesc) VALUES ('JLT
   ('JLT003', '已通知', '取消通知'), ('JLT004', '已放货', '取消放货'), ('JLT005', '已报关', '取消报关'), ('JLT006', '已做提单', '取消提单'),
   ('JLT007', '已补料', '取消补料'), ('JLT008', '已计费', '取消计费'), ('JLT010', '已审核', '取消审核'), ('JLT011', '已电放', '取消电放');
 -- Texts of the bill screens: the check notice sent to the customer, the mail bodies of a house bill and of the
--- shipping instructions, and the bank lines of a fee confirmation.
+-- shipping instructions, and the bank lines of a fee confirmation; the job screen's mails: the cargo status (操作日志)
+-- and the shipping advice to the agent (1 with original bills, 2 telex released).
 INSERT INTO TextTemplate (TextTemplateID, TemplateContent) VALUES
   ('BLCheckNotice', '<%CustomerPIC%>：提单已出草稿，请登录 <%CheckBLUrl%> ，以对单号 <%CheckBLNo%> 核对提单。'),
   ('HouseBL', '提单（作业号 <%JobID%>，提单号 <%BLNo%>）' || char(13) || char(10) || 'SHIPPER: <%ShipperInfo%>' || char(13) || char(10) || 'CONSIGNEE: <%ConsigneeInfo%>' || char(13) || char(10) || 'NOTIFY: <%NotifyPartyInfo%>' || char(13) || char(10) || 'VESSEL/VOY: <%Vessel%> <%VoyNo%>' || char(13) || char(10) || 'POL/POD: <%POL%> / <%POD%>' || char(13) || char(10) || '<%ContainerNo%>' || char(13) || char(10) || '<%GoodsDesc%>' || char(13) || char(10) || '<%Pieces%> <%GrossWeight%> <%Measurement%>' || char(13) || char(10) || '<%OperatorName%> <%OperatorTEL%> <%Date%>'),
   ('AddInfo', '补料（作业号 <%JobID%>，S/O <%BLNo%>）' || char(13) || char(10) || 'SHIPPER: <%ShipperInfo%>' || char(13) || char(10) || 'CONSIGNEE: <%ConsigneeInfo%>' || char(13) || char(10) || 'NOTIFY: <%NotifyPartyInfo%>' || char(13) || char(10) || 'VESSEL/VOY: <%Vessel%> <%VoyNo%>' || char(13) || char(10) || 'POL/POD: <%POL%> / <%POD%>' || char(13) || char(10) || '<%ContainerNo%>' || char(13) || char(10) || '<%GoodsDesc%>' || char(13) || char(10) || '<%Pieces%> <%GrossWeight%> <%Measurement%>' || char(13) || char(10) || '<%OperatorName%> <%OperatorTEL%> <%Date%>'),
-  ('FeeConfirmBank', '<%MoneyTypeEN%>: <%BankNameEN%> (<%BankName%>)' || char(13) || char(10) || 'A/C NAME: <%BankAccountName%>  A/C NO.: <%BankAccount%>' || char(13) || char(10) || 'ADDRESS: <%BankAddress%>  SWIFT: <%BankCode%>');
+  ('FeeConfirmBank', '<%MoneyTypeEN%>: <%BankNameEN%> (<%BankName%>)' || char(13) || char(10) || 'A/C NAME: <%BankAccountName%>  A/C NO.: <%BankAccount%>' || char(13) || char(10) || 'ADDRESS: <%BankAddress%>  SWIFT: <%BankCode%>'),
+  ('CargoStatus', 'DEAR <%AgentPIC%> (<%AgentName%>),' || char(13) || char(10) || 'CARGO STATUS  H/B/L <%HouseBLNo%>  M/B/L <%MasterBLNo%>  REF <%ReferenceNo%>' || char(13) || char(10) || 'SHIPPER: <%Shipper%>  CONSIGNEE: <%Consignee%>' || char(13) || char(10) || 'VESSEL/VOY: <%Vessel%> <%Voyage%>  ETD <%ETD%>  ETA <%ETA%>' || char(13) || char(10) || 'POL/POD: <%POL%> / <%POD%>  DELIVERY: <%DeliveryPlace%>' || char(13) || char(10) || 'CONTAINERS: <%ContainerInfo%> <%ContainerVolume%>' || char(13) || char(10) || '<%JobLog%>' || char(13) || char(10) || '<%OperatorName%>  <%CompanyNameEN%>  TEL <%OperatorTel%>  FAX <%OperatorFax%>  <%OperatorEmail%>  <%Date%>'),
+  ('ShippingAdvice1', 'DEAR <%AgentPIC%> (<%AgentName%>),' || char(13) || char(10) || 'SHIPPING ADVICE' || char(13) || char(10) || 'JOB <%JobID%>  H/B/L <%HouseBLNo%>  M/B/L <%MasterBLNo%>  REF <%ReferenceNo%>' || char(13) || char(10) || 'SHIPPER: <%Shipper%>  CONSIGNEE: <%Consignee%>  CARRIER: <%Carrier%>' || char(13) || char(10) || 'VESSEL/VOY: <%Vessel%> <%Voyage%>  ETD <%ETD%>  ETA <%ETA%>' || char(13) || char(10) || 'POL/POD: <%POL%> / <%POD%>  DELIVERY: <%DeliveryPlace%>' || char(13) || char(10) || 'CONTAINERS: <%ContainerVolume%> <%ContainerNoSealNo%>' || char(13) || char(10) || 'COMMODITY: <%Commodity%> <%Commodity1%>  FREIGHT: <%MasterPayMode%> / <%HousePayMode%>' || char(13) || char(10) || 'ORIGINAL B/L ISSUED BY <%CompanyOfIssueBL%>.  ATTACHED: <%AttachmentDesc%>' || char(13) || char(10) || '<%OperatorName%>  <%CompanyNameEN%>  TEL <%OperatorTel%>  FAX <%OperatorFax%>  <%OperatorEmail%>  <%Date%>'),
+  ('ShippingAdvice2', 'DEAR <%AgentPIC%> (<%AgentName%>),' || char(13) || char(10) || 'SHIPPING ADVICE - TELEX RELEASE' || char(13) || char(10) || 'JOB <%JobID%>  H/B/L <%HouseBLNo%>  M/B/L <%MasterBLNo%>  REF <%ReferenceNo%>' || char(13) || char(10) || 'SHIPPER: <%Shipper%>  CONSIGNEE: <%Consignee%>  CARRIER: <%Carrier%>' || char(13) || char(10) || 'VESSEL/VOY: <%Vessel%> <%Voyage%>  ETD <%ETD%>  ETA <%ETA%>' || char(13) || char(10) || 'POL/POD: <%POL%> / <%POD%>  DELIVERY: <%DeliveryPlace%>' || char(13) || char(10) || 'CONTAINERS: <%ContainerVolume%> <%ContainerNoSealNo%>' || char(13) || char(10) || 'COMMODITY: <%Commodity%> <%Commodity1%>  FREIGHT: <%MasterPayMode%> / <%HousePayMode%>' || char(13) || char(10) || 'THE B/L IS TELEX RELEASED BY <%CompanyOfIssueBL%>.  ATTACHED: <%AttachmentDesc%>' || char(13) || char(10) || '<%OperatorName%>  <%CompanyNameEN%>  TEL <%OperatorTel%>  FAX <%OperatorFax%>  <%OperatorEmail%>  <%Date%>');
 -- The head office as shipper of the bookings and the duplicate shipping instructions (PT0001), and where its bills are issued.
 INSERT INTO BranchProperty (BranchPropertyID, BranchID, PropertyTypeID, PropertyValue) VALUES
   ('BP0001', '01', 'PT0001', 'DORMEVAN FREIGHT' || char(13) || char(10) || 'HEAD OFFICE, SHANGHAI'), ('BP0002', '01', 'IssuePlace', 'SHANGHAI');
