@@ -95,7 +95,7 @@ namespace DormeVan.WinMain
 			{ "客户关系", "发盘跟踪", "DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmSFreightIssueTrack", false },
 			{ "客户关系", "发盘记录", "DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmSFreightIssueTrack2", false },
 			{ "客户关系", "客户描述", "DormeVan.WinCRM.dll", "DormeVan.WinCRM.frmSCustomerDesc", false },
-			{ "客户服务", "客户下单", "DormeVan.WinCargoCoagent.dll", "DormeVan.WinCargoCoagent.frmCargoCustomerMng", false },
+			{ "客户服务", "客户下单", "DormeVan.WinCargoCoagent.dll", "DormeVan.WinCargoCoagent.frmCargoCustomerList", false },
 			{ "客户服务", "拖车行派车查询", "DormeVan.WinCargoCoagent.dll", "DormeVan.WinCargoCoagent.frmCargoTruckList", false },
 			{ "统计", "业务统计", "DormeVan.WinStat.dll", "DormeVan.WinStat.frmStatBusi", false },
 			{ "统计", "公司趋势分析", "DormeVan.WinStat.dll", "DormeVan.WinStat.frmStatTrendOfCompany", false },

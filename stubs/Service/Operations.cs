@@ -727,14 +727,15 @@ namespace DormeVan.Service
         /// </summary>
         public decimal GetCoagentArrearageAmountRMB(string coagentID)
         {
-            object sum = store.Scalar("SELECT SUM(IFNULL(a.AccountAmount, 0) * CASE WHEN a.AccountMoneyTypeID = 'RMB' THEN 1 ELSE IFNULL((SELECT r.ExchangeRate"
-                + " FROM ExchangeRate r WHERE r.MoneyTypeID = a.AccountMoneyTypeID AND r.TargetMoneyTypeID = 'RMB' ORDER BY r.EffTime DESC LIMIT 1), 0) END)"
-                + " FROM Account a WHERE a.CoagentID = @p0 AND a.BalanceDirectionID = 'Income' AND a.AccountStatusID = 'Normal'", coagentID);
+            object sum = store.Scalar("SELECT SUM(AmountRMB) FROM VAccountRMB WHERE CoagentID = @p0 AND BalanceDirectionID = 'Income'"
+                + " AND AccountStatusID = 'Normal' AND IFNULL(FundID, '') = ''", coagentID);
             return sum == null || sum == DBNull.Value ? 0m : Convert.ToDecimal(sum);
         }
         /// <summary>
         /// Bills the given job charges that are not on a bill yet: one bill for each partner,
-        /// direction and currency, holding the sum of its charges.
+        /// direction and currency (commissions, FT0024, on bills of their own when isCommisionAlone), holding the
+        /// sum of its charges. A bill is a debit note (income) or a credit note (payout) with its new number, as the
+        /// bill screens make it, not audited and with no tax invoice yet.
         /// </summary>
         public bool AccountBatchNew(DataSet idData, bool isCommisionAlone, string creatorID)
         {
@@ -746,7 +747,8 @@ namespace DormeVan.Service
             Dictionary<string, DataRow> bills = new Dictionary<string, DataRow>();
             foreach (DataRow charge in charges.Rows)
             {
-                string key = charge["CoagentID"] + "|" + charge["BalanceDirectionID"] + "|" + charge["MoneyTypeID"];
+                string key = charge["CoagentID"] + "|" + charge["BalanceDirectionID"] + "|" + charge["MoneyTypeID"]
+                    + (isCommisionAlone && Convert.ToString(charge["FeeTypeID"]) == "FT0024" ? "|FT0024" : "");
                 DataRow bill;
                 if (!bills.TryGetValue(key, out bill))
                 {
@@ -758,6 +760,18 @@ namespace DormeVan.Service
                     values["JobID"] = charge["JobID"];
                     values["AccountAmount"] = 0m;
                     values["AccountStatusID"] = "Normal";
+                    bool payout = Convert.ToString(charge["BalanceDirectionID"]) == "Payout";
+                    values["InvoiceTypeID"] = payout ? "CreditNo" : "DebitNo";
+                    values["InvoiceNo"] = payout ? NewCreditNO(null, null) : NewDebitNO(null, null);
+                    values["BusiTypeID"] = "Cargo";
+                    values["AccountBranchID"] = store.Scalar("SELECT IFNULL(NULLIF(AccountBranchID, ''), BranchID) FROM Branch WHERE BranchID = @p0", charge["BranchID"]) ?? charge["BranchID"];
+                    values["IsTaxInvoice"] = false;
+                    values["TaxInvoiceAmount"] = 0m;
+                    values["IsAuditing"] = false;
+                    values["IsPayApply"] = false;
+                    values["PayApplyResultID"] = "Normal";
+                    values["IsDispart"] = false;
+                    values["IsNotForSettle"] = false;
                     values["Creator"] = creatorID;
                     values["CreateTime"] = DateTime.Now;
                     bill = Insert("Account", values);

@@ -646,6 +646,23 @@ LEFT JOIN Job j ON j.JobID = t.JobID
 LEFT JOIN Stack ps ON ps.StackID = t.PickupStackID
 LEFT JOIN Stack ds ON ds.StackID = t.DeliveryStackID;
 
+-- A customer's orders with the progress of the job made from each (Job.SourceID); the Chinese-named columns are those
+-- the list shows and searches, the flags those the order screen shows. Read by: frmCargoCustomerList.
+CREATE VIEW IF NOT EXISTS VFCargoCustomer AS
+SELECT o.OrderFormID, o.CustomerID,
+  o.OrderFormID AS 订单号, o.ReferenceNo AS 参考号, st.OrderFormStatusDefCN AS 订单状态, pl.PortName AS 起运港, pd.PortName AS 目的港,
+  o.ContainerVolume AS 柜量, o.ETD AS 预计开船, j.JobID AS 作业号,
+  CASE WHEN IFNULL(o.OrderFormStatusID, 'UnConfirm') = 'UnConfirm' THEN 0 ELSE 1 END AS 接受订单,
+  CASE WHEN j.CavRecvDate IS NULL THEN 0 ELSE 1 END AS 收到报关文件,
+  IFNULL(j.IsBooking, 0) AS 订舱, IFNULL(j.IsDoCustom, 0) AS 报关, IFNULL(j.IsCheck, 0) AS 查货,
+  EXISTS (SELECT 1 FROM JobGoods g WHERE g.JobID = j.JobID AND g.FactLeaveDate IS NOT NULL) AS 进港,
+  EXISTS (SELECT 1 FROM JobFile f WHERE f.JobID = j.JobID AND f.JobFileStatusID = 'Confirmed') AS 提单确认
+FROM OrderForm o
+LEFT JOIN Job j ON j.SourceID = o.OrderFormID AND IFNULL(j.JobStatusID, '') <> 'Disabled'
+LEFT JOIN OrderFormStatus st ON st.OrderFormStatusID = o.OrderFormStatusID
+LEFT JOIN Port pl ON pl.PortID = o.POL
+LEFT JOIN Port pd ON pd.PortID = o.POD;
+
 -- Bills in force with their amount in RMB (by the latest rate to RMB, 1 without one). Read by: VStatJob, RPTJobBalance, RPTAccountFund.
 CREATE VIEW IF NOT EXISTS VAccountRMB AS
   SELECT a.*, IFNULL(a.AccountAmount, 0) * CASE WHEN IFNULL(a.AccountMoneyTypeID, 'RMB') = 'RMB' THEN 1

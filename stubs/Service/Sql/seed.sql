@@ -4,10 +4,16 @@
 INSERT INTO Branch (BranchID, BranchName, BranchNameEN, BranchShort) VALUES ('01', '总部', 'Head Office', '总部');
 INSERT INTO Operator (OperatorID, BranchID, OperatorTypeID, OperatorName, OperatorNameEN, PasswdSalt, PasswdHash, RoleID, IsOP, IsSales, EffTime, ExpTime)
   VALUES ('admin', '01', 'Employee', '系统管理员', 'Administrator', 'DV01', 'F3518DC377FFFC59C2031C89A47C656A', 'Admin', 1, 1, '2000-01-01 00:00:00', '2099-12-31 00:00:00');
+-- A customer's user (customer / customer, for partner CRMC01) and a trucker's user (trucker / trucker, for CGT01).
+INSERT INTO Operator (OperatorID, BranchID, OperatorTypeID, OperatorName, OperatorNameEN, PasswdSalt, PasswdHash, RoleID, CoagentID, IsOP, IsSales, EffTime, ExpTime) VALUES
+  ('customer', '01', 'Customer', '宏达贸易', 'Hongda Trading', 'DV02', 'D4AA6370E5C75843004561D62F91096E', 'Customer', 'CRMC01', 0, 0, '2000-01-01 00:00:00', '2099-12-31 00:00:00'),
+  ('trucker', '01', 'Trucker', '顺达拖车', 'Shunda Trucking', 'DV02', 'B98B027063CADF71F19EEA8FE90201A8', 'Trucker', 'CGT01', 0, 0, '2000-01-01 00:00:00', '2099-12-31 00:00:00');
 
 -- A role holding every security object that the screens check.
 INSERT INTO Role (RoleID, RoleNameCN, RoleNameEN, RoleNameBIG, RoleDesc) VALUES ('Admin', '系统管理员', 'Administrator', '系統管理員', '全部权限');
-INSERT INTO OperatorRole (OperatorID, RoleID) VALUES ('admin', 'Admin');
+INSERT INTO Role (RoleID, RoleNameCN, RoleNameEN, RoleNameBIG, RoleDesc) VALUES ('Customer', '客户', 'Customer', '客戶', '客户下单'),
+  ('Trucker', '拖车行', 'Trucker', '拖車行', '拖车行派车查询');
+INSERT INTO OperatorRole (OperatorID, RoleID) VALUES ('admin', 'Admin'), ('customer', 'Customer'), ('trucker', 'Trucker');
 INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjNameBIG, SecuObjDesc, Attribute1, Attribute2, SN) VALUES
   ('NC01', 'NoControl', '', 'CanNewCoagentAgent', '新建往来单位(Agent)', 'CanNewCoagentAgent', '新建往来单位(Agent)', '新建往来单位(Agent)', NULL, NULL, 1),
   ('NC02', 'NoControl', '', 'CanNewCoagentCargo', '新建往来单位(Cargo)', 'CanNewCoagentCargo', '新建往来单位(Cargo)', '新建往来单位(Cargo)', NULL, NULL, 2),
@@ -59,8 +65,14 @@ INSERT INTO SecuObj (SecuObjID, SecuObjCatalogID, SecuObjType, SecuObjKey, SecuO
   ('NF08', 'NoControl', 'frmConsolUnitMng', 'CanSaveFinishJob', '功能权限 frmConsolUnitMng.CanSaveFinishJob', 'CanSaveFinishJob', '功能权限 frmConsolUnitMng.CanSaveFinishJob', '功能权限 frmConsolUnitMng.CanSaveFinishJob', NULL, NULL, 48),
   ('NF09', 'NoControl', 'frmConsolUnitMng', 'CanViewCargo', '功能权限 frmConsolUnitMng.CanViewCargo', 'CanViewCargo', '功能权限 frmConsolUnitMng.CanViewCargo', '功能权限 frmConsolUnitMng.CanViewCargo', NULL, NULL, 49),
   ('UC01', 'UIControl', 'frmJobMng', 'UBSave', '作业保存', 'UBSave', '作业保存', '作业保存', '1', NULL, 50),
-  ('UC02', 'UIControl', 'frmConsolUnitMng', 'UBSave', '拼箱保存', 'UBSave', '拼箱保存', '拼箱保存', '1', NULL, 51);
+  ('UC02', 'UIControl', 'frmConsolUnitMng', 'UBSave', '拼箱保存', 'UBSave', '拼箱保存', '拼箱保存', '1', NULL, 51),
+  ('UC11N', 'UIControl', 'frmCargoCustomerList', 'UBNew', '客户新增订单', 'UBNew', '客戶新增訂單', '客户订单列表的新增按钮', '1', '1', 52),
+  ('UC11M', 'UIControl', 'frmCargoCustomerList', 'UBModify', '客户修改订单', 'UBModify', '客戶修改訂單', '客户订单列表的修改按钮', '1', '1', 53),
+  ('UC11S', 'UIControl', 'frmCargoCustomerMng', 'UBSave', '客户订单保存', 'UBSave', '客戶訂單保存', '客户订单的保存按钮', '1', '1', 54),
+  ('UC11T', 'UIControl', 'frmCargoTruckList', 'UBModify', '派车跟进', 'UBModify', '派車跟進', '派车列表的跟进按钮', '1', '1', 55),
+  ('UC11F', 'UIControl', 'frmCargoTruckMng', 'UBSave', '派车跟进保存', 'UBSave', '派車跟進保存', '派车跟进的保存按钮', '1', '1', 56);
 INSERT INTO RoleDef (RoleID, SecuObjID) SELECT 'Admin', SecuObjID FROM SecuObj;
+INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('Customer', 'UC11N'), ('Customer', 'UC11M'), ('Customer', 'UC11S'), ('Trucker', 'UC11T'), ('Trucker', 'UC11F');
 
 -- System parameters ("1" turns a switch on).
 INSERT INTO SysParm (SysParmID, SysParmValue) VALUES
