@@ -109,8 +109,26 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             string job = Steps.NewJob("A4");
+            // The carrier owes on two receivable bills: one in a currency without a rate (counted at 1) and one
+            // that a fund has settled (not counted).
+            DataSet owed = new DormeVan.Common.Data.AccountData();
+            foreach (string[] b in new[] { new[] { "A4O1", "Euro", null, "200" }, new[] { "A4O2", "RMB", "FA4", "1000" } })
+            {
+                DataRow a = owed.Tables["Account"].NewRow();
+                a["AccountID"] = b[0];
+                a["CoagentID"] = "CRMC02";
+                a["JobID"] = job;
+                a["BalanceDirectionID"] = "Income";
+                a["AccountMoneyTypeID"] = b[1];
+                a["AccountAmount"] = decimal.Parse(b[3]);
+                a["AccountStatusID"] = "Normal";
+                a["FundID"] = (object)b[2] ?? DBNull.Value;
+                owed.Tables["Account"].Rows.Add(a);
+            }
+            Ui.Run(delegate { DormeVan.WinMain.WebServicesLayer.UpdateDs2DB(owed); });
             Form list = Steps.AccountList(job);
             string total = null;
+            object arrearage = null;
             Ui.Run(delegate
             {
                 Steps.Tick(Ui.Field<UltraGrid>(list, "UGVAccount"), "A4P");
@@ -124,12 +142,14 @@ namespace DormeVan.Tests
                 bills.Rows[0].Cells["Checked"].Value = true;
                 bills.UpdateData();
                 total = Ui.Text(pay, "ULTotal");
+                arrearage = Ui.Value(pay, "UNEArrearageAmount");
                 Ui.Click(pay, "UBSavePayApplyResult");
                 pay.Close();
             });
 
             Assert.Empty(Ui.Errors);
             Assert.Equal("美元500.00 ", total);
+            Assert.Equal(200m, Convert.ToDecimal(arrearage));
             Assert.Contains("保存成功！", Ui.Messages);
             DataRow permitted = Steps.Account("A4P");
             Assert.Equal("Permit", permitted["PayApplyResultID"]);

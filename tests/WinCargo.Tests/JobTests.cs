@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DormeVan.WinCargo;
 using DormeVan.WinMain;
@@ -161,6 +162,47 @@ namespace DormeVan.Tests
             });
             Assert.Equal(new[] { "该作业有非作废帐单,不能作废" }, Ui.Messages.ToArray());
             Assert.Equal("Finish", Steps.Job(jobID)["JobStatusID"]);
+        }
+
+        [Fact]
+        public void BatchBillsAreUnauditedNumberedNotesWithTheCommissionApartAndShowInTheBillList()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = job.UTEJobID.Text;
+            Ui.Run(delegate
+            {
+                Steps.AddFee(job, "CRMC01", "RMB", "Income", "FT0001", 1000m);
+                Steps.AddFee(job, "CRMC01", "RMB", "Income", "FT0024", 100m);
+                Steps.AddFee(job, "CRMC02", "RMB", "Payout", "FT0001", 400m);
+                Steps.Press(job, "UBSave_Click");
+                Ui.Handle<frmJobAccountBatchNew>(delegate (frmJobAccountBatchNew batch)
+                {
+                    batch.UCEIsCommisionAlone.Checked = true;
+                    Ui.Click(Ui.Field<Control>(batch, "UBOK"));
+                });
+                Steps.Press(job, "UBInvoiceNewBatch_Click");
+                job.Close();
+            });
+            DataTable bills = Steps.Rows("SELECT * FROM Account WHERE JobID = '" + jobID + "' ORDER BY AccountAmount DESC");
+            Assert.Equal(new[] { 1000m, 400m, 100m }, new[] { bills.Rows[0], bills.Rows[1], bills.Rows[2] }.Select(r => Convert.ToDecimal(r["AccountAmount"])));
+            Assert.Equal(new[] { "DebitNo", "CreditNo", "DebitNo" }, bills.Rows.Cast<DataRow>().Select(r => (string)r["InvoiceTypeID"]));
+
+            // 帐单管理 finds them as not audited and not to be tax invoiced; each has the number that printing needs.
+            Form list = Session.OpenFromMenu("财务", "帐单管理");
+            UltraGrid grid = Ui.Run(delegate
+            {
+                Ui.Choose(list, "UOSIsAuditing", "No");
+                Ui.Choose(list, "UOSIsTaxInvoice", "0");
+                Ui.Choose(list, "UOSNumberManner", "j.JobID");
+                Ui.Type(list, "UTENumber", jobID);
+                Ui.Click(list, "UBQuery");
+                return Ui.Field<UltraGrid>(list, "UGVAccount");
+            });
+            Assert.Equal(3, grid.Rows.Count);
+            Assert.All(grid.Rows, r => Assert.NotEqual("", Convert.ToString(r.Cells["票据号"].Value)));
+            Ui.Run(delegate { list.Close(); });
+            Assert.Empty(Ui.Errors);
         }
 
         [Fact]

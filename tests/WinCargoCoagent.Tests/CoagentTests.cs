@@ -15,12 +15,27 @@ namespace DormeVan.Tests
     {
         private static Form OpenOrder()
         {
+            return OpenOrder(OpenList(), "UBNew_Click");
+        }
+
+        /// <summary>客户下单 opens the signed-in customer's order list.</summary>
+        private static frmCargoCustomerList OpenList()
+        {
             Ui.Clear();
             CoagentTestData.Create();
             CoagentTestData.ActFor("TC1");
-            Form form = Session.OpenFromMenu("客户服务", "客户下单");
-            Assert.NotNull(form);
-            return form;
+            return Assert.IsType<frmCargoCustomerList>(Session.OpenFromMenu("客户服务", "客户下单"));
+        }
+
+        /// <summary>The order screen that the list's 新增 or 修改 opens.</summary>
+        private static frmCargoCustomerMng OpenOrder(frmCargoCustomerList list, string button)
+        {
+            return Ui.Run(delegate
+            {
+                Ui.Call(list, button, null, EventArgs.Empty);
+                Ui.Pump(300);
+                return Assert.IsType<frmCargoCustomerMng>(Session.MainWindow.ActiveMdiChild);
+            });
         }
 
         private static string FillAndSaveOrder(Form form, int containers)
@@ -62,6 +77,50 @@ namespace DormeVan.Tests
             Assert.Equal("FACTORY-A", pickInfo.Rows[0]["FactoryName"]);
             Assert.Equal("M", Ui.Field<string>(form, "mode"));
             Ui.Run(delegate { form.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void ListShowsTheCustomersOrdersAndReopensOneWithItsJob()
+        {
+            frmCargoCustomerList list = OpenList();
+            string first = FillAndSaveOrder(OpenOrder(list, "UBNew_Click"), 1);
+            string second = FillAndSaveOrder(OpenOrder(list, "UBNew_Click"), 2);
+            DataTable shown = Ui.Run(() => Ui.Field<DataSet>(list, "dsOrderForm").Tables[0]);
+            Assert.Single(shown.Select("OrderFormID='" + first + "'"));
+            Assert.Single(shown.Select("OrderFormID='" + second + "'"));
+
+            DataSet job = new DormeVan.Common.Data.JobData();
+            DataRow row = job.Tables["Job"].NewRow();
+            row["JobID"] = "TJ" + first;
+            row["SourceID"] = first;
+            row["CustomerID"] = "TC1";
+            row["JobStatusID"] = "Normal";
+            row["IsBooking"] = true;
+            job.Tables["Job"].Rows.Add(row);
+            frmMain.webService.UpdateDs2DB(job);
+            Ui.Run(delegate { list.Close(); });
+
+            list = OpenList();
+            Ui.Run(delegate
+            {
+                Assert.Empty(Ui.Field<DataSet>(list, "dsOrderForm").Tables[0].Select("CustomerID<>'TC1'"));
+                UltraGrid grid = Ui.Field<UltraGrid>(list, "UGList");
+                foreach (UltraGridRow r in grid.Rows)
+                {
+                    if ((string)r.Cells["OrderFormID"].Value == first) grid.ActiveRow = r;
+                }
+            });
+            frmCargoCustomerMng order = OpenOrder(list, "UBModify_Click");
+            Ui.Run(delegate
+            {
+                Assert.Equal("TJ" + first, Ui.Text(order, "UTEJobID"));
+                Assert.True(Ui.Field<UltraCheckEditor>(order, "UCEIsBooking").Checked);
+                Assert.False(Ui.Field<UltraCheckEditor>(order, "UCEIsCustoms").Checked);
+                Assert.True(Ui.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(order, "UTCMain").Tabs["Job"].Visible);
+                order.Close();
+                list.Close();
+            });
             Assert.Empty(Ui.Errors);
         }
 
