@@ -368,7 +368,7 @@ namespace RENRILIA.Base.ComLib.UserControls
 				SaveFileDialog mySaveFileDialog=new SaveFileDialog();
 				mySaveFileDialog.Title="输出EDI文件";
 				mySaveFileDialog.DefaultExt=".txt";
-				mySaveFileDialog.InitialDirectory=System.IO.Path.GetPathRoot(System.Environment.SystemDirectory);
+				mySaveFileDialog.InitialDirectory=System.Environment.SystemDirectory==""?"":System.IO.Path.GetPathRoot(System.Environment.SystemDirectory);
 				mySaveFileDialog.OverwritePrompt=true;
 				mySaveFileDialog.AddExtension=true;
 				mySaveFileDialog.Filter="TXT格式(*.txt)|*.txt|XML格式(*.xml)|*.xml";

@@ -301,8 +301,9 @@ CREATE TABLE IF NOT EXISTS RemindItemTypeValue (RemindItemTypeValueID TEXT, Remi
 -- Fields that must be filled on a form. Read by: frmBase.
 CREATE TABLE IF NOT EXISTS RequiredField (RequiredFieldID TEXT, FormName TEXT, FieldItemKey TEXT, IsRequired BOOLEAN, Memo TEXT);
 
--- Export scripts (EDI files) by kind. Read by: frmFileBL, frmFileBooking, ucUDDBScript.
-CREATE TABLE IF NOT EXISTS TemplateScript (TemplateScriptID TEXT, TemplateScriptTypeID TEXT, TemplateScriptName TEXT, TargetFileName TEXT, IsDefault BOOLEAN, Memo TEXT);
+-- Export scripts (EDI files) by kind; ScriptContent is the script that Helper.GetFormatedTextByScript fills in.
+-- Read by: frmFileBL, frmFileBooking, ucUDDBScript, Helper.
+CREATE TABLE IF NOT EXISTS TemplateScript (TemplateScriptID TEXT, TemplateScriptTypeID TEXT, TemplateScriptName TEXT, TargetFileName TEXT, ScriptContent TEXT, IsDefault BOOLEAN, Memo TEXT);
 
 -- Kinds of print templates, with the data set class or stored query that feeds them. Read by: frmTemplateDesigner, ucUDDBPrint.
 CREATE TABLE IF NOT EXISTS TemplateType (
