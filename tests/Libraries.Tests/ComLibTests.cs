@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.IO;
 using DormeVan.WinMain;
 using RENRILIA.Base.ComLib.UserControls;
 using Xunit;
@@ -66,6 +68,39 @@ namespace DormeVan.Tests
                         Assert.Equal("S1", edi.CBTemplate.Value);
                     }
                 });
+            }
+            finally
+            {
+                frmMain.memoryDB = memoryDB;
+            }
+        }
+
+        [Fact]
+        public void ScriptExportWritesTheSourceThroughTheChosenScript()
+        {
+            DataSet memoryDB = frmMain.memoryDB;
+            string file = Path.Combine(Path.GetTempPath(), "EDI_J1.txt");
+            File.Delete(file);
+            try
+            {
+                frmMain.memoryDB = new DataSet();
+                Table(frmMain.memoryDB, "TemplateScript", "TemplateScriptID", "TemplateScriptName", "TemplateScriptTypeID", "IsDefault", "TargetFileName", "ScriptContent")
+                    .Rows.Add("S1", "Manifest", "EDI", "True", "EDI_^JobNo^.txt", "JOB <%Job.JobID%><%FOREACH Goods%>|<%Goods.ContainerNo%><%END%>");
+                Ui.Clear();
+                Ui.Run(delegate
+                {
+                    using (ucUDDBScript edi = new ucUDDBScript())
+                    {
+                        edi.TemplateType = "EDI";
+                        Table(edi.dsSource, "Job", "JobID").Rows.Add("J1");
+                        DataTable goods = Table(edi.dsSource, "Goods", "ContainerNo");
+                        goods.Rows.Add("C1");
+                        goods.Rows.Add("C2");
+                        Ui.SaveAs(file);
+                        Ui.Call(edi, "UDDBScript_Click", null, EventArgs.Empty);
+                    }
+                });
+                Assert.Equal("JOB J1|C1|C2", File.ReadAllText(file));
             }
             finally
             {

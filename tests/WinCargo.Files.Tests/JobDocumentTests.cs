@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using DormeVan.WinCargo;
 using DormeVan.WinMain;
 using Xunit;
@@ -238,6 +239,39 @@ namespace DormeVan.Tests
                 Steps.Click(f, "UBClose_Click");
             }));
             Assert.Equal("USD 750/20GP", reopened);
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void BookingAndShippingInstructionsExportTheirEDIFiles()
+        {
+            Ui.Clear();
+            FileTestData.SeaJob("DH12");
+            frmJobMng job = Steps.OpenJob("DH12");
+            string booking = Path.Combine(Path.GetTempPath(), "BKG_DH12.txt");
+            string bill = Path.Combine(Path.GetTempPath(), "BL_DH12.txt");
+            File.Delete(booking);
+            File.Delete(bill);
+            Assert.True(Steps.Press<frmFileBooking>(job, "UBBooking_Click", delegate (frmFileBooking f)
+            {
+                Ui.Type(f, "UTEFreightRate", "USD 750/20GP");
+                Ui.SaveAs(booking);
+                Steps.Click(f, "UDDBEDI_Click");
+            }));
+            Assert.True(Steps.Press<frmFileBL>(job, "UBAddInfoDouble_Click", delegate (frmFileBL f)
+            {
+                Ui.Type(f, "UTEShippingMark", "DH12 MARKS");
+                Ui.SaveAs(bill);
+                Steps.Click(f, "UDDBEDI_Click");
+            }));
+
+            string so = Lines(File.ReadAllText(booking));
+            Assert.StartsWith("BOOKING DH12\nS/O: SO-DH12\nCARRIER: DOC CARRIER LINE\n", so);
+            Assert.Contains("POL/POD: SHANGHAI / HAMBURG\n", so);
+            Assert.Contains("FREIGHT: FREIGHT PREPAID USD 750/20GP\n", so);
+            string si = Lines(File.ReadAllText(bill));
+            Assert.StartsWith("BILL OF LADING SO-DH12\nJOB: DH12\nSHIPPER: DORMEVAN FREIGHT\nHEAD OFFICE, SHANGHAI\n", si);
+            Assert.Contains("MARKS: DH12 MARKS\n", si);
             Assert.Empty(Ui.Errors);
         }
 
