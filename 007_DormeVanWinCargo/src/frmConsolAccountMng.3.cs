@@ -249,7 +249,7 @@ namespace DormeVan.WinCargo
 							// Only currencies that match exactly one row in the memory table are
 							// offered.
 							if(drs.Length==1)
-								ds.Tables["MoneyType"].Rows.Add(drs[0].ItemArray);
+								ds.Tables["MoneyType"].ImportRow(drs[0]);
 						}
 
 						this.UCAccountMoneyType.DataSource = ds.Tables["MoneyType"].DefaultView;

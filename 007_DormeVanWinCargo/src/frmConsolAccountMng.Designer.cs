@@ -230,11 +230,13 @@ namespace DormeVan.WinCargo
             // 
             this.UBClose.Location = ((System.Drawing.Point)(resources.GetObject("UBClose.Location")));
             this.UBClose.Name = "UBClose";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // UBSave
             // 
             this.UBSave.Location = ((System.Drawing.Point)(resources.GetObject("UBSave.Location")));
             this.UBSave.Name = "UBSave";
+            this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
             // 
             // UTM
             // 

@@ -188,6 +188,7 @@ namespace DormeVan.WinCargo
 				// the row held before.
 				drJob["JobCatalogID"]="Consol";
 				drJob["TransitModeID"]="LCL";
+				drJob["TransitTypeID"]="Sea";
 				
 				DataRow drJobGoods=dsJobGoods.Tables["JobGoods"].Rows[0];
 				drJobGoods["Piece"]=UNEPieces.Value;

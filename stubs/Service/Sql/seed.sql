@@ -310,6 +310,8 @@ INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, T
 INSERT INTO ContainerSize (ContainerSizeID, ContainerSizeDefCN, ContainerSizeDefEN, ContainerSizeDefBIG, TUnit) VALUES
   ('20''', '20''', '20''', '20''', 1), ('40''', '40''', '40''', '40''', 2);
 INSERT INTO PackType (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG) VALUES ('PT0001', '件', 'Packages', '件');
+-- The pack type that a consolidation's goods take when they are filled from its units (配载).
+INSERT INTO PackType (PackTypeID, PackTypeDefCN, PackTypeDefEN, PackTypeDefBIG) VALUES ('PT0005', '件数', 'PKGS', '件數');
 -- A trucker, a customs broker and a container yard for a job's dispatch and customs.
 INSERT INTO Coagent (CoagentID, CoagentStatusID, CoagentShort, CoagentNameCN, CoagentNameEN, BranchID, IsTruck, IsCustomsBroker, IsCustomer) VALUES
   ('CGT01', 'Normal', '顺达拖车', '顺达拖车有限公司', 'SHUNDA TRUCKING CO., LTD.', '01', 1, 0, 0),
