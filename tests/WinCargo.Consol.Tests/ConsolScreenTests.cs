@@ -59,6 +59,39 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void SavedUnitReopensInTheJobScreenFromTheJobListAndFromItsConsolidation()
+        {
+            string jobID = Steps.NewUnit("CRMC01", 12, 340, 2.5m);
+            frmConsolMng consol = Steps.NewConsol(Steps.OpenList());
+            Steps.AddJobs(consol, jobID);
+            Steps.Save(consol);
+            Form jobList = Session.OpenFromMenu("货运", "作业列表");
+            foreach (Form opener in new Form[] { jobList, consol })
+            {
+                Ui.Run(delegate
+                {
+                    UltraGrid grid = Ui.Field<UltraGrid>(opener, opener == jobList ? "UGList" : "UGConsolJob");
+                    foreach (UltraGridRow row in grid.Rows)
+                    {
+                        if (row.Cells["JobID"].Text == jobID)
+                        {
+                            grid.ActiveRow = row;
+                        }
+                    }
+                    Ui.Call(opener, opener == jobList ? "UBModify_Click" : "UBViewJob_Click", null, EventArgs.Empty);
+                    frmJobMng unit = (frmJobMng)Array.Find(Session.MainWindow.MdiChildren, f => f is frmJobMng);
+                    Assert.Equal("作业(" + jobID + ")", unit.Text);
+                    Assert.Equal("CRMC01", Ui.Value(unit, "UCCustomer"));
+                    Assert.Equal(340m, Convert.ToDecimal(unit.UGGoods.Rows[0].Cells["GrossWeight"].Value));
+                    unit.Close();
+                });
+            }
+            Steps.Close(jobList);
+            Steps.Close(consol);
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void UnitWithoutPrincipalIsRefusedAndNotSaved()
         {
             Form unit = Session.OpenFromMenu("货运", "拼箱小票");
@@ -116,6 +149,7 @@ namespace DormeVan.Tests
                 Assert.Equal("CRMC02", Ui.Value(reopened, "UCCarrier"));
                 Assert.Equal("TGHU1234567", Ui.Field<UltraTextEditor>(reopened, "UTEContainerNum").Text);
                 Assert.Equal(10m, Convert.ToDecimal(Ui.Field<UltraTextEditor>(reopened, "UTEPieces").Text));
+                Assert.Equal("件数", Ui.Text(reopened, "UCPackType"));
                 Assert.Null(Ui.Value(reopened, "UDTEETA"));
                 Assert.Equal(2, Ui.Field<UltraGrid>(reopened, "UGConsolJob").Rows.Count);
                 Assert.Single(Ui.Field<UltraGrid>(reopened, "UGDispatch").Rows);
@@ -253,19 +287,22 @@ namespace DormeVan.Tests
             Steps.AddFee(consol, "Income", "FT0006", "CRMC01", 300m);
             Steps.Save(consol);
             string consolID = Steps.ConsolID(consol);
+            DialogResult closedWith = DialogResult.None;
             Ui.Run(delegate
             {
-                Ui.When<frmConsolAccountMng>(delegate (frmConsolAccountMng bill)
+                Ui.Handle<frmConsolAccountMng>(delegate (frmConsolAccountMng bill)
                 {
-                    Steps.Choose(bill, "UCAccountMoneyType", "RMB");
                     Steps.Choose(bill, "UCCoagent", "CRMC01");
-                    Ui.Call(bill, "UBSave_Click", null, EventArgs.Empty);
-                    bill.Close();
+                    Steps.Choose(bill, "UCAccountMoneyType", "RMB");
+                    Ui.Click(bill, "UBSave");
+                    Ui.Click(bill, "UBClose");
+                    closedWith = bill.DialogResult;
                 });
                 Ui.Call(consol, "UBInvoiceNew_Click", null, EventArgs.Empty);
                 Assert.Single(Ui.Field<UltraGrid>(consol, "UGInvoice").Rows);
             });
             Steps.Close(consol);
+            Assert.Equal(DialogResult.Cancel, closedWith);
 
             DataRow bill0 = Steps.Query("SELECT * FROM Account WHERE ConsolID='" + consolID + "'").Rows[0];
             Assert.Equal(1500m, Convert.ToDecimal(bill0["AccountAmount"]));
