@@ -659,7 +659,7 @@ SELECT o.OrderFormID, o.CustomerID,
   CASE WHEN IFNULL(o.OrderFormStatusID, 'UnConfirm') = 'UnConfirm' THEN 0 ELSE 1 END AS 接受订单,
   CASE WHEN j.CavRecvDate IS NULL THEN 0 ELSE 1 END AS 收到报关文件,
   IFNULL(j.IsBooking, 0) AS 订舱, IFNULL(j.IsDoCustom, 0) AS 报关, IFNULL(j.IsCheck, 0) AS 查货,
-  EXISTS (SELECT 1 FROM JobGoods g WHERE g.JobID = j.JobID AND g.FactLeaveDate IS NOT NULL) AS 进港,
+  EXISTS (SELECT 1 FROM JobTruck t WHERE t.JobID = j.JobID AND t.IsEntryPort = 1) AS 进港,
   EXISTS (SELECT 1 FROM JobFile f WHERE f.JobID = j.JobID AND f.JobFileStatusID = 'Confirmed') AS 提单确认
 FROM OrderForm o
 LEFT JOIN Job j ON j.SourceID = o.OrderFormID AND IFNULL(j.JobStatusID, '') <> 'Disabled'
