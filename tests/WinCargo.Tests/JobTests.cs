@@ -6,6 +6,7 @@ using DormeVan.WinCargo;
 using DormeVan.WinMain;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
 namespace DormeVan.Tests
@@ -201,7 +202,11 @@ namespace DormeVan.Tests
             });
             Assert.Equal(3, grid.Rows.Count);
             Assert.All(grid.Rows, r => Assert.NotEqual("", Convert.ToString(r.Cells["票据号"].Value)));
-            Ui.Run(delegate { list.Close(); });
+            // 帐单明细 of a debit note offers the debit note's own template to print with.
+            object template = null;
+            Ui.Handle<frmBaseMng>(f => template = ((ComboBoxTool)Ui.Field<UltraToolbarsManager>(f, "UTM").Tools["CBTemplate"]).Value);
+            Ui.Run(delegate { grid.ActiveRow = grid.Rows[0]; Ui.Click(list, "UBAccountDetail"); list.Close(); });
+            Assert.Equal("DebitNote", template);
             Assert.Empty(Ui.Errors);
         }
 

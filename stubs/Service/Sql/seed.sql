@@ -252,11 +252,14 @@ INSERT INTO RoleDef (RoleID, SecuObjID) VALUES ('Admin', 'FINSS01'), ('Admin', '
 -- Print templates of the finance documents (the layout is Templates\<TemplateID>.rpx) and their types for the template designer.
 INSERT INTO Template (TemplateID, TemplateTypeID, TemplateDesc, IsDefault, BranchID, Creator) VALUES
   ('TaxInvoice', 'TaxInvoice', '税票', 1, '01', 'admin'), ('PayApply', 'PayApply', '付款申请', 1, '01', 'admin'),
-  ('Invoice', 'Invoice', '发票', 1, '01', 'admin'), ('Balance', 'Balance', '结算表', 1, '01', 'admin');
+  ('Invoice', 'Invoice', '发票', 1, '01', 'admin'), ('Balance', 'Balance', '结算表', 1, '01', 'admin'),
+  ('DebitNote', 'DebitNote', '借项通知', 1, '01', 'admin'), ('CreditNote', 'CreditNote', '贷项通知', 1, '01', 'admin');
 INSERT INTO TemplateType (TemplateTypeID, TemplateCatalogID, TemplateTypeName, TemplateTypeFile, DataSetClass) VALUES
   ('TaxInvoice', 'Bill', '税票', 'TaxInvoice.rpx', 'DormeVan.Common.Data.FileTaxInvoiceData'),
   ('PayApply', 'Bill', '付款申请', 'PayApply.rpx', 'DormeVan.Common.Data.FilePayApplyData'),
   ('Invoice', 'Bill', '发票', 'Invoice.rpx', 'DormeVan.Common.Data.FileInvoiceData'),
+  ('DebitNote', 'Bill', '借项通知', 'DebitNote.rpx', 'DormeVan.Common.Data.FileInvoiceData'),
+  ('CreditNote', 'Bill', '贷项通知', 'CreditNote.rpx', 'DormeVan.Common.Data.FileInvoiceData'),
   ('Balance', 'Bill', '结算表', 'Balance.rpx', 'DormeVan.Common.Data.FileBalanceData');
 -- The job holds what the job screen saves: its options (a sea FCL export, CY-CY, freight prepaid, on a house bill), the
 -- customer as shipper, and its container as goods. An export job's house bill number is that of its house bill documents,
