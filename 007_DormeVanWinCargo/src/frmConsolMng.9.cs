@@ -453,6 +453,7 @@ namespace DormeVan.WinCargo
 					dsConsolTruck = WinMain.WebServicesLayer.GetConsolTruckByCondition(string.Format(" WHERE {0}='{1}'","ConsolID",this.UTEConsolID.Text.Replace("'", "''")));
 					LoadUGConsolTruck();
 				}
+				frmConsolMngDispatch.Dispose();
 
 				// This lookup runs even if the dialog was cancelled, using the cache loaded before
 				// it opened. If the id is not in that table, nothing further happens.

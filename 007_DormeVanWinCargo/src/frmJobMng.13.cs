@@ -130,6 +130,7 @@ namespace DormeVan.WinCargo
                         }
                     }
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -184,6 +185,7 @@ namespace DormeVan.WinCargo
                     dsJobTruck.Tables[0].TableName = "JobTruck";
                     HelperCargo.LoadUGJobTruck(this);
                 }
+                frm.Dispose();
 
                 DataView dv = new DataView();
                 dv.Table = dsJobTruck.Tables["JobTruck"];

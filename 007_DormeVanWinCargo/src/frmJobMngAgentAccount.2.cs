@@ -115,6 +115,7 @@ namespace DormeVan.WinCargo
             this.UBClose.Location = ((System.Drawing.Point)(resources.GetObject("UBClose.Location")));
             this.UBClose.Name = "UBClose";
             this.UBClose.Size = ((System.Drawing.Size)(resources.GetObject("UBClose.Size")));
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // UBSave
             // 

@@ -152,6 +152,7 @@ namespace DormeVan.WinCRM
 			// 
 			this.UBClose.Location = new System.Drawing.Point(702, 8);
 			this.UBClose.Name = "UBClose";
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			// 
 			// UCPOD
 			// 

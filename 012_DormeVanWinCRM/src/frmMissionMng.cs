@@ -217,6 +217,7 @@ namespace DormeVan.WinCRM
 			this.UBClose.Location = new System.Drawing.Point(643, 9);
 			this.UBClose.Name = "UBClose";
 			this.UBClose.Size = new System.Drawing.Size(80, 25);
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			// 
 			// UBClosed
 			// 

@@ -157,6 +157,7 @@ namespace DormeVan.WinCRM
             // UBClose
             // 
             this.UBClose.Name = "UBClose";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // ultraGroupBox3
             // 

@@ -417,6 +417,7 @@ namespace DormeVan.WinFinance
 			// 
 			this.UBClose.Location = new System.Drawing.Point(659, 6);
 			this.UBClose.Name = "UBClose";
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			// 
 			// UGAccountDetail
 			// 

@@ -578,6 +578,8 @@ namespace DormeVan.WinMain
 			}
 			else
 			{
+				// Under Mono Application.Exit raises Closing again on this form, which is still open.
+				this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmLogon_Closing);
 				Application.Exit();
 			}
 		}

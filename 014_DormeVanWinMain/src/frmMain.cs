@@ -107,6 +107,7 @@ namespace DormeVan.WinMain
 		};
 
 		private System.Windows.Forms.MainMenu mainMenu1;
+		private System.Windows.Forms.Timer timerNotice;
 		private System.ComponentModel.IContainer components = null;
 
 		public frmMain()
@@ -131,6 +132,12 @@ namespace DormeVan.WinMain
 		{
 			this.components = new System.ComponentModel.Container();
 			this.mainMenu1 = new System.Windows.Forms.MainMenu(this.components);
+			this.timerNotice = new System.Windows.Forms.Timer(this.components);
+			// 
+			// timerNotice
+			// 
+			this.timerNotice.Interval = 30000;
+			this.timerNotice.Tick += new System.EventHandler(this.timerNotice_Tick);
 			// 
 			// frmMain
 			// 
@@ -164,7 +171,10 @@ namespace DormeVan.WinMain
 
 			LoadSessionData();
 
+			// 按钮等处理中未捕获的异常：显示后继续运行
+			Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e) { new ThreadExceptionDialog(e.Exception).ShowDialog(); };
 			mainWindow = new frmMain();
+			mainWindow.timerNotice.Start();
 			Application.Run(mainWindow);
 		}
 
@@ -271,6 +281,38 @@ namespace DormeVan.WinMain
 			frm.MdiParent = mainWindow;
 			frm.Show();
 			return frm;
+		}
+
+		/// <summary>
+		/// 接收通知：本操作员的每条通知显示一次并标记为已处理，可回复发送人
+		/// </summary>
+		private void timerNotice_Tick(object sender, System.EventArgs e)
+		{
+			timerNotice.Stop();
+			try
+			{
+				DataSet notices = WebServicesLayer.GetNotices(operatorID, branchID);
+				foreach (DataRow row in notices.Tables["Notice"].Rows)
+				{
+					WebServicesLayer.ProcessNotice(GHelper.GetDBString(row["NoticeID"]));
+					string creator = GHelper.GetDBString(row["Creator"]);
+					string text = row["Title"] + "\n\n" + row["Content"] + "\n\n发送人：" + creator + "\n\n是否回复？";
+					if (MessageBox.Show(this, text, "通知", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
+					{
+						frmSendNotice reply = new frmSendNotice();
+						reply.mode = "R";
+						reply.acceptOP = creator;
+						reply.MdiParent = this;
+						reply.Show();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				// Mono在消息处理之外触发计时器的Tick，异常交给ThreadException处理
+				Application.OnThreadException(ex);
+			}
+			timerNotice.Start();
 		}
 
 		private void frmMain_Closed(object sender, System.EventArgs e)

@@ -650,14 +650,19 @@ namespace DormeVan.Service
         }
 
         /// <summary>
-        /// The notices sent to an operator, to the operator's branch, or to everyone, newest first.
+        /// The notices not yet processed that were sent to an operator, to the operator's branch, or to everyone, newest first.
         /// </summary>
         public DataSet GetNotices(string operatorID, string branchID)
         {
             DataSet ds = new DataSet();
-            store.Fill(ds.Tables.Add("Notice"), "SELECT * FROM Notice WHERE OperatorID = @p0 OR (IFNULL(OperatorID, '') = '' AND "
-                + "(IFNULL(BranchID, '') = '' OR BranchID = @p1)) ORDER BY CreateDate DESC", operatorID, branchID);
+            store.Fill(ds.Tables.Add("Notice"), "SELECT * FROM Notice WHERE ProcessTime IS NULL AND (OperatorID = @p0 OR (IFNULL(OperatorID, '') = '' AND "
+                + "(IFNULL(BranchID, '') = '' OR BranchID = @p1))) ORDER BY CreateDate DESC", operatorID, branchID);
             return ds;
+        }
+
+        public bool ProcessNotice(string noticeID)
+        {
+            return store.Execute("UPDATE Notice SET ProcessTime = @p0 WHERE NoticeID = @p1", DateTime.Now, noticeID) > 0;
         }
 
         public bool FinishOrderForm(string ofID)

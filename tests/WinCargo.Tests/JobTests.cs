@@ -5,6 +5,7 @@ using DormeVan.WinCargo;
 using DormeVan.WinMain;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 
 namespace DormeVan.Tests
@@ -161,6 +162,42 @@ namespace DormeVan.Tests
             });
             Assert.Equal(new[] { "该作业有非作废帐单,不能作废" }, Ui.Messages.ToArray());
             Assert.Equal("Finish", Steps.Job(jobID)["JobStatusID"]);
+        }
+
+        [Fact]
+        public void TheAddButtonOfAFeeGridWithFeesAddsOneThatSaves()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = job.UTEJobID.Text;
+            Ui.Run(delegate
+            {
+                Steps.AddFee(job, "CRMC01", "RMB", "Income", "FT0006", 900m);
+                UltraGrid income = Steps.Grid(job, "UGFeeIncome");
+                UltraTabControl tabs = Ui.Field<UltraTabControl>(job, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs["Balance"];
+                foreach (Control c in income.Controls[0].Controls)
+                {
+                    if (c is Button)
+                    {
+                        Ui.Click(c);
+                    }
+                }
+                Ui.Pump(300);
+                Assert.Equal(2, income.Rows.Count);
+                UltraGridRow added = income.ActiveRow;
+                income.UpdateData();
+                added.Cells["FeeTypeID"].Value = "FT0001";
+                added.Cells["Amount"].Value = 100m;
+                Steps.Press(job, "UBSave_Click");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            DataTable fees = Steps.Rows("SELECT * FROM JobBalance WHERE JobID = '" + jobID + "' ORDER BY FeeTypeID");
+            Assert.Equal(2, fees.Rows.Count);
+            Assert.Equal("FT0001", fees.Rows[0]["FeeTypeID"]);
+            Assert.Equal(100m, Convert.ToDecimal(fees.Rows[0]["Amount"]));
         }
 
         [Fact]

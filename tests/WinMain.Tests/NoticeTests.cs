@@ -33,6 +33,46 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void ANoticeFromAnotherOperatorShowsOnceAtTheMainWindowAndIsAnswered()
+        {
+            frmMain main = Session.Start();
+            Ui.Clear();
+            // A second operator, a copy of the seed one, sends a notice to admin.
+            DataSet operators = WebServicesLayer.GetOperatorByOperatorID("admin");
+            DataRow op2 = operators.Tables["Operator"].NewRow();
+            op2.ItemArray = operators.Tables["Operator"].Rows[0].ItemArray;
+            op2["OperatorID"] = "op2";
+            operators.Tables["Operator"].Rows.Add(op2);
+            Assert.True(WebServicesLayer.UpdateDs2DB(operators));
+            frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+            Assert.True(WebServicesLayer.NewNotice("admin", "", "Normal", "提单已到", "请来取件", "", "", "", "", false, "op2"));
+
+            Ui.Run(delegate
+            {
+                Ui.Call(main, "timerNotice_Tick", null, EventArgs.Empty);
+                Ui.Call(main, "timerNotice_Tick", null, EventArgs.Empty);
+                Ui.Pump(300);
+                foreach (Form child in main.MdiChildren)
+                {
+                    frmSendNotice reply = child as frmSendNotice;
+                    if (reply != null && reply.acceptOP == "op2")
+                    {
+                        Assert.Equal("op2", Ui.Value(reply, "UCOperator"));
+                        Ui.Field<Control>(reply, "UTETitle").Text = "收到";
+                        Ui.Click(Ui.Field<Control>(reply, "UBSave"));
+                        Ui.Pump();
+                    }
+                    child.Close();
+                }
+            });
+
+            Assert.Single(Ui.Messages, m => m.Contains("提单已到") && m.Contains("请来取件") && m.Contains("op2"));
+            Assert.Empty(WebServicesLayer.GetNotices("admin", frmMain.branchID).Tables["Notice"].Rows);
+            DataRow[] answer = WebServicesLayer.GetNotices("op2", frmMain.branchID).Tables["Notice"].Select("Creator = 'admin'");
+            Assert.Equal("收到 -- from 系统管理员", Assert.Single(answer)["Title"]);
+        }
+
+        [Fact]
         public void NoReceiverShowsMessageAndSendsNothing()
         {
             Ui.Clear();

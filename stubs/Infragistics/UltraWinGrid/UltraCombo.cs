@@ -149,6 +149,13 @@ namespace Infragistics.Win.UltraWinGrid
 			textbox.Validating += OnTextboxValidating;
 		}
 
+		// A drop-down that the finalizer, not Dispose, frees fails in GDI+ under Mono.
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && popup != null) popup.Dispose();
+			base.Dispose(disposing);
+		}
+
 		public event EventHandler ValueChanged;
 		public event CancelEventHandler BeforeDropDown;
 		public event ItemNotInListEventHandler ItemNotInList;
@@ -340,6 +347,7 @@ namespace Infragistics.Win.UltraWinGrid
 			host.Size = list.Size;
 			host.Margin = Padding.Empty;
 			host.Padding = Padding.Empty;
+			if (popup != null) popup.Dispose();
 			popup = new ToolStripDropDown();
 			popup.Padding = Padding.Empty;
 			popup.Items.Add(host);

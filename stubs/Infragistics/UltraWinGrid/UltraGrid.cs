@@ -497,12 +497,32 @@ namespace Infragistics.Win.UltraWinGrid
 		#endregion
 	}
 
+	// Under Mono a DataGridView raises RowLeave at every move of its current cell, also within a row, and fails when its
+	// list changes during the move (a row written that its sort moves): the edit ends, and a row that is left is
+	// written, before the move; a move within a row stays with the row where its sort has put it.
+	internal class RowGrid : DataGridView
+	{
+		public event DataGridViewCellEventHandler LeavingRow;
+
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		{
+			Point cell = CurrentCellAddress;
+			if (cell.Y >= 0 && (cell.Y != rowIndex || cell.X != columnIndex))
+			{
+				if (IsCurrentCellInEditMode) EndEdit();
+				if (cell.Y == rowIndex && CurrentCell != null) rowIndex = CurrentCell.RowIndex;
+				else if (CurrentCell != null) LeavingRow(this, new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
+			}
+			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+		}
+	}
+
 	// One band shown in a DataGridView, with its summaries in a footer line below.
 	internal class BandView : Panel
 	{
 		private readonly UltraGrid owner;
 		private readonly UltraGridBand band;
-		private readonly DataGridView grid = new DataGridView();
+		private readonly RowGrid grid = new RowGrid();
 		private readonly Label footer = new Label();
 		private Control editingControl;
 		private bool deleteBatch;
@@ -550,7 +570,7 @@ namespace Infragistics.Win.UltraWinGrid
 			grid.CellClick += OnCellClick;
 			grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
 			grid.UserDeletingRow += OnUserDeletingRow;
-			grid.RowLeave += OnRowLeave;
+			grid.LeavingRow += OnRowLeave;
 			grid.Leave += OnGridLeave;
 			grid.DataBindingComplete += delegate { ApplyRowVisibility(); HookList(); };
 			grid.DataError += OnDataError;

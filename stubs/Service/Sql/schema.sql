@@ -350,7 +350,7 @@ CREATE TABLE IF NOT EXISTS AuthorizedMachine (
   Memo TEXT
 );
 
--- Notices sent to operators. Written by: frmSendNotice, frmCargoCustomerMng, frmEBookingMng, frmJobMng, frmOrderFormMng.
+-- Notices sent to operators. Written by: frmSendNotice, frmCargoCustomerMng, frmEBookingMng, frmJobMng, frmOrderFormMng. Read by: frmMain.
 CREATE TABLE IF NOT EXISTS Notice (
   NoticeID TEXT,
   OperatorID TEXT,
@@ -365,6 +365,7 @@ CREATE TABLE IF NOT EXISTS Notice (
   IsNeedGrand BOOLEAN,
   Creator TEXT,
   CreateDate DATETIME,
+  ProcessTime DATETIME,
   Memo TEXT
 );
 
