@@ -48,12 +48,17 @@ namespace DormeVan.Tests
             Form list = Steps.AccountList(job);
             int fees = 0;
             object amount = null;
+            bool closed = false;
             Ui.Handle<frmAccountDetail>(delegate (frmAccountDetail f)
             {
                 fees = Ui.Field<UltraGrid>(f, "UGAccountDetail").Rows.Count;
                 amount = Ui.Value(f, "UNEAccountAmount");
                 Ui.Type(f, "UTEOtherNo", "A2-OTHER");
                 Ui.Click(f, "UBSave");
+                bool closing = false;
+                f.FormClosing += delegate { closing = true; };
+                Ui.Click(f, "UBClose");
+                closed = closing;
             });
             Ui.Run(delegate
             {
@@ -66,6 +71,8 @@ namespace DormeVan.Tests
             Assert.Equal(2, fees);
             Assert.Equal(5300m, Convert.ToDecimal(amount));
             Assert.Equal("A2-OTHER", Steps.Account("A2I")["OtherNo"]);
+            // 关闭 closes the dialog.
+            Assert.True(closed);
         }
 
         [Fact]

@@ -151,6 +151,7 @@ namespace DormeVan.Tests
             frmJobMng job = Steps.SavedJob(1);
             string jobID = Ui.Run(() => job.UTEJobID.Text);
             int loaded = 0, reloaded = 0;
+            bool closed = false;
             Ui.Run(delegate
             {
                 Ui.Choose(job, "UCAgent", "CRMC03");
@@ -168,6 +169,10 @@ namespace DormeVan.Tests
                 Ui.Handle<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
                 {
                     reloaded = Steps.Grid(account, "UGBalance").Rows.Count;
+                    bool closing = false;
+                    account.FormClosing += delegate { closing = true; };
+                    Ui.Click(account, "UBClose");
+                    closed = closing;
                 });
                 Steps.Press(job, "UBJobAgentAccount_Click");
                 job.Close();
@@ -176,6 +181,7 @@ namespace DormeVan.Tests
             Assert.Empty(Ui.Errors);
             Assert.Equal(1, loaded);
             Assert.Equal(1, reloaded);
+            Assert.True(closed);
             DataTable acct = Steps.Rows("SELECT * FROM JobAgentAcct WHERE JobID = '" + jobID + "'");
             Assert.Equal(1, acct.Rows.Count);
             Assert.Equal("CRMC03", acct.Rows[0]["CoagentID"]);
