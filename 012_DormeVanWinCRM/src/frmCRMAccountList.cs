@@ -58,6 +58,7 @@ namespace DormeVan.WinCRM
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENumber;
 		public LHHComLib.ComboBoxHz2Py UCCoagent;
 		protected Infragistics.Win.Misc.UltraButton UBFundDetail;
+		protected Infragistics.Win.Misc.UltraButton UBTaxInvoice;
 		
 		public frmCRMAccountList()
 		{
@@ -319,6 +320,7 @@ namespace DormeVan.WinCRM
             this.UBQuery = new Infragistics.Win.Misc.UltraButton();
             this.UBExport = new Infragistics.Win.Misc.UltraButton();
             this.UBSet = new Infragistics.Win.Misc.UltraButton();
+            this.UBTaxInvoice = new Infragistics.Win.Misc.UltraButton();
             this.UGVAccount = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.c1SizerLight1 = new C1.Win.C1Sizer.C1SizerLight(this.components);
             this.ultraGridExcelExport = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter();
@@ -365,6 +367,16 @@ namespace DormeVan.WinCRM
             this.UBSave.Location = new System.Drawing.Point(420, 4);
             this.UBSave.Name = "UBSave";
             this.UBSave.Visible = false;
+            // 
+            // UBTaxInvoice
+            // 
+            this.UBTaxInvoice.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPToolbarButton;
+            this.UBTaxInvoice.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBTaxInvoice.Location = new System.Drawing.Point(553, 4);
+            this.UBTaxInvoice.Name = "UBTaxInvoice";
+            this.UBTaxInvoice.Size = new System.Drawing.Size(80, 25);
+            this.UBTaxInvoice.Text = "开税票";
+            this.UBTaxInvoice.Click += new System.EventHandler(this.UBTaxInvoice_Click);
             // 
             // UTM
             // 
@@ -1419,6 +1431,7 @@ namespace DormeVan.WinCRM
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.ClientSize = new System.Drawing.Size(794, 500);
+            this.Controls.Add(this.UBTaxInvoice);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.UGVAccount);
             this.Controls.Add(this.groupBox1);

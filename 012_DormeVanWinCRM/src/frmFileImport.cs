@@ -656,8 +656,8 @@ namespace DormeVan.WinCRM
 				string Zip = od.FileName;
 
 				string flag = Zip ;
-				string[] strFlag = flag.Split('\\');
-				// Keeps only the text after the last backslash, e.g. "C:\docs\a.pdf" gives
+				string[] strFlag = flag.Split('\\', '/');
+				// Keeps only the text after the last backslash or slash, e.g. "C:\docs\a.pdf" gives
 				// "a.pdf".
 				filename = strFlag[strFlag.Length-1] ;
 

@@ -52,7 +52,7 @@ namespace DormeVan.Common.Data
         OfficialFileColumns.Add(FILEDESC_FIELD, typeof(System.String));
         OfficialFileColumns.Add(FILENAME_FIELD, typeof(System.String));
         OfficialFileColumns.Add(FILENO_FIELD, typeof(System.String));
-        OfficialFileColumns.Add(FILECONTENT_FIELD, typeof(System.String));
+        OfficialFileColumns.Add(FILECONTENT_FIELD, typeof(System.Byte[]));
         OfficialFileColumns.Add(CREATOR_FIELD, typeof(System.String));
         OfficialFileColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));
         OfficialFileColumns.Add(MEMO_FIELD, typeof(System.String));

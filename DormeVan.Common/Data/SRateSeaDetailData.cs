@@ -52,7 +52,7 @@ namespace DormeVan.Common.Data
         SRateSeaDetailColumns.Add(PRICE_FIELD, typeof(System.Decimal));
         SRateSeaDetailColumns.Add(PRICEDESC_FIELD, typeof(System.String));
         SRateSeaDetailColumns.Add(PROFIT_FIELD, typeof(System.Decimal));
-        SRateSeaDetailColumns.Add(TOTAL_FIELD, typeof(System.Decimal));
+        SRateSeaDetailColumns.Add(TOTAL_FIELD, typeof(System.String));
         SRateSeaDetailColumns.Add(SRATESEADETAILID_FIELD, typeof(System.String));
         SRateSeaDetailColumns.Add(SRATESEAID_FIELD, typeof(System.String));
         SRateSeaDetailColumns.Add(MEMO_FIELD, typeof(System.String));

@@ -323,6 +323,8 @@ namespace DormeVan.Service
                     DataSet ds = store.NewDataSet(name);
                     DataTable table = ds.Tables.Contains(name) ? ds.Tables[name] : ds.Tables[0];
                     memoryDB.Tables.Add(ToClientCodeTable(store.Fill(table, "SELECT * FROM [" + name + "]").Copy()));
+                    // The operators go to the client without their passwords, which only the service checks.
+                    if (name == "Operator") { memoryDB.Tables[name].Columns.Remove("PasswdHash"); memoryDB.Tables[name].Columns.Remove("PasswdSalt"); }
                 }
             }
             return memoryDB;

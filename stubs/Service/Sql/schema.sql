@@ -295,8 +295,8 @@ CREATE TABLE IF NOT EXISTS JobCheckListDef (JobCheckListDefID TEXT, JobCheckList
 -- Kinds of job log entries, with the text for done and undone. Read by: HelperCargo, frmConsolMng.
 CREATE TABLE IF NOT EXISTS JobLogType (JobLogTypeID TEXT, JobLogDoDesc TEXT, JobLogUnDoDesc TEXT, Memo TEXT);
 
--- Values offered for each kind of reminder. Read by: frmRemindItem.
-CREATE TABLE IF NOT EXISTS RemindItemTypeValue (RemindItemTypeValueID TEXT, RemindItemTypeID TEXT, RemindItemValue TEXT, Memo TEXT);
+-- Values offered for each kind of reminder, IsDefault the one a new reminder starts with. Read by: frmRemindItem.
+CREATE TABLE IF NOT EXISTS RemindItemTypeValue (RemindItemTypeValueID TEXT, RemindItemTypeID TEXT, RemindItemValue TEXT, IsDefault BOOLEAN, Memo TEXT);
 
 -- Fields that must be filled on a form. Read by: frmBase.
 CREATE TABLE IF NOT EXISTS RequiredField (RequiredFieldID TEXT, FormName TEXT, FieldItemKey TEXT, IsRequired BOOLEAN, Memo TEXT);
@@ -728,14 +728,22 @@ FROM VCoagent c
 LEFT JOIN CoagentStatus s ON s.CoagentStatusID = c.CoagentStatusID
 LEFT JOIN Branch b ON b.BranchID = c.BranchID;
 
--- Sea freight rates, one row per price line, read as table SRateSea. Read by: frmMarketingMng, frmSQuoteMng, frmSRateModify.
+-- Sea freight rates, one row per price line, read as table SRateSea; the Chinese-named columns are those the lists show
+-- and the quote reads. Read by: frmMarketingMng, frmSQuoteMng, frmSRateModify.
 CREATE VIEW IF NOT EXISTS GetFSRateSea AS
 SELECT s.*, d.SRateSeaDetailID, d.ContainerSizeID, d.MoneyTypeID, d.Price, d.PriceDesc, d.Profit, d.Total,
-  cs.ContainerSizeDefCN, m.MoneyTypeDefCN
+  cs.ContainerSizeDefCN, m.MoneyTypeDefCN,
+  c.CoagentShort AS 船公司, s.POL AS 起运港, s.POD AS 目的港, s.TransferPort AS 转运港, r.RegionDefCN AS 航线,
+  cs.ContainerSizeDefCN AS 箱型, m.MoneyTypeDefCN AS 币种, d.Price AS 底价, d.Profit AS 利润, d.PriceDesc AS 附加费, d.Total AS 合计,
+  s.ClosingWeek AS 截关时间, s.DeliveryWeek AS 开航时间, s.TransitTime AS 航行天数, s.EffDate AS 生效日期, s.ExpDate AS 失效日期,
+  l.SRateLevelDefCN AS 级别, s.SellDesc AS 卖点, s.Memo AS 备注
 FROM SRateSea s
 LEFT JOIN SRateSeaDetail d ON d.SRateSeaID = s.SRateSeaID
 LEFT JOIN ContainerSize cs ON cs.ContainerSizeID = d.ContainerSizeID
-LEFT JOIN MoneyType m ON m.MoneyTypeID = d.MoneyTypeID;
+LEFT JOIN MoneyType m ON m.MoneyTypeID = d.MoneyTypeID
+LEFT JOIN Coagent c ON c.CoagentID = s.CarrierID
+LEFT JOIN Region r ON r.RegionID = s.RegionID
+LEFT JOIN SRateLevel l ON l.SRateLevelID = s.SRateLevelID;
 
 -- Quotes with the name of their customer, read as table SQuote. Read by: frmMarketingMng, frmSQuoteMng.
 CREATE VIEW IF NOT EXISTS GetFSQuote AS

@@ -160,17 +160,22 @@ INSERT INTO SActivityWay (SActivityWayID, SActivityWayDefCN, SActivityWayDefEN, 
 INSERT INTO SActivityStatus (SActivityStatusID, SActivityStatusDefCN, SActivityStatusDefEN, SActivityStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Done', '完成', 'Done', '完成');
 INSERT INTO SPlansStatus (SPlansStatusID, SPlansStatusDefCN, SPlansStatusDefEN, SPlansStatusDefBIG) VALUES ('Plan', '计划', 'Planned', '計劃'), ('Done', '已完成', 'Done', '已完成');
 INSERT INTO SMissionStatus (SMissionStatusID, SMissionStatusDefCN, SMissionStatusDefEN, SMissionStatusDefBIG) VALUES ('Normal', '进行中', 'In progress', '進行中'), ('Done', '已完成', 'Done', '已完成'), ('Disabled', '作废', 'Disabled', '作廢');
+INSERT INTO SMissionStatus (SMissionStatusID, SMissionStatusDefCN, SMissionStatusDefEN, SMissionStatusDefBIG) VALUES ('NDone', '未完成', 'Not done', '未完成');
 INSERT INTO SAnalysisContent (SAnalysisContentID, SAnalysisContentDefCN, SAnalysisContentDefEN, SAnalysisContentDefBIG) VALUES ('SClue', '线索', 'Clues', '線索'), ('SCustomer', '客户', 'Customers', '客戶');
 INSERT INTO SContractStatus (SContractStatusID, SContractStatusDefCN, SContractStatusDefEN, SContractStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Disabled', '作废', 'Disabled', '作廢');
 INSERT INTO SQuoteStatus (SQuoteStatusID, SQuoteStatusDefCN, SQuoteStatusDefEN, SQuoteStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
 INSERT INTO SQuoteType (SQuoteTypeID, SQuoteTypeDefCN, SQuoteTypeDefEN, SQuoteTypeDefBIG) VALUES ('FCL', '整箱', 'FCL', '整箱'), ('LCL', '拼箱', 'LCL', '拼箱');
+INSERT INTO SQuoteType (SQuoteTypeID, SQuoteTypeDefCN, SQuoteTypeDefEN, SQuoteTypeDefBIG) VALUES ('SQT001', '海运底价', 'Sea rate', '海運底價');
 INSERT INTO SRateLevel (SRateLevelID, SRateLevelDefCN, SRateLevelDefEN, SRateLevelDefBIG) VALUES ('A', '一级', 'Level A', '一級'), ('B', '二级', 'Level B', '二級');
+INSERT INTO SRateLevel (SRateLevelID, SRateLevelDefCN, SRateLevelDefEN, SRateLevelDefBIG) VALUES ('SRL002', '普通', 'Normal', '普通');
 INSERT INTO SRateStatus (SRateStatusID, SRateStatusDefCN, SRateStatusDefEN, SRateStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Deleted', '已删除', 'Deleted', '已刪除');
 INSERT INTO SGoodsType (SGoodsTypeID, SGoodsTypeDefCN, SGoodsTypeDefEN, SGoodsTypeDefBIG) VALUES ('General', '普货', 'General cargo', '普貨'), ('Dangerous', '危险品', 'Dangerous goods', '危險品');
 INSERT INTO SROStatus (SROStatusID, SROStatusDefCN, SROStatusDefEN, SROStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '完成', 'Finished', '完成');
 INSERT INTO SFreightApplyStatus (SFreightApplyStatusID, SFreightApplyStatusDefCN, SFreightApplyStatusDefEN, SFreightApplyStatusDefBIG) VALUES ('Apply', '询价', 'Inquiry', '詢價'), ('Reply', '已回复', 'Replied', '已回覆');
 INSERT INTO PreJobStatus (PreJobStatusID, PreJobStatusDefCN, PreJobStatusDefEN, PreJobStatusDefBIG) VALUES ('Normal', '未处理', 'Open', '未處理'), ('Processed', '已处理', 'Processed', '已處理'), ('Disabled', '作废', 'Disabled', '作廢');
 INSERT INTO OrderFormStatus (OrderFormStatusID, OrderFormStatusDefCN, OrderFormStatusDefEN, OrderFormStatusDefBIG) VALUES ('Normal', '正常', 'Normal', '正常'), ('Finish', '已转作业', 'To job', '已轉作業');
+INSERT INTO RemindItemType (RemindItemTypeID, RemindItemTypeDefCN, RemindItemTypeDefEN, RemindItemTypeDefBIG) VALUES ('Customs', '报关', 'Customs', '報關'), ('Insurance', '保险', 'Insurance', '保險');
+INSERT INTO RemindItemTypeValue (RemindItemTypeValueID, RemindItemTypeID, RemindItemValue, IsDefault) VALUES ('RIV01', 'Customs', '代理报关', 1), ('RIV02', 'Customs', '自理报关', 0), ('RIV03', 'Insurance', '不投保', 1), ('RIV04', 'Insurance', '代投保', 0);
 INSERT INTO TransitItem (TransitItemID, TransitItemDefCN, TransitItemDefEN, TransitItemDefBIG) VALUES ('Invoice', '发票', 'Invoice', '發票'), ('PackingList', '装箱单', 'Packing list', '裝箱單');
 INSERT INTO Line (LineID, LineDefCN, LineDefEN, LineDefBIG) VALUES ('EU', '欧洲线', 'Europe', '歐洲線'), ('US', '美洲线', 'America', '美洲線');
 -- Partners and ports for a first use of the customer relation screens.

@@ -48,6 +48,13 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        // A text sets the date as Value does, a date with its time too.
+        public override string Text
+        {
+            get { return base.Text; }
+            set { Value = value; }
+        }
+
         // The date, also while the box is empty.
         public DateTime DateTime
         {
