@@ -150,6 +150,7 @@ namespace DormeVan.WinCRM
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn121 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Checked", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn28 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountID", 0);
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn29 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 1);
@@ -876,6 +877,10 @@ namespace DormeVan.WinCRM
             this.UGVAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
+            ultraGridColumn121.DataType = typeof(bool);
+            ultraGridColumn121.Header.Caption = "选中";
+            ultraGridColumn121.Header.VisiblePosition = 0;
+            ultraGridColumn121.Width = 37;
             ultraGridColumn28.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             appearance24.TextHAlign = Infragistics.Win.HAlign.Center;
             ultraGridColumn28.CellAppearance = appearance24;
@@ -1185,6 +1190,7 @@ namespace DormeVan.WinCRM
             ultraGridColumn86.Header.Caption = "付款审批日期";
             ultraGridColumn86.Header.VisiblePosition = 59;
             ultraGridColumn86.Width = 90;
+            ultraGridColumn87.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             ultraGridColumn87.Header.Caption = "凭证号";
             ultraGridColumn87.Header.VisiblePosition = 11;
             ultraGridColumn88.Header.VisiblePosition = 60;
@@ -1218,6 +1224,7 @@ namespace DormeVan.WinCRM
             ultraGridColumn102.Header.VisiblePosition = 74;
             ultraGridColumn102.Hidden = true;
             ultraGridBand4.Columns.AddRange(new object[] {
+            ultraGridColumn121,
             ultraGridColumn28,
             ultraGridColumn29,
             ultraGridColumn30,
@@ -1293,6 +1300,7 @@ namespace DormeVan.WinCRM
             ultraGridColumn100,
             ultraGridColumn101,
             ultraGridColumn102});
+            ultraGridBand4.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
             this.UGVAccount.DisplayLayout.BandsSerializer.Add(ultraGridBand4);
             this.UGVAccount.DisplayLayout.GroupByBox.Prompt = "将列标题拖动到该处以对该列进行分组！";
             this.UGVAccount.DisplayLayout.Override.AllowColMoving = Infragistics.Win.UltraWinGrid.AllowColMoving.WithinBand;
