@@ -1,8 +1,11 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using DormeVan.Common.Data;
 using DormeVan.WinCRM;
+using DormeVan.WinFinance;
 using DormeVan.WinMain;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -96,10 +99,38 @@ namespace DormeVan.Tests
             row["SaleID"] = "admin";
             row["BranchID"] = "01";
             row["SCustomerStatusID"] = "Normal";
+            row["SCustomerStageID"] = "0";
+            row["CreateTime"] = DateTime.Now;
             customer.Tables["SCustomer"].Rows.Add(row);
             DataSet contacts = new SCustomerContactData();
             Assert.True(frmMain.webService.SaveSCustomer(ref customer, ref contacts));
             return Query("SELECT SCustomerID FROM SCustomer WHERE SCustomerName='" + name + "'").Rows[0][0].ToString();
+        }
+
+        /// <summary>An audited sea rate from Shanghai with one 20GP price, saved through the service.</summary>
+        private static void NewRate(string pod, decimal price)
+        {
+            Session.Start();
+            string id = frmMain.webService.NextSRateSeaID();
+            DataSet rate = new SRateSeaData();
+            DataRow row = rate.Tables[0].NewRow();
+            row["SRateSeaID"] = id;
+            row["CarrierID"] = "CRMC02";
+            row["POL"] = "SHA";
+            row["POD"] = pod;
+            row["ClosingWeek"] = "FRI";
+            row["SRateStatusID"] = "Normal";
+            row["IsAuditing"] = true;
+            rate.Tables[0].Rows.Add(row);
+            DataSet detail = new SRateSeaDetailData();
+            DataRow line = detail.Tables[0].NewRow();
+            line["SRateSeaDetailID"] = id + "|0";
+            line["SRateSeaID"] = id;
+            line["ContainerSizeID"] = "20GP";
+            line["MoneyTypeID"] = "Dollar";
+            line["Price"] = price;
+            detail.Tables[0].Rows.Add(line);
+            Assert.True(frmMain.webService.SaveSRateSea2(rate, detail, new SRateSeaAddOnFeeData()));
         }
 
         [Theory]
@@ -221,6 +252,30 @@ namespace DormeVan.Tests
             Assert.Equal("South", customer.Rows[0]["SAreaID"]);
             Ui.Run(delegate { sales.Close(); });
             Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void CustomerIsEditedAndSaved()
+        {
+            string customerID = NewCustomer("EDIT-CUSTOMER");
+            Form sales = Open("客户管理");
+            SelectTab(sales, "Customer");
+            Ui.Run(delegate { Ui.Field<Control>(sales, "UTESCustomer").Text = "EDIT-CUSTOMER"; });
+            Press(sales, "UTBSearch2_Click");
+            Activate(sales, "UGCustomer2", 0);
+            Press(sales, "UBModify2_Click");
+            frmSCustomerMng customer = Newest<frmSCustomerMng>();
+            Assert.NotNull(customer);
+            Ui.Run(delegate
+            {
+                // The sales drop-down lists the operators without their passwords.
+                Assert.False(Ui.Field<UltraCombo>(customer, "UCSales").DisplayLayout.Bands[0].Columns.Exists("PasswdHash"));
+                Ui.Field<Control>(customer, "UTEVesselNameEN").Text = "EDIT CUSTOMER LTD";
+            });
+            Press(customer, "UTBSave_Click");
+            Ui.Run(delegate { customer.Close(); sales.Close(); });
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("EDIT CUSTOMER LTD", Query("SELECT SCustomerNameEN FROM SCustomer WHERE SCustomerID='" + customerID + "'").Rows[0][0]);
         }
 
         [Fact]
@@ -346,6 +401,155 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void SeaRateIsMadeListedViewedAndChangedInBatch()
+        {
+            Form marketing = Open("运价管理");
+            Press(marketing, "UTBAllAdd0_Click");
+            frmSRateNew rate = Newest<frmSRateNew>();
+            Assert.Equal("普通", Ui.Run(delegate { return Ui.Text(rate, "UCSRateLevel"); }));
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(rate, "UCPOD").Value = "HAM";
+                Ui.Call(rate, "UBAddPOD_Click", rate, EventArgs.Empty);
+                Ui.Field<UltraCombo>(rate, "UCPOL").Value = "SHA";
+                Ui.Call(rate, "UBAddPOL_Click", rate, EventArgs.Empty);
+                Ui.Field<UltraCombo>(rate, "UCCarrier").Value = "CRMC02";
+                Ui.Field<Control>(rate, "UTEClosingWeek").Text = "FRI";
+                UltraGridRow price = Ui.Field<UltraGrid>(rate, "UGSRateDetail").DisplayLayout.Bands[0].AddNew();
+                price.Cells["ContainerSizeID"].Value = "20GP";
+                price.Cells["MoneyTypeID"].Value = "Dollar";
+                price.Cells["Price"].Value = 1500m;
+                Assert.Equal("美元 1500 ", price.Cells["Total"].Value);
+            });
+            Press(rate, "UTBSave_Click");
+            Assert.Contains("你已经添加1条记录!", Ui.Messages);
+            Ui.Run(delegate { rate.Close(); });
+
+            // The list shows the rate's carrier and ports; 修改 opens it with its total.
+            Press(marketing, "UTBSearch0_Click");
+            int row = Ui.Run(delegate
+            {
+                UltraGrid g = Ui.Field<UltraGrid>(marketing, "UGRateSea0");
+                Assert.False(g.DisplayLayout.Bands[0].Columns["目的港"].Hidden);
+                for (int i = 0; i < g.Rows.Count; i++)
+                {
+                    if (g.Rows[i].Cells["目的港"].Text == "HAM" && g.Rows[i].Cells["船公司"].Text == "远洋船务")
+                    {
+                        return i;
+                    }
+                }
+                return -1;
+            });
+            Assert.True(row >= 0);
+            Activate(marketing, "UGRateSea0", row);
+            Press(marketing, "UBChecked0_Click");
+            frmSRateDetail detail = Newest<frmSRateDetail>();
+            Ui.Run(delegate
+            {
+                UltraGridRow price = Ui.Field<UltraGrid>(detail, "UGSRateDetail").Rows[0];
+                Assert.Equal("美元 1500 ", price.Cells["Total"].Value);
+                price.Cells["Price"].Value = 1600m;
+            });
+            Press(detail, "UBSave_Click");
+            Ui.Run(delegate { detail.Close(); });
+            string id = Query("SELECT SRateSeaID FROM SRateSea WHERE POD='HAM'").Rows[0][0].ToString();
+            Assert.Equal("美元 1600 ", Query("SELECT Total FROM SRateSeaDetail WHERE SRateSeaID='" + id + "'").Rows[0][0]);
+
+            // 批量修改 takes the rate with its prices and applies the new transit time.
+            Press(marketing, "UTBAllUpdate0_Click");
+            Form batch = Newest<frmSRateModify>();
+            Ui.Run(delegate { Ui.Field<Control>(batch, "UTETransitTime").Text = "20"; });
+            Press(batch, "UBSave_Click");
+            Ui.Run(delegate { batch.Close(); marketing.Close(); });
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("20", Query("SELECT TransitTime FROM SRateSea WHERE SRateSeaID='" + id + "'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void QuoteOfTwoRatesIsSavedWithTheirSailingData()
+        {
+            string customerID = NewCustomer("QUOTE-CUSTOMER");
+            NewRate("LAX", 1500m);
+            NewRate("LAX", 1700m);
+            Form marketing = Open("运价管理");
+            Press(marketing, "UTBQuote2_Click");
+            frmSQuoteMng quote = Newest<frmSQuoteMng>();
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(quote, "UCCoagent").Value = customerID;
+                Ui.Field<UltraCombo>(quote, "UCPOD").Value = "LAX";
+            });
+            Press(quote, "UBSearchSRate_Click");
+            Ui.Run(delegate
+            {
+                foreach (UltraGridRow r in Ui.Field<UltraGrid>(quote, "UGRateSea").Rows)
+                {
+                    r.Cells["Checked"].Value = true;
+                }
+                foreach (UltraGridRow r in Ui.Field<UltraGrid>(quote, "UGContainerSize").Rows)
+                {
+                    r.Cells["Checked"].Value = Equals(r.Cells["ContainerSizeID"].Value, "20GP");
+                }
+            });
+            Press(quote, "UBBuildQuote_Click");
+            Press(quote, "UBSave_Click");
+            Assert.Contains("保存成功！", Ui.Messages);
+            Assert.Equal(2, Query("SELECT * FROM SQuote WHERE SCustomerID='" + customerID + "' AND SQuoteTypeID='SQT001'").Rows.Count);
+            // The quote sheet takes the closing day of its rates.
+            Assert.Equal("FRI", quote.dsFile.Tables[0].Rows[1]["ClosingWeek"]);
+            Ui.Run(delegate { quote.Close(); marketing.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void UploadedFileComesBackWithItsContent()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "rate-sheet-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(path, "RATE SHEET 2027");
+            Form marketing = Open("运价管理");
+            Press(marketing, "UBImport5_Click");
+            frmFileImport import = Newest<frmFileImport>();
+            Ui.Run(delegate
+            {
+                // What the browse button leaves behind: the path, the file's name and its packed content.
+                Ui.Field<Control>(import, "UTEFile").Text = path;
+                typeof(frmFileImport).GetField("filename", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(import, Path.GetFileName(path));
+                Ui.Field<DataRow>(import, "drofficialfile")["FileContent"] = Helper.ZipFileToByte(path);
+                Ui.Field<Control>(import, "UTEFileDesc").Text = "RATE-SHEET";
+            });
+            Ui.Answer = DialogResult.No;
+            Press(import, "UBSave_Click");
+            Ui.Run(delegate { marketing.Close(); });
+            string id = Query("SELECT OfficialFileID FROM OfficialFile WHERE FileDesc='RATE-SHEET'").Rows[0][0].ToString();
+            byte[] content = (byte[])frmMain.webService.GetOfficialFileByOfficialFileID(id).Tables["OfficialFile"].Rows[0]["FileContent"];
+            Helper.UpZipByteToFile(content, path + ".back");
+            Assert.Equal("RATE SHEET 2027", File.ReadAllText(path + ".back"));
+            File.Delete(path);
+            File.Delete(path + ".back");
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void BillQueryOpensTheTaxInvoiceOfTheTickedBill()
+        {
+            Form list = Open("帐单查询");
+            Press(list, "UBQuery_Click");
+            string amount = null;
+            Ui.Handle<frmTaxInvoiceMng>(delegate (frmTaxInvoiceMng f) { amount = Ui.Text(f, "UTELumpSum"); });
+            Ui.Run(delegate
+            {
+                foreach (UltraGridRow r in Ui.Field<UltraGrid>(list, "UGVAccount").Rows)
+                {
+                    r.Cells["Checked"].Value = Equals(r.Cells["AccountID"].Value, "FINA01");
+                }
+                Ui.Click(list, "UBTaxInvoice");
+                list.Close();
+            });
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("¥ 5,300.00", amount);
+        }
+
+        [Fact]
         public void OrderFeeInputAddsChargesThatStayWithTheOrder()
         {
             Form list = Open("订单管理");
@@ -392,7 +596,11 @@ namespace DormeVan.Tests
             Assert.Equal(id, Ui.Run(delegate { return Ui.Field<Control>(reopened, "UTEOrderFormID").Text; }));
             Assert.Equal("LAX", Ui.Run(delegate { return Ui.Field<UltraCombo>(reopened, "UCPOD").Value; }));
             Assert.Equal(1, Rows(reopened, "UGFeeIncome"));
-            Ui.Run(delegate { reopened.Close(); list.Close(); });
+            // The order's reminders start with each kind of reminder and its default value.
+            Press(reopened, "UBRemindItem_Click");
+            frmRemindItem remind = Newest<frmRemindItem>();
+            Assert.Equal("代理报关", Ui.Run(delegate { return Ui.Field<UltraGrid>(remind, "UGRemindItem").Rows[0].Cells["RemindItemValue"].Text; }));
+            Ui.Run(delegate { remind.Close(); reopened.Close(); list.Close(); });
             Assert.Empty(Ui.Errors);
         }
 
