@@ -58,6 +58,7 @@ namespace DormeVan.WinCRM
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor UTENumber;
 		public LHHComLib.ComboBoxHz2Py UCCoagent;
 		protected Infragistics.Win.Misc.UltraButton UBFundDetail;
+		protected Infragistics.Win.Misc.UltraButton UBTaxInvoice;
 		
 		public frmCRMAccountList()
 		{
@@ -149,6 +150,7 @@ namespace DormeVan.WinCRM
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn121 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Checked", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn28 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("AccountID", 0);
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn29 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentID", 1);
@@ -319,6 +321,7 @@ namespace DormeVan.WinCRM
             this.UBQuery = new Infragistics.Win.Misc.UltraButton();
             this.UBExport = new Infragistics.Win.Misc.UltraButton();
             this.UBSet = new Infragistics.Win.Misc.UltraButton();
+            this.UBTaxInvoice = new Infragistics.Win.Misc.UltraButton();
             this.UGVAccount = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.c1SizerLight1 = new C1.Win.C1Sizer.C1SizerLight(this.components);
             this.ultraGridExcelExport = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter();
@@ -365,6 +368,16 @@ namespace DormeVan.WinCRM
             this.UBSave.Location = new System.Drawing.Point(420, 4);
             this.UBSave.Name = "UBSave";
             this.UBSave.Visible = false;
+            // 
+            // UBTaxInvoice
+            // 
+            this.UBTaxInvoice.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPToolbarButton;
+            this.UBTaxInvoice.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UBTaxInvoice.Location = new System.Drawing.Point(553, 4);
+            this.UBTaxInvoice.Name = "UBTaxInvoice";
+            this.UBTaxInvoice.Size = new System.Drawing.Size(80, 25);
+            this.UBTaxInvoice.Text = "开税票";
+            this.UBTaxInvoice.Click += new System.EventHandler(this.UBTaxInvoice_Click);
             // 
             // UTM
             // 
@@ -864,6 +877,10 @@ namespace DormeVan.WinCRM
             this.UGVAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
+            ultraGridColumn121.DataType = typeof(bool);
+            ultraGridColumn121.Header.Caption = "选中";
+            ultraGridColumn121.Header.VisiblePosition = 0;
+            ultraGridColumn121.Width = 37;
             ultraGridColumn28.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             appearance24.TextHAlign = Infragistics.Win.HAlign.Center;
             ultraGridColumn28.CellAppearance = appearance24;
@@ -1173,6 +1190,7 @@ namespace DormeVan.WinCRM
             ultraGridColumn86.Header.Caption = "付款审批日期";
             ultraGridColumn86.Header.VisiblePosition = 59;
             ultraGridColumn86.Width = 90;
+            ultraGridColumn87.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             ultraGridColumn87.Header.Caption = "凭证号";
             ultraGridColumn87.Header.VisiblePosition = 11;
             ultraGridColumn88.Header.VisiblePosition = 60;
@@ -1206,6 +1224,7 @@ namespace DormeVan.WinCRM
             ultraGridColumn102.Header.VisiblePosition = 74;
             ultraGridColumn102.Hidden = true;
             ultraGridBand4.Columns.AddRange(new object[] {
+            ultraGridColumn121,
             ultraGridColumn28,
             ultraGridColumn29,
             ultraGridColumn30,
@@ -1281,6 +1300,7 @@ namespace DormeVan.WinCRM
             ultraGridColumn100,
             ultraGridColumn101,
             ultraGridColumn102});
+            ultraGridBand4.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
             this.UGVAccount.DisplayLayout.BandsSerializer.Add(ultraGridBand4);
             this.UGVAccount.DisplayLayout.GroupByBox.Prompt = "将列标题拖动到该处以对该列进行分组！";
             this.UGVAccount.DisplayLayout.Override.AllowColMoving = Infragistics.Win.UltraWinGrid.AllowColMoving.WithinBand;
@@ -1419,6 +1439,7 @@ namespace DormeVan.WinCRM
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.ClientSize = new System.Drawing.Size(794, 500);
+            this.Controls.Add(this.UBTaxInvoice);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.UGVAccount);
             this.Controls.Add(this.groupBox1);
