@@ -271,6 +271,7 @@ namespace DormeVan.WinCargo
             // 
             this.UBClose.Location = new System.Drawing.Point(565, 5);
             this.UBClose.Name = "UBClose";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // UBSave
             // 

@@ -754,7 +754,7 @@ namespace DormeVan.WinCargo
 
                             // A layout saved under this file's id takes priority over the chosen
                             // template, but only once the file has an id.
-                            string sPrintDefineTp = Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), fileID + ".rpx");
+                            string sPrintDefineTp = Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), fileID + "," + Path.GetFileName(sTP));
 
                             if (File.Exists(sPrintDefineTp) && fileID != null && fileID != "")
                                 frm.templateFileName = sPrintDefineTp;

@@ -674,7 +674,7 @@ namespace DormeVan.WinCargo
 
                         // A template stored under this file's ID is preferred. A file with no ID
                         // yet falls back to the selected template.
-                        string tryPath = Path.Combine(Path.Combine(frmMain.startupPath, @"Templates"), fileID + ".rpx");  //用于调整的模板文件
+                        string tryPath = Path.Combine(Path.Combine(frmMain.startupPath, @"Templates"), fileID + "," + Path.GetFileName(path));  //用于调整的模板文件
                         if (File.Exists(tryPath) && fileID != null && fileID != "")
                             temp.templateFileName = tryPath;
                         else

@@ -523,6 +523,13 @@ namespace DormeVan.WinCargo
 					{
 						string jobGoodsID = row.Cells["JobGoodsID"].Text;
 						DataRow[] rows = dsJobGoods.Tables["JobGoods"].Select("JobGoodsID='"+jobGoodsID+"'");
+						// A container added in the dialog has no key before it is saved: its own row is linked,
+						// and it becomes this job's goods.
+						if (jobGoodsID == "" && row.ListObject is DataRowView)
+						{
+							rows = new DataRow[] { ((DataRowView)row.ListObject).Row };
+							rows[0]["JobID"] = this.UTEJobID.Text;
+						}
 						// A link is changed only when exactly one goods row matches the ID.
 						if (rows.Length == 1)
 						{

@@ -401,16 +401,16 @@ namespace DormeVan.WinCargo
 
                     // The designer path returns before any of the visibility changes below are
                     // applied. It receives the print flags instead and opens the per-file template
-                    // fileID.rpx when that file exists.
+                    // fileID,TemplateID.rpx when that file exists.
                     if ((UTM.OptionSets["OSAdjustTemplate"].SelectedTool != null) &&
                         (UTM.OptionSets["OSAdjustTemplate"].SelectedTool.Key == "AdjustTemplate"))
                     {
                         frmTemplateTmpDesigner frmD = new frmTemplateTmpDesigner();
                         frmD.Ds = dsCatch;
                         frmD.Dm = "File";
-                        string sTmpFile = Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), fileID + ".rpx");
+                        string sTmpFile = Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), fileID + "," + Path.GetFileName(sTemplateFile));
                         // File.Exists is checked before the null and empty tests. When fileID is
-                        // null or empty, the path becomes just ".rpx", and the later tests keep it
+                        // null or empty, the path becomes just ",TemplateID.rpx", and the later tests keep it
                         // from being used.
                         if (File.Exists(sTmpFile) && (fileID != null) && (fileID != ""))
                         {

@@ -83,10 +83,10 @@ namespace DormeVan.WinCargo
 						frmTemplateTmpDesigner fTemplateTmpDesigner=new frmTemplateTmpDesigner();
                         fTemplateTmpDesigner.Ds = this.dsFileBLAir;
                         fTemplateTmpDesigner.Dm = "File";
-                        string specialFile=Path.Combine(Path.Combine(frmMain.startupPath,"Templates"),this.fileID+".rpx");
+                        string specialFile=Path.Combine(Path.Combine(frmMain.startupPath,"Templates"),this.fileID+","+Path.GetFileName(file));
                         // A template named after this file ID takes priority over the chosen
                         // template, but only when fileID is non-empty; otherwise the path would
-                        // resolve to ".rpx".
+                        // resolve to ",TemplateID.rpx".
                         if (File.Exists(specialFile) && this.fileID!=null && this.fileID!="")
                         {
                             fTemplateTmpDesigner.templateFileName = specialFile;

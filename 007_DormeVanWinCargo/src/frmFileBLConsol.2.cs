@@ -254,6 +254,7 @@ namespace DormeVan.WinCargo
             // 
             this.UBClose.Location = new System.Drawing.Point(716, 6);
             this.UBClose.Name = "UBClose";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // ultraTabPageControl1
             // 

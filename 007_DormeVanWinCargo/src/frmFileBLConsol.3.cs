@@ -660,7 +660,7 @@ namespace DormeVan.WinCargo
                         frm.Dm = "File";
                         // A per-file template named after fileID is used when it exists and fileID
                         // is set. Otherwise the selected template opens.
-                        string strTmpFile = System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), fileID + ".rpx");
+                        string strTmpFile = System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), fileID + "," + System.IO.Path.GetFileName(strFile));
                         if (System.IO.File.Exists(strTmpFile) && fileID != null && fileID != "")
                             frm.templateFileName = strTmpFile;
                         else

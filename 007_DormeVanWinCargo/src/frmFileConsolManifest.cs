@@ -172,11 +172,13 @@ namespace DormeVan.WinCargo
             // 
             this.UBClose.Location = new System.Drawing.Point(609, 8);
             this.UBClose.Name = "UBClose";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // UBSave
             // 
             this.UBSave.Location = new System.Drawing.Point(535, 8);
             this.UBSave.Name = "UBSave";
+            this.UBSave.Visible = false;
             // 
             // UTM
             // 
@@ -583,8 +585,8 @@ namespace DormeVan.WinCargo
             UTEMBNo.Text = GHelper.GetDBString(row["MasterBLNo"]);
             UTEPOD.Text = Helper.GetPortName(row["POD"]);
             UTEPOL.Text = Helper.GetPortName(row["POL"]);
-            UTEVesselName.Text = Helper.GetPortName(row["VesselName"]);
-            UTEShippingLine.Text = Helper.GetPortName(row["ShippingLine"]);
+            UTEVesselName.Text = GHelper.GetDBString(row["VesselName"]);
+            UTEShippingLine.Text = GHelper.GetDBString(row["ShippingLine"]);
 
             BuildFileData();
             LoadUGList();

@@ -164,6 +164,7 @@ namespace DormeVan.WinCargo
 			this.UBClose.Name = "UBClose";
 			this.UBClose.Size = new System.Drawing.Size(69, 25);
 			this.UBClose.TabIndex = 5;
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			// 
 			// UBSave
 			// 

@@ -581,7 +581,7 @@ namespace DormeVan.WinCargo
                         frmTmpDes.Dm = "File";
                         // A layout named after this file's ID is preferred over the shared
                         // template. It is used only when it exists and fileID is non-empty.
-                        string template_JobFile = System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), fileID + ".rpx");
+                        string template_JobFile = System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), fileID + "," + System.IO.Path.GetFileName(template));
                         if (System.IO.File.Exists(template_JobFile) && fileID != null && fileID != "")
                             frmTmpDes.templateFileName = template_JobFile;
                         else

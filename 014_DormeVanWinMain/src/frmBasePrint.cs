@@ -20,7 +20,7 @@ namespace DormeVan.WinMain
 		private System.ComponentModel.IContainer components;
 
 		/// <summary>
-		/// 单证编号，调整过的模版保存为Templates\单证编号.rpx，以后打印该单证时使用
+		/// 单证编号，调整过的模版保存为Templates\单证编号,模版ID.rpx，以后用该模版打印该单证时使用
 		/// </summary>
 		public string fileID;
 		/// <summary>
@@ -227,7 +227,7 @@ namespace DormeVan.WinMain
 
 				string templatePath = Path.Combine(frmMain.startupPath, "Templates");
 				string templateFileName = Path.Combine(templatePath, CBTemplate.Value.ToString() + ".rpx");
-				string tmpTemplateFileName = Path.Combine(templatePath, fileID + ".rpx");
+				string tmpTemplateFileName = Path.Combine(templatePath, fileID + "," + CBTemplate.Value.ToString() + ".rpx");
 				if (!File.Exists(templateFileName))
 				{
 					Helper.MsgInformation("指定的模版文件没有找到！");

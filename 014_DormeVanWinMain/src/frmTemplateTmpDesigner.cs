@@ -1999,15 +1999,18 @@ namespace DormeVan.WinMain
 
             // The layout goes to the per-file copy when one is handed in; otherwise it is saved
             // only when a job is set. It goes to <startup
-            // path>\Templates\<jobFileID>.rpx, so a jobFileID of "J001" writes Templates\J001.rpx
-            // under frmMain.startupPath and overwrites any earlier copy.
+            // path>\Templates\<jobFileID>,<TemplateID>.rpx, so a jobFileID of "J001" adjusting
+            // template SeaBL writes Templates\J001,SeaBL.rpx under frmMain.startupPath and
+            // overwrites any earlier copy; a template's own Templates\<TemplateID>.rpx is left alone.
             if (tmpTemplateFileName != null && tmpTemplateFileName != "")
             {
                 ardMain.Report.SaveLayout(tmpTemplateFileName);
             }
             else if (jobFileID != null && jobFileID != "")
             {
-                ardMain.Report.SaveLayout(System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), jobFileID + @".rpx"));
+                string name = System.IO.Path.GetFileName(templateFileName);
+                if (!name.StartsWith(jobFileID + ",")) name = jobFileID + "," + name;
+                ardMain.Report.SaveLayout(System.IO.Path.Combine(System.IO.Path.Combine(frmMain.startupPath, "Templates"), name));
             }
         }
 

@@ -25,6 +25,15 @@ namespace DormeVan.Common.Data
       public const string CREATOR_FIELD = "Creator";
       public const string CREATETIME_FIELD = "CreateTime";
       public const string MEMO_FIELD = "Memo";
+      public const string ISACCEPT_FIELD = "IsAccept";
+      public const string ISDATA_FIELD = "IsData";
+      public const string ISNUMBER_FIELD = "IsNumber";
+      public const string ISSUBMIT_FIELD = "IsSubmit";
+      public const string ISCHECK_FIELD = "IsCheck";
+      public const string ISDISCHARGED_FIELD = "IsDischarged";
+      public const string ISRETURNDOC_FIELD = "IsReturnDoc";
+      public const string ISRETURNCUSTOMER_FIELD = "IsReturnCustomer";
+      public const string ISFINISHCUSTOMS_FIELD = "IsFinishCustoms";
 
       /// <summary>
       /// Deserialization constructor. The tables come from the serialized data instead of from
@@ -64,6 +73,15 @@ namespace DormeVan.Common.Data
         JobCustomsColumns.Add(CREATOR_FIELD, typeof(System.String));
         JobCustomsColumns.Add(CREATETIME_FIELD, typeof(System.DateTime));
         JobCustomsColumns.Add(MEMO_FIELD, typeof(System.String));
+        JobCustomsColumns.Add(ISACCEPT_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISDATA_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISNUMBER_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISSUBMIT_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISCHECK_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISDISCHARGED_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISRETURNDOC_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISRETURNCUSTOMER_FIELD, typeof(System.Boolean));
+        JobCustomsColumns.Add(ISFINISHCUSTOMS_FIELD, typeof(System.Boolean));
 
         Tables.Add(tblJobCustoms);
       }

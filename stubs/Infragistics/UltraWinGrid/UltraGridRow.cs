@@ -32,7 +32,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public UltraGridBand Band { get; private set; }
 		public object Tag { get; set; }
-		internal object ListObject { get; set; }
+		public object ListObject { get; internal set; }
 		internal UltraGridRow ParentRow { get; private set; }
 
 		internal UltraGridBase Grid { get { return Band.Grid; } }

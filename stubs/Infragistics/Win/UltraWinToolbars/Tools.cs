@@ -324,6 +324,8 @@ namespace Infragistics.Win.UltraWinToolbars
             // The control stands in a holder panel, so that removing the item later can hand the control back undamaged.
             Panel holder = new Panel();
             holder.Size = c.Size;
+            // The toolbar's layout must not shrink the holder, or a control anchored right slides out of it.
+            holder.MinimumSize = c.Size;
             holder.Tag = this;
             c.Location = Point.Empty;
             holder.Controls.Add(c);
