@@ -24,21 +24,19 @@ namespace DormeVan.Tests
             string first = null;
             Assert.True(Steps.Press<frmFileBL>(job, "UBBLNew_Click", delegate (frmFileBL f)
             {
-                // Only the 20GP goes on the first bill.
-                Ui.When<frmFileBLGoodsSelect>(delegate (frmFileBLGoodsSelect g)
+                // Only the 20GP goes on the first bill, with a 20GP added while choosing.
+                Steps.ChooseGoods(f, delegate (UltraGrid grid)
                 {
-                    g.BeginInvoke(new System.Windows.Forms.MethodInvoker(delegate
+                    foreach (UltraGridRow row in grid.Rows)
                     {
-                        foreach (UltraGridRow row in g.UGGoods.Rows)
-                        {
-                            row.Cells["Select"].Value = Convert.ToString(row.Cells["JobGoodsID"].Value) == "DR1G1";
-                        }
-                        g.UGGoods.UpdateData();
-                        Ui.Call(g, "UBModify_Click", null, EventArgs.Empty);
-                    }));
+                        row.Cells["Select"].Value = Convert.ToString(row.Cells["JobGoodsID"].Value) == "DR1G1";
+                    }
+                    UltraGridRow added = grid.DisplayLayout.Bands[0].AddNew();
+                    added.Cells["ContainerSizeID"].Value = "20GP";
+                    added.Cells["ContainerNumber"].Value = "DR1-C3";
+                    added.Cells["PackTypeID"].Value = "CTNS";
+                    added.Cells["Piece"].Value = 50m;
                 });
-                Steps.Click(f, "UBSelectGoods_Click");
-                Ui.Pump(300);
                 first = f.fileID;
                 Steps.SaveAndClose(f);
             }));
@@ -50,9 +48,12 @@ namespace DormeVan.Tests
             }));
             Assert.Contains("已有提单", string.Join("|", Ui.Messages.ToArray()));
 
-            DataTable goods = FileTestData.Query("SELECT JobGoodsID, HouseBLFileID FROM JobGoods WHERE JobID='DR1' ORDER BY JobGoodsID");
+            // The added container is the job's goods and the first bill's.
+            DataTable goods = FileTestData.Query("SELECT ContainerNumber, HouseBLFileID FROM JobGoods WHERE JobID='DR1' ORDER BY ContainerNumber");
+            Assert.Equal(3, goods.Rows.Count);
             Assert.Equal(first, goods.Rows[0]["HouseBLFileID"]);
             Assert.Equal(second, goods.Rows[1]["HouseBLFileID"]);
+            Assert.Equal(first, goods.Rows[2]["HouseBLFileID"]);
             DataRow[] files = FileTestData.JobFiles("DR1", "HouseBL");
             Assert.Equal(2, files.Length);
             foreach (DataRow file in files)
@@ -61,8 +62,8 @@ namespace DormeVan.Tests
                 bool isFirst = (string)file["JobFileID"] == first;
                 Assert.Equal(isFirst, ((string)bl["ContainerNo"]).Contains("DR1-C1/S001"));
                 Assert.Equal(!isFirst, ((string)bl["ContainerNo"]).Contains("DR1-C2/S002"));
-                Assert.StartsWith(isFirst ? "100" : "200", (string)bl["Pieces"]);
-                Assert.Equal(isFirst ? "TOTAL:1X20GP CONTAINER(S) ONLY" : "TOTAL:1X40HQ CONTAINER(S) ONLY", bl["Total"]);
+                Assert.StartsWith(isFirst ? "150" : "200", (string)bl["Pieces"]);
+                Assert.Equal(isFirst ? "TOTAL:2X20GP CONTAINER(S) ONLY" : "TOTAL:1X40HQ CONTAINER(S) ONLY", bl["Total"]);
             }
             Assert.Empty(Ui.Errors);
         }

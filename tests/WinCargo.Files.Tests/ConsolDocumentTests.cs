@@ -107,10 +107,16 @@ namespace DormeVan.Tests
             FileTestData.Consol("DC03");
             frmConsolMng consol = Steps.OpenConsol("DC03");
             List<string> preview = null;
+            string header = null;
+            bool closed = false;
             Assert.True(Steps.Press<frmFileConsolManifest>(consol, "UBManifest_Click", delegate (frmFileConsolManifest f)
             {
+                header = Ui.Text(f, "UTEVesselName") + "|" + Ui.Text(f, "UTEShippingLine");
                 preview = Steps.Preview(f);
+                closed = Steps.Close(f);
             }));
+            Assert.Equal("CONSOL VESSEL|C02W", header);
+            Assert.True(closed);
             Assert.Single(preview);
             Assert.Contains("Consol No.|DC03|S/O No.|SO-DC03|Vessel|CONSOL VESSEL|Voyage|C02W", preview[0]);
             Assert.Contains("M B/L No.|MBL-DC03|Container No.|CNTR-DC03", preview[0]);
@@ -125,10 +131,13 @@ namespace DormeVan.Tests
             FileTestData.Consol("DC04");
             frmConsolMng consol = Steps.OpenConsol("DC04");
             List<string> preview = null;
+            bool closed = false;
             Assert.True(Steps.Press<frmFileConsolManifestNotice>(consol, "UBManifestNotice_Click", delegate (frmFileConsolManifestNotice f)
             {
                 preview = Steps.Preview(f);
+                closed = Steps.Close(f);
             }));
+            Assert.True(closed);
             Assert.Single(preview);
             Assert.Contains("Consol No.|DC04|S/O No.|SO-DC04", preview[0]);
             Assert.Contains("DC04J|BAGS|50|纸箱|500|5", preview[0]);
@@ -187,12 +196,15 @@ namespace DormeVan.Tests
             Assert.Contains("TO ORDER OF DOC AGENT INC", preview[0]);
 
             string reopened = null;
+            bool closed = false;
             Assert.True(Steps.Press<frmFileBLConsol>(consol, "UBBL_Click", delegate (frmFileBLConsol f)
             {
                 reopened = f.mode + "|" + f.fileID + "|" + Ui.Text(f, "UTEConsignee") + "|" + Ui.Text(f, "UTEConsolID");
-                Steps.Click(f, "UBClose_Click");
+                Ui.Answer = System.Windows.Forms.DialogResult.No;
+                closed = Steps.Close(f);
             }));
             Assert.Equal("M|" + fileID + "|TO ORDER OF DOC AGENT INC|DC06", reopened);
+            Assert.True(closed);
             Assert.Empty(Ui.Errors);
         }
     }

@@ -41,13 +41,6 @@ namespace DormeVan.Tests
             template.Tables["Template"].Rows.Add(t);
             frmMain.webService.UpdateDs2DB(template);
 
-            // A file's own adjusted layout is Templates\<file number>.rpx; the numbers of this run start
-            // above those that other runs leave in the program's folder.
-            foreach (string sequence in new[] { "JobFile", "ConsolFile", "JobCustoms" })
-            {
-                frmMain.webService.ExecSqlCommand("INSERT OR REPLACE INTO IDSequence (Name, LastValue) VALUES ('" + sequence + "', 5000)");
-            }
-
             frmMain.memoryDB = frmMain.webService.GetMemoryDB();
         }
 

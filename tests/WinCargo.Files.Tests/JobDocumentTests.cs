@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Windows.Forms;
 using DormeVan.WinCargo;
 using DormeVan.WinMain;
 using Xunit;
@@ -288,12 +290,23 @@ namespace DormeVan.Tests
             frmJobMng job = Steps.OpenJob("DH7");
             List<string> preview = null;
             string to = null;
+            string templates = Path.Combine(frmMain.startupPath, "Templates");
             Assert.True(Steps.Press<frmFileCustom>(job, "UBCustom_Click", delegate (frmFileCustom f)
             {
                 to = Ui.Text(f, "UTETO") + "|" + Ui.Text(f, "UTEATTN") + "|" + Ui.Text(f, "UTEPiece");
                 Ui.Choose(f, "UCDDCustomsFee", 350m);
                 Steps.Click(f, "UBSave_Click");
-                preview = Steps.Preview(f);
+                // A template that the template designer numbered like this order is not the order's layout.
+                string numbered = Path.Combine(templates, f.fileID + ".rpx");
+                File.Copy(Path.Combine(templates, "SeaBL.rpx"), numbered, true);
+                try
+                {
+                    preview = Steps.Preview(f);
+                }
+                finally
+                {
+                    File.Delete(numbered);
+                }
             }));
             Assert.Equal("DOC-BROKER|MR. BROKER|300", to);
             DataTable customs = FileTestData.Query("SELECT GoodsName, CustomsFee FROM JobCustoms WHERE JobID='DH7'");
@@ -309,6 +322,11 @@ namespace DormeVan.Tests
                 reopened = Convert.ToDecimal(Ui.Field<Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown>(f, "UCDDCustomsFee").Value);
             }));
             Assert.Equal(350m, reopened);
+
+            // The broker's progress on the order shows when the job is opened again.
+            frmMain.webService.ExecSqlCommand("UPDATE JobCustoms SET IsAccept=1 WHERE JobID='DH7'");
+            frmJobMng again = Steps.OpenJob("DH7");
+            Assert.True(Ui.Run(delegate { return Ui.Field<CheckBox>(again, "UCEIsCustomsAccept").Checked; }));
             Assert.Empty(Ui.Errors);
         }
 
@@ -341,6 +359,7 @@ namespace DormeVan.Tests
             Assert.DoesNotContain("Trucking", preview[0]);
 
             List<string> ticked = new List<string>();
+            bool closed = false;
             Assert.True(Steps.Press<frmFileFeeConfirm>(job, "UBFeeConfirm_Click", delegate (frmFileFeeConfirm f)
             {
                 Ui.Choose(f, "UCCoagent", "DC1");
@@ -351,8 +370,10 @@ namespace DormeVan.Tests
                         ticked.Add(Convert.ToString(row.Cells["JobBalanceID"].Value));
                     }
                 }
+                closed = Steps.Close(f);
             }));
             Assert.Equal(new[] { "DH8B1" }, ticked.ToArray());
+            Assert.True(closed);
             Assert.Empty(Ui.Errors);
         }
 
@@ -363,11 +384,14 @@ namespace DormeVan.Tests
             FileTestData.SeaJob("DH9");
             frmJobMng job = Steps.OpenJob("DH9");
             List<string> preview = null;
+            bool closed = false;
             Assert.True(Steps.Press<frmFileAccountMerge>(job, "UBPrintAccountMerge_Click", delegate (frmFileAccountMerge f)
             {
                 Ui.Choose(f, "UCCoagent", "DC1");
                 preview = Steps.Preview(f);
+                closed = Steps.Close(f);
             }));
+            Assert.True(closed);
             Assert.Single(preview);
             Assert.Contains("DOC-CUST|Ocean Freight|US Dollar|2X750|1500", preview[0]);
             Assert.Contains("DOC-CUST|Trucking|Renminbi||800", preview[0]);

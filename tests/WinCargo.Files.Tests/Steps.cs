@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
 using DormeVan.WinCargo;
 using DormeVan.WinMain;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 
 namespace DormeVan.Tests
@@ -73,6 +74,34 @@ namespace DormeVan.Tests
         {
             Ui.Call(form, handler, null, EventArgs.Empty);
             Ui.Pump(100);
+        }
+
+        /// <summary>
+        /// Presses the bill's 选择货物 button, works on the goods grid of the dialog that opens and
+        /// confirms it.
+        /// </summary>
+        public static void ChooseGoods(frmFileBL bill, Action<UltraGrid> choose)
+        {
+            Ui.When<frmFileBLGoodsSelect>(delegate (frmFileBLGoodsSelect g)
+            {
+                g.BeginInvoke(new MethodInvoker(delegate
+                {
+                    choose(g.UGGoods);
+                    g.UGGoods.UpdateData();
+                    Ui.Call(g, "UBModify_Click", null, EventArgs.Empty);
+                }));
+            });
+            Click(bill, "UBSelectGoods_Click");
+            Ui.Pump(300);
+        }
+
+        /// <summary>Presses the dialog's 关闭 button itself; true when that ends the dialog.</summary>
+        public static bool Close(Form form)
+        {
+            bool closing = false;
+            form.FormClosing += delegate { closing = true; };
+            Ui.Click(form, "UBClose");
+            return closing || form.DialogResult != DialogResult.None;
         }
 
         /// <summary>Saves the document and closes it with its close button, as a user does.</summary>

@@ -193,7 +193,10 @@ namespace DormeVan.Tests
             DataTable templates = Steps.Rows("SELECT TemplateID, TemplateContent FROM Template WHERE TemplateDesc='提单十六'");
             Assert.Equal(1, templates.Rows.Count);
             Assert.True(((byte[])templates.Rows[0]["TemplateContent"]).Length > 0);
-            Assert.True(File.Exists(Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), templates.Rows[0]["TemplateID"] + ".rpx")));
+            string layout = Path.Combine(Path.Combine(frmMain.startupPath, "Templates"), templates.Rows[0]["TemplateID"] + ".rpx");
+            Assert.True(File.Exists(layout));
+            // The program's folder keeps only the layouts it ships.
+            File.Delete(layout);
             Assert.True(offered >= 1);
         }
     }
