@@ -331,6 +331,42 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void AnAdjustedLayoutPrintsFromTheAdjusterAndIsKeptForItsDocument()
+        {
+            Ui.Clear();
+            FileTestData.SeaJob("DH12");
+            frmJobMng job = Steps.OpenJob("DH12");
+            string fileID = null;
+            bool shown = false;
+            List<string> printed = null;
+            Assert.True(Steps.Press<frmFileCustom>(job, "UBCustom_Click", delegate (frmFileCustom f)
+            {
+                Steps.Click(f, "UBSave_Click");
+                fileID = f.fileID;
+                Ui.Handle<frmTemplateTmpDesigner>(delegate (frmTemplateTmpDesigner d)
+                {
+                    Control print = Ui.Field<Control>(d, "UBPrint");
+                    shown = print.Visible && d.ClientRectangle.Contains(d.RectangleToClient(print.RectangleToScreen(print.ClientRectangle)));
+                    printed = Steps.Previewed();
+                    Ui.Click(d, "UBPrint");
+                });
+                Steps.Option(f, "OSAdjustTemplate", "AdjustTemplate");
+                Steps.Click(f, "UDDBPrint_Click");
+            }));
+            // The adjusted layout is kept under the document and its template, never under a template's name.
+            string templates = Path.Combine(frmMain.startupPath, "Templates");
+            string adjusted = Path.Combine(templates, fileID + ",Customs.rpx");
+            string numbered = Path.Combine(templates, fileID + ".rpx");
+            bool kept = File.Exists(adjusted) && !File.Exists(numbered);
+            File.Delete(adjusted);
+            File.Delete(numbered);
+            Assert.True(shown);
+            Assert.Contains("SO-DH12", printed[0]);
+            Assert.True(kept);
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void FeeConfirmationKeepsTheTickedChargesOfThePartner()
         {
             Ui.Clear();

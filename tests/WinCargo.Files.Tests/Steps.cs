@@ -117,6 +117,16 @@ namespace DormeVan.Tests
         /// </summary>
         public static List<string> Preview(Form form)
         {
+            List<string> pages = Previewed();
+            Option(form, "OSPreview", "Preview");
+            Click(form, "UDDBPrint_Click");
+            Ui.Pump(300);
+            return pages;
+        }
+
+        /// <summary>The texts of each page of the next preview window that opens (which is closed again).</summary>
+        public static List<string> Previewed()
+        {
             List<string> pages = new List<string>();
             Ui.When<frmBaseRPT>(delegate (frmBaseRPT viewer)
             {
@@ -133,9 +143,6 @@ namespace DormeVan.Tests
                 }
                 viewer.Close();
             });
-            Option(form, "OSPreview", "Preview");
-            Click(form, "UDDBPrint_Click");
-            Ui.Pump(300);
             return pages;
         }
 
