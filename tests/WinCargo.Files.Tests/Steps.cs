@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
 using DormeVan.WinCargo;
 using DormeVan.WinMain;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 
 namespace DormeVan.Tests
@@ -75,6 +76,34 @@ namespace DormeVan.Tests
             Ui.Pump(100);
         }
 
+        /// <summary>
+        /// Presses the bill's 选择货物 button, works on the goods grid of the dialog that opens and
+        /// confirms it.
+        /// </summary>
+        public static void ChooseGoods(frmFileBL bill, Action<UltraGrid> choose)
+        {
+            Ui.When<frmFileBLGoodsSelect>(delegate (frmFileBLGoodsSelect g)
+            {
+                g.BeginInvoke(new MethodInvoker(delegate
+                {
+                    choose(g.UGGoods);
+                    g.UGGoods.UpdateData();
+                    Ui.Call(g, "UBModify_Click", null, EventArgs.Empty);
+                }));
+            });
+            Click(bill, "UBSelectGoods_Click");
+            Ui.Pump(300);
+        }
+
+        /// <summary>Presses the dialog's 关闭 button itself; true when that ends the dialog.</summary>
+        public static bool Close(Form form)
+        {
+            bool closing = false;
+            form.FormClosing += delegate { closing = true; };
+            Ui.Click(form, "UBClose");
+            return closing || form.DialogResult != DialogResult.None;
+        }
+
         /// <summary>Saves the document and closes it with its close button, as a user does.</summary>
         public static void SaveAndClose(Form form)
         {
@@ -87,6 +116,16 @@ namespace DormeVan.Tests
         /// (the preview window is closed again).
         /// </summary>
         public static List<string> Preview(Form form)
+        {
+            List<string> pages = Previewed();
+            Option(form, "OSPreview", "Preview");
+            Click(form, "UDDBPrint_Click");
+            Ui.Pump(300);
+            return pages;
+        }
+
+        /// <summary>The texts of each page of the next preview window that opens (which is closed again).</summary>
+        public static List<string> Previewed()
         {
             List<string> pages = new List<string>();
             Ui.When<frmBaseRPT>(delegate (frmBaseRPT viewer)
@@ -104,9 +143,6 @@ namespace DormeVan.Tests
                 }
                 viewer.Close();
             });
-            Option(form, "OSPreview", "Preview");
-            Click(form, "UDDBPrint_Click");
-            Ui.Pump(300);
             return pages;
         }
 
