@@ -71,12 +71,23 @@ namespace DormeVan.Tests
         {
             Ui.Clear();
             Steps.SeedJob("CAV-J1", delegate (DataRow j) { j["CavNumber"] = "CAV-001"; j["CustomsBrokerID"] = "CGB01"; });
+            // A job whose verification form (JDT001) is tracked is listed under the form's number.
+            Steps.SeedJob("CAV-J2", delegate (DataRow j) { });
+            Ui.Run(delegate
+            {
+                DataTable track = new DormeVan.Common.Data.JobDocTrackData().Tables["JobDocTrack"];
+                DataRow t = track.NewRow();
+                t["JobID"] = "CAV-J2"; t["JobDocTypeID"] = "JDT001"; t["JobDocNo"] = "CAV-002";
+                track.Rows.Add(t);
+                WebServicesLayer.UpdateDs2DB(track.DataSet);
+            });
             Form cav = Steps.Open("核销单管理");
             Ui.Run(delegate
             {
                 UltraGrid grid = Steps.Grid(cav, "UGList");
                 Steps.Press(cav, "UBQuery_Click");
                 Assert.NotNull(Steps.Row(grid, "JobID", "CAV-J1"));
+                Assert.Equal("CAV-002", Steps.Row(grid, "JobID", "CAV-J2").Cells["CavNumber"].Text);
                 Ui.Choose(cav, "UOSQueryManner", "Recv");
                 Steps.Press(cav, "UBQuery_Click");
                 Assert.Null(Steps.Row(grid, "JobID", "CAV-J1"));
@@ -150,7 +161,7 @@ namespace DormeVan.Tests
             Ui.Clear();
             frmJobMng job = Steps.SavedJob(1);
             string jobID = Ui.Run(() => job.UTEJobID.Text);
-            int loaded = 0, reloaded = 0;
+            int loaded = 0, reloaded = 0, pages = 0;
             Ui.Run(delegate
             {
                 Ui.Choose(job, "UCAgent", "CRMC03");
@@ -168,6 +179,7 @@ namespace DormeVan.Tests
                 Ui.Handle<frmJobMngAgentAccount>(delegate (frmJobMngAgentAccount account)
                 {
                     reloaded = Steps.Grid(account, "UGBalance").Rows.Count;
+                    pages = Steps.Preview(account);
                 });
                 Steps.Press(job, "UBJobAgentAccount_Click");
                 job.Close();
@@ -176,6 +188,7 @@ namespace DormeVan.Tests
             Assert.Empty(Ui.Errors);
             Assert.Equal(1, loaded);
             Assert.Equal(1, reloaded);
+            Assert.True(pages > 0);
             DataTable acct = Steps.Rows("SELECT * FROM JobAgentAcct WHERE JobID = '" + jobID + "'");
             Assert.Equal(1, acct.Rows.Count);
             Assert.Equal("CRMC03", acct.Rows[0]["CoagentID"]);
@@ -231,6 +244,7 @@ namespace DormeVan.Tests
             frmJobMng job = Steps.SavedJob(1);
             string jobID = Ui.Run(() => job.UTEJobID.Text);
             string reopenedTrucker = null;
+            int pages = 0;
             Ui.Run(delegate
             {
                 Ui.Choose(job, "UOSTransitType", "Air");
@@ -253,6 +267,7 @@ namespace DormeVan.Tests
                 Ui.Handle<frmJobMngDispatchAir>(delegate (frmJobMngDispatchAir dispatch)
                 {
                     reopenedTrucker = Convert.ToString(Ui.Value(dispatch, "UCTrucker")) + "/" + Ui.Text(dispatch, "UTEPickupAddress");
+                    pages = Steps.Preview(dispatch);
                     Ui.Click(Ui.Field<Control>(dispatch, "UBClose"));
                 });
                 Steps.Press(job, "UBDispatchModify_Click");
@@ -261,6 +276,7 @@ namespace DormeVan.Tests
 
             Assert.Empty(Ui.Errors);
             Assert.Equal("CGT01/浦东机场", reopenedTrucker);
+            Assert.True(pages > 0);
             DataTable truck = Steps.Rows("SELECT * FROM JobTruck WHERE JobID = '" + jobID + "'");
             Assert.Equal(1, truck.Rows.Count);
             Assert.Equal(450m, Convert.ToDecimal(truck.Rows[0]["TruckingCharge"]));

@@ -44,15 +44,8 @@ namespace DormeVan.Tests
             // The list the job was made from shows it after the save.
             Assert.NotNull(Ui.Run(() => Steps.Row(Steps.Grid(list, "UGList"), "JobID", jobID)));
 
-            Ui.Run(delegate
-            {
-                job.Close();
-                UltraGrid grid = Steps.Grid(list, "UGList");
-                grid.ActiveRow = Steps.Row(grid, "JobID", jobID);
-                Steps.Press(list, "UBModify_Click");
-                Ui.Pump(300);
-            });
-            frmJobMng reopened = Ui.Run(() => (frmJobMng)Session.MainWindow.ActiveMdiChild);
+            Ui.Run(delegate { job.Close(); });
+            frmJobMng reopened = Steps.Modify(list, jobID);
             Ui.Run(delegate
             {
                 Assert.Equal("作业(" + jobID + ")", reopened.Text);
@@ -64,6 +57,30 @@ namespace DormeVan.Tests
                 reopened.Close();
             });
             Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void TheSeedJobShowsItsBillsAndSavesWithoutChangingThem()
+        {
+            Ui.Clear();
+            Form list = Steps.Open("作业列表");
+            DataRow before = Steps.Job("FIN0001");
+            frmJobMng job = Steps.Modify(list, "FIN0001");
+            Ui.Run(delegate
+            {
+                Assert.Equal(2, job.UGInvoice.Rows.Count);
+                Assert.False(job.UGInvoice.DisplayLayout.Bands[0].Columns["帐单号"].Hidden);
+                Assert.Equal("宏达贸易", Steps.Row(job.UGInvoice, "帐单号", "FINA01").Cells["往来单位"].Text);
+                Steps.Press(job, "UBSave_Click");
+                job.Close();
+            });
+
+            Assert.Empty(Ui.Errors);
+            DataRow after = Steps.Job("FIN0001");
+            foreach (string column in new[] { "HouseBLNo", "MasterBLNo", "SO", "CustomerID" })
+            {
+                Assert.Equal(before[column], after[column]);
+            }
         }
 
         [Fact]
@@ -195,6 +212,7 @@ namespace DormeVan.Tests
             Ui.Clear();
             frmJobMng job = Steps.SavedJob(2);
             string jobID = job.UTEJobID.Text;
+            int pages = 0;
             Ui.Run(delegate
             {
                 Ui.Choose(job, "UOSTruckMode", "Consign");
@@ -204,6 +222,7 @@ namespace DormeVan.Tests
                     Ui.Choose(dispatch, "UCDeliveryStack", "STK01");
                     Ui.Choose(dispatch, "UCDDTruckFee", 800m);
                     Steps.Press(dispatch, "UBSave_Click");
+                    pages = Steps.Preview(dispatch);
                     Ui.Click(Ui.Field<Control>(dispatch, "UBClose"));
                 });
                 Steps.Press(job, "UBDispatchNew_Click");
@@ -211,11 +230,21 @@ namespace DormeVan.Tests
                 Assert.Equal(1, job.UGDispatch.Rows.Count);
                 Assert.Equal(1, job.UGFeePayout.Rows.Count);
                 Steps.Press(job, "UBSave_Click");
+
+                // The trucker accepts it (拖车行派车查询 跟进); the job, read again, shows that and the dispatch's columns.
+                DataSet accepted = WebServicesLayer.GetJobTruckByJobTruckID(Convert.ToString(job.UGDispatch.Rows[0].Cells["JobTruckID"].Value));
+                accepted.Tables["JobTruck"].Rows[0]["IsAccept"] = true;
+                WebServicesLayer.UpdateDs2DB(accepted);
+                Steps.Press(job, "UBRefresh_Click");
+                Assert.True(job.UCEIsTruckAccept.Checked);
+                Assert.False(job.UGDispatch.DisplayLayout.Bands[0].Columns["拖车行"].Hidden);
+                Assert.Equal("顺达拖车", job.UGDispatch.Rows[0].Cells["拖车行"].Text);
                 job.Close();
             });
 
             Assert.Empty(Ui.Errors);
             Assert.Contains("是否把拖车费加入应付费用？", Ui.Messages);
+            Assert.True(pages > 0);
             DataTable truck = Steps.Rows("SELECT * FROM JobTruck WHERE JobID = '" + jobID + "'");
             Assert.Equal(1, truck.Rows.Count);
             Assert.Equal("CGT01", truck.Rows[0]["TruckerID"]);

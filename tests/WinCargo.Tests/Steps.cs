@@ -39,6 +39,20 @@ namespace DormeVan.Tests
             Ui.Pump(100);
         }
 
+        /// <summary>打印 with 预览 chosen in its drop-down: the pages of the preview that opens (0 when none does).</summary>
+        public static int Preview(Form form)
+        {
+            UltraToolbarsManager tools = Ui.Field<UltraToolbarsManager>(form, "UTM");
+            tools.OptionSets["OSPreview"].SelectedTool = (StateButtonTool)tools.Tools["Preview"];
+            int pages = 0;
+            Ui.Handle<frmRPTFile>(delegate (frmRPTFile preview)
+            {
+                pages = Ui.Field<DataDynamics.ActiveReports.ActiveReport3>(preview, "rpt").Document.Pages.Count;
+            });
+            Press(form, "UDDBPrint_Click");
+            return pages;
+        }
+
         public static UltraGridRow Row(UltraGrid grid, string column, object value)
         {
             foreach (UltraGridRow row in grid.Rows)
@@ -72,6 +86,19 @@ namespace DormeVan.Tests
             return Ui.Run(delegate
             {
                 Press(jobList, "UBNew_Click");
+                Ui.Pump(300);
+                return (frmJobMng)Session.MainWindow.ActiveMdiChild;
+            });
+        }
+
+        /// <summary>The job screen that 修改 of the job list opens for the job.</summary>
+        public static frmJobMng Modify(Form list, string jobID)
+        {
+            return Ui.Run(delegate
+            {
+                UltraGrid grid = Grid(list, "UGList");
+                grid.ActiveRow = Row(grid, "JobID", jobID);
+                Press(list, "UBModify_Click");
                 Ui.Pump(300);
                 return (frmJobMng)Session.MainWindow.ActiveMdiChild;
             });
