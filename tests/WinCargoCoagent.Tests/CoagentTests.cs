@@ -134,6 +134,8 @@ namespace DormeVan.Tests
                 Assert.Equal(2, goods.Rows.Count);
                 goods.Select("ContainerSizeID='20GP'")[0]["ContainerNumber"] = "TGHU1234567";
                 Ui.Field<UltraTextEditor>(mng, "UTEFollowUp").Text = "ARRIVED";
+                Ui.Field<UltraCheckEditor>(mng, "UCEIsAccept").Checked = true;
+                Ui.Field<UltraCheckEditor>(mng, "UCEIsDepart").Checked = true;
                 Ui.Call(mng, "UBSave_Click", null, EventArgs.Empty);
                 Ui.Pump(300);
                 mng.Close();
@@ -143,6 +145,8 @@ namespace DormeVan.Tests
             });
 
             Assert.Equal("TGHU1234567", CoagentTestData.Query("SELECT ContainerNumber FROM JobGoods WHERE JobTruckID='TJT1' AND ContainerSizeID='20GP'").Rows[0][0]);
+            DataRow progress = CoagentTestData.Query("SELECT * FROM JobTruck WHERE JobTruckID='TJT1'").Rows[0];
+            Assert.Equal(new object[] { true, false, true }, new[] { progress["IsAccept"], progress["IsPickupContainer"], progress["IsDepart"] });
             DataTable log = CoagentTestData.Query("SELECT * FROM JobLog WHERE JobID='TJ1'");
             Assert.Single(log.Rows);
             Assert.Contains("ARRIVED", (string)log.Rows[0]["OperateContent"]);
