@@ -65,18 +65,19 @@ namespace DormeVan.Service
         {
             System.Threading.Thread watcher = new System.Threading.Thread(delegate ()
             {
-                while (true)
+                try
                 {
-                    System.Threading.Thread.Sleep(2000);
-                    try
+                    // Mono notices the end of a process that is not its child only through HasExited.
+                    System.Diagnostics.Process parent = System.Diagnostics.Process.GetProcessById(pid);
+                    while (!parent.HasExited)
                     {
-                        System.Diagnostics.Process.GetProcessById(pid);
-                    }
-                    catch (ArgumentException)
-                    {
-                        Environment.Exit(0);
+                        System.Threading.Thread.Sleep(2000);
                     }
                 }
+                catch (ArgumentException)
+                {
+                }
+                Environment.Exit(0);
             });
             watcher.IsBackground = true;
             watcher.Start();
