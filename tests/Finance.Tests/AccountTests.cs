@@ -55,10 +55,7 @@ namespace DormeVan.Tests
                 amount = Ui.Value(f, "UNEAccountAmount");
                 Ui.Type(f, "UTEOtherNo", "A2-OTHER");
                 Ui.Click(f, "UBSave");
-                bool closing = false;
-                f.FormClosing += delegate { closing = true; };
-                Ui.Click(f, "UBClose");
-                closed = closing;
+                closed = Ui.Close(f);
             });
             Ui.Run(delegate
             {

@@ -113,7 +113,7 @@ namespace DormeVan.Tests
             {
                 header = Ui.Text(f, "UTEVesselName") + "|" + Ui.Text(f, "UTEShippingLine");
                 preview = Steps.Preview(f);
-                closed = Steps.Close(f);
+                closed = Ui.Close(f);
             }));
             Assert.Equal("CONSOL VESSEL|C02W", header);
             Assert.True(closed);
@@ -135,7 +135,7 @@ namespace DormeVan.Tests
             Assert.True(Steps.Press<frmFileConsolManifestNotice>(consol, "UBManifestNotice_Click", delegate (frmFileConsolManifestNotice f)
             {
                 preview = Steps.Preview(f);
-                closed = Steps.Close(f);
+                closed = Ui.Close(f);
             }));
             Assert.True(closed);
             Assert.Single(preview);
@@ -201,7 +201,7 @@ namespace DormeVan.Tests
             {
                 reopened = f.mode + "|" + f.fileID + "|" + Ui.Text(f, "UTEConsignee") + "|" + Ui.Text(f, "UTEConsolID");
                 Ui.Answer = System.Windows.Forms.DialogResult.No;
-                closed = Steps.Close(f);
+                closed = Ui.Close(f);
             }));
             Assert.Equal("M|" + fileID + "|TO ORDER OF DOC AGENT INC|DC06", reopened);
             Assert.True(closed);

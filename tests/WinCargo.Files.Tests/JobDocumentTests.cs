@@ -439,7 +439,7 @@ namespace DormeVan.Tests
                         ticked.Add(Convert.ToString(row.Cells["JobBalanceID"].Value));
                     }
                 }
-                closed = Steps.Close(f);
+                closed = Ui.Close(f);
             }));
             Assert.Equal(new[] { "DH8B1" }, ticked.ToArray());
             Assert.True(closed);
@@ -458,7 +458,7 @@ namespace DormeVan.Tests
             {
                 Ui.Choose(f, "UCCoagent", "DC1");
                 preview = Steps.Preview(f);
-                closed = Steps.Close(f);
+                closed = Ui.Close(f);
             }));
             Assert.True(closed);
             Assert.Single(preview);

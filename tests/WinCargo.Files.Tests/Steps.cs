@@ -95,15 +95,6 @@ namespace DormeVan.Tests
             Ui.Pump(300);
         }
 
-        /// <summary>Presses the dialog's 关闭 button itself; true when that ends the dialog.</summary>
-        public static bool Close(Form form)
-        {
-            bool closing = false;
-            form.FormClosing += delegate { closing = true; };
-            Ui.Click(form, "UBClose");
-            return closing || form.DialogResult != DialogResult.None;
-        }
-
         /// <summary>Saves the document and closes it with its close button, as a user does.</summary>
         public static void SaveAndClose(Form form)
         {

@@ -181,10 +181,7 @@ namespace DormeVan.Tests
                 {
                     reloaded = Steps.Grid(account, "UGBalance").Rows.Count;
                     pages = Steps.Preview(account);
-                    bool closing = false;
-                    account.FormClosing += delegate { closing = true; };
-                    Ui.Click(account, "UBClose");
-                    closed = closing;
+                    closed = Ui.Close(account);
                 });
                 Steps.Press(job, "UBJobAgentAccount_Click");
                 job.Close();
