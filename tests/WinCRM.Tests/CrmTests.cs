@@ -78,6 +78,24 @@ namespace DormeVan.Tests
             });
         }
 
+        /// <summary>
+        /// Drops the date box's calendar as a click on its arrow does and chooses the date there
+        /// (Mono's picker keeps its calendar in month_calendar).
+        /// </summary>
+        private static void ChooseInCalendar(Form form, string box, DateTime date)
+        {
+            Ui.Run(delegate
+            {
+                DateTimePicker picker = Ui.Field<DateTimePicker>(form, box);
+                picker.Focus();
+                Ui.Call(picker, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, picker.Width - 8, picker.Height / 2, 0));
+                MonthCalendar calendar = Ui.Field<MonthCalendar>(picker, "month_calendar");
+                calendar.SetDate(date);
+                Ui.Call(calendar, "OnDateSelected", new DateRangeEventArgs(date, date));
+                Ui.Pump(50);
+            });
+        }
+
         private static int Rows(Form form, string grid)
         {
             return Ui.Run(delegate { return Ui.Field<UltraGrid>(form, grid).Rows.Count; });
@@ -379,6 +397,30 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void TaskWithTodayChosenForItsDatesIsSaved()
+        {
+            Form sales = Open("客户管理");
+            Press(sales, "UBAdd9_Click");
+            Form task = Newest<frmMissionMng>();
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(task, "UCSales").Value = "admin";
+                Ui.Field<UltraCombo>(task, "UCSAnalysisContent").Value = "SCustomer";
+                Ui.Field<Control>(task, "UTESMissionDesc").Text = "TASK-TODAY";
+                Ui.Field<UltraNumericEditor>(task, "UNTAmount").Value = 3;
+            });
+            ChooseInCalendar(task, "UDTEBeginDate", DateTime.Today);
+            ChooseInCalendar(task, "UDTEEndDate", DateTime.Today);
+            Ui.Answer = DialogResult.No;
+            Press(task, "UBSaves_Click");
+            Ui.Run(delegate { task.Close(); sales.Close(); });
+            Assert.DoesNotContain(Ui.Messages, m => m.Contains("没有填写"));
+            DataTable saved = Query("SELECT EndTime FROM SMission WHERE SMissionDEC='TASK-TODAY'");
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(saved.Rows[0]["EndTime"]).Date);
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void ContractNumberStaysUnique()
         {
             Form marketing = Open("运价管理");
@@ -463,6 +505,21 @@ namespace DormeVan.Tests
             Ui.Run(delegate { batch.Close(); marketing.Close(); });
             Assert.Empty(Ui.Errors);
             Assert.Equal("20", Query("SELECT TransitTime FROM SRateSea WHERE SRateSeaID='" + id + "'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void SeaRateListShowsWholeOnItsPage()
+        {
+            Form marketing = Open("运价管理");
+            Ui.Run(delegate
+            {
+                // The list's lower edge, where its horizontal scroll bar is, lies inside what the tab control shows.
+                Control tabs = Ui.Field<Control>(marketing, "ultraTabControl1");
+                Control grid = Ui.Field<Control>(marketing, "UGRateSea0");
+                Assert.True(tabs.RectangleToScreen(tabs.ClientRectangle).Contains(grid.RectangleToScreen(grid.ClientRectangle)));
+                marketing.Close();
+            });
+            Assert.Empty(Ui.Errors);
         }
 
         [Fact]

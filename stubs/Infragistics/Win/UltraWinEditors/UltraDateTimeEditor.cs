@@ -18,6 +18,8 @@ namespace Infragistics.Win.UltraWinEditors
             appearance = new AppearanceHolder(ApplyAppearance);
             Format = DateTimePickerFormat.Short;
             shown = base.Value;
+            // Mono's picker raises DropDown but never CloseUp: an empty box takes the date that its calendar opens at, so that choosing that one fills it too.
+            DropDown += delegate { if (isNull && !ReadOnly) { SetNull(false); if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); } };
         }
 
         public Appearance Appearance
@@ -118,12 +120,6 @@ namespace Infragistics.Win.UltraWinEditors
                 finally { setting = false; }
             }
             base.OnMouseDown(e);
-        }
-
-        protected override void OnCloseUp(EventArgs e)
-        {
-            base.OnCloseUp(e);
-            if (isNull && !ReadOnly) { SetNull(false); if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -108,6 +108,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private UltraTabSharedControlsPage sharedControlsPage;
         private readonly List<Control> sharedControls = new List<Control>();
         private bool initializing;
+        private Size pageMargins = new Size(-1, -1);
 
         public UltraTabControl()
         {
@@ -127,6 +128,8 @@ namespace Infragistics.Win.UltraWinTabControl
         public void EndInit()
         {
             initializing = false;
+            // The designer sizes the shared page as the page area: what it leaves around it stays as the control is resized.
+            if (sharedControlsPage != null) pageMargins = Size - sharedControlsPage.Size;
             if (selectedTab == null) SelectFirstVisible();
             RefreshLayout();
         }
@@ -158,7 +161,12 @@ namespace Infragistics.Win.UltraWinTabControl
 
         internal Rectangle PageArea
         {
-            get { return new Rectangle(1, HeaderHeight, Math.Max(0, Width - 2), Math.Max(0, Height - HeaderHeight - 1)); }
+            get
+            {
+                if (pageMargins.Width >= 0 && pageMargins.Height >= 0)
+                    return new Rectangle(pageMargins.Width / 2, pageMargins.Height - pageMargins.Width / 2, Math.Max(0, Width - pageMargins.Width), Math.Max(0, Height - pageMargins.Height));
+                return new Rectangle(1, HeaderHeight, Math.Max(0, Width - 2), Math.Max(0, Height - HeaderHeight - 1));
+            }
         }
 
         internal void OnTabsChanged()
