@@ -314,6 +314,14 @@ namespace DormeVan.WinCargo
 				e.Layout.Bands[0].Columns["FeeTypeID"].ValueList = e.Layout.ValueLists["FeeType"];
 			if (e.Layout.Bands[0].Columns.Exists("MoneyTypeID"))
 				e.Layout.Bands[0].Columns["MoneyTypeID"].ValueList = e.Layout.ValueLists["MoneyType"];
+			// 列标题同作业画面的费用列表；其余列的标题是英文字段名，由InitUGColumnViewMode隐藏
+			e.Layout.Bands[0].Columns["BalanceDirectionID"].Header.Caption = "收支";
+			e.Layout.Bands[0].Columns["FeeTypeID"].Header.Caption = "费用类型";
+			e.Layout.Bands[0].Columns["MoneyTypeID"].Header.Caption = "币种";
+			e.Layout.Bands[0].Columns["Amount"].Header.Caption = "金额";
+			e.Layout.Bands[0].Columns["InvoiceNum"].Header.Caption = "票据号";
+			e.Layout.Bands[0].Columns["Memo"].Header.Caption = "备注";
+			Helper.InitUGColumnViewMode(UGBalance);
 		}
 
 		private void UCCoagent_ValueChanged(object sender, EventArgs e)

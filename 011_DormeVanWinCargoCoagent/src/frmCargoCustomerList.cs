@@ -58,6 +58,7 @@ namespace DormeVan.WinCargoCoagent
 			this.UGList.Size = new System.Drawing.Size(803, 446);
 			this.UGList.TabIndex = 1;
 			this.UGList.Text = "订单列表";
+			this.UGList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGList_InitializeLayout);
 			// 
 			// UBNew
 			// 
@@ -90,6 +91,17 @@ namespace DormeVan.WinCargoCoagent
 		private string CustomerCondition()
 		{
 			return "CustomerID='" + GHelper.GetDBString(frmMain.rowOperator["CoagentID"]).Replace("'", "''") + "'";
+		}
+
+		/// <summary>
+		/// 作业进度各列如作业画面一样以勾选显示
+		/// </summary>
+		private void UGList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+		{
+			foreach (string key in new string[] { "接受订单", "收到报关文件", "订舱", "报关", "查货", "进港", "提单确认" })
+			{
+				e.Layout.Bands[0].Columns[key].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
+			}
 		}
 
 		protected override void LoadUGList(string queryString)

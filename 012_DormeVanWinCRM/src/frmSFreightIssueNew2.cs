@@ -22,9 +22,8 @@ namespace DormeVan.WinCRM
         /// </summary>
         private Infragistics.Win.UltraWinGrid.UltraGrid UGSFreightApplyHistory1;
         /// <summary>
-        /// UBClose has DialogResult.Cancel, so when the form is shown modally a click closes it
-        /// with Cancel and needs no handler. Both buttons are public so the caller can attach its
-        /// own handlers.
+        /// UBClose closes the form (UBClose_Click); the main menu shows it as an MDI child. Both
+        /// buttons are public so the caller can attach its own handlers.
         /// </summary>
         public Infragistics.Win.Misc.UltraButton UBClose;
         public Infragistics.Win.Misc.UltraButton UBSave;
@@ -227,6 +226,7 @@ namespace DormeVan.WinCRM
             this.UBClose.Size = new System.Drawing.Size(72, 25);
             this.UBClose.TabIndex = 15;
             this.UBClose.Text = "关闭";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // UBSave
             // 
@@ -504,6 +504,11 @@ namespace DormeVan.WinCRM
 
 		private void frmSFreightIssueNew2_Load(object sender, EventArgs e)
 		{
+		}
+
+		private void UBClose_Click(object sender, EventArgs e)
+		{
+			this.Close();
 		}
 	}
 }

@@ -16,8 +16,7 @@ namespace DormeVan.WinCRM
 		#region 控件
 
 		/// <summary>
-		/// DialogResult is Cancel, so in a modal dialog this button closes the form without needing
-		/// a click handler.
+		/// Closes the form (UBClose_Click); the main menu shows it as an MDI child.
 		/// </summary>
 		public Infragistics.Win.Misc.UltraButton UBClose;
 		public Infragistics.Win.Misc.UltraButton UBSave;
@@ -287,6 +286,7 @@ namespace DormeVan.WinCRM
 			this.UBClose.Size = new System.Drawing.Size(72, 27);
 			this.UBClose.TabIndex = 9;
 			this.UBClose.Text = "关闭";
+			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			// 
 			// UBSave
 			// 
@@ -1009,6 +1009,11 @@ namespace DormeVan.WinCRM
 		private void frmSFreightIssueTrack_Load(object sender, System.EventArgs e)
 		{
 			
+		}
+
+		private void UBClose_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
 		}
 	}
 }

@@ -33,8 +33,7 @@ namespace DormeVan.WinCRM
         private System.ComponentModel.Container components = null;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGSFreightApplyHistory1;
         /// <summary>
-        /// Clicking this closes the form with DialogResult.Cancel when it is shown modally, because
-        /// the designer sets that result on the button and no click handler is needed.
+        /// Closes the form (UBClose_Click); the main menu shows it as an MDI child.
         /// </summary>
         public Infragistics.Win.Misc.UltraButton UBClose;
         public Infragistics.Win.Misc.UltraButton UBSave;
@@ -404,6 +403,7 @@ namespace DormeVan.WinCRM
             this.UBClose.Size = new System.Drawing.Size(72, 27);
             this.UBClose.TabIndex = 20;
             this.UBClose.Text = "关闭";
+            this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             // 
             // UBSave
             // 
@@ -510,6 +510,11 @@ namespace DormeVan.WinCRM
 
         private void frmSFreightIssueTrack2_Load(object sender, System.EventArgs e)
         {
+        }
+
+        private void UBClose_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
         }
     }
 }

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using DormeVan.Common.Data;
 using DormeVan.WinCRM;
@@ -497,8 +499,31 @@ namespace DormeVan.Tests
             Assert.Equal(2, Query("SELECT * FROM SQuote WHERE SCustomerID='" + customerID + "' AND SQuoteTypeID='SQT001'").Rows.Count);
             // The quote sheet takes the closing day of its rates.
             Assert.Equal("FRI", quote.dsFile.Tables[0].Rows[1]["ClosingWeek"]);
+            // The customer's quote history shows their carrier; the mail holds the quote text.
+            Press(quote, "UBSearchQuoteHistory_Click");
+            Ui.Run(delegate
+            {
+                UltraGrid history = Ui.Field<UltraGrid>(quote, "UGQuoteHistory");
+                Assert.False(history.DisplayLayout.Bands[0].Columns["船公司"].Hidden);
+                Assert.Equal("远洋船务", history.Rows[0].Cells["船公司"].Text);
+            });
+            DateTime sent = DateTime.Now.AddSeconds(-1);
+            try { Press(quote, "UBSendMail_Click"); } catch (TargetInvocationException) { } // no opener for the mail here
+            Assert.Contains(new DirectoryInfo(Path.GetTempPath()).GetFiles("Mail_*.eml").Where(m => m.LastWriteTime > sent), m => Encoding.UTF8.GetString(Convert.FromBase64String(
+                File.ReadAllText(m.FullName).Split(new[] { "base64\r\n\r\n" }, StringSplitOptions.None)[1].Split('-')[0])).Contains("S/L: "));
             Ui.Run(delegate { quote.Close(); marketing.Close(); });
             Assert.Empty(Ui.Errors);
+        }
+
+        [Theory]
+        [InlineData("新增发盘")]
+        [InlineData("发盘跟踪")]
+        [InlineData("发盘记录")]
+        public void FreightIssueScreenClosesByItsButton(string text)
+        {
+            Form form = Open(text);
+            Ui.Run(delegate { Ui.Click(form, "UBClose"); });
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]

@@ -13,6 +13,27 @@ namespace DormeVan.Tests
     public class JobDialogTests
     {
         [Fact]
+        public void TheNewBillsFeeGridShowsItsColumnsUnderChineseCaptions()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string shown = null;
+            Ui.Run(delegate
+            {
+                Ui.Handle<frmJobAccountMng>(delegate (frmJobAccountMng account)
+                {
+                    foreach (UltraGridColumn c in Steps.Grid(account, "UGBalance").DisplayLayout.Bands[0].Columns)
+                        if (!c.Hidden) shown += c.Header.Caption + " ";
+                    account.Close();
+                });
+                Steps.Press(job, "UBInvoiceNew_Click");
+                job.Close();
+            });
+            Assert.Empty(Ui.Errors);
+            Assert.Equal("收支 费用类型 币种 金额 票据号 备注 ", shown);
+        }
+
+        [Fact]
         public void ADocumentTrackedOnTheJobIsPostedFromTheDocumentList()
         {
             Ui.Clear();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DormeVan.WinCargoCoagent;
 using DormeVan.WinMain;
@@ -106,6 +107,10 @@ namespace DormeVan.Tests
             {
                 Assert.Empty(Ui.Field<DataSet>(list, "dsOrderForm").Tables[0].Select("CustomerID<>'TC1'"));
                 UltraGrid grid = Ui.Field<UltraGrid>(list, "UGList");
+                // The job's progress shows as ticks, as on the job screen.
+                DataGridView view = grid.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First();
+                int booked = view.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "订舱").Index;
+                Assert.Contains(view.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[booked].Value, true));
                 foreach (UltraGridRow r in grid.Rows)
                 {
                     if ((string)r.Cells["OrderFormID"].Value == first) grid.ActiveRow = r;

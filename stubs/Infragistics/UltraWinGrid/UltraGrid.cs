@@ -1304,7 +1304,9 @@ namespace Infragistics.Win.UltraWinGrid
 			object value;
 			BandView view = View;
 			if (view != null && view.TryGetUnbound(rowIndex, ColumnIndex, out value)) return value;
-			return base.GetValue(rowIndex);
+			value = base.GetValue(rowIndex);
+			// Mono paints the box from the value itself: a flag held as a number or text (1/0) is the tick it stands for.
+			return value == null || value is bool || value is DBNull ? value : (object)(Convert.ToString(value) != "0" && Convert.ToString(value) != "");
 		}
 
 		protected override bool SetValue(int rowIndex, object value)

@@ -778,11 +778,23 @@ LEFT JOIN Coagent c ON c.CoagentID = s.CarrierID
 LEFT JOIN Region r ON r.RegionID = s.RegionID
 LEFT JOIN SRateLevel l ON l.SRateLevelID = s.SRateLevelID;
 
--- Quotes with the name of their customer, read as table SQuote. Read by: frmMarketingMng, frmSQuoteMng.
+-- Quotes with the name of their customer, read as table SQuote; the Chinese-named columns are those the quote lists
+-- and the export show, named as the quote screen names them. Read by: frmMarketingMng, frmSQuoteMng.
 CREATE VIEW IF NOT EXISTS GetFSQuote AS
-SELECT q.*, s.SCustomerName, s.SCustomerShort
+SELECT q.*, s.SCustomerName, s.SCustomerShort,
+  t.SQuoteTypeDefCN AS 报价类型, s.SCustomerName AS 客户名称, q.CustomerPIC AS 客户联系人, c.CoagentShort AS 船公司,
+  q.QuoteDate AS 报价时间, q.POL AS 起运港, q.POD AS 目的港, r.RegionDefCN AS 区域, cs.ContainerSizeDefCN AS 柜型,
+  m.MoneyTypeDefCN AS 币种, q.Price AS 运价, q.PriceDesc AS 附加费, o.OperatorName AS 报价人, st.SQuoteStatusDefCN AS 报价状态,
+  q.Memo AS 备注
 FROM SQuote q
-LEFT JOIN SCustomer s ON s.SCustomerID = q.SCustomerID;
+LEFT JOIN SCustomer s ON s.SCustomerID = q.SCustomerID
+LEFT JOIN SQuoteType t ON t.SQuoteTypeID = q.SQuoteTypeID
+LEFT JOIN Coagent c ON c.CoagentID = q.CarrierID
+LEFT JOIN Region r ON r.RegionID = q.RegionID
+LEFT JOIN ContainerSize cs ON cs.ContainerSizeID = q.ContainerSizeID
+LEFT JOIN MoneyType m ON m.MoneyTypeID = q.MoneyTypeID
+LEFT JOIN Operator o ON o.OperatorID = q.CreateID
+LEFT JOIN SQuoteStatus st ON st.SQuoteStatusID = q.SQuoteStatusID;
 
 -- Quotes for the export to a spreadsheet. Read by: frmSQuoteMng.
 CREATE VIEW IF NOT EXISTS GetFSQuoteExport AS
