@@ -517,7 +517,9 @@ namespace DormeVan.Service
                 + " (SELECT MAX(CASE jb.BalanceDirectionID WHEN 'Income' THEN 1 ELSE 0 END) + MAX(CASE jb.BalanceDirectionID WHEN 'Payout' THEN 2 ELSE 0 END)"
                 + " FROM JobBalance jb WHERE jb.AccountID = a.AccountID) AS AcctInOutFlag"
                 + " FROM Account a LEFT JOIN Job j ON a.JobID = j.JobID LEFT JOIN Coagent c ON a.CoagentID = c.CoagentID"
-                + " LEFT JOIN MoneyType mt ON a.AccountMoneyTypeID = mt.MoneyTypeID LEFT JOIN MoneyType fmt ON a.FundMoneyTypeID = fmt.MoneyTypeID " }
+                + " LEFT JOIN MoneyType mt ON a.AccountMoneyTypeID = mt.MoneyTypeID LEFT JOIN MoneyType fmt ON a.FundMoneyTypeID = fmt.MoneyTypeID " },
+            // The quote search (frmMarketingMng) names the view's columns as q.
+            { "GetFSQuote", "SELECT * FROM GetFSQuote q " }
         };
 
         /// <summary>

@@ -564,6 +564,10 @@ namespace DormeVan.Tests
                 Assert.False(history.DisplayLayout.Bands[0].Columns["船公司"].Hidden);
                 Assert.Equal("远洋船务", history.Rows[0].Cells["船公司"].Text);
             });
+            // 运价查询 finds them by carrier and port of destination.
+            Ui.Run(delegate { Ui.Field<UltraCombo>(marketing, "UCCarrier2").Value = "CRMC02"; Ui.Field<UltraCombo>(marketing, "UCPOD2").Value = "LAX"; });
+            Press(marketing, "UTBSearch2_Click");
+            Assert.Equal(2, Ui.Field<UltraGrid>(marketing, "UGQuote2").Rows.Count);
             DateTime sent = DateTime.Now.AddSeconds(-1);
             try { Press(quote, "UBSendMail_Click"); } catch (TargetInvocationException) { } // no opener for the mail here
             Assert.Contains(new DirectoryInfo(Path.GetTempPath()).GetFiles("Mail_*.eml").Where(m => m.LastWriteTime > sent), m => Encoding.UTF8.GetString(Convert.FromBase64String(
