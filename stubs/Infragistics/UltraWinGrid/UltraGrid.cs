@@ -1189,10 +1189,9 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		// Losing the focus ends the edit and writes the active row too.
+		// Losing the focus ends the edit and writes the active row too (under Mono the grid leaves before the focus moves).
 		private void OnGridLeave(object sender, EventArgs e)
 		{
-			if (grid.ContainsFocus) return;
 			if (grid.IsCurrentCellInEditMode) grid.EndEdit();
 			if (grid.CurrentCell != null) CommitRow(RowAt(grid.CurrentCell.RowIndex));
 		}
