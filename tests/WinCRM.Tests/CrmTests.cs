@@ -401,6 +401,35 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void ADestinationTickedJustBeforeSaveIsSaved()
+        {
+            Form marketing = Open("运价管理");
+            Press(marketing, "UTBAllAdd0_Click");
+            frmSRateNew rate = Newest<frmSRateNew>();
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(rate, "UCRegionPOD").Value = "America";
+                Ui.Call(rate, "UBSearchRegionPOD_Click", rate, EventArgs.Empty);
+                Ui.Field<UltraCombo>(rate, "UCPOL").Value = "SHA";
+                Ui.Call(rate, "UBAddPOL_Click", rate, EventArgs.Empty);
+                Ui.Field<UltraCombo>(rate, "UCCarrier").Value = "CRMC02";
+                // LOS ANGELES is ticked in the grid, and 保存 is pressed while the grid still holds the tick.
+                DataGridView cells = (DataGridView)Ui.Field<UltraGrid>(rate, "UGPOD").Controls[0].Controls[0];
+                cells.Focus();
+                cells.CurrentCell = cells.Rows[0].Cells["Checked"];
+                cells.BeginEdit(false);
+                ((IDataGridViewEditingCell)cells.CurrentCell).EditingCellFormattedValue = true;
+                cells.NotifyCurrentCellDirty(true);
+                Ui.Click(rate, "UTBSave");
+                rate.Close();
+            });
+            Assert.DoesNotContain("请选择目的港!", Ui.Messages);
+            Assert.Contains("你已经添加1条记录!", Ui.Messages);
+            Ui.Run(delegate { marketing.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void SeaRateIsMadeListedViewedAndChangedInBatch()
         {
             Form marketing = Open("运价管理");

@@ -87,6 +87,31 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void AFeeTypeThatTheSortMovesKeepsTheInputInItsRow()
+        {
+            Ui.Clear();
+            Form list = Steps.Open("作业列表");
+            frmJobMng job = Steps.Modify(list, "FIN0001");
+            Ui.Run(delegate
+            {
+                // 应付: 海运费 远洋船务 and 拖车费 顺达拖车 800, sorted by 费用类型; a new row takes 海运费 and moves up.
+                Steps.AddFee(job, "CGT01", "RMB", "Payout", "FT0006", 800m);
+                job.UGFeePayout.DisplayLayout.Bands[0].SortedColumns.Add("FeeTypeID", false);
+                UltraGridRow added = job.UGFeePayout.DisplayLayout.Bands[0].AddNew();
+                DataGridView cells = job.UGFeePayout.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First();
+                int at = cells.CurrentCell.RowIndex;
+                cells.CurrentCell = cells.Rows[at].Cells["FeeTypeID"];
+                cells.BeginEdit(true);
+                cells.EditingControl.Text = "海运费";
+                cells.CurrentCell = cells.Rows[at].Cells["Amount"];
+                Assert.Same(added, job.UGFeePayout.ActiveRow);
+                Assert.Equal("Amount", job.UGFeePayout.ActiveCell.Column.Key);
+                job.Close();
+            });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void EachNewJobGetsTheNextNumberAndKeepsItWhenSaved()
         {
             Ui.Clear();

@@ -509,11 +509,20 @@ namespace Infragistics.Win.UltraWinGrid
 			Point cell = CurrentCellAddress;
 			if (cell.Y >= 0 && (cell.Y != rowIndex || cell.X != columnIndex))
 			{
+				object item = cell.Y < Rows.Count ? UltraGridRow.KeyOf(Rows[cell.Y].DataBoundItem) : null;
 				if (IsCurrentCellInEditMode) EndEdit();
-				if (cell.Y == rowIndex && CurrentCell != null) rowIndex = CurrentCell.RowIndex;
+				if (cell.Y == rowIndex && CurrentCell != null) rowIndex = RowOf(item, CurrentCell.RowIndex);
 				else if (CurrentCell != null) LeavingRow(this, new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
 			}
 			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+		}
+
+		// The row that shows the item now that the edit's end may have sorted it elsewhere.
+		private int RowOf(object item, int current)
+		{
+			for (int i = 0; item != null && i < Rows.Count; i++)
+				if (Equals(UltraGridRow.KeyOf(Rows[i].DataBoundItem), item)) return i;
+			return current;
 		}
 	}
 
