@@ -103,6 +103,8 @@ namespace DormeVan.Tests
                 cells.CurrentCell = cells.Rows[at].Cells["FeeTypeID"];
                 cells.BeginEdit(true);
                 cells.EditingControl.Text = "海运费";
+                // The click on the row's next cell (where the row was) ends the edit first, as under Mono.
+                cells.EndEdit();
                 cells.CurrentCell = cells.Rows[at].Cells["Amount"];
                 Assert.Same(added, job.UGFeePayout.ActiveRow);
                 Assert.Equal("Amount", job.UGFeePayout.ActiveCell.Column.Key);

@@ -503,21 +503,21 @@ namespace Infragistics.Win.UltraWinGrid
 	internal class RowGrid : DataGridView
 	{
 		public event DataGridViewCellEventHandler LeavingRow;
+		// The item of the row that an edit was just written to, which the row's sort may have moved away from the current cell.
+		public object Written;
 
 		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
 			Point cell = CurrentCellAddress;
 			if (cell.Y >= 0 && (cell.Y != rowIndex || cell.X != columnIndex))
 			{
-				object item = cell.Y < Rows.Count ? UltraGridRow.KeyOf(Rows[cell.Y].DataBoundItem) : null;
 				if (IsCurrentCellInEditMode) EndEdit();
-				if (cell.Y == rowIndex && CurrentCell != null) rowIndex = RowOf(item, CurrentCell.RowIndex);
+				if (cell.Y == rowIndex && CurrentCell != null) rowIndex = RowOf(Written, CurrentCell.RowIndex);
 				else if (CurrentCell != null) LeavingRow(this, new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
 			}
 			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
 		}
 
-		// The row that shows the item now that the edit's end may have sorted it elsewhere.
 		private int RowOf(object item, int current)
 		{
 			for (int i = 0; item != null && i < Rows.Count; i++)
@@ -1000,6 +1000,9 @@ namespace Infragistics.Win.UltraWinGrid
 			// The row's changes stay pending until the user leaves the row (or the grid), as in the grid this stands for.
 			DataRowView pending = cell.Row.ListObject as DataRowView;
 			if (pending != null && !pending.IsEdit && !pending.IsNew) pending.BeginEdit();
+			// Until this input is done (the click or key that ended the edit moves within the row), the row is followed where its sort puts it.
+			grid.Written = UltraGridRow.KeyOf(cell.Row.ListObject);
+			if (grid.IsHandleCreated) grid.BeginInvoke(new MethodInvoker(delegate { grid.Written = null; }));
 			bool done = true;
 			if (cell.Column.IsBound || cell.Column.DataType == null) done = push();
 			else cell.Row.SetValueCore(cell.Column, value);
