@@ -503,6 +503,8 @@ namespace Infragistics.Win.UltraWinGrid
 	internal class RowGrid : DataGridView
 	{
 		public event DataGridViewCellEventHandler LeavingRow;
+		// The item of the row that an edit was just written to, which the row's sort may have moved away from the current cell.
+		public object Written;
 
 		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
@@ -510,10 +512,17 @@ namespace Infragistics.Win.UltraWinGrid
 			if (cell.Y >= 0 && (cell.Y != rowIndex || cell.X != columnIndex))
 			{
 				if (IsCurrentCellInEditMode) EndEdit();
-				if (cell.Y == rowIndex && CurrentCell != null) rowIndex = CurrentCell.RowIndex;
+				if (cell.Y == rowIndex && CurrentCell != null) rowIndex = RowOf(Written, CurrentCell.RowIndex);
 				else if (CurrentCell != null) LeavingRow(this, new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
 			}
 			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+		}
+
+		private int RowOf(object item, int current)
+		{
+			for (int i = 0; item != null && i < Rows.Count; i++)
+				if (Equals(UltraGridRow.KeyOf(Rows[i].DataBoundItem), item)) return i;
+			return current;
 		}
 	}
 
@@ -991,6 +1000,9 @@ namespace Infragistics.Win.UltraWinGrid
 			// The row's changes stay pending until the user leaves the row (or the grid), as in the grid this stands for.
 			DataRowView pending = cell.Row.ListObject as DataRowView;
 			if (pending != null && !pending.IsEdit && !pending.IsNew) pending.BeginEdit();
+			// Until this input is done (the click or key that ended the edit moves within the row), the row is followed where its sort puts it.
+			grid.Written = UltraGridRow.KeyOf(cell.Row.ListObject);
+			if (grid.IsHandleCreated) grid.BeginInvoke(new MethodInvoker(delegate { grid.Written = null; }));
 			bool done = true;
 			if (cell.Column.IsBound || cell.Column.DataType == null) done = push();
 			else cell.Row.SetValueCore(cell.Column, value);
@@ -1189,10 +1201,9 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		// Losing the focus ends the edit and writes the active row too.
+		// Losing the focus ends the edit and writes the active row too (under Mono the grid leaves before the focus moves).
 		private void OnGridLeave(object sender, EventArgs e)
 		{
-			if (grid.ContainsFocus) return;
 			if (grid.IsCurrentCellInEditMode) grid.EndEdit();
 			if (grid.CurrentCell != null) CommitRow(RowAt(grid.CurrentCell.RowIndex));
 		}
