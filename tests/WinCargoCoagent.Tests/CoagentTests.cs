@@ -110,7 +110,10 @@ namespace DormeVan.Tests
                 // The job's progress shows as ticks, as on the job screen.
                 DataGridView view = grid.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First();
                 int booked = view.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "订舱").Index;
-                Assert.Contains(view.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[booked].Value, true));
+                DataGridViewRow tick = view.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[booked].Value, true));
+                // A click on the read-only list's box leaves the tick.
+                Ui.Call(tick.Cells[booked], "OnContentClick", new DataGridViewCellEventArgs(booked, tick.Index));
+                Assert.False(((IDataGridViewEditingCell)tick.Cells[booked]).EditingCellValueChanged);
                 foreach (UltraGridRow r in grid.Rows)
                 {
                     if ((string)r.Cells["OrderFormID"].Value == first) grid.ActiveRow = r;

@@ -1320,6 +1320,12 @@ namespace Infragistics.Win.UltraWinGrid
 			return value == null || value is bool || value is DBNull ? value : (object)(Convert.ToString(value) != "0" && Convert.ToString(value) != "");
 		}
 
+		// Mono's box toggles even where the edit is refused: a cell that can't be edited keeps its tick.
+		protected override void OnContentClick(DataGridViewCellEventArgs e)
+		{
+			if (IsInEditMode || DataGridView.BeginEdit(false)) base.OnContentClick(e);
+		}
+
 		protected override bool SetValue(int rowIndex, object value)
 		{
 			BandView view = View;
