@@ -108,6 +108,7 @@ namespace DormeVan.WinMain
 
 		private System.Windows.Forms.MainMenu mainMenu1;
 		private System.Windows.Forms.Timer timerNotice;
+		private bool noticeFailed;
 		private System.ComponentModel.IContainer components = null;
 
 		public frmMain()
@@ -171,8 +172,16 @@ namespace DormeVan.WinMain
 
 			LoadSessionData();
 
-			// 按钮等处理中未捕获的异常：显示后继续运行
-			Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e) { new ThreadExceptionDialog(e.Exception).ShowDialog(); };
+			// 按钮等处理中未捕获的异常：显示后继续运行；选“中止”时如关闭主窗口一样注销并退出
+			// （Mono的“中止”已关闭所有窗口，但不触发主窗口的Closed，也不结束Application.Run）
+			Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
+			{
+				if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+				{
+					WebServicesLayer.Logout();
+					Environment.Exit(0);
+				}
+			};
 			mainWindow = new frmMain();
 			mainWindow.timerNotice.Start();
 			Application.Run(mainWindow);
@@ -235,14 +244,18 @@ namespace DormeVan.WinMain
 				{
 					groupItem = this.mainMenu1.MenuItems.Add(groupText);
 				}
-				MenuItem screenItem = groupItem.MenuItems.Add((string)menuTable[i, 1], new EventHandler(this.MenuItem_Click));
-				screenItem.Tag = i;
+				groupItem.MenuItems.Add((string)menuTable[i, 1], new EventHandler(this.MenuItem_Click));
 			}
 		}
 
 		private void MenuItem_Click(object sender, System.EventArgs e)
 		{
-			int i = (int)((MenuItem)sender).Tag;
+			// 按菜单项的文字找画面：子窗口最大化时Mono显示的合并菜单是副本，不带Tag
+			int i = 0;
+			while ((string)menuTable[i, 1] != ((MenuItem)sender).Text)
+			{
+				i++;
+			}
 			string assemblyFile = (string)menuTable[i, 2];
 			string typeName = (string)menuTable[i, 3];
 			if ((bool)menuTable[i, 4])
@@ -288,10 +301,16 @@ namespace DormeVan.WinMain
 		/// </summary>
 		private void timerNotice_Tick(object sender, System.EventArgs e)
 		{
+			// 菜单打开时Mono的菜单跟踪捕获主窗口的鼠标，此时弹出的对话框会使菜单失效：留到菜单关闭后的下次计时
+			if (this.Capture)
+			{
+				return;
+			}
 			timerNotice.Stop();
 			try
 			{
 				DataSet notices = WebServicesLayer.GetNotices(operatorID, branchID);
+				noticeFailed = false;
 				foreach (DataRow row in notices.Tables["Notice"].Rows)
 				{
 					WebServicesLayer.ProcessNotice(GHelper.GetDBString(row["NoticeID"]));
@@ -309,8 +328,13 @@ namespace DormeVan.WinMain
 			}
 			catch (Exception ex)
 			{
-				// Mono在消息处理之外触发计时器的Tick，异常交给ThreadException处理
-				Application.OnThreadException(ex);
+				// Mono在消息处理之外触发计时器的Tick，异常交给ThreadException处理；
+				// 取通知失败（服务停止、会话失效）只报告一次，不每次计时都弹出
+				if (!noticeFailed)
+				{
+					noticeFailed = true;
+					Application.OnThreadException(ex);
+				}
 			}
 			timerNotice.Start();
 		}

@@ -73,6 +73,48 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void ANoticeWaitsWhileTheMainMenuIsOpen()
+        {
+            frmMain main = Session.Start();
+            Ui.Clear();
+            Ui.Answer = DialogResult.No;
+            Assert.True(WebServicesLayer.NewNotice("admin", "", "Normal", "菜单打开时", "稍后显示", "", "", "", "", false, "admin"));
+            Ui.Run(delegate
+            {
+                // An open main menu: Mono's menu tracking holds the main window's mouse capture.
+                main.Capture = true;
+                Ui.Call(main, "timerNotice_Tick", null, EventArgs.Empty);
+                Ui.Pump(300);
+                Assert.Empty(Ui.Messages);
+                main.Capture = false;
+                Ui.Call(main, "timerNotice_Tick", null, EventArgs.Empty);
+                Ui.Pump(300);
+            });
+            Assert.Single(Ui.Messages, m => m.Contains("菜单打开时"));
+        }
+
+        [Fact]
+        public void AFailedPollIsReportedOnce()
+        {
+            frmMain main = Session.Start();
+            Ui.Clear();
+            Session.PointClientAt("http://127.0.0.1:1/iCargo_WebService/Service.asmx");
+            try
+            {
+                Ui.Run(delegate
+                {
+                    Ui.Call(main, "timerNotice_Tick", null, EventArgs.Empty);
+                    Ui.Call(main, "timerNotice_Tick", null, EventArgs.Empty);
+                });
+            }
+            finally
+            {
+                Session.PointClientAt(Session.Service.Url);
+            }
+            Assert.Single(Ui.Errors);
+        }
+
+        [Fact]
         public void NoReceiverShowsMessageAndSendsNothing()
         {
             Ui.Clear();
