@@ -458,7 +458,7 @@ namespace DormeVan.Tests
                 Ui.Call(rate, "UBAddPOL_Click", rate, EventArgs.Empty);
                 Ui.Field<UltraCombo>(rate, "UCCarrier").Value = "CRMC02";
                 // LOS ANGELES is ticked in the grid, and 保存 is pressed while the grid still holds the tick.
-                DataGridView cells = (DataGridView)Ui.Field<UltraGrid>(rate, "UGPOD").Controls[0].Controls[0];
+                DataGridView cells = Ui.Cells(Ui.Field<UltraGrid>(rate, "UGPOD"));
                 cells.Focus();
                 cells.CurrentCell = cells.Rows[0].Cells["Checked"];
                 cells.BeginEdit(false);

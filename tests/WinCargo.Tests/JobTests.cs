@@ -98,7 +98,7 @@ namespace DormeVan.Tests
                 Steps.AddFee(job, "CGT01", "RMB", "Payout", "FT0006", 800m);
                 job.UGFeePayout.DisplayLayout.Bands[0].SortedColumns.Add("FeeTypeID", false);
                 UltraGridRow added = job.UGFeePayout.DisplayLayout.Bands[0].AddNew();
-                DataGridView cells = job.UGFeePayout.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First();
+                DataGridView cells = Ui.Cells(job.UGFeePayout);
                 int at = cells.CurrentCell.RowIndex;
                 cells.CurrentCell = cells.Rows[at].Cells["FeeTypeID"];
                 cells.BeginEdit(true);

@@ -108,7 +108,7 @@ namespace DormeVan.Tests
                 Assert.Empty(Ui.Field<DataSet>(list, "dsOrderForm").Tables[0].Select("CustomerID<>'TC1'"));
                 UltraGrid grid = Ui.Field<UltraGrid>(list, "UGList");
                 // The job's progress shows as ticks, as on the job screen.
-                DataGridView view = grid.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First();
+                DataGridView view = Ui.Cells(grid);
                 int booked = view.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "订舱").Index;
                 DataGridViewRow tick = view.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[booked].Value, true));
                 // A click on the read-only list's box leaves the tick.
