@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinEditors
             Format = DateTimePickerFormat.Short;
             shown = base.Value;
             // Mono's picker raises DropDown but never CloseUp: an empty box takes the date that its calendar opens at, so that choosing that one fills it too.
-            DropDown += delegate { if (isNull && !ReadOnly) { SetNull(false); if (ValueChanged != null) ValueChanged(this, EventArgs.Empty); } };
+            DropDown += delegate { if (isNull && !ReadOnly) SetDate(base.Value); };
         }
 
         public Appearance Appearance
