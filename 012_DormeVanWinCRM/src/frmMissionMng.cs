@@ -926,7 +926,7 @@ namespace DormeVan.WinCRM
 					if (DialogResult.Yes == Helper.MsgConfirm("保存成功,是否继续新建任务?")) 
 					{
 						UCSales.Text = "";
-						UCMissionStatus.Text = "";
+						UCMissionStatus.Value = "NDone";
 						UTESMissionDesc.Text = "";
 						UTEResultDEC.Text = "";
 						UNTAmount.Value = "";

@@ -404,20 +404,25 @@ namespace DormeVan.Tests
             Form sales = Open("客户管理");
             Press(sales, "UBAdd9_Click");
             Form task = Newest<frmMissionMng>();
-            Ui.Run(delegate
+            for (int i = 0; i < 2; i++)
             {
-                Ui.Field<UltraCombo>(task, "UCSales").Value = "admin";
-                Ui.Field<UltraCombo>(task, "UCSAnalysisContent").Value = "SCustomer";
-                Ui.Field<Control>(task, "UTESMissionDesc").Text = "TASK-TODAY";
-                Ui.Field<UltraNumericEditor>(task, "UNTAmount").Value = 3;
-            });
-            ChooseInCalendar(task, "UDTEBeginDate", DateTime.Today);
-            ChooseInCalendar(task, "UDTEEndDate", DateTime.Today);
-            Ui.Answer = DialogResult.No;
-            Press(task, "UBSaves_Click");
+                Ui.Run(delegate
+                {
+                    Ui.Field<UltraCombo>(task, "UCSales").Value = "admin";
+                    Ui.Field<UltraCombo>(task, "UCSAnalysisContent").Value = "SCustomer";
+                    Ui.Field<Control>(task, "UTESMissionDesc").Text = "TASK-TODAY";
+                    Ui.Field<UltraNumericEditor>(task, "UNTAmount").Value = 3;
+                });
+                ChooseInCalendar(task, "UDTEBeginDate", DateTime.Today);
+                ChooseInCalendar(task, "UDTEEndDate", DateTime.Today);
+                // 是 to 继续新建任务 the first time: the next task is saved as well.
+                Ui.Answer = i == 0 ? DialogResult.Yes : DialogResult.No;
+                Press(task, "UBSaves_Click");
+            }
             Ui.Run(delegate { task.Close(); sales.Close(); });
             Assert.DoesNotContain(Ui.Messages, m => m.Contains("没有填写"));
             DataTable saved = Query("SELECT EndTime FROM SMission WHERE SMissionDEC='TASK-TODAY'");
+            Assert.Equal(2, saved.Rows.Count);
             Assert.Equal(DateTime.Today, Convert.ToDateTime(saved.Rows[0]["EndTime"]).Date);
             Assert.Empty(Ui.Errors);
         }
