@@ -98,6 +98,7 @@ namespace DormeVan.Tests
             row["CustomerID"] = "TC1";
             row["JobStatusID"] = "Normal";
             row["IsBooking"] = true;
+            row["JobCheckList"] = "报关  ";
             job.Tables["Job"].Rows.Add(row);
             frmMain.webService.UpdateDs2DB(job);
             Ui.Run(delegate { list.Close(); });
@@ -124,7 +125,7 @@ namespace DormeVan.Tests
             {
                 Assert.Equal("TJ" + first, Ui.Text(order, "UTEJobID"));
                 Assert.True(Ui.Field<UltraCheckEditor>(order, "UCEIsBooking").Checked);
-                Assert.False(Ui.Field<UltraCheckEditor>(order, "UCEIsCustoms").Checked);
+                Assert.True(Ui.Field<UltraCheckEditor>(order, "UCEIsCustoms").Checked);
                 Assert.True(Ui.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(order, "UTCMain").Tabs["Job"].Visible);
                 order.Close();
                 list.Close();

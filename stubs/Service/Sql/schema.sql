@@ -652,14 +652,16 @@ LEFT JOIN Stack ps ON ps.StackID = t.PickupStackID
 LEFT JOIN Stack ds ON ds.StackID = t.DeliveryStackID;
 
 -- A customer's orders with the progress of the job made from each (Job.SourceID); the Chinese-named columns are those
--- the list shows and searches, the flags those the order screen shows. Read by: frmCargoCustomerList.
+-- the list shows and searches, the flags those the order screen shows (订舱/报关 also from the names of the ticked check
+-- list items that the job screen keeps in Job.JobCheckList). Read by: frmCargoCustomerList.
 CREATE VIEW IF NOT EXISTS VFCargoCustomer AS
 SELECT o.OrderFormID, o.CustomerID,
   o.OrderFormID AS 订单号, o.ReferenceNo AS 参考号, st.OrderFormStatusDefCN AS 订单状态, pl.PortName AS 起运港, pd.PortName AS 目的港,
   o.ContainerVolume AS 柜量, o.ETD AS 预计开船, j.JobID AS 作业号,
   CASE WHEN IFNULL(o.OrderFormStatusID, 'UnConfirm') = 'UnConfirm' THEN 0 ELSE 1 END AS 接受订单,
   CASE WHEN j.CavRecvDate IS NULL THEN 0 ELSE 1 END AS 收到报关文件,
-  IFNULL(j.IsBooking, 0) AS 订舱, IFNULL(j.IsDoCustom, 0) AS 报关, IFNULL(j.IsCheck, 0) AS 查货,
+  CASE WHEN j.IsBooking OR j.JobCheckList LIKE '%订舱%' THEN 1 ELSE 0 END AS 订舱,
+  CASE WHEN j.IsDoCustom OR j.JobCheckList LIKE '%报关%' THEN 1 ELSE 0 END AS 报关, IFNULL(j.IsCheck, 0) AS 查货,
   EXISTS (SELECT 1 FROM JobTruck t WHERE t.JobID = j.JobID AND t.IsEntryPort = 1) AS 进港,
   EXISTS (SELECT 1 FROM JobFile f WHERE f.JobID = j.JobID AND f.JobFileStatusID = 'Confirmed') AS 提单确认
 FROM OrderForm o
