@@ -685,11 +685,21 @@ namespace DormeVan.Service
             return GetByField("SFreightApplyInfo", "SFreightApplyID", sFreightApplyID);
         }
 
-        /// <summary>
-        /// Saves a new bill of a consolidation; the consolidation charges of the ID table go on it. A new
-        /// bill is its own source (SourceAccountID), as a bill that is not a piece split from another.
-        /// </summary>
+        public bool SaveAccount(DataSet accountData, DataSet idData)
+        {
+            return SaveNewAccount(accountData, idData, "JobBalance");
+        }
+
         public bool SaveAccountConsol(DataSet accountData, DataSet idData)
+        {
+            return SaveNewAccount(accountData, idData, "ConsolBalance");
+        }
+
+        /// <summary>
+        /// Saves a new bill of a job or a consolidation; the charges (JobBalance or ConsolBalance) of the ID table
+        /// go on it. A new bill is its own source (SourceAccountID), as a bill that is not a piece split from another.
+        /// </summary>
+        bool SaveNewAccount(DataSet accountData, DataSet idData, string balance)
         {
             store.Save(accountData);
             DataRow account = accountData.Tables["Account"].Rows[0];
@@ -701,7 +711,7 @@ namespace DormeVan.Service
             }
             foreach (DataRow row in idData.Tables["ID"].Rows)
             {
-                store.Execute("UPDATE ConsolBalance SET AccountID = @p0 WHERE ConsolBalanceID = @p1", account["AccountID"], row["ID"]);
+                store.Execute("UPDATE " + balance + " SET AccountID = @p0 WHERE " + balance + "ID = @p1", account["AccountID"], row["ID"]);
             }
             return true;
         }

@@ -13,17 +13,22 @@ namespace DormeVan.Tests
     public class JobDialogTests
     {
         [Fact]
-        public void TheNewBillsFeeGridShowsItsColumnsUnderChineseCaptions()
+        public void TheNewBillsFeeGridShowsItsColumnsUnderChineseCaptionsAndTheBillHoldsItsFees()
         {
             Ui.Clear();
             frmJobMng job = Steps.SavedJob(1);
+            string jobID = Ui.Run(() => job.UTEJobID.Text);
             string shown = null;
             Ui.Run(delegate
             {
+                Steps.AddFee(job, "CRMC01", "RMB", "Income", "FT0001", 150m);
                 Ui.Handle<frmJobAccountMng>(delegate (frmJobAccountMng account)
                 {
+                    Ui.Choose(account, "UCCoagent", "CRMC01");
+                    Ui.Choose(account, "UCAccountMoneyType", "RMB");
                     foreach (UltraGridColumn c in Steps.Grid(account, "UGBalance").DisplayLayout.Bands[0].Columns)
                         if (!c.Hidden) shown += c.Header.Caption + " ";
+                    Steps.Press(account, "UBSave_Click");
                     account.Close();
                 });
                 Steps.Press(job, "UBInvoiceNew_Click");
@@ -31,6 +36,8 @@ namespace DormeVan.Tests
             });
             Assert.Empty(Ui.Errors);
             Assert.Equal("收支 费用类型 币种 金额 票据号 备注 ", shown);
+            DataTable fees = Steps.Rows("SELECT a.InvoiceAmount FROM JobBalance b JOIN Account a ON a.AccountID = b.AccountID WHERE b.JobID = '" + jobID + "'");
+            Assert.Equal(150m, Convert.ToDecimal(fees.Rows[0][0]));
         }
 
         [Fact]
