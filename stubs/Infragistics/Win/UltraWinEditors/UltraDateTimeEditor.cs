@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -12,14 +13,16 @@ namespace Infragistics.Win.UltraWinEditors
         private bool isNull;
         private bool setting;
         private DateTime shown;
+        private readonly MonthCalendar calendar;
 
         public UltraDateTimeEditor()
         {
             appearance = new AppearanceHolder(ApplyAppearance);
             Format = DateTimePickerFormat.Short;
             shown = base.Value;
-            // Mono's picker raises DropDown but never CloseUp: an empty box takes the date that its calendar opens at, so that choosing that one fills it too.
-            DropDown += delegate { if (isNull && !ReadOnly) SetDate(base.Value); };
+            // Mono's picker never raises CloseUp, and choosing the date that its calendar opens at changes no value: an empty box takes its date when the calendar (month_calendar) tells that a day is chosen.
+            calendar = (MonthCalendar)typeof(DateTimePicker).GetField("month_calendar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+            calendar.DateSelected += delegate { if (isNull && !ReadOnly) SetDate(base.Value); };
         }
 
         public Appearance Appearance
@@ -104,6 +107,8 @@ namespace Infragistics.Win.UltraWinEditors
                 finally { setting = false; }
                 return;
             }
+            // Going through the months of an empty box's calendar chooses no day.
+            if (isNull && calendar.Visible) return;
             shown = base.Value;
             if (isNull) SetNull(false);
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
