@@ -554,6 +554,25 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void SeaRateListScrollsToItsLastColumn()
+        {
+            Form marketing = Open("运价管理");
+            Press(marketing, "UTBSearch0_Click");
+            Ui.Run(delegate
+            {
+                // The scroll bar dragged to its end shows the list's last column.
+                DataGridView cells = Ui.Cells(Ui.Field<Control>(marketing, "UGRateSea0"));
+                ScrollBar bar = cells.Controls.OfType<HScrollBar>().First();
+                bar.Value = bar.Maximum - bar.LargeChange + 1;
+                Ui.Call(bar, "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value));
+                Ui.Pump(100);
+                Assert.True(cells.Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == "备注").Displayed);
+                marketing.Close();
+            });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void QuoteOfTwoRatesIsSavedWithTheirSailingData()
         {
             string customerID = NewCustomer("QUOTE-CUSTOMER");

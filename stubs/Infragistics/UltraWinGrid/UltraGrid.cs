@@ -736,12 +736,13 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 
 		// Makes the DataGridView's columns match the band's: kind, caption, width, order, visibility, sort glyph.
+		// Hidden columns go after the shown ones: Mono's DataGridView counts them when it scrolls sideways.
 		public void SyncColumns()
 		{
 			List<UltraGridColumn> ordered = new List<UltraGridColumn>(band.Columns);
 			ordered.Sort(delegate(UltraGridColumn a, UltraGridColumn b)
 			{
-				int c = a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition);
+				int c = a.Hidden != b.Hidden ? a.Hidden.CompareTo(b.Hidden) : a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition);
 				return c != 0 ? c : a.Index.CompareTo(b.Index);
 			});
 			foreach (DataGridViewColumn dc in new ArrayList(grid.Columns))
@@ -772,10 +773,13 @@ namespace Infragistics.Win.UltraWinGrid
 				if (sortMode == DataGridViewColumnSortMode.Programmatic && dc.HeaderCell.SortGlyphDirection != glyph)
 					dc.HeaderCell.SortGlyphDirection = glyph;
 			}
+			// Mono's DataGridView orders its columns by DisplayIndex alone (ties fall as they may) and renumbers them:
+			// from the first column out of place on, each goes past all the others to the end in turn.
+			bool moving = false;
 			for (int i = 0; i < ordered.Count; i++)
 			{
 				DataGridViewColumn dc = grid.Columns[ordered[i].Key];
-				if (dc != null && dc.DisplayIndex != i && i < grid.Columns.Count) dc.DisplayIndex = i;
+				if (dc != null && (moving |= dc.DisplayIndex != i)) dc.DisplayIndex = grid.Columns.Count;
 			}
 			if (grid.ColumnHeadersVisible != band.ColHeadersVisible) grid.ColumnHeadersVisible = band.ColHeadersVisible;
 			IBindingList bl = List as IBindingList;
