@@ -428,31 +428,6 @@ namespace DormeVan.Tests
         }
 
         [Fact]
-        public void AnExpiryDateWhoseCalendarIsLeftWithoutAPickStaysEmpty()
-        {
-            Form marketing = Open("运价管理");
-            Press(marketing, "UTBAllAdd0_Click");
-            frmSRateNew rate = Newest<frmSRateNew>();
-            Ui.Run(delegate
-            {
-                Ui.Field<UltraCombo>(rate, "UCPOD").Value = "SHA";
-                Ui.Call(rate, "UBAddPOD_Click", rate, EventArgs.Empty);
-                Ui.Field<UltraCombo>(rate, "UCPOL").Value = "HAM";
-                Ui.Call(rate, "UBAddPOL_Click", rate, EventArgs.Empty);
-                Ui.Field<UltraCombo>(rate, "UCCarrier").Value = "CRMC02";
-                // 失效时间's calendar drops down and is left by a click beside it.
-                DateTimePicker expiry = Ui.Field<DateTimePicker>(rate, "UDTEExpDate");
-                Ui.Call(expiry, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, expiry.Width - 8, expiry.Height / 2, 0));
-                Ui.Call(Ui.Field<MonthCalendar>(expiry, "month_calendar"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, -20, -20, 0));
-            });
-            Press(rate, "UTBSave_Click");
-            Ui.Run(delegate { rate.Close(); marketing.Close(); });
-            Assert.Contains("你已经添加1条记录!", Ui.Messages);
-            Assert.IsType<DBNull>(Query("SELECT ExpDate FROM SRateSea WHERE POD='SHA'").Rows[0][0]);
-            Assert.Empty(Ui.Errors);
-        }
-
-        [Fact]
         public void ContractNumberStaysUnique()
         {
             Form marketing = Open("运价管理");
@@ -475,7 +450,7 @@ namespace DormeVan.Tests
         }
 
         [Fact]
-        public void ADestinationTickedJustBeforeSaveIsSaved()
+        public void ADestinationTickedJustBeforeSaveIsSavedAndAnExpiryLeftUnpickedStaysEmpty()
         {
             Form marketing = Open("运价管理");
             Press(marketing, "UTBAllAdd0_Click");
@@ -487,6 +462,10 @@ namespace DormeVan.Tests
                 Ui.Field<UltraCombo>(rate, "UCPOL").Value = "SHA";
                 Ui.Call(rate, "UBAddPOL_Click", rate, EventArgs.Empty);
                 Ui.Field<UltraCombo>(rate, "UCCarrier").Value = "CRMC02";
+                // 失效时间's calendar drops down and is left by a click beside it.
+                DateTimePicker expiry = Ui.Field<DateTimePicker>(rate, "UDTEExpDate");
+                Ui.Call(expiry, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, expiry.Width - 8, expiry.Height / 2, 0));
+                Ui.Call(Ui.Field<MonthCalendar>(expiry, "month_calendar"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, -20, -20, 0));
                 // LOS ANGELES is ticked in the grid, and 保存 is pressed while the grid still holds the tick.
                 DataGridView cells = Ui.Cells(Ui.Field<UltraGrid>(rate, "UGPOD"));
                 cells.Focus();
@@ -499,6 +478,7 @@ namespace DormeVan.Tests
             });
             Assert.DoesNotContain("请选择目的港!", Ui.Messages);
             Assert.Contains("你已经添加1条记录!", Ui.Messages);
+            Assert.IsType<DBNull>(Query("SELECT ExpDate FROM SRateSea WHERE POD='LAX'").Rows[0][0]);
             Ui.Run(delegate { marketing.Close(); });
             Assert.Empty(Ui.Errors);
         }
