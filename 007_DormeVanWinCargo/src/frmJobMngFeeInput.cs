@@ -190,8 +190,8 @@ namespace DormeVan.WinCargo
 			{
 				BindCoagent(UCCoagent);
 				BindCoagent(UCM2Coagent);
-				Helper.BindUCMoneyType(UCMoneyType);
-				Helper.BindUCMoneyType(UCM2MoneyType);
+				BindMoneyType(UCMoneyType);
+				BindMoneyType(UCM2MoneyType);
 				UCMoneyType.Value = "RMB";
 				UCM2MoneyType.Value = "RMB";
 				frmJobMngDispatchBuildFee.BindFeeRow(UCM2FeeType1, null);
@@ -215,10 +215,33 @@ namespace DormeVan.WinCargo
 			uc.ValueMember = "CoagentID";
 			uc.DisplayMember = "CoagentShort";
 			uc.DataBind();
+			// 列表同作业的客户列表：简称、全称
+			ColumnsCollection columns = uc.DisplayLayout.Bands[0].Columns;
+			foreach (UltraGridColumn column in columns)
+			{
+				column.Hidden = column.Key != "CoagentShort" && column.Key != "CoagentNameCN";
+			}
+			columns["CoagentShort"].Header.Caption = "简称";
+			columns["CoagentShort"].Header.VisiblePosition = 1;
+			columns["CoagentShort"].Width = 150;
+			columns["CoagentNameCN"].Header.Caption = "全称";
+			columns["CoagentNameCN"].Header.VisiblePosition = 2;
+			columns["CoagentNameCN"].Width = 250;
 			if (coagentID != null && coagentID != DBNull.Value)
 			{
 				uc.Value = coagentID;
 			}
+		}
+
+		// 币种列表只列币种名称，无列标题
+		private static void BindMoneyType(UltraCombo uc)
+		{
+			Helper.BindUCMoneyType(uc);
+			foreach (UltraGridColumn column in uc.DisplayLayout.Bands[0].Columns)
+			{
+				column.Hidden = column.Key != "MoneyTypeDefCN";
+			}
+			uc.DisplayLayout.Bands[0].ColHeadersVisible = false;
 		}
 
 		/// <summary>
