@@ -190,8 +190,10 @@ namespace DormeVan.WinCargo
 			{
 				BindCoagent(UCCoagent);
 				BindCoagent(UCM2Coagent);
-				BindMoneyType(UCMoneyType);
-				BindMoneyType(UCM2MoneyType);
+				Helper.BindUCMoneyType(UCMoneyType);
+				Helper.BindUCMoneyType(UCM2MoneyType);
+				ShowOnly(UCMoneyType, "MoneyTypeDefCN");
+				ShowOnly(UCM2MoneyType, "MoneyTypeDefCN");
 				UCMoneyType.Value = "RMB";
 				UCM2MoneyType.Value = "RMB";
 				frmJobMngDispatchBuildFee.BindFeeRow(UCM2FeeType1, null);
@@ -215,7 +217,18 @@ namespace DormeVan.WinCargo
 			uc.ValueMember = "CoagentID";
 			uc.DisplayMember = "CoagentShort";
 			uc.DataBind();
-			// 列表同作业的客户列表：简称、全称
+			LayoutCoagentList(uc);
+			if (coagentID != null && coagentID != DBNull.Value)
+			{
+				uc.Value = coagentID;
+			}
+		}
+
+		/// <summary>
+		/// 单位列表同作业的客户列表：简称、全称。
+		/// </summary>
+		public static void LayoutCoagentList(UltraCombo uc)
+		{
 			ColumnsCollection columns = uc.DisplayLayout.Bands[0].Columns;
 			foreach (UltraGridColumn column in columns)
 			{
@@ -227,19 +240,16 @@ namespace DormeVan.WinCargo
 			columns["CoagentNameCN"].Header.Caption = "全称";
 			columns["CoagentNameCN"].Header.VisiblePosition = 2;
 			columns["CoagentNameCN"].Width = 250;
-			if (coagentID != null && coagentID != DBNull.Value)
-			{
-				uc.Value = coagentID;
-			}
 		}
 
-		// 币种列表只列币种名称，无列标题
-		private static void BindMoneyType(UltraCombo uc)
+		/// <summary>
+		/// 列表只列一列（币种、费用的名称），无列标题。
+		/// </summary>
+		public static void ShowOnly(UltraCombo uc, string key)
 		{
-			Helper.BindUCMoneyType(uc);
 			foreach (UltraGridColumn column in uc.DisplayLayout.Bands[0].Columns)
 			{
-				column.Hidden = column.Key != "MoneyTypeDefCN";
+				column.Hidden = column.Key != key;
 			}
 			uc.DisplayLayout.Bands[0].ColHeadersVisible = false;
 		}

@@ -215,26 +215,10 @@ namespace DormeVan.WinCRM
 				if (viewCoagent != null)
 				{
 					UCCoagent.Hz2HeadPyDataBind(viewCoagent, "CoagentID", "CoagentShort");
-					//列表同作业的客户列表：简称、全称
-					Infragistics.Win.UltraWinGrid.ColumnsCollection columns = UCCoagent.DisplayLayout.Bands[0].Columns;
-					foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn column in columns)
-					{
-						column.Hidden = column.Key != "CoagentShort" && column.Key != "CoagentNameCN";
-					}
-					columns["CoagentShort"].Header.Caption = "简称";
-					columns["CoagentShort"].Header.VisiblePosition = 1;
-					columns["CoagentShort"].Width = 150;
-					columns["CoagentNameCN"].Header.Caption = "全称";
-					columns["CoagentNameCN"].Header.VisiblePosition = 2;
-					columns["CoagentNameCN"].Width = 250;
+					WinCargo.frmJobMngFeeInput.LayoutCoagentList(UCCoagent);
 				}
 				Helper.BindUCMoneyType(UCMoneyType);
-				//币种列表只列币种名称，无列标题
-				foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn column in UCMoneyType.DisplayLayout.Bands[0].Columns)
-				{
-					column.Hidden = column.Key != "MoneyTypeDefCN";
-				}
-				UCMoneyType.DisplayLayout.Bands[0].ColHeadersVisible = false;
+				WinCargo.frmJobMngFeeInput.ShowOnly(UCMoneyType, "MoneyTypeDefCN");
 				UCCoagent.Value = coagentID;
 				UCMoneyType.Value = defaultMoneyType;
 				UOSBalanceDirection.Value = "Income";
