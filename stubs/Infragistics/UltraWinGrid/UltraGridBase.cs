@@ -233,7 +233,7 @@ namespace Infragistics.Win.UltraWinGrid
 				if (band.SortedColumns.Count > 0) ApplySort(band);
 			PrepareRows();
 			OnBound();
-			RefreshSummariesNow();
+			RefreshSummariesNow(false);
 		}
 
 		// After binding: the control lays out its view of the bands.
@@ -385,13 +385,20 @@ namespace Infragistics.Win.UltraWinGrid
 			bool any = false;
 			foreach (UltraGridBand band in layout.Bands) if (band.Summaries.Count > 0) any = true;
 			if (!any) return;
-			if (!IsHandleCreated) { RefreshSummariesNow(); return; }
+			if (!IsHandleCreated) { RefreshSummariesNow(false); return; }
 			summariesPending = true;
-			BeginInvoke(new MethodInvoker(RefreshSummariesNow));
+			BeginInvoke(new MethodInvoker(delegate { RefreshSummariesNow(false); }));
 		}
 
-		// Computes every summary (child bands over the active parent's rows) and raises SummaryValueChanged for each that changed.
-		private void RefreshSummariesNow()
+		// The grid computes its summaries when it is first shown: again, raising SummaryValueChanged for each.
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			RefreshSummariesNow(true);
+		}
+
+		// Computes every summary (child bands over the active parent's rows) and raises SummaryValueChanged for each that changed (each, if raiseAll).
+		private void RefreshSummariesNow(bool raiseAll)
 		{
 			summariesPending = false;
 			foreach (UltraGridBand band in layout.Bands)
@@ -403,7 +410,7 @@ namespace Infragistics.Win.UltraWinGrid
 					object value = bandRows == null ? null : settings.Calculate(bandRows);
 					bool changed = !Equals(value, settings.SummaryValue.Value);
 					settings.SummaryValue.Value = value;
-					if (changed) OnSummaryValueChanged(settings.SummaryValue);
+					if (changed || raiseAll) OnSummaryValueChanged(settings.SummaryValue);
 				}
 				OnSummariesShown(band);
 			}
