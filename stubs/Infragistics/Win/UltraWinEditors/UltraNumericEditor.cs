@@ -181,6 +181,13 @@ namespace Infragistics.Win.UltraWinEditors
             ShowValue();
         }
 
+        // A click puts the caret where it lands, before a 0 shown at the right; the 0 is selected instead, so that typing replaces it.
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (SelectionLength == 0 && value is IFormattable && System.Convert.ToDecimal(value) == 0) SelectAll();
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             ShowValue();
