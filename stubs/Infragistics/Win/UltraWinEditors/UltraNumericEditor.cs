@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinEditors
         private NumericType numericType;
         private string maskInput;
         private bool showing;
+        private bool editing;
 
         public UltraNumericEditor()
         {
@@ -123,7 +124,7 @@ namespace Infragistics.Win.UltraWinEditors
             try
             {
                 if (value == null || value is DBNull) Text = "";
-                else if (!Focused && !string.IsNullOrEmpty(FormatString)) Text = ((IFormattable)value).ToString(FormatString, CultureInfo.CurrentCulture);
+                else if (!editing && !string.IsNullOrEmpty(FormatString)) Text = ((IFormattable)value).ToString(FormatString, CultureInfo.CurrentCulture);
                 else Text = ((IFormattable)value).ToString(null, CultureInfo.CurrentCulture);
             }
             finally { showing = false; }
@@ -178,6 +179,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
+            editing = true;
             ShowValue();
         }
 
@@ -190,6 +192,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnLeave(EventArgs e)
         {
+            editing = false;
             ShowValue();
             base.OnLeave(e);
         }
