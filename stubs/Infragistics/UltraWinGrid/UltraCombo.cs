@@ -126,7 +126,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private UltraGridRow selectedRow;
 		private object value;
 		private bool settingText;
-		private ToolStripDropDown popup;
+		private ListDropDown popup;
 		private Appearance appearance;
 
 		public UltraCombo()
@@ -348,7 +348,7 @@ namespace Infragistics.Win.UltraWinGrid
 			host.Margin = Padding.Empty;
 			host.Padding = Padding.Empty;
 			if (popup != null) popup.Dispose();
-			popup = new ToolStripDropDown();
+			popup = new ListDropDown();
 			popup.Padding = Padding.Empty;
 			popup.Items.Add(host);
 			list.CellClick += delegate(object s, DataGridViewCellEventArgs e)
@@ -365,13 +365,29 @@ namespace Infragistics.Win.UltraWinGrid
 					popup.Close();
 					e.Handled = true;
 				}
-				else if (e.KeyCode == Keys.Escape) popup.Close();
+				else if (e.KeyCode == Keys.Escape || e.KeyCode == Keys.F4) popup.Close();
 			};
 			popup.Closed += delegate { textbox.Focus(); };
 			popup.Show(this, new Point(0, Height));
 			int at = selectedRow == null ? -1 : rows.IndexOf(selectedRow);
 			if (at >= 0 && columns.Count > 0) list.CurrentCell = list.Rows[at].Cells[0];
 			list.Focus();
+		}
+
+		// Under Mono an open drop-down takes the keyboard and only an item click gives it back: it closes as one, and
+		// leaves the list's own keys to the list.
+		private class ListDropDown : ToolStripDropDown
+		{
+			protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+			{
+				OnItemClicked(new ToolStripItemClickedEventArgs(null));
+				base.OnClosed(e);
+			}
+
+			protected override bool ProcessDialogKey(Keys keyData)
+			{
+				return keyData != Keys.Up && keyData != Keys.Down && keyData != Keys.Enter && base.ProcessDialogKey(keyData);
+			}
 		}
 	}
 }
