@@ -341,7 +341,7 @@ namespace Infragistics.Win.UltraWinGrid
 				list.Rows[r].Tag = row;
 			}
 			int visible = Math.Min(rows.Count, MaxDropDownItems > 0 ? MaxDropDownItems : 8);
-			list.Size = new Size(Math.Max(Width, width + 20), (visible + 1) * 22 + 4);
+			list.Size = new Size(Math.Max(Width, width + 20), (visible + (list.ColumnHeadersVisible ? 1 : 0)) * 22 + 4);
 			ToolStripControlHost host = new ToolStripControlHost(list);
 			host.AutoSize = false;
 			host.Size = list.Size;
