@@ -78,11 +78,11 @@ namespace DormeVan.WinCargo
 		internal static void BindFeeRow(UltraCombo feeType, UltraCombo moneyType)
 		{
 			Helper.BindUCCode(feeType, "FeeType");
-			frmJobMngFeeInput.ShowOnly(feeType, "DefCN");
+			Helper.ShowOnly(feeType, "DefCN");
 			if (moneyType != null)
 			{
 				Helper.BindUCMoneyType(moneyType);
-				frmJobMngFeeInput.ShowOnly(moneyType, "MoneyTypeDefCN");
+				Helper.ShowOnly(moneyType, "MoneyTypeDefCN");
 				moneyType.Value = "RMB";
 			}
 		}

@@ -192,8 +192,8 @@ namespace DormeVan.WinCargo
 				BindCoagent(UCM2Coagent);
 				Helper.BindUCMoneyType(UCMoneyType);
 				Helper.BindUCMoneyType(UCM2MoneyType);
-				ShowOnly(UCMoneyType, "MoneyTypeDefCN");
-				ShowOnly(UCM2MoneyType, "MoneyTypeDefCN");
+				Helper.ShowOnly(UCMoneyType, "MoneyTypeDefCN");
+				Helper.ShowOnly(UCM2MoneyType, "MoneyTypeDefCN");
 				UCMoneyType.Value = "RMB";
 				UCM2MoneyType.Value = "RMB";
 				frmJobMngDispatchBuildFee.BindFeeRow(UCM2FeeType1, null);
@@ -217,41 +217,11 @@ namespace DormeVan.WinCargo
 			uc.ValueMember = "CoagentID";
 			uc.DisplayMember = "CoagentShort";
 			uc.DataBind();
-			LayoutCoagentList(uc);
+			Helper.LayoutCoagentList(uc);
 			if (coagentID != null && coagentID != DBNull.Value)
 			{
 				uc.Value = coagentID;
 			}
-		}
-
-		/// <summary>
-		/// 单位列表同作业的客户列表：简称、全称。
-		/// </summary>
-		public static void LayoutCoagentList(UltraCombo uc)
-		{
-			ColumnsCollection columns = uc.DisplayLayout.Bands[0].Columns;
-			foreach (UltraGridColumn column in columns)
-			{
-				column.Hidden = column.Key != "CoagentShort" && column.Key != "CoagentNameCN";
-			}
-			columns["CoagentShort"].Header.Caption = "简称";
-			columns["CoagentShort"].Header.VisiblePosition = 1;
-			columns["CoagentShort"].Width = 150;
-			columns["CoagentNameCN"].Header.Caption = "全称";
-			columns["CoagentNameCN"].Header.VisiblePosition = 2;
-			columns["CoagentNameCN"].Width = 250;
-		}
-
-		/// <summary>
-		/// 列表只列一列（币种、费用的名称），无列标题。
-		/// </summary>
-		public static void ShowOnly(UltraCombo uc, string key)
-		{
-			foreach (UltraGridColumn column in uc.DisplayLayout.Bands[0].Columns)
-			{
-				column.Hidden = column.Key != key;
-			}
-			uc.DisplayLayout.Bands[0].ColHeadersVisible = false;
 		}
 
 		/// <summary>

@@ -215,10 +215,10 @@ namespace DormeVan.WinCRM
 				if (viewCoagent != null)
 				{
 					UCCoagent.Hz2HeadPyDataBind(viewCoagent, "CoagentID", "CoagentShort");
-					WinCargo.frmJobMngFeeInput.LayoutCoagentList(UCCoagent);
+					Helper.LayoutCoagentList(UCCoagent);
 				}
 				Helper.BindUCMoneyType(UCMoneyType);
-				WinCargo.frmJobMngFeeInput.ShowOnly(UCMoneyType, "MoneyTypeDefCN");
+				Helper.ShowOnly(UCMoneyType, "MoneyTypeDefCN");
 				UCCoagent.Value = coagentID;
 				UCMoneyType.Value = defaultMoneyType;
 				UOSBalanceDirection.Value = "Income";

@@ -726,6 +726,36 @@ namespace DormeVan.WinMain
 			BindUC(uc, GetMemoryDBView("MoneyType", "IsSettle=1", "MoneyTypeID"), "MoneyTypeID", "MoneyTypeDefCN");
 		}
 
+		/// <summary>
+		/// 单位列表同作业的客户列表：简称、全称。
+		/// </summary>
+		public static void LayoutCoagentList(UltraCombo uc)
+		{
+			ColumnsCollection columns = uc.DisplayLayout.Bands[0].Columns;
+			foreach (UltraGridColumn column in columns)
+			{
+				column.Hidden = column.Key != "CoagentShort" && column.Key != "CoagentNameCN";
+			}
+			columns["CoagentShort"].Header.Caption = "简称";
+			columns["CoagentShort"].Header.VisiblePosition = 1;
+			columns["CoagentShort"].Width = 150;
+			columns["CoagentNameCN"].Header.Caption = "全称";
+			columns["CoagentNameCN"].Header.VisiblePosition = 2;
+			columns["CoagentNameCN"].Width = 250;
+		}
+
+		/// <summary>
+		/// 列表只列一列（币种、费用的名称），无列标题。
+		/// </summary>
+		public static void ShowOnly(UltraCombo uc, string key)
+		{
+			foreach (UltraGridColumn column in uc.DisplayLayout.Bands[0].Columns)
+			{
+				column.Hidden = column.Key != key;
+			}
+			uc.DisplayLayout.Bands[0].ColHeadersVisible = false;
+		}
+
 		public static void BindUCContainerSize(UltraCombo uc)
 		{
 			BindUC(uc, GetMemoryDBView("ContainerSize", "", "ContainerSizeID"), "ContainerSizeID", "ContainerSizeDefCN");
