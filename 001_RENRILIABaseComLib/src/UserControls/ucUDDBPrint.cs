@@ -470,6 +470,7 @@ namespace RENRILIA.Base.ComLib.UserControls
                         if (this.UTM.OptionSets["OSPrintOption"].SelectedTool != null && this.UTM.OptionSets["OSPrintOption"].SelectedTool.Key == "FillPrint")
                         {
                             this.IsFillPrint = true;
+                            this.IsTelexRelease = false;
                         }
                         else
                         {
@@ -480,6 +481,7 @@ namespace RENRILIA.Base.ComLib.UserControls
                         if (this.UTM.OptionSets["OSPrintOption"].SelectedTool != null && this.UTM.OptionSets["OSPrintOption"].SelectedTool.Key == "TelexRelease")
                         {
                             this.IsTelexRelease = true;
+                            this.IsFillPrint = false;
                         }
                         else
                         {
