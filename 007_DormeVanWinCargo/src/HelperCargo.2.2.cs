@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Text.RegularExpressions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DormeVan.WinMain;
@@ -174,7 +175,7 @@ namespace DormeVan.WinCargo
 				// not only at the position where it was found.
 				foreach(string sNumber in alNumber)
 				{
-					pieces = pieces.Replace(sNumber, Helper.NumberToWords(sNumber));
+					pieces = Regex.Replace(pieces, @"(?<!\d)" + Regex.Escape(sNumber) + @"(?!\d)", Helper.NumberToWords(sNumber));
 				}
 
 				// The result reads "SAY:" + converted text + " ONLY", all upper case; an empty
@@ -454,6 +455,7 @@ namespace DormeVan.WinCargo
 
 				foreach(DataRow dr in dsJobGoods.Tables[0].Rows)
 				{
+					if(dr.RowState == DataRowState.Deleted) continue;
 					string sContainerSizeID = Common.GHelper.GetDBString(dr["ContainerSizeID"]);
 					
 					if(!htHelper.ContainsKey(sContainerSizeID))
