@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Collections;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using DormeVan.Common;
@@ -113,10 +114,10 @@ namespace DormeVan.WinCargo
                 // added here or it would be lost.
                 if (isFirst)
                     al.Add(pieces.Substring(first));
-                // Each run is replaced everywhere it occurs in the whole string, not just at the
-                // position where it was found.
+                // Each run is replaced everywhere it occurs as a whole run of digits, not just at
+                // the position where it was found.
                 foreach (string str in al)
-                    pieces = pieces.Replace(str, WinMain.Helper.NumberToWords(str));
+                    pieces = Regex.Replace(pieces, @"(?<!\d)" + Regex.Escape(str) + @"(?!\d)", WinMain.Helper.NumberToWords(str).Replace("$", "$$"));
 
                 pieces = "SAY:" + pieces;
                 pieces += " ONLY";
@@ -384,9 +385,11 @@ namespace DormeVan.WinCargo
                 string goodsContainerTotal = "";
                 Hashtable ht = new Hashtable();
                 // This version reads the first table of the DataSet rather than the "JobGoods"
-                // table, and it does not skip deleted rows.
+                // table, and it skips deleted rows.
                 foreach (DataRow dr in dsJobGoods.Tables[0].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     // A null size from GetDBString groups under its returned value, so rows
                     // without a size are counted together.
                     string size = GHelper.GetDBString(dr["ContainerSizeID"]);
