@@ -354,9 +354,9 @@ namespace DormeVan.WinCargo
                 dvo.Table = frmMain.memoryDB.Tables["Operator"];
                 // Only active employees who are operators are offered: ExpTime must be empty or
                 // not before today's date, which comes from Helper.GetSysTime. The date is put
-                // into a #...# literal with ToShortDateString, so the DataView filter parser has
-                // to read it in the current culture's short date format.
-                dvo.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToShortDateString() + "#)";
+                // into a #...# literal in invariant month-first form, which is the form the
+                // DataView filter parser reads.
+                dvo.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#" + Helper.GetSysTime().ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
                 dvo.Sort = "OperatorName";
                 foreach (DataRowView row in dvo)
                     vo.ValueListItems.Add(row["OperatorID"].ToString(), row["OperatorName"].ToString());
