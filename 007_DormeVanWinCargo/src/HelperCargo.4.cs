@@ -397,7 +397,7 @@ namespace DormeVan.WinCargo
 			// Helper.GetSysTime, not the local clock. An operator whose ExpTime falls on today
 			// still appears, because the comparison is >=.
 			dvOperator.RowFilter = "IsOP=1 AND OperatorTypeID='Employee' AND (ExpTime IS NULL OR ExpTime>=#"+
-				Helper.GetSysTime().ToShortDateString()+"#)";
+				Helper.GetSysTime().ToString("MM/dd/yyyy",System.Globalization.CultureInfo.InvariantCulture)+"#)";
 			dvOperator.Sort = "OperatorName";
 			foreach(DataRowView rowView in dvOperator)
 			{
