@@ -270,16 +270,16 @@ namespace DormeVan.WinCargo
                     // The existing filter is kept and widened with OR, so the restored partner
                     // stays visible even if the earlier filter would hide it. Other partners stay
                     // filtered as before.
-                    dataView.RowFilter = s_temp + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'"; ;
+                    dataView.RowFilter = string.IsNullOrEmpty(s_temp) ? s_temp : s_temp + " OR CoagentID='" + uc.Value.ToString().Replace("'", "''") + "'"; ;
                     uc.DataSource = dataView;
                     uc.ValueMember = "CoagentID";
                     uc.DisplayMember = "CoagentShort";
                     uc.DataBind();
                 }
                 // Any previous conditions on the CoagentStatusID column filter are cleared,
-                // leaving exactly one Equals condition.
+                // leaving exactly one NotEquals condition.
                 uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Clear();
-                uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(FilterComparisionOperator.Equals, "Disabled");
+                uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(FilterComparisionOperator.NotEquals, "Disabled");
 
             }
             catch (Exception err)
@@ -329,7 +329,7 @@ namespace DormeVan.WinCargo
                     uc.Hz2HeadPyDataBind(dataView,"CoagentID", "CoagentShort");
                 }
                 uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Clear();
-                uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(FilterComparisionOperator.Equals, "Disabled");
+                uc.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(FilterComparisionOperator.NotEquals, "Disabled");
 
             }
             catch (Exception err)
