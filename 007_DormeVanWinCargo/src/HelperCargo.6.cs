@@ -261,7 +261,7 @@ namespace DormeVan.WinCargo
                     dv.Table=dt;
                     // The existing filter is extended with OR so the imported partner stays
                     // visible even if the old filter would hide it.
-                    dv.RowFilter=rowFilter+" OR CoagentID='"+uc.Value.ToString().Replace("'","''")+"'";                                                            
+                    dv.RowFilter=string.IsNullOrEmpty(rowFilter) ? rowFilter : rowFilter+" OR CoagentID='"+uc.Value.ToString().Replace("'","''")+"'";
                     uc.DataSource=dv;
                     uc.ValueMember="CoagentID";
                     uc.DisplayMember="CoagentShort";                    
@@ -315,7 +315,7 @@ namespace DormeVan.WinCargo
                     if(dr.Length>0)
                         dt.ImportRow(dr[0]);
                     dv.Table=dt;
-                    dv.RowFilter = rowFilter + " OR CoagentID='" + uc.Value.ToString().Replace("'","''") + "'";
+                    dv.RowFilter = string.IsNullOrEmpty(rowFilter) ? rowFilter : rowFilter + " OR CoagentID='" + uc.Value.ToString().Replace("'","''") + "'";
 
                     uc.Hz2HeadPyDataBind(dv, "CoagentID", "CoagentShort");
                 }
