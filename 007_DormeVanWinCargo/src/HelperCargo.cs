@@ -120,9 +120,8 @@ namespace DormeVan.WinCargo
 						uce.Left=5+gap*jj;
 						uce.Name=clID;
 						uce.Text=clName;
-						// Matching is by substring of the saved text, so a box whose name is
-						// contained in another checked name also shows as checked.
-						if(jobCheckList.IndexOf(clName)>=0)
+						// Matching is by whole name within the double-space separated saved text.
+						if(("  "+jobCheckList+"  ").IndexOf("  "+clName+"  ")>=0)
 							uce.Checked=true;
 						uce.CheckedChanged+=new System.EventHandler(owner.uce_CheckedChanged);
 						owner.PNLCheckList.Controls.Add(uce);
@@ -215,14 +214,14 @@ namespace DormeVan.WinCargo
 				string str="";
 				foreach(UltraGridRow urow in ug.Rows)
 				{
-					// FileNo text is compared by substring, so a number contained in one already
-					// listed (e.g. "123" after "A1234") is dropped.
+					// FileNo text is compared against whole listed numbers, so only exact
+					// repeats are dropped.
 					if(urow.Cells["JobFileTypeID"].Value.ToString()=="HouseBL" && urow.Cells["FileNo"].Value!=DBNull.Value)
 					{
 						string blNo=urow.Cells["FileNo"].Text;
 						if(blNo=="")
 							continue;
-						if(str.IndexOf(blNo)<0)
+						if(("/"+str+"/").IndexOf("/"+blNo+"/")<0)
 						{
 							if(str!="")
 								str+="/";
@@ -253,9 +252,9 @@ namespace DormeVan.WinCargo
 						string blNo=GHelper.GetDBString(drow["FileNo"]);
 						if(blNo=="")
 							continue;
-						// Same substring rule as the grid overload: a number inside an already
-						// listed one is skipped.
-						if(str.IndexOf(blNo)<0)
+						// Same rule as the grid overload: only a number already listed whole is
+						// skipped.
+						if(("/"+str+"/").IndexOf("/"+blNo+"/")<0)
 						{
 							if(str!="")
 								str+="/";
@@ -716,6 +715,8 @@ namespace DormeVan.WinCargo
 				Hashtable ht=new Hashtable();
 				foreach(DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
 				{
+					if(dr.RowState==DataRowState.Deleted)
+						continue;
 					string pkID=GHelper.GetDBString(dr["PackTypeID"]);
 					decimal dP=GHelper.GetDBDecimal(dr["Piece"]);
 					// Grouping is by the display name from the code table, so two codes mapping to
@@ -755,6 +756,8 @@ namespace DormeVan.WinCargo
 				// Empty memos still add a separator, e.g. "a", "", "b" gives "a//b".
 				foreach(DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
 				{
+					if(dr.RowState==DataRowState.Deleted)
+						continue;
 					if(str!="")
 						str+="/";
 					str+=GHelper.GetDBString(dr["Memo"]);
