@@ -133,29 +133,29 @@ namespace DormeVan.WinCargo
 						if(Helper.IsEmpty(UDTEBeginDate,"请选择开始时间")) return;
 						if(Helper.IsEmpty(UDTEEndDate,"请选择结束时间")) return;
 						
-						sDate=string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'",
-							"CavRecvDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime);
+						sDate=string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'",
+							"CavRecvDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime.Date.AddDays(1));
 						break;
 					case "Post":
 						if(Helper.IsEmpty(UDTEBeginDate,"请选择开始时间")) return;
 						if(Helper.IsEmpty(UDTEEndDate,"请选择结束时间")) return;
 						
-						sDate=string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'",
-							"PostDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime);
+						sDate=string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'",
+							"PostDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime.Date.AddDays(1));
 						break;
 					case "PostBack":
 						if(Helper.IsEmpty(UDTEBeginDate,"请选择开始时间")) return;
 						if(Helper.IsEmpty(UDTEEndDate,"请选择结束时间")) return;
 						
-						sDate=string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'",
-							"CavAgentRetDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime);
+						sDate=string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'",
+							"CavAgentRetDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime.Date.AddDays(1));
 						break;
 					case "Return":
 						if(Helper.IsEmpty(UDTEBeginDate,"请选择开始时间")) return;
 						if(Helper.IsEmpty(UDTEEndDate,"请选择结束时间")) return;
 						
-						sDate=string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'",
-							"ReturnDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime);
+						sDate=string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'",
+							"ReturnDate",UDTEBeginDate.DateTime,UDTEEndDate.DateTime.Date.AddDays(1));
 						break;
 				}
 
