@@ -247,6 +247,8 @@ namespace DormeVan.WinCargo
                     }
                     // The handler is called directly with null arguments. It only loads the
                     // headers when UCInvoiceHeader has no data source yet.
+                    this.UCInvoiceHeader.DataSource = null;
+                    this.UCInvoiceHeader.Text = string.Empty;
                     UCInvoiceHeader_BeforeDropDown(null, null);
 
                     #region 获取联系人信息
@@ -463,8 +465,8 @@ namespace DormeVan.WinCargo
         //--------------加载税票抬头
         private void UCInvoiceHeader_BeforeDropDown(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Headers are fetched only once, while the data source is still null. Later drop-downs
-            // reuse that list, and the first header is preselected.
+            // Headers are fetched only while the data source is still null, which a partner change
+            // resets. Later drop-downs reuse that list, and the first header is preselected.
             if (this.UCInvoiceHeader.DataSource == null)
             {
                 DataSet ds = WebServicesLayer.GetCoagentInvoiceHeaderByCondition(" WHERE CoagentID='" + QuoteSql(GHelper.GetDBString(this.UCCoagent.Value)) + "'");
