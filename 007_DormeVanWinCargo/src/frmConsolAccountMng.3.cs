@@ -258,8 +258,10 @@ namespace DormeVan.WinCargo
 						this.UCAccountMoneyType.DataBind();
 					}
 
-					// Loads the saved invoice headers for the partner the first time. A later
-					// partner change does not reload them once a data source is set.
+					// Reloads the saved invoice headers for the partner each time the partner
+					// changes.
+					this.UCInvoiceHeader.DataSource = null;
+					this.UCInvoiceHeader.Text = string.Empty;
 					UCInvoiceHeader_BeforeDropDown(null, null);
 					DataRow drConsol = dsConsol.Tables["Consol"].Rows[0];
 					string consolAgent = drConsol["AgentID"].ToString();
