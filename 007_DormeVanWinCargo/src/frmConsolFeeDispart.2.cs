@@ -921,12 +921,17 @@ namespace DormeVan.WinCargo
                             break;
                         case "GrossWeight":
                             decimal decGrossWeightTotal = GHelper.GetDBDecimal(this.dsConsolJobGoods.Tables["ConsolJobGoods"].Compute("Sum(GrossWeight)", "1=1"));
+                            if (decGrossWeightTotal == 0)
+                            {
+                                Helper.MsgInformation("毛重合计为零，不能按毛重分摊！");
+                                break;
+                            }
                             foreach (UltraGridRow ugr in this.UGConsolJob.Rows)
                             {
                                 decimal decGrossWeight = GHelper.GetDBDecimal(ugr.Cells["GrossWeight"].Value);
                                 // The share is weight / total * amount. For example, rows of 300
-                                // and 700 kg sharing 50 give 15.00 and 35.00. A zero total throws
-                                // DivideByZeroException.
+                                // and 700 kg sharing 50 give 15.00 and 35.00. A zero total is
+                                // reported above and no split is applied.
                                 decimal decAmountUgr = GHelper.Round(decGrossWeight / decGrossWeightTotal * decAmount, 2);
                                 ugr.Cells["DispartAmount"].Value = decAmountUgr;
                             }
@@ -934,6 +939,11 @@ namespace DormeVan.WinCargo
                             break;
                         case "Measurement":
                             decimal decMeasurementToal = GHelper.GetDBDecimal(this.dsConsolJobGoods.Tables["ConsolJobGoods"].Compute("Sum(Measurement)", "1=1"));
+                            if (decMeasurementToal == 0)
+                            {
+                                Helper.MsgInformation("体积合计为零，不能按体积分摊！");
+                                break;
+                            }
                             foreach (UltraGridRow ugr in this.UGConsolJob.Rows)
                             {
                                 decimal decMeasurement = GHelper.GetDBDecimal(ugr.Cells["Measurement"].Value);
@@ -952,6 +962,11 @@ namespace DormeVan.WinCargo
                                 // This sums PiecesCount, the numeric total, and not Pieces, which
                                 // holds display text such as "3 <pack name>".
                                 decimal decPiecesToal = GHelper.GetDBDecimal(this.dsConsolJobGoods.Tables["ConsolJobGoods"].Compute("Sum(PiecesCount)", "1=1"));
+                                if (decPiecesToal == 0)
+                                {
+                                    Helper.MsgInformation("件数合计为零，不能按件数分摊！");
+                                    break;
+                                }
                                 foreach (UltraGridRow ugr in this.UGConsolJob.Rows)
                                 {
                                     decimal decPieces = GHelper.GetDBDecimal(ugr.Cells["PiecesCount"].Value);
