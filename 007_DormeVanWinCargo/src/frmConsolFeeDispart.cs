@@ -895,12 +895,17 @@ namespace DormeVan.WinCargo
 					case "GrossWeight":
 						//总毛重
 						decimal totalGrossWeight = GHelper.GetDBDecimal(dsConsolJobGoods.Tables["ConsolJobGoods"].Compute("Sum(GrossWeight)","1=1"));
+						if(totalGrossWeight==0)
+						{
+							Helper.MsgInformation("毛重合计为零，不能按毛重分摊！");
+							break;
+						}
 						foreach(Infragistics.Win.UltraWinGrid.UltraGridRow dr in UGConsolJob.Rows)
 						{
 							decimal grossWeight = GHelper.GetDBDecimal(dr.Cells["GrossWeight"].Value);
 							// Share equals this job's weight over the total weight times the fee,
 							// rounded to 2 places: weights 30 and 70 with a fee of 100 give 30.00
-							// and 70.00. A total of zero throws on division. Rounding each row
+							// and 70.00. A total of zero is refused before this loop. Rounding each row
 							// separately means the shares can differ from the fee by a few cents,
 							// for example 100 over thirds gives 33.33 three times.
 							decimal totalAmount = GHelper.Round(grossWeight/totalGrossWeight*dAmount,2);
@@ -912,6 +917,11 @@ namespace DormeVan.WinCargo
 					case "Measurement":
 						//总体积
 						decimal totalMeasurement = GHelper.GetDBDecimal(dsConsolJobGoods.Tables["ConsolJobGoods"].Compute("Sum(Measurement)","1=1"));
+						if(totalMeasurement==0)
+						{
+							Helper.MsgInformation("体积合计为零，不能按体积分摊！");
+							break;
+						}
 						foreach(Infragistics.Win.UltraWinGrid.UltraGridRow dr in UGConsolJob.Rows)
 						{
 							decimal measurement = GHelper.GetDBDecimal(dr.Cells["Measurement"].Value);
@@ -926,6 +936,11 @@ namespace DormeVan.WinCargo
 						if(IsCanDispartByPieces)
 						{
 							decimal totalPieces = GHelper.GetDBDecimal(dsConsolJobGoods.Tables["ConsolJobGoods"].Compute("Sum(PiecesCount)","1=1"));
+							if(totalPieces==0)
+							{
+								Helper.MsgInformation("件数合计为零，不能按件数分摊！");
+								break;
+							}
 							foreach(Infragistics.Win.UltraWinGrid.UltraGridRow dr in UGConsolJob.Rows)
 							{
 								decimal pieces = GHelper.GetDBDecimal(dr.Cells["PiecesCount"].Value);
