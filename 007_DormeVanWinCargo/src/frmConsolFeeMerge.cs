@@ -1041,11 +1041,10 @@ namespace DormeVan.WinCargo
                     this.UGJobFee.UpdateData();
                
 
-             }
-                // A new query starts a fresh merge, so the currency and total are cleared even
-                // when validation fails.
+                // A new query starts a fresh merge, so the currency and total are cleared.
                 this.UCMoneyType.SelectedRow = null;
                 this.UNEAmount.Value = 0;
+             }
             this.isLoading = false;
 		
         }
@@ -1117,12 +1116,18 @@ namespace DormeVan.WinCargo
                     }
                     else
                     {
-                        // Unticking subtracts the row's Amount. When the total drops to zero or
-                        // below, the currency is cleared so the next ticked row can set it again.
-                        // This means rows with negative amounts can clear the currency while other
-                        // rows stay ticked.
+                        // Unticking subtracts the row's Amount. When no other row stays ticked,
+                        // the currency is cleared so the next ticked row can set it again.
                         this.UNEAmount.Value = GHelper.GetDBDecimal(this.UNEAmount.Value) - GHelper.GetDBDecimal(e.Cell.Row.Cells["Amount"].Value);
-                        if (GHelper.GetDBDecimal(this.UNEAmount.Value) <= 0)
+                        bool otherChecked = false;
+                        foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.UGJobFee.Rows)
+                        {
+                            if (row != e.Cell.Row && GHelper.GetDBBool(row.Cells["Checked"].Value))
+                            {
+                                otherChecked = true;
+                            }
+                        }
+                        if (!otherChecked)
                         {
                             this.UCMoneyType.SelectedRow = null;
                         }
