@@ -410,6 +410,11 @@ namespace DormeVan.WinCargo
 					dr["Creator"] = frmMain.operatorID;
 					dr["CreateTime"] = Helper.GetSysTime();
 				}
+				if(this.mode == "M" && byteFile != null)
+				{
+					// Edit mode shows row 0; a newly browsed file replaces its stored content.
+					dsConsolFile.Tables["ConsolFile"].Rows[0]["FileContent"] = byteFile;
+				}
 				// Passed by ref so the dataset the service returns replaces the local one; the
 				// dialog closes only when the call returns true.
 				if(WebServicesLayer.SaveConsolFile(ref dsConsolFile))
