@@ -1757,7 +1757,7 @@ namespace DormeVan.WinCargo
 
                     DateTime dtBegin = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime dtEnd = Convert.ToDateTime(UDTEEndDate.Value);
-                    strReadyDate = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "ReadyDate", dtBegin, dtEnd);
+                    strReadyDate = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "ReadyDate", dtBegin, dtEnd.Date.AddDays(1));
                 }
                 string strTransit = "TransitModeID='LCL' AND JobStatusID='Normal' AND JobCatalogID='Consol' AND ConsolID IS NULL";
                 strSQLWhere = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3})",
@@ -1816,7 +1816,11 @@ namespace DormeVan.WinCargo
                 if (rowResult.Length > 0)
                 {
                     rowResult[0]["ConsolID"] = parm2;
-                    dsConsolJob.Tables["Job"].ImportRow(rowResult[0]);
+                    DataRow[] rowExist = dsConsolJob.Tables["Job"].Select("JobID='" + strJobID + "'");
+                    if (rowExist.Length > 0)
+                        rowExist[0]["ConsolID"] = parm2;
+                    else
+                        dsConsolJob.Tables["Job"].ImportRow(rowResult[0]);
                 }
             }
             catch (Exception ex)
