@@ -1730,7 +1730,7 @@ namespace DormeVan.WinCargo
                         return;
                     DateTime btime=Convert.ToDateTime(this.UDTEBeginDate.Value);
                     DateTime etime=Convert.ToDateTime(this.UDTEEndDate.Value);
-                    strTemp3 =String.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'","ReadyDate",btime,etime);
+                    strTemp3 =String.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'","ReadyDate",btime,etime.Date.AddDays(1));
                 }
                 string strTemp4="TransitModeID='LCL' AND JobStatusID='Normal' AND JobCatalogID='Consol' AND ConsolID IS NULL";
 
@@ -1791,7 +1791,11 @@ namespace DormeVan.WinCargo
                 if(dr.Length>0)
                 {
                     dr[0]["ConsolID"]=this.parm2;
-                    dsConsolJob.Tables["Job"].ImportRow(dr[0]);
+                    DataRow[] drConsol=dsConsolJob.Tables["Job"].Select("JobID='"+jobid+"'");
+                    if(drConsol.Length>0)
+                        drConsol[0]["ConsolID"]=this.parm2;
+                    else
+                        dsConsolJob.Tables["Job"].ImportRow(dr[0]);
                 }
             }
             catch(Exception ex)
@@ -1913,10 +1917,14 @@ namespace DormeVan.WinCargo
                 {
                     this.UDTEBeginDate.ReadOnly = true;
                     this.UDTEEndDate.ReadOnly = true;
+                    this.UDTEBeginDate.Enabled = false;
+                    this.UDTEEndDate.Enabled = false;
                 }
                 else
                 {
                     this.UDTEBeginDate.ReadOnly = false;
+                    this.UDTEBeginDate.Enabled = true;
+                    this.UDTEEndDate.Enabled = true;
                     this.UDTEEndDate.ReadOnly = false;				
                 }
             }
