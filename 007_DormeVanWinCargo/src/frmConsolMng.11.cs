@@ -380,7 +380,7 @@ namespace DormeVan.WinCargo
             dsConsolBalanceInfo = WebServicesLayer.GetConsolBalanceInfoByCondition(" WHERE ConsolID='" + EscapeSql(UTEConsolID.Text) + "'");
             LoadUGFee();
 
-            dsJobBalanceInfo  = WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + EscapeSql(Convert.ToString(id)) + "')");
+            dsJobBalanceInfo  = WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + EscapeSql(UTEConsolID.Text) + "')");
             LoadUGJobFee();
         }
 
