@@ -100,6 +100,7 @@ namespace DormeVan.WinCargo
                 UTECarrierMsn.Text = DormeVan.WinMain.Helper.GetDBString(row["CarrierMsn"]);
 
                 UTEReferenceNo.Text = DormeVan.WinMain.Helper.GetDBString(row["ReferenceNo"]);
+                UTEHouseNo.Text = DormeVan.WinMain.Helper.GetDBString(row["HouseBLNo"]);
 
                 UCUpdateID.Value = DormeVan.WinMain.Helper.GetDBString(row["UpdateID"]);
                 UDTEUpdateTime.Value = DormeVan.WinMain.Helper.GetDBDateTime(row["UpdateTime"]);
