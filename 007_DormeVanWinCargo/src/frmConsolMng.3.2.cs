@@ -79,7 +79,7 @@ namespace DormeVan.WinCargo
                             newRow["FundID"] = dr["FundID"];
                             newRow["InvoiceNum"] = dr["InvoiceNum"];
                             newRow["IsSettled"] = dr["IsSettled"];
-                            newRow["JobBalanceID"] = dr["ConsolBalanceID"];
+                            newRow["JobBalanceID"] = dr["JobBalanceID"];
                             newRow["JobID"] = dr["JobID"];
                             newRow["Memo"] = dr["Memo"];
                             newRow["MoneyTypeID"] = dr["MoneyTypeID"];
@@ -141,7 +141,7 @@ namespace DormeVan.WinCargo
                         newRow["FundID"] = dr["FundID"];
                         newRow["InvoiceNum"] = dr["InvoiceNum"];
                         newRow["IsSettled"] = dr["IsSettled"];
-                        newRow["JobBalanceID"] = dr["ConsolBalanceID"];
+                        newRow["JobBalanceID"] = dr["JobBalanceID"];
                         newRow["JobID"] = dr["JobID"];
                         newRow["Memo"] = dr["Memo"];
                         newRow["MoneyTypeID"] = dr["MoneyTypeID"];
