@@ -232,7 +232,7 @@ namespace DormeVan.WinCargo
                 {
                     if (dsConsolJob.HasChanges())
                     {
-                        dsJobBalanceInfo = WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + string.Concat(id).Replace("'", "''") + "')");
+                        dsJobBalanceInfo = WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + UTEConsolID.Text.Replace("'", "''") + "')");
                         LoadUGJobFee();
                     }
                     LoadUGConsolJob();
@@ -590,7 +590,7 @@ namespace DormeVan.WinCargo
                     DataRow[] drsFile = dsConsolFile.Tables["ConsolFile"].Select("JobFileTypeID='" + FileTypeID + "' AND JobFileCatalogID='Print'");
                     if (drsFile.Length == 1)
                     {
-                        fileID = drsFile[0]["JobFileID"].ToString();
+                        fileID = drsFile[0]["ConsolFileID"].ToString();
                     }
                 }
                 //filebl界面提单号不能修改，为了加表体内容，只能拷贝到代码里
@@ -668,7 +668,7 @@ namespace DormeVan.WinCargo
                 frmFile.old_AsAgentOfCarrier = "";
                 if (DialogResult.OK == frmFile.ShowDialog(this))
                 {
-                    dsConsolFile = WebServicesLayer.GetConsolFileByCondition(" WHERE JobID='" + UTEConsolID.Text.Replace("'", "''") + "'");
+                    dsConsolFile = WebServicesLayer.GetConsolFileByCondition(" WHERE ConsolID='" + UTEConsolID.Text.Replace("'", "''") + "'");
                     this.LoadUGConsolFile();
                 }
             }
