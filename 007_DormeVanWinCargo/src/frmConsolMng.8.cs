@@ -84,7 +84,7 @@ namespace DormeVan.WinCargo
 							orow["FundID"] = dr["FundID"];
 							orow["InvoiceNum"] = dr["InvoiceNum"];
 							orow["IsSettled"] = dr["IsSettled"];
-							orow["JobBalanceID"] = dr["ConsolBalanceID"];
+							orow["JobBalanceID"] = dr["JobBalanceID"];
 							orow["JobID"] = dr["JobID"];
 							orow["Memo"] = dr["Memo"];
 							orow["MoneyTypeID"] = dr["MoneyTypeID"];
@@ -148,7 +148,7 @@ namespace DormeVan.WinCargo
 						orow["FundID"] = dr["FundID"];
 						orow["InvoiceNum"] = dr["InvoiceNum"];
 						orow["IsSettled"] = dr["IsSettled"];
-						orow["JobBalanceID"] = dr["ConsolBalanceID"];
+						orow["JobBalanceID"] = dr["JobBalanceID"];
 						orow["JobID"] = dr["JobID"];
 						orow["Memo"] = dr["Memo"];
 						orow["MoneyTypeID"] = dr["MoneyTypeID"];
