@@ -303,6 +303,7 @@ namespace DormeVan.WinCargo
                 #endregion
 
                 this.UTEReferenceNo.Text = WinMain.Helper.GetDBString(myDR["ReferenceNo"]);
+                this.UTEHouseNo.Text = WinMain.Helper.GetDBString(myDR["HouseBLNo"]);
                 // UpdateID and UpdateTime are loaded for display only. SetDataSetValue overwrites
                 // both with the current operator and system time.
                 this.UCUpdateID.Value = WinMain.Helper.GetDBString(myDR["UpdateID"]);
