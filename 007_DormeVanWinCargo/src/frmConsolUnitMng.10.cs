@@ -453,7 +453,7 @@ namespace DormeVan.WinCargo
 
                 // For export jobs, the house number field is rebuilt from the job file grid after
                 // the dialog closes.
-                if (UOSJobMode.Value.ToString() == "Export")
+                if (UOSJobMode.Value != null && UOSJobMode.Value.ToString() == "Export")
                 {
                     UTEHouseNo.Text = HelperCargo.GetHouseBLNoString(UGJobFile);
                 }
@@ -587,7 +587,10 @@ namespace DormeVan.WinCargo
                     LoadUGJobFile();
 
                     //重新加载柜信息
-                    dsJobGoods = WebServicesLayer.GetJobGoodsByCondition(string.Format(" WHERE JobID='{0}'", UTEJobID.Text.Replace("'", "''")));
+                    DataSet dsGoodsReload = WebServicesLayer.GetJobGoodsByCondition(string.Format(" WHERE JobID='{0}'", UTEJobID.Text.Replace("'", "''")));
+                    dsJobGoods.Clear();
+                    dsJobGoods.Merge(dsGoodsReload);
+                    dsJobGoods.AcceptChanges();
                 }
             }
             catch (Exception ex)
