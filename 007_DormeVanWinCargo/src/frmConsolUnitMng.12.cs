@@ -487,12 +487,12 @@ namespace DormeVan.WinCargo
                     }
 
 						//设置shipper/consignee
-					if (UOSJobMode.Value.ToString() == "Export")
+					if (UOSJobMode.Value != null && UOSJobMode.Value.ToString() == "Export")
 					{
 						if (UCShipper.SelectedRow == null && GHelper.GetDBBool(UCCustomer.SelectedRow.Cells["IsShipper"].Value))
 							dsJob.Tables["Job"].Rows[0]["ShipperID"] = Helper.GetControlValue(UCCustomer);
 					}
-					else if (UOSJobMode.Value.ToString() == "Import")
+					else if (UOSJobMode.Value != null && UOSJobMode.Value.ToString() == "Import")
 					{
 						if (UCConsignee.SelectedRow == null && GHelper.GetDBBool(UCCustomer.SelectedRow.Cells["IsConsignee"].Value))
 							dsJob.Tables["Job"].Rows[0]["ConsigneeID"] = Helper.GetControlValue(UCCustomer);
