@@ -448,10 +448,10 @@ namespace DormeVan.WinCargo
                     DateTime nextMonth = settleFlagDate.AddMonths(1);
                     // The cut-off is the set day of the month after the settle-flag date, at
                     // 23:59:59. For example, settle date 15 March with limit day 5 gives 5 April
-                    // 23:59:59. Convert.ToInt32 throws on a non-numeric setting, and the DateTime
-                    // constructor throws when the day is past that month's end, such as 31 for
-                    // April.
-                    DateTime closeJobDate = new DateTime(nextMonth.Year, nextMonth.Month, Convert.ToInt32(closeJobLimitDay), 23, 59, 59);
+                    // 23:59:59. Convert.ToInt32 throws on a non-numeric setting, and a day past
+                    // that month's end, such as 31 for April, is taken as its last day.
+                    int limitDay = Math.Min(Convert.ToInt32(closeJobLimitDay), DateTime.DaysInMonth(nextMonth.Year, nextMonth.Month));
+                    DateTime closeJobDate = new DateTime(nextMonth.Year, nextMonth.Month, limitDay, 23, 59, 59);
 
                     DateTime sysTime = Helper.GetSysTime();
                     // Once the cut-off is past, closing needs the CanForceCloseJob right and a
@@ -556,7 +556,7 @@ namespace DormeVan.WinCargo
                         LoadUGFee();
                         LoadUGJobTruck();
                         LoadUGInvoice();
-                        if (UOSJobMode.Value.ToString() == "Export")
+                        if (UOSJobMode.Value != null && UOSJobMode.Value.ToString() == "Export")
                             UTEHouseNo.Text = HelperCargo.GetHouseBLNoString(UGJobFile);
                         else
                             UTEHouseNo.Text = GHelper.GetDBString(dsJob.Tables["Job"].Rows[0]["HouseBLNo"]);
