@@ -179,7 +179,7 @@ namespace DormeVan.WinCargo
                 this.dsJobFile = WinMain.WebServicesLayer.GetJobFileByCondition("WHERE JobID='" + strJobID + "'");
                 this.LoadUGJobFile();
                 // Only export jobs take the house B/L number from the document grid.
-                if (this.UOSJobMode.Value.ToString() == "Export")
+                if (this.UOSJobMode.Value != null && this.UOSJobMode.Value.ToString() == "Export")
                 {
                     UTEHouseNo.Text = HelperCargo.GetHouseBLNoString(UGJobFile);
                 }
