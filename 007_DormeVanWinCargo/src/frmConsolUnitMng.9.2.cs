@@ -43,6 +43,7 @@ namespace DormeVan.WinCargo
 				UTEGoodsDesc.Text=DormeVan.WinMain.Helper.GetDBString(drJob["ComDescribe"]);
 				UTEJobID.Text=DormeVan.WinMain.Helper.GetDBString(drJob["JobID"]);
 				UTEMasterNo.Text=DormeVan.WinMain.Helper.GetDBString(drJob["MasterBLNo"]);
+				UTEHouseNo.Text=DormeVan.WinMain.Helper.GetDBString(drJob["HouseBLNo"]);
 				UTEMemo.Text=DormeVan.WinMain.Helper.GetDBString(drJob["Memo"]);
 				UTENotifyInfo.Text=DormeVan.WinMain.Helper.GetDBString(drJob["NotifyPartyInfo"]);
 				UTEShippingMark.Text=DormeVan.WinMain.Helper.GetDBString(drJob["ShippingMark"]);
@@ -175,8 +176,8 @@ namespace DormeVan.WinCargo
 				drJob["GrossProfit"]=DormeVan.WinMain.Helper.GetControlValue(UTEProfitRMB);
 				drJob["SettleFlagDate"]=DormeVan.WinMain.Helper.GetControlValue(UDTESettleFlagDate);
 				drJob["ReferenceNo"]=DormeVan.WinMain.Helper.GetControlValue(UTEReferenceNo);
-				// HouseBLNo is written here but is not filled by SetControlsValue, so the control
-				// keeps whatever value it held before the load.
+				// HouseBLNo is written back from the control that SetControlsValue fills from the
+				// loaded row.
 				drJob["HouseBLNo"]=DormeVan.WinMain.Helper.GetControlValue(UTEHouseNo);
 				// The update stamp is always overwritten with the current operator and the time
 				// from GetSysTime, not with the values shown on the form.
