@@ -1054,6 +1054,7 @@ namespace DormeVan.WinCargo
 					DataRow rowJob = dsJob.Tables["Job"].Rows[0];
 					string attn="";
 					string tel = "";
+					email = "";
 					string AgentID = rowJob["AgentID"].ToString();
 					// These role checks all run in order and each match overwrites the last. A
 					// partner holding several roles on the job gets the contact of the last
@@ -1102,9 +1103,9 @@ namespace DormeVan.WinCargo
 					string CustomsBrokerID = rowJob["CustomsBrokerID"].ToString();
 					if(CoagentID==CustomsBrokerID)
 					{
-						attn = rowJob["CustomerPIC"].ToString();
-						tel  = rowJob["CustomerTEL"].ToString();
-						email = rowJob["CustomerEmail"].ToString();
+						attn = rowJob["CustomsBrokerPIC"].ToString();
+						tel  = rowJob["CustomsBrokerTEL"].ToString();
+						email = rowJob["CustomsBrokerEmail"].ToString();
 					}
 					UTETo.Text = DormeVan.WinMain.Helper.GetCoagentNameCN(CoagentID);
 					UTEAttn.Text = attn;
