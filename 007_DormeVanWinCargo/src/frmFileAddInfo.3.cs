@@ -233,10 +233,9 @@ namespace DormeVan.WinCargo
 
                 int index = strGoodsDesc.IndexOf("\r\n", 0);
 
-                // If the text has no line break at all, it is returned as it is and no header is
-                // added.
+                // If the text has no line break at all, it is kept whole below the header.
                 if (index < 0)
-                    return strGoodsDesc;
+                    strGoodsDesc = "\r\n\r\n" + strGoodsDesc;
 
                 index = strGoodsDesc.IndexOf("\r\n", index + 2);
 
@@ -525,6 +524,7 @@ namespace DormeVan.WinCargo
                 // adding another.
                 if (mode == "N")
                 {
+                    dsJobFile.Tables["JobFile"].RejectChanges();
                     rowJobFile = dsJobFile.Tables["JobFile"].NewRow();
 
                     dsJobFile.Tables["JobFile"].Rows.Add(rowJobFile);
@@ -545,10 +545,10 @@ namespace DormeVan.WinCargo
                 rowJobFile["FileContent"] = Helper.SerializeDataSet(dsFile);
 
                 rowJobFile["FileNo"] = UTEBLNo.Text;
-                // VerifyCode takes the last six characters of the check BL number, and only when
+                // VerifyCode takes up to the last six characters of the check BL number, and only when
                 // that field is not empty.
                 if(UTECheckBLNo.Text!="")
-                rowJobFile["VerifyCode"] = UTECheckBLNo.Text.Substring(UTECheckBLNo.Text.Length-6,6);
+                rowJobFile["VerifyCode"] = UTECheckBLNo.Text.Substring(Math.Max(0, UTECheckBLNo.Text.Length - 6));
 
                 // Stops before calling the service if the serialized snapshot came back empty.
                 if (rowJobFile["FileContent"] == null || rowJobFile["FileContent"] == DBNull.Value)
