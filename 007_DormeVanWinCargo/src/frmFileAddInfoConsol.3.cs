@@ -228,11 +228,11 @@ namespace DormeVan.WinCargo
                 string goodsdesc = UTEGoodsDesc.Text;
 
                 // The first two lines of the existing description are regenerated here, and only
-                // the text after them is kept. A description with no line break at all comes back
-                // unchanged, without the header or the container count.
+                // the text after them is kept. A description with no line break at all is kept
+                // whole below the header and the container count.
                 int lastpos = goodsdesc.IndexOf("\r\n", 0);
                 if (lastpos < 0)
-                    return goodsdesc;
+                    goodsdesc = "\r\n\r\n" + goodsdesc;
                 // Example: "A\r\nB\r\nC" has breaks at 1 and 4. Remove(0, 4) keeps "\r\nC", so the
                 // kept tail starts with its own line break.
                 lastpos = goodsdesc.IndexOf("\r\n", lastpos + 2);//获取第2行的结束位置
@@ -461,6 +461,7 @@ namespace DormeVan.WinCargo
                 // rowConsolFile null, and the assignments below throw.
                 if (mode == "N")
                 {
+                    dsConsolFile.Tables["ConsolFile"].Rows.Clear();
                     rowConsolFile = dsConsolFile.Tables["ConsolFile"].NewRow();
                     dsConsolFile.Tables["ConsolFile"].Rows.Add(rowConsolFile);
                     //创建时间
