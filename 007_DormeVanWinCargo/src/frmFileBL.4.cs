@@ -248,6 +248,7 @@ namespace DormeVan.WinCargo
 				DataRow rowFile = null;
 				if (mode == "N")
 				{
+					dsJobFile.Tables["JobFile"].Rows.Clear();
 					rowFile = dsJobFile.Tables["JobFile"].NewRow();
 					dsJobFile.Tables["JobFile"].Rows.Add(rowFile);
 					rowFile["Creator"] = frmMain.operatorID;
@@ -278,9 +279,8 @@ namespace DormeVan.WinCargo
                 if (UTECheckBLNo.Text != "") 
                 {
                     // Stores only the last six characters of the check number. Text shorter than
-                    // six characters makes Substring throw, and the exception handler below
-                    // reports it and rethrows.
-                    rowFile["VerifyCode"] = UTECheckBLNo.Text.Substring(UTECheckBLNo.Text.Length - 6,6);
+                    // six characters is stored whole.
+                    rowFile["VerifyCode"] = UTECheckBLNo.Text.Substring(Math.Max(0, UTECheckBLNo.Text.Length - 6));
                 }
 				
 				//Update JobGoods FileID
@@ -425,11 +425,11 @@ namespace DormeVan.WinCargo
 				String sGoodsDesc = UTEGoodsDesc.Text;
 				// The first two lines of the current description are treated as the container
 				// header and replaced. For example, "H1\r\nH2\r\nGOODS" keeps "\r\nGOODS". With
-				// only one line break, just "\r\n" is kept. With no line break, the text is
-				// returned unchanged.
+				// only one line break, just "\r\n" is kept. With no line break, the whole text is
+				// kept below the header.
 				int iIndex = sGoodsDesc.IndexOf("\r\n", 0);
 				if (iIndex < 0)//Mean no ContainerSizeID
-					return sGoodsDesc;
+					sGoodsDesc = "\r\n\r\n" + sGoodsDesc;
 				iIndex = sGoodsDesc.IndexOf("\r\n", iIndex + 2);
 				if (iIndex < 0)////Mean only ContainerSizeID
 					sGoodsDesc = "\r\n";
