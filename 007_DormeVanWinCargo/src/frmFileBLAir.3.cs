@@ -452,7 +452,7 @@ namespace DormeVan.WinCargo
 						return;
 					BuildFileData();
 					DataRow jobFileRow = null;
-					if(mode == "N")
+					if(mode == "N" && dsJobFile.Tables["JobFile"].Rows.Count == 0)
 					{
 						jobFileRow = dsJobFile.Tables["JobFile"].NewRow();
 
@@ -466,7 +466,7 @@ namespace DormeVan.WinCargo
 
 						dsJobFile.Tables["JobFile"].Rows.Add(jobFileRow);
 					}
-					else if(mode == "M")
+					else if(mode == "M" || mode == "N")
 						jobFileRow = dsJobFile.Tables["JobFile"].Rows[0];
 
 					// FileNo mirrors the waybill number on every save.
@@ -474,11 +474,10 @@ namespace DormeVan.WinCargo
 					jobFileRow["TemplateID"] = DormeVan.WinMain.Helper.GetControlValue((ComboBoxTool)UTM.Tools["Template"]);
 					jobFileRow["FileContent"] = DormeVan.WinMain.Helper.SerializeDataSet(dsFileBLAir);
 					jobFileRow["FileNo"]=UTEBLNo.Text;
-					// A non-empty check number must be at least six characters, or Substring
-					// throws. Only its last six are stored as VerifyCode, e.g. "AB12345678" stores
-					// "345678".
+					// Only the last six characters of a non-empty check number are stored as
+					// VerifyCode, e.g. "AB12345678" stores "345678"; a shorter one is stored whole.
 					if(UTECheckBLNo.Text!="")
-						jobFileRow["VerifyCode"] = UTECheckBLNo.Text.Substring(UTECheckBLNo.Text.Length-6,6);
+						jobFileRow["VerifyCode"] = UTECheckBLNo.Text.Substring(Math.Max(0,UTECheckBLNo.Text.Length-6));
 
 					string enfKey = "HouseBLFileID";
 					// Goods are linked only when no goods row of the job already carries this
