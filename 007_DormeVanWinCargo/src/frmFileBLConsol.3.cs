@@ -211,6 +211,7 @@ namespace DormeVan.WinCargo
 				// assignment throws.
 				if(mode=="N")
 				{
+					dsJobFile.Tables["JobFile"].Rows.Clear();
 					drJobFile = dsJobFile.Tables["JobFile"].NewRow();
 					dsJobFile.Tables["JobFile"].Rows.Add(drJobFile);
 					drJobFile["Creator"] = frmMain.operatorID;
@@ -229,9 +230,9 @@ namespace DormeVan.WinCargo
 				drJobFile["FileContent"]=WinMain.Helper.SerializeDataSet(dsFileBL);
 				drJobFile["FileNo"]=this.UTEBLNo.Text;
 				// The verify code is the last 6 characters, e.g. "AB1234567" gives "234567". A
-				// non-empty value shorter than 6 characters makes Substring throw.
+				// non-empty value shorter than 6 characters is used whole.
 				if(this.UTECheckBLNo.Text!="")
-				    drJobFile["VerifyCode"]=this.UTECheckBLNo.Text.Substring(this.UTECheckBLNo.Text.Length-6,6);
+				    drJobFile["VerifyCode"]=this.UTECheckBLNo.Text.Substring(Math.Max(0,this.UTECheckBLNo.Text.Length-6));
 
 				// Runs only when no goods row points at this file yet. Every non-deleted row with
 				// no HouseBLFileID is then claimed. Deleted rows are skipped because reading their
