@@ -1683,10 +1683,17 @@ namespace DormeVan.WinCargo
 				if(mode=="N"){
 
 					// The row is added to the table before its fields are set, so a failed save
-					// leaves an Added row in dsJobFile. The next save then adds another row.
-					rowJob=dsJobFile.Tables["JobFile"].NewRow();
+					// leaves an Added row in dsJobFile. The next save then reuses that row.
+					if(dsJobFile.Tables["JobFile"].Rows.Count>0)
+					{
+						rowJob=dsJobFile.Tables["JobFile"].Rows[0];
+					}
+					else
+					{
+						rowJob=dsJobFile.Tables["JobFile"].NewRow();
 
-					dsJobFile.Tables["JobFile"].Rows.Add(rowJob);
+						dsJobFile.Tables["JobFile"].Rows.Add(rowJob);
+					}
 
 					rowJob["Creator"]=frmMain.operatorID;
 					rowJob["CreateTime"]=Helper.GetSysTime();
