@@ -1270,11 +1270,10 @@ namespace DormeVan.WinCargo
 					number++;
 					// Only the first 10 goods rows fill the numbered columns
 					// (GoodsContainerNo1..GoodsContainerNo10); the check runs after the increment,
-					// so the 11th row still adds its container and seal number to ContainerInfo
-					// and SealNoInfo before the loop stops. Rows after the 11th are not read at
-					// all.
+					// so every later row still adds its container and seal number to ContainerInfo
+					// and SealNoInfo and only skips the numbered columns.
 					if (number > 10)
-						break;
+						continue;
 					
 					// The column name is the prefix plus the 1-based counter, e.g. the third row
 					// writes GoodsContainerNo3 and GoodsSealNo3. The File table must define every
@@ -1345,6 +1344,7 @@ namespace DormeVan.WinCargo
 				// not add another row.
 				if(this.mode=="N")
 				{
+					dsJobFile.Tables["JobFile"].Rows.Clear();
 					drJobFile = dsJobFile.Tables["JobFile"].NewRow();
 					drJobFile["Creator"] = frmMain.operatorID;
 					drJobFile["CreateTime"] = Helper.GetSysTime();
