@@ -1217,9 +1217,8 @@ namespace DormeVan.WinCargo
 					GoodsMemoString="GoodsMemo",
                     GoodsMemo1String = "GoodsMemo1";
 				// Suffixes run from 1 to 10, one per goods row: the third row fills
-				// GoodsContainerNo3, GoodsSealNo3 and so on. Row eleven ends the loop before any
-				// numbered column is written, so the File table needs columns only up to suffix
-				// 10.
+				// GoodsContainerNo3, GoodsSealNo3 and so on. Rows from the eleventh on write no
+				// numbered column, so the File table needs columns only up to suffix 10.
 				foreach(DataRow rowJobGoods in dsJobGoods.Tables[0].Rows) {
 					string contNo=GHelper.GetDBString(rowJobGoods["ContainerNumber"]);
 					// Blank container numbers are skipped, and the line break goes only between
@@ -1236,7 +1235,7 @@ namespace DormeVan.WinCargo
 					}
 					i++;
 					if(i>10) {
-						break;
+						continue;
 					}
 					rowFile[GoodsContainerNoString+i.ToString()]=rowJobGoods["ContainerNumber"];
 					rowFile[GoodsSealNoString+i.ToString()]=rowJobGoods["SealNumber"];
@@ -1309,6 +1308,7 @@ namespace DormeVan.WinCargo
 				if(this.mode=="N") {
 					// A new row records the creator and creation time only once. Later saves in
 					// "M" mode keep them.
+					this.dsJobFile.Tables["JobFile"].Rows.Clear();
 					rowJobFileTmp=this.dsJobFile.Tables["JobFile"].NewRow();
 					rowJobFileTmp["Creator"]=frmMain.operatorID;
 					rowJobFileTmp["CreateTime"]=Helper.GetSysTime();
