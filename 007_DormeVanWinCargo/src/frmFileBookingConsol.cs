@@ -1533,9 +1533,12 @@ namespace DormeVan.WinCargo
                 // status details. When reopening, the existing row is updated in place.
                 if (mode == "N")
                 {
-                    rowConsolFile = dsConsolFile.Tables["ConsolFile"].NewRow();
+                    rowConsolFile = dsConsolFile.Tables["ConsolFile"].Rows.Count > 0 ? dsConsolFile.Tables["ConsolFile"].Rows[0] : dsConsolFile.Tables["ConsolFile"].NewRow();
 
-                    dsConsolFile.Tables["ConsolFile"].Rows.Add(rowConsolFile);
+                    if (rowConsolFile.RowState == DataRowState.Detached)
+                    {
+                        dsConsolFile.Tables["ConsolFile"].Rows.Add(rowConsolFile);
+                    }
 
                     rowConsolFile["Creator"] = frmMain.operatorID;
                     rowConsolFile["CreateTime"] = Helper.GetSysTime();
