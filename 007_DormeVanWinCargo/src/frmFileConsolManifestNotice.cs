@@ -89,10 +89,10 @@ namespace DormeVan.WinCargo
 					row["ContainerNo"] = rowConsol["ContainerNum"];
 
 					row["JobID"] = rowLabel["JobID"];
-					// UDTELeaveDate.DateTime is read, not Value. The designer clears Value to null
+					// UDTELeaveDate.Value is read, not DateTime. The designer clears Value to null
 					// but sets DateTime to 1753-01-01, so a release date the user never entered
-					// can come through as a date instead of as empty.
-					row["LeaveDate"] = UDTELeaveDate.DateTime;
+					// comes through as empty.
+					row["LeaveDate"] = UDTELeaveDate.Value ?? DBNull.Value;
 					row["GoodsName"] = rowLabel["GoodsName"];
 					row["Pieces"] = rowLabel["Piece"];
 					row["GrossWeight"] = rowLabel["GrossWeight"];
@@ -165,6 +165,7 @@ namespace DormeVan.WinCargo
                 {
                     string oCoagentID = UCTrucker.Value.ToString();
                     DataSet ds = WebServicesLayer.GetCoagentContactByCoagentID(oCoagentID);
+                    if (ds == null) return;
                     UCTruckPIC.DataSource = ds.Tables["CoagentContact"].DefaultView;
                     UCTruckPIC.DisplayMember = "ContactName";
                     UCTruckPIC.ValueMember = "CoagentContactID";
