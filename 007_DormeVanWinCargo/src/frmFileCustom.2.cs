@@ -1199,7 +1199,7 @@ namespace DormeVan.WinCargo
         {
             // Save works only after SetDefaultValue has run: it always leaves exactly one row in
             // JobCustoms, either the loaded record or a blank new row, so Rows[0] here is that
-            // record. Memo and CustomsFeeDetail are not copied into the row, so edits to them
+            // record. Memo is not copied into the row, so edits to it
             // reach only the print data.
             System.Data.DataRow row = this.dsJobCustoms.Tables["JobCustoms"].Rows[0];
             row["JobID"] = this.UTEJobID.Text;
@@ -1210,6 +1210,7 @@ namespace DormeVan.WinCargo
             row["ReturnTaxAddress"] = this.UTEReturnTaxAddress.Value;
             row["ClosingBillDate"] = this.UTEClosingBillDate.Value;
             row["CustomBillNo"] = this.UTECustomBillNo.Value;
+            row["CustomsFeeDetail"] = this.UTEFeeDetail.Value;
             // Creator and CreateTime are set only for a new record; an existing record keeps its
             // original values.
             if (this.mode == "N")
