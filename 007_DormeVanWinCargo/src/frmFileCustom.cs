@@ -1129,6 +1129,7 @@ namespace DormeVan.WinCargo
             row["GoodsName"] = this.UTEGoodsName.Value;
             row["IsReturnTax"] = this.UTEIsReturnTax.Value;
             row["ReturnTaxAddress"] = this.UTEReturnTaxAddress.Value;
+            row["CustomsFeeDetail"] = this.UTEFeeDetail.Value;
 
             // Creator and creation time are written only for a new record and are left alone on
             // later saves.
