@@ -619,7 +619,7 @@ namespace DormeVan.WinCargo
 					UTEConsigneeAddress.Value = drsCoagent[0]["CoagentAddressCN"];
 					UTEConsigneeCompany.Value = drsCoagent[0]["CoagentNameCN"];
 					DataSet ds=WebServicesLayer.GetCoagentContactByCoagentID(consigneeCoagentID);
-					UCConsigneeName.Hz2HeadPyDataBind(ds.Tables[0].DefaultView, "ContactName", "ContactName");
+					if (ds != null) UCConsigneeName.Hz2HeadPyDataBind(ds.Tables[0].DefaultView, "ContactName", "ContactName");
 					if (ds != null && ds.Tables[0].Rows.Count > 0)
 					{
 						// Assigning Value raises UCConsigneeName_ValueChanged, which fills the
@@ -728,7 +728,7 @@ namespace DormeVan.WinCargo
 						UTEConsigneeAddress.Value = drsCoagent[0]["CoagentAddressCN"];
 						UTEConsigneeCompany.Value = drsCoagent[0]["CoagentNameCN"];
 						DataSet ds=WebServicesLayer.GetCoagentContactByCoagentID(consigneeCoagentID);
-						UCConsigneeName.Hz2HeadPyDataBind(ds.Tables[0].DefaultView, "ContactName", "ContactName");
+						if (ds != null) UCConsigneeName.Hz2HeadPyDataBind(ds.Tables[0].DefaultView, "ContactName", "ContactName");
 						if (ds != null && ds.Tables[0].Rows.Count > 0)
 						{
 							UCConsigneeName.Value = ds.Tables[0].Rows[0]["ContactName"];
