@@ -1050,6 +1050,10 @@ namespace DormeVan.WinCargo
 
                     DataRow drJob = this.dsJob.Tables["Job"].Rows[0];
 
+                    coagentPIC = "";
+                    coagentEmail = "";
+                    coagentTel = "";
+                    coagentFax = "";
                     string agentID = drJob["AgentID"].ToString();
                     // Contact details come from whichever job party has the chosen partner's ID.
                     // The checks run in order without else, so when one ID fills several roles the
@@ -1116,8 +1120,9 @@ namespace DormeVan.WinCargo
                     this.UTEFrom.Text = frmMain.branchName + "/" + frmMain.operatorName;
                     this.UTESubject.Text = "费用";
 
-                    // This binds the invoice headers when none are bound yet and preselects the
+                    // This rebinds the invoice headers for the chosen partner and preselects the
                     // first one.
+                    this.UCInvoiceHeader.DataSource = null;
                     UCInvoiceHeader_BeforeDropDown(null, null);
 
                     // Single quotes are doubled because the IDs are placed inside a condition
@@ -1541,7 +1546,7 @@ namespace DormeVan.WinCargo
         #region 发票抬头
         private void UCInvoiceHeader_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            // The lookup runs only while no data source is bound. The first call binds the headers
+            // The lookup runs only while no data source is bound. Such a call binds the headers
             // of the partner selected at that moment.
             if (this.UCInvoiceHeader.DataSource == null)
             {
@@ -1691,8 +1696,13 @@ namespace DormeVan.WinCargo
             // UGBalance.Rows is in currency order when the confirmation rows are written below.
             BuildFileData();
 
+            if (this.dsJobFeeConfirm == null)
+            {
+                return;
+            }
+
             //--清空
-            for (int i = 0; i < this.dsJobFeeConfirm.Tables[0].Rows.Count; i++)
+            for (int i = this.dsJobFeeConfirm.Tables[0].Rows.Count - 1; i >= 0; i--)
             {
                 // Rows loaded from the server stay in the table marked Deleted, so the save sends
                 // their removal. A row already marked Deleted is skipped because deleting it again
@@ -1727,6 +1737,10 @@ namespace DormeVan.WinCargo
             // shows nothing.
             if (WSLayer.SaveJobFeeConfirm(this.dsJobFeeConfirm))
             {
+                // The stored rows are read back, so that a later save replaces them.
+                this.dsJobFeeConfirm = WSLayer.GetJobFeeConfirmByCondition(string.Format(" WHERE JobID='{0}' AND CoagentID='{1}'",
+                    GHelper.GetDBString(dsJob.Tables[0].Rows[0]["JobID"]).Replace("'", "''"),
+                    GHelper.GetDBString(this.UCCoagent.Value).Replace("'", "''")));
                 Helper.MsgInformation("保存成功！");
             }
         }
