@@ -993,8 +993,7 @@ namespace DormeVan.WinCargo
         /// <summary>
         /// Fills the fax fields from whichever job role matches the chosen partner. The checks run
         /// in order, so when the partner holds several roles the last match wins, from Agent
-        /// through CustomsBroker. When no role matches, attn stays empty and email keeps its
-        /// previous value.
+        /// through CustomsBroker. When no role matches, attn and email stay empty.
         /// </summary>
         private void UCCoagent_ValueChanged(object sender, System.EventArgs e)
         {
@@ -1007,6 +1006,7 @@ namespace DormeVan.WinCargo
 
                     //设置联系人和邮箱
                     string attn = string.Empty;
+                    email = string.Empty;
 
                     string jobAgent = dr["AgentID"].ToString();
                     if (strCoagent == jobAgent)
@@ -1063,6 +1063,7 @@ namespace DormeVan.WinCargo
                     UTESubject.Text = "费用";
 
                     //设置发票抬头
+                    UCInvoiceHeader.DataSource = null;
                     UCInvoiceHeader_BeforeDropDown(null, null);
 
                     // Both IDs have single quotes doubled because they are placed inside a quoted
@@ -1552,7 +1553,9 @@ namespace DormeVan.WinCargo
             BuildFileData();
 
             //保存
-            for (int i = 0; i < dsJobFeeConfirm.Tables[0].Rows.Count; i++)
+            if (dsJobFeeConfirm == null)
+                return;
+            for (int i = dsJobFeeConfirm.Tables[0].Rows.Count - 1; i >= 0; i--)
                 if (dsJobFeeConfirm.Tables[0].Rows[i].RowState != DataRowState.Deleted)
                     dsJobFeeConfirm.Tables[0].Rows[i].Delete();
 
@@ -1572,7 +1575,11 @@ namespace DormeVan.WinCargo
             }
 
             if (WSLayer.SaveJobFeeConfirm(dsJobFeeConfirm))
+            {
+                // The stored rows are read back, so that a later save replaces them.
+                dsJobFeeConfirm = WSLayer.GetJobFeeConfirmByCondition(string.Format(" WHERE JobID='{0}' AND CoagentID='{1}'", GHelper.GetDBString(dsJob.Tables[0].Rows[0]["JobID"]).Replace("'", "''"), GHelper.GetDBString(UCCoagent.Value).Replace("'", "''")));
                 Helper.MsgInformation("保存成功！");
+            }
         }
 
         /// <summary>
