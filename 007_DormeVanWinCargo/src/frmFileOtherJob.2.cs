@@ -830,6 +830,7 @@ namespace DormeVan.WinCargo
 			// They are joined with CRLF, one value per line.
 			foreach(DataRow goodRow in dsJobGoods.Tables[0].Rows)
 			{
+				if(goodRow.RowState==DataRowState.Deleted) continue;
 				string containerNumber = GHelper.GetDBString(goodRow["ContainerNumber"]);
 				if(containerNumber!="")
 				{
