@@ -805,6 +805,9 @@ namespace DormeVan.WinCargo
 			// lengths and the lines need not match up.
 			foreach(System.Data.DataRow r in dsJobGoods.Tables[0].Rows)
 			{
+				if(r.RowState == DataRowState.Deleted)
+					continue;
+
 				string Num = GHelper.GetDBString(r["ContainerNumber"]);
 				if(Num != "")
 				{
@@ -1018,7 +1021,7 @@ namespace DormeVan.WinCargo
 			foreach(System.Data.DataRow r in dsJobGoods.Tables[0].Rows)
 			{
 				// Deleted rows are skipped because reading a field of a deleted DataRow throws.
-				// The ContainerInfo1 loop in BuildFileDataDetail has no such check.
+				// The ContainerInfo1 loop in BuildFileDataDetail does the same.
 				if(r.RowState == DataRowState.Deleted)
 					continue;
 
