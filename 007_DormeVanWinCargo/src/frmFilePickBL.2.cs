@@ -1365,6 +1365,10 @@ namespace DormeVan.WinCargo
                     UTETotal1.Text = old_TotalA;
                     UTESO.Text = old_SO;
                     UTEETD.Text = old_ETD;
+                    UTEPrepaidAt.Text = old_PrepaidAt;
+                    UTEPayableAt.Text = old_PayableAt;
+                    UTEOwnerOfContainer.Text = old_OwnerOfContainer;
+                    UTETotalPrepaid.Text = old_TotalPrepaid;
                     #endregion
 
                     // Starts an empty job-file set, so that saving can add a new row to its
@@ -1645,33 +1649,33 @@ namespace DormeVan.WinCargo
                     #endregion
 
                     #region 总计数量大写
-                    // The saved "Total" column feeds UTETotal1 and "TotalA" feeds UTETotal, the
+                    // The saved "Total" column feeds UTETotal and "TotalA" feeds UTETotal1, the
                     // same pairing BuildFileData uses when writing.
                     if (itemList.Contains("Total"))
                     {
-                        UTETotal1.Text = old_Total;
+                        UTETotal.Text = old_Total;
                     }
                     else
                     {
-                        UTETotal1.Text = Helper.GetDBString(drFile["Total"]);
+                        UTETotal.Text = Helper.GetDBString(drFile["Total"]);
                     }
                     #endregion
 
                     #region 总计数量
                     if (itemList.Contains("TotalA"))
                     {
-                        UTETotal.Text = old_TotalA;
+                        UTETotal1.Text = old_TotalA;
                     }
                     else
                     {
                         // Older files without TotalA fall back to the job value.
                         if (drFile.Table.Columns.Contains("TotalA"))
                         {
-                            UTETotal.Text = Helper.GetDBString(drFile["TotalA"]);
+                            UTETotal1.Text = Helper.GetDBString(drFile["TotalA"]);
                         }
                         else
                         {
-                            UTETotal.Text = old_TotalA;
+                            UTETotal1.Text = old_TotalA;
                         }
                     }
                     #endregion
@@ -1763,8 +1767,8 @@ namespace DormeVan.WinCargo
                 drFile["PrepaidAt"] = UTEPrepaidAt.Text;
                 drFile["Shipper"] = UTEShipper.Text;
                 drFile["SO"] = UTESO.Text;
-                drFile["Total"] = UTETotal1.Text;
-                drFile["TotalA"] = UTETotal.Text;
+                drFile["Total"] = UTETotal.Text;
+                drFile["TotalA"] = UTETotal1.Text;
                 drFile["TotalPrepaid"] = UTETotalPrepaid.Text;
                 drFile["VoyNo"] = UTEVoyNo.Text;
                 drFile["CargoCode"] = UTECargoCode.Text;
@@ -1856,6 +1860,7 @@ namespace DormeVan.WinCargo
                 // so later saves update the same row.
                 if (mode == "N")
                 {
+                    dsJobFile.Tables["JobFile"].Rows.Clear();
                     dr = dsJobFile.Tables["JobFile"].NewRow();
                     dsJobFile.Tables["JobFile"].Rows.Add(dr);
 
@@ -1972,7 +1977,9 @@ namespace DormeVan.WinCargo
                     var objRpt = new ActiveReport3();
                     objRpt.LoadLayout(templateFile);
 
-                    // PrepareData needs dsFilePickBL, which the save call above has just rebuilt.
+                    // PrepareData needs dsFilePickBL, which the save call above has just rebuilt,
+                    // or which is built here when the save right is missing.
+                    if (!UBSave.Enabled) BuildFileData();
                     PrepareData();
 
                     #region 调整模版
