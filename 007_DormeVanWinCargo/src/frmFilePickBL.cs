@@ -122,6 +122,10 @@ namespace DormeVan.WinCargo
                     UTETotal1.Text = old_TotalA;
                     UTESO.Text = old_SO;
                     UTEETD.Text = old_ETD;
+                    UTEPrepaidAt.Text = old_PrepaidAt;
+                    UTEPayableAt.Text = old_PayableAt;
+                    UTEOwnerOfContainer.Text = old_OwnerOfContainer;
+                    UTETotalPrepaid.Text = old_TotalPrepaid;
 
                     // A new empty JobFile set. UBSave_Click adds the single row to it on the first
                     // save.
@@ -267,16 +271,16 @@ namespace DormeVan.WinCargo
                         UTEShipper.Text = dr_File["Shipper"].ToString();
                     //Total   
                     if (al_filters.Contains("Total"))
-                        UTETotal1.Text = old_Total;
+                        UTETotal.Text = old_Total;
                     else
-                        UTETotal1.Text = Helper.GetDBString(dr_File["Total"]);
+                        UTETotal.Text = Helper.GetDBString(dr_File["Total"]);
                     //TotalA   
                     if (al_filters.Contains("TotalA"))
-                        UTETotal.Text = old_TotalA;
+                        UTETotal1.Text = old_TotalA;
                     else if (dr_File.Table.Columns.Contains("TotalA"))
-                        UTETotal.Text = Helper.GetDBString(dr_File["TotalA"]);
+                        UTETotal1.Text = Helper.GetDBString(dr_File["TotalA"]);
                     else
-                        UTETotal.Text = old_TotalA;
+                        UTETotal1.Text = old_TotalA;
                     //TotalPrepaid   
                     if (al_filters.Contains("TotalPrepaid"))
                         UTETotalPrepaid.Text = old_TotalPrepaid;
@@ -352,10 +356,10 @@ namespace DormeVan.WinCargo
                 drFundCharge["PrepaidAt"] = UTEPrepaidAt.Text;
                 drFundCharge["Shipper"] = UTEShipper.Text;
                 drFundCharge["SO"] = UTESO.Text;
-                // Total is read from UTETotal1 and TotalA from UTETotal. SetDefaultValue loads
+                // Total is read from UTETotal and TotalA from UTETotal1. SetDefaultValue loads
                 // them back the same way, so a save followed by a reload round-trips.
-                drFundCharge["Total"] = UTETotal1.Text;
-                drFundCharge["TotalA"] = UTETotal.Text;
+                drFundCharge["Total"] = UTETotal.Text;
+                drFundCharge["TotalA"] = UTETotal1.Text;
                 drFundCharge["TotalPrepaid"] = UTETotalPrepaid.Text;
                 drFundCharge["VoyNo"] = UTEVoyNo.Text;
                 drFundCharge["CargoCode"] = UTECargoCode.Text;
@@ -449,6 +453,7 @@ namespace DormeVan.WinCargo
                 {
                     // The row is added to the table before its columns are filled. JobFileID
                     // reuses the fileID reserved at load.
+                    dsJobFile.Tables["JobFile"].Rows.Clear();
                     dr = dsJobFile.Tables["JobFile"].NewRow();
                     dsJobFile.Tables["JobFile"].Rows.Add(dr);
                     dr["Creator"] = frmMain.operatorID;
@@ -558,6 +563,8 @@ namespace DormeVan.WinCargo
                     // matches what is stored.
                     if (UBSave.Enabled)
                         UBSave_Click(null, null);
+                    else
+                        BuildFileData();
 
                     // The layout file is "<TemplateID>.rpx" in the Templates folder under the
                     // startup path.
