@@ -438,7 +438,7 @@ namespace DormeVan.WinCargo
 					DataRow dr=dsJobFile.Tables["JobFile"].Rows[0];
 					dr["JobFileCatalogID"]="Official";
 					// Holds the compressed bytes from the last successful browse; in "M" mode
-					// FileContent is left as loaded.
+					// FileContent is replaced only after a browse.
 					dr["FileContent"]=byteFile;
 					dr["JobFileStatusID"]="Normal";
 					dr["Creator"]=frmMain.operatorID;
@@ -452,6 +452,10 @@ namespace DormeVan.WinCargo
 					dr["JobFileStatusID"]="Normal";
 					dr["Creator"]=frmMain.operatorID;
 					dr["CreateTime"]=Helper.GetSysTime();;
+				}
+				else if(mode=="M" && byteFile!=null)
+				{
+					dsJobFile.Tables["JobFile"].Rows[0]["FileContent"]=byteFile;
 				}
 				//save changes
 				if(WinMain.WebServicesLayer.SaveJobFile(ref dsJobFile))
