@@ -1131,9 +1131,9 @@ namespace DormeVan.WinCargo
 					dtBeginDate = System.Convert.ToDateTime(UDTEBeginDate.Value);
                     dtEndDate = System.Convert.ToDateTime(UDTEEndDate.Value);
 
-					// Only the date part is written, so BETWEEN '2024-03-01' AND '2024-03-31'
-					// matches the end day only at midnight when SettleFlagDate carries a time.
-					datetime = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBeginDate, dtEndDate); 
+					// Only the date part is written, so the range stops before the day after the
+					// end day and every time on the end day is included.
+					datetime = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", dtBeginDate, dtEndDate.AddDays(1)); 
 				}
 
 					// A combo with nothing picked can report either null or DBNull, so both mean
