@@ -53,14 +53,15 @@ namespace DormeVan.WinCargo
                 {
                     //本次操作会再次存储记录
                     hasNewLog = true;
-                    if (uce.Checked)
+                    if (uce.Checked && publicDefault)
                     {
-                        if (logs.Length > 1)
+                        foreach (DataRow row in logs)
                         {
-                            // Unchecking made the earlier row non-public. Re-checking before
-                            // saving restores that earlier row's public flag, because the pending
-                            // uncheck row that hid it is being removed.
-                            logs[1]["IsPublic"] = true;//前一个操作状态要变为公开
+                            // Unchecking hid the saved rows. Re-checking before saving restores
+                            // their stored public flags, because the pending uncheck row that
+                            // hid them is being removed.
+                            if (row.RowState == DataRowState.Modified)
+                                row["IsPublic"] = row["IsPublic", DataRowVersion.Original];//前一个操作状态要变为公开
                           
                         }
                     }                  
