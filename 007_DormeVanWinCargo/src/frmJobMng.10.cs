@@ -204,7 +204,7 @@ namespace DormeVan.WinCargo
 				frm.old_DeliveryPlace = this.UCFinalDestination.Text;
 				frm.old_FreightRate = "";
 
-				if (this.UOSMasterPayMode.Value.ToString() == "Prepay")
+				if (GHelper.GetDBString(this.UOSMasterPayMode.Value) == "Prepay")
 					frm.old_FreightToBe = "FREIGHT PREPAID";
 				else frm.old_FreightToBe = "FREIGHT COLLECT";
 				
