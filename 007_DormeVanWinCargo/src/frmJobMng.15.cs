@@ -433,7 +433,7 @@ namespace DormeVan.WinCargo
 
         private void UCSales_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
-            HelperCargo.DoUCItemNotInList(this.UCCargo);
+            HelperCargo.DoUCItemNotInList(this.UCSales);
         }
 
         private void UCJobStatus_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
