@@ -379,8 +379,10 @@ namespace DormeVan.WinCargo
                                 {
                                     foreach (DataRow drOrderFormBalance in dsOrderFormBalance.Tables["OrderFormBalance"].Rows)
                                     {
-                                        // Unlike the "NP" copy, deleted source rows are not
-                                        // skipped and BalanceStatusID is not carried over. Each
+                                        if (drOrderFormBalance.RowState == DataRowState.Deleted)
+                                        { continue; }
+                                        // Deleted source rows are skipped. Unlike the "NP" copy,
+                                        // BalanceStatusID is not carried over. Each
                                         // copied charge starts with IsSettled false.
                                         DataRow drJobBalanceInfo = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                                         dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(drJobBalanceInfo);
