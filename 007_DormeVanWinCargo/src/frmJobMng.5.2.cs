@@ -80,6 +80,7 @@ namespace DormeVan.WinCargo
                     dsJobGoods.AcceptChanges();
                     dsJobBalanceInfo.AcceptChanges();
                     dsJobLog.AcceptChanges();
+                    dsJobCoPrincipal.AcceptChanges();
                     // Notices are sent unless the system parameter is exactly "0". An empty or
                     // missing value still sends them.
                     if (Helper.GetSysParmValue("IsNoticeCoOP") != "0")
@@ -201,6 +202,10 @@ namespace DormeVan.WinCargo
                     if (DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
                     {
                         UBSave_Click(sender, e);
+                        if (IsJobModify())
+                        {
+                            return;
+                        }
                     }
                 }
                 //有费用未生成过帐单 -->提示
@@ -322,7 +327,7 @@ namespace DormeVan.WinCargo
                 frmBooking.old_ConsigneeCnee = UTEConsigneeInfo.Text;
                 frmBooking.old_DeliveryPlace = UCFinalDestination.Text;
                 frmBooking.old_FreightRate = "";
-                if (UOSMasterPayMode.Value.ToString() == "Prepay")
+                if (GHelper.GetDBString(UOSMasterPayMode.Value) == "Prepay")
                     frmBooking.old_FreightToBe = "FREIGHT PREPAID";
                 else
                     frmBooking.old_FreightToBe = "FREIGHT COLLECT";
