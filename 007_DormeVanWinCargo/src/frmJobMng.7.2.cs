@@ -83,7 +83,7 @@ namespace DormeVan.WinCargo
                 frmFile.old_ShippingMark = UTEShippingMark.Text;
                 frmFile.old_TransitItem = UCTransitItem.Text;
                 // Any pay mode other than "Prepay", including blank, prints as freight collect.
-                if (this.UOSMasterPayMode.Value.ToString() == "Prepay")
+                if (GHelper.GetDBString(this.UOSMasterPayMode.Value) == "Prepay")
                     frmFile.old_FreightCharge = "FREIGHT PREPAID";
                 else
                     frmFile.old_FreightCharge = "FREIGHT COLLECT";
