@@ -490,8 +490,9 @@ namespace DormeVan.WinCargo
                 if (WebServicesLayer.SaveJob(ref this.dsJob, ref this.dsJobGoods, ref this.dsJobBalanceInfo, ref this.dsJobLog, ref this.dsJobCoPrincipal))
                 {
                     InitCanSaveJob();
-                    // dsJobCoPrincipal is not accepted here, unlike the other four datasets.
+                    // All five datasets are accepted once the server has saved them.
                     this.dsJob.AcceptChanges();
+                    this.dsJobCoPrincipal.AcceptChanges();
                     this.dsJobGoods.AcceptChanges();
                     this.dsJobBalanceInfo.AcceptChanges();
                     this.dsJobLog.AcceptChanges();
