@@ -127,9 +127,11 @@ namespace DormeVan.WinCargo
             if (drf.Length > 0 && drf[0].RowState == DataRowState.Added)
             {
                 findRow = true;
-                // Re-ticking after an untick restores IsPublic on the previous entry, which the
-                // untick branch below had cleared.
-                if (uce.Checked && drf.Length>1) drf[1]["IsPublic"] = true;
+                // Re-ticking after an untick restores the stored IsPublic of the saved entries,
+                // which the untick branch below had cleared.
+                if (uce.Checked && IsPublicDefault)
+                    foreach (DataRow d in drf)
+                        if (d.RowState == DataRowState.Modified) d["IsPublic"] = d["IsPublic", DataRowVersion.Original];
                 // Delete on an Added row removes it from the table outright, so nothing about this
                 // toggle reaches the database.
                 drf[0].Delete();
