@@ -636,7 +636,7 @@ namespace DormeVan.WinCargo
 							// current lines stay and the job's fees are appended after them, so a
 							// fee can appear twice.
 							int i=dsJobAcctBalance.Tables[0].Rows.Count;
-							for(int k=0;k<i;k++)
+							for(int k=i-1;k>=0;k--)
 							{
 								DataRow dr=dsJobAcctBalance.Tables[0].Rows[k];
 								if(dr.RowState!=DataRowState.Deleted)
