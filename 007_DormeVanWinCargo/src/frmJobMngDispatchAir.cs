@@ -1893,9 +1893,9 @@ namespace DormeVan.WinCargo
 				else
 				{
 					Helper.MsgError("保存失败！");
-					// A failed save sets DialogResult to Cancel, which closes the form when it is
+					// A failed save sets DialogResult to None, which keeps the form open when it is
 					// shown modally.
-					this.DialogResult = DialogResult.Cancel;
+					this.DialogResult = DialogResult.None;
 				}
 			}
 			catch (System.Exception ex)
