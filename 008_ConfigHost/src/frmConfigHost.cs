@@ -323,6 +323,11 @@ namespace ConfigHost
                 MessageBox.Show("未找到配置文件！");
                 return;
             }
+            if (!dsParms.Tables.Contains("Hosts"))
+            {
+                MessageBox.Show("未找到配置文件！");
+                return;
+            }
             PrepareData();
             // Overwrites ConfigHost.xml in the start folder with the whole DataSet, including rows
             // and columns this form does not edit.
@@ -418,7 +423,8 @@ namespace ConfigHost
 
         private void UBTest_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(GetWebUrl());
+            string sWebUrl = GetWebUrl();
+            if (sWebUrl.Length >= 3) System.Diagnostics.Process.Start(sWebUrl);
         }
 
         /// <summary>
@@ -448,10 +454,16 @@ namespace ConfigHost
             // Calls the static overload with the file found by SetDefaultValue. If configFile is
             // still empty, Load throws here.
             string sWebUrl = GetAppConfigValue(configFile, c_ServiceUriKey);
+            if (sWebUrl.Length < 3)
+            {
+                MessageBox.Show("读取配置信息出错！" + c_ServiceUriKey);
+                return sWebUrl;
+            }
 
             int iCurPos = sWebUrl.IndexOf("://") + 3;
             int iEndPos = sWebUrl.IndexOf(":",iCurPos);
             if (iEndPos == -1) iEndPos = sWebUrl.IndexOf("/", iCurPos);
+            if (iEndPos == -1) iEndPos = sWebUrl.Length;
             string sHostName = sWebUrl.Substring(iCurPos,iEndPos - iCurPos);
 
             // Replace changes every occurrence of the old host text, so the same text later in the
