@@ -280,7 +280,7 @@ namespace DormeVan.WinCargoCoagent
                 string CoagentID = GHelper.GetDBString(frmMain.rowOperator["CoagentID"]);
                 queryString += "TruckerID='" + CoagentID + "'";
                 queryString += " AND JobID NOT IN (SELECT JobID FROM JOB WHERE JobStatusID='Disabled')";
-                queryString += " AND JobTruckStatusID<>'Disabled'";
+                queryString += " AND JobTruckStatusID<>'Disable'";
 
                 DataSet ds = WebServicesLayer.GetViewByCondition(queryString, viewName);
                 dsJobTruck = ds;
@@ -320,6 +320,8 @@ namespace DormeVan.WinCargoCoagent
                 }
                 string CoagentID = GHelper.GetDBString(frmMain.rowOperator["CoagentID"]);
                 derivedCondition += "TruckerID='" + CoagentID + "'";
+                derivedCondition += " AND JobID NOT IN (SELECT JobID FROM JOB WHERE JobStatusID='Disabled')";
+                derivedCondition += " AND JobTruckStatusID<>'Disable'";
 
 				string factor = EscapeSql(queryFactor);
 				string sqlText = "WHERE (作业号 like '%" + factor + "%'";
