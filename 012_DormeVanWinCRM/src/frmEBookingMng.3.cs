@@ -161,9 +161,8 @@ namespace DormeVan.WinCRM
 					UCSaleID.Value = GHelper.GetDBString(row["SaleID"]);
 					UCBranch.Value = GHelper.GetDBString(row["BranchID"]);
                     // The handler picker starts from the SaleID column, not ProcessID.
-                    // SetDataSetValue then writes this control back into both SaleID and
-                    // ProcessID, so a save changes the sales person to whoever is picked as
-                    // handler.
+                    // SetDataSetValue then writes this control back into ProcessID only, so the
+                    // sales person is kept.
                     UCProcessID.Value = GHelper.GetDBString(row["SaleID"]);
                     // The shown process time is the server's current time, not the stored value.
                     // On save, ProcessTime is stamped again separately.
@@ -242,7 +241,7 @@ namespace DormeVan.WinCRM
 
 					row["Notes"] = Helper.GetControlValue(UTEMemo);
                     row["BranchID"] = Helper.GetControlValue(UCBranch);
-                    row["SaleID"] = Helper.GetControlValue(UCProcessID);
+                    row["SaleID"] = Helper.GetControlValue(UCSaleID);
                     row["CreateTime"] = Helper.GetControlValue(UDTECreateTime);
                     row["ProcessID"] = Helper.GetControlValue(UCProcessID);
                     // ProcessTime records the moment of the save, whatever the read-only time
@@ -384,8 +383,8 @@ namespace DormeVan.WinCRM
                 rowF["CustomerPIC"] = this.UTECustomerPIC.Text;
                 rowF["CustomerTel"] = this.UTECustomerTel.Text;
                 // Coded fields are turned into their display text through the code table before
-                // printing. Each control's Value must be non-null, or the ToString call throws.
-                rowF["CustomsMode"] = Helper.GetCodeTableDefCN("CustomMode", this.UOSEBCustomsMode.Value.ToString());
+                // printing. A control with no value is looked up as an empty string.
+                rowF["CustomsMode"] = Helper.GetCodeTableDefCN("CustomMode", System.Convert.ToString(this.UOSEBCustomsMode.Value));
                 rowF["FinalDestination"] = this.UTEFinalDestination.Text;
                 rowF["GrossWeight"] = this.UNEGrossWeight.Value.ToString();
                 rowF["Measurement"] = this.UNEMeasurement.Value.ToString();
@@ -394,8 +393,8 @@ namespace DormeVan.WinCRM
                 rowF["Memo"] = this.UTEMemo.Text;
                 rowF["Notes"] = this.UTEMemo.Text;
                 rowF["NotifyPartyInfo"] = this.UTENotifyPartyInfo.Text;
-                rowF["PackTypeID"] = Helper.GetCodeTableDefCN("PackType", this.UCPackType.Value.ToString());
-                rowF["Paymode"] = Helper.GetCodeTableDefCN("PayMode", this.UOSEBPayMode.Value.ToString());
+                rowF["PackTypeID"] = Helper.GetCodeTableDefCN("PackType", System.Convert.ToString(this.UCPackType.Value));
+                rowF["Paymode"] = Helper.GetCodeTableDefCN("PayMode", System.Convert.ToString(this.UOSEBPayMode.Value));
                 rowF["PickFactoryName"] = this.UTEFactoryName.Text;
                 rowF["PickupAddress"] = this.UTEFactoryAddress.Text;
                 rowF["PickupContact"] = this.UTEFactoryContact.Text;
@@ -406,12 +405,12 @@ namespace DormeVan.WinCRM
                 rowF["POD"] = this.UTEPOD.Text;
                 rowF["POL"] = this.UTEPOL.Text;
                 rowF["EBookingID"] = this.UTEEBookingID.Text;
-                rowF["JobMode"] = Helper.GetCodeTableDefCN("JobMode", this.UOSEBJobMode.Value.ToString());
+                rowF["JobMode"] = Helper.GetCodeTableDefCN("JobMode", System.Convert.ToString(this.UOSEBJobMode.Value));
                 rowF["ShipperInfo"] = this.UTEShipperInfo.Text;
                 rowF["ShippingMark"] = this.UTEShippingMark.Text;
-                rowF["TransitItem"] = Helper.GetCodeTableDefCN("TransitItem", this.UCEBTransitItem.Value.ToString());
-                rowF["TransitType"] = Helper.GetCodeTableDefCN("TransitType", this.UOSEBTransitType.Value.ToString());
-                rowF["TruckMode"] = Helper.GetCodeTableDefCN("TruckMode", this.UOSEBTruckMode.Value.ToString());
+                rowF["TransitItem"] = Helper.GetCodeTableDefCN("TransitItem", System.Convert.ToString(this.UCEBTransitItem.Value));
+                rowF["TransitType"] = Helper.GetCodeTableDefCN("TransitType", System.Convert.ToString(this.UOSEBTransitType.Value));
+                rowF["TruckMode"] = Helper.GetCodeTableDefCN("TruckMode", System.Convert.ToString(this.UOSEBTruckMode.Value));
 
                 // This builds a summary such as "2x40HQ  1x20GP  ". A slot is included only when
                 // it has both a size and a non-zero count. Each entry ends in two spaces, trailing
