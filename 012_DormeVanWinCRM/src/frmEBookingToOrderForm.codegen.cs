@@ -196,7 +196,7 @@ namespace DormeVan.WinCRM
 			this.ultraLabel10.Name = "ultraLabel10";
 			this.ultraLabel10.Size = new System.Drawing.Size(88, 23);
 			this.ultraLabel10.TabIndex = 237;
-			this.ultraLabel10.Text = "转换后POL：";
+			this.ultraLabel10.Text = "转换后POD：";
 			// 
 			// UCPOL
 			// 
@@ -240,7 +240,7 @@ namespace DormeVan.WinCRM
 			this.ultraLabel9.Name = "ultraLabel9";
 			this.ultraLabel9.Size = new System.Drawing.Size(88, 23);
 			this.ultraLabel9.TabIndex = 236;
-			this.ultraLabel9.Text = "转换后POD：";
+			this.ultraLabel9.Text = "转换后POL：";
 			// 
 			// UTEPOD
 			// 
@@ -259,7 +259,7 @@ namespace DormeVan.WinCRM
 			this.ultraLabel2.Name = "ultraLabel2";
 			this.ultraLabel2.Size = new System.Drawing.Size(92, 23);
 			this.ultraLabel2.TabIndex = 239;
-			this.ultraLabel2.Text = "POL：";
+			this.ultraLabel2.Text = "POD：";
 			// 
 			// ultraLabel3
 			// 
@@ -270,7 +270,7 @@ namespace DormeVan.WinCRM
 			this.ultraLabel3.Name = "ultraLabel3";
 			this.ultraLabel3.Size = new System.Drawing.Size(92, 23);
 			this.ultraLabel3.TabIndex = 241;
-			this.ultraLabel3.Text = "POD：";
+			this.ultraLabel3.Text = "POL：";
 			// 
 			// UTEPOL
 			// 
@@ -608,7 +608,7 @@ namespace DormeVan.WinCRM
 					if(UCFinalDestination.Text!="" && UCPOD.Text!="" && UCPOL.Text!="" && UCCoagent.Text!="")
 					{
 						frmEBookingMng bookingmng=new frmEBookingMng();
-						this.Close();
+						isOK=false;
 					}
 					else
 					{
