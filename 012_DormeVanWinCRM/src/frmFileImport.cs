@@ -614,7 +614,7 @@ namespace DormeVan.WinCRM
 		#region Save
 		private void UBSave_Click(object sender, System.EventArgs e)
 		{			
-			if(UTEFile.Text!="")
+			if(UTEFile.Text!="" && !drofficialfile.IsNull("FileContent"))
 			{
 				SetDataSetValue();
 				if(WSLayer.SaveOfficialFile(dsofficialfile))
