@@ -228,8 +228,8 @@ namespace DormeVan.WinCRM
         /// <param name="e"></param>
         private void UTBAllUpdate0_Click(object sender, System.EventArgs e)
         {
-            // Guards only against an empty grid. The edited rate is the one in the active row.
-            if (0 != UGRateSea0.Rows.Count)
+            // Guards against an empty grid or no active row. The edited rate is the active row.
+            if (0 != UGRateSea0.Rows.Count && UGRateSea0.ActiveRow != null)
             {
                 frmSRateModify f = new frmSRateModify();
                 f.id = UGRateSea0.ActiveRow.Cells["SRateSeaID"].Value.ToString();
@@ -680,11 +680,11 @@ namespace DormeVan.WinCRM
         {
             try
             {
-                if (0 != UGContract1.Rows.Count)
+                if (0 != UGContract1.Rows.Count && UGContract1.ActiveRow != null)
                 {
                     DormeVan.WinCRM.frmSContractMng frm = new DormeVan.WinCRM.frmSContractMng();
                     frm.mode = "M";
-                    // Reads the active row. Only an empty grid is checked first.
+                    // Reads the active row, checked above.
                     frm.id = UGContract1.ActiveRow.Cells["SContractID"].Value.ToString();
                     frm.ShowDialog();
                     UTBSearch1_Click(sender, e);
