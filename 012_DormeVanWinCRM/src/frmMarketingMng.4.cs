@@ -90,6 +90,8 @@ namespace DormeVan.WinCRM
     #region UGContract1 双击
     private void UGContract1_DoubleClick(object sender, System.EventArgs e)
     {
+      if (this.UGContract1.ActiveRow == null)
+        return;
       frmSContractMng f = new frmSContractMng();
       f.mode = "M";
       f.id = this.UGContract1.ActiveRow.Cells["SContractID"].Value.ToString();
@@ -393,7 +395,7 @@ namespace DormeVan.WinCRM
     private void UTBChange3_Click(object sender, System.EventArgs e)
     {
       //Change
-      if (this.UGSAddOnFee3.Rows.Count != 0)
+      if (this.UGSAddOnFee3.Rows.Count != 0 && this.UGSAddOnFee3.ActiveRow != null)
       {
         DormeVan.WinCRM.frmSAddOnFeeMng2 f = new frmSAddOnFeeMng2();
         f.mode = "M";
