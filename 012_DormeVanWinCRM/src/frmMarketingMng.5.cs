@@ -212,7 +212,14 @@ namespace DormeVan.WinCRM
                         string[] files = System.IO.Directory.GetFiles(filepath + "\\PTemp");
                         for (int i = 0; i < files.Length; i++)
                         {
-                            System.IO.File.Delete(files[i]);
+                            try
+                            {
+                                System.IO.File.Delete(files[i]);
+                            }
+                            catch (IOException)
+                            {
+                                // 文件仍被其他程序打开，保留该文件
+                            }
                         }
                     }
                     else
