@@ -779,9 +779,9 @@ namespace DormeVan.WinCRM
 			string strBranch = string.Empty;
 			foreach(DataRow dwmission in dsmission.Tables[0].Rows)
 			{
-				// Reset for every task so a task whose lookup finds nothing never shows the count
-				// or branch of the previous task.
-				strClueAmount = string.Empty;
+				// Reset for every task so a task whose content is neither leads nor customers counts
+				// 0 and never shows the count or branch of the previous task.
+				strClueAmount = "0";
 				strBranch = string.Empty;
 				//如果选取的是处理线索
 				if (GHelper.GetDBString(dwmission["SAnalysisContentID"])=="SClue")
@@ -859,6 +859,11 @@ namespace DormeVan.WinCRM
 			}
 			else
 			{
+				if (this.UGMissionComplete.ActiveRow == null)
+				{
+					Helper.MsgInformation("请选择要结束的任务!");
+					return;
+				}
 				// A task whose status is "Done" cannot be closed again. The check uses the active
 				// row, not a selection.
 				if (this.UGMissionComplete.ActiveRow.Cells["SMissionStatusID"].Value.ToString() == "Done")
