@@ -176,6 +176,11 @@ namespace DormeVan.WinCRM
                             {
                                 Dr = drFactory[0];
                             }
+                            else
+                            {
+                                Dr = dsCoagentFactory.Tables["CoagentFactory"].NewRow();
+                                dsCoagentFactory.Tables["CoagentFactory"].Rows.Add(Dr);
+                            }
                         }
                         // CoagentID always comes from the selected customer, so a saved factory
                         // belongs to the current customer even when an existing record is updated.
