@@ -567,7 +567,7 @@ namespace DormeVan.WinCRM
                     
                     // Existing pick-up rows are marked deleted, not removed, so the copied rows
                     // replace them when the data is saved.
-                    foreach(DataRow dr2 in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Rows)
+                    foreach(DataRow dr2 in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Select())
                     {
                         dr2.Delete();
                     }
