@@ -21,6 +21,8 @@ namespace DormeVan.WinCRM
       this.SetDefaultValue();
       // Stays disabled until the customer name is edited, because TextChanged enables it.
       this.UBCheckName.Enabled = false;
+      if (mode == "M")
+        IsChecked = true;
     }
 
     private void InitControl()
@@ -153,10 +155,13 @@ namespace DormeVan.WinCRM
           dr["SaleID"] = frmMain.operatorID;
         else if(mode =="M")
           dr["SaleID"] = Helper.GetControlValue(UCSales);
-        // CreateID, BranchID and CreateTime are overwritten on every save, edits included.
-        // CreateTime keeps only the date part of the server time.
-        dr["CreateID"] = frmMain.operatorID;
-        dr["BranchID"] = frmMain.branchID;
+        // CreateID, BranchID and CreateTime are written only for new leads, so an edit keeps
+        // them. CreateTime keeps only the date part of the server time.
+        if (mode == "N")
+        {
+          dr["CreateID"] = frmMain.operatorID;
+          dr["BranchID"] = frmMain.branchID;
+        }
 
         dr["GoodsDesc"] = Helper.GetControlValue(UTESGoodStatus);
         dr["POLDesc"] = Helper.GetControlValue(UTESPOL);
@@ -169,7 +174,8 @@ namespace DormeVan.WinCRM
         dr["SAreaID"] = Helper.GetControlValue(UCArea);
         dr["SClueStatusID"] = Helper.GetControlValue(UCSClueStatus);
 
-        dr["CreateTime"] = Helper.GetSysTime().Date;
+        if (mode == "N")
+          dr["CreateTime"] = Helper.GetSysTime().Date;
         dr["CluePrincipal"] = Helper.GetControlValue(UTESCluePrincipal);
 
       }
@@ -409,7 +415,7 @@ namespace DormeVan.WinCRM
         {
           Helper.MsgInformation("检测通过,客户名称可以使用!");
           // Only a clean result sets IsChecked; any later edit to the name clears it again in
-          // UTECustomerName_TextChanged, so saving always needs a fresh check.
+          // UTECustomerName_TextChanged, so saving a changed name needs a fresh check.
           IsChecked = true;
         }
       }
