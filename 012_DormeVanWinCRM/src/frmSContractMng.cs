@@ -819,9 +819,12 @@ namespace DormeVan.WinCRM
 				row["SubsDate"]  = Helper.GetControlValue(UDTSubsDate);
 				row["CarrierPIC"] = Helper.GetControlValue(this.UTECarrierPIC);
 				row["ExpDate"]  = Helper.GetControlValue(UDTExpTime);
-				// This is written on every save and cut to the date, so saving an edit replaces
-				// the stored creation time with today.
-				row["CreateTime"] = Helper.GetSysTime().Date;
+				// This is written only for new contracts and cut to the date, so saving an edit
+				// keeps the stored creation time.
+				if("N" == this.mode)
+				{
+					row["CreateTime"] = Helper.GetSysTime().Date;
+				}
 				row["RegionID"] = Helper.GetControlValue(this.UCRegion);
 				row["BranchID"] = frmMain.branchID;
 			}
