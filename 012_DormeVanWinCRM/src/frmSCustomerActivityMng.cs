@@ -1000,7 +1000,7 @@ namespace DormeVan.WinCRM
 					drCustomerActivity["ActivityDesc"] = Helper.GetControlValue(this.UTEActivityDesc);
 					drCustomerActivity["SCustomerID"] = Helper.GetControlValue(this.UCCustomer);
 					drCustomerActivity["SActivityWayID"] = Helper.GetControlValue(this.UCActivityWay);
-					drCustomerActivity["ContactName"] = this.UTECustomerContact.Text;
+					drCustomerActivity["ContactName"] = (this.mode == "Sale" || this.mode == "MSale") ? this.UCCustomerContact.Text : this.UTECustomerContact.Text;
 					drCustomerActivity["ContactTel"] = this.UTEPhone.Text;
 					drCustomerActivity["ContactFax"] = this.UTEFax.Text;
 					drCustomerActivity["ContactMobile"] = this.UTEMobile.Text;
@@ -1012,7 +1012,7 @@ namespace DormeVan.WinCRM
 					// The record is linked by this.id to either a shipment order or an
 					// opportunity, depending on the mode; the same id field means different keys
 					// in each mode.
-					if(this.mode == "NRO" || this.mode == "MRO")
+					if(this.mode == "NRO")
 						drCustomerActivity["SROID"] = this.id;
 					if(this.mode == "Sale")
 						drCustomerActivity["SOpportunityID"] = this.id ;
@@ -1049,6 +1049,8 @@ namespace DormeVan.WinCRM
                         // second click then rewrites the existing row.
                         if(this.mode == "Sale")
                             this.mode ="MSale";
+                        if(this.mode == "NRO")
+                            this.mode ="MNRO";
 						Helper.MsgInformation("保存成功!");
 					}
 				}
