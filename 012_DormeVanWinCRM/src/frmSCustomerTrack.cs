@@ -1062,6 +1062,7 @@ namespace DormeVan.WinCRM
                 this.InitUGActivity();
                 this.isdo = false;
             }
+            this.LoadUGActivity();
             // A null Pid means the form was opened without a linked visit plan, and dsplans stays
             // unset.
             if (this.Pid != null)
@@ -1329,11 +1330,15 @@ namespace DormeVan.WinCRM
                         {
                             savesplan = true;
                         }
-                        if (issave || savesplan)
+                        if (issave && savesplan)
                         {
                             // Reloads so the form shows the updated next-call time and history.
                             this.SetDefaultValue();
                             Helper.MsgInformation("联系信息保存成功!");
+                        }
+                        else
+                        {
+                            Helper.MsgInformation("联系信息保存失败!");
                         }
 
 
