@@ -383,7 +383,7 @@ namespace DormeVan.WinCRM
 		{
 			try
 			{
-				if(this.UGSDestinationFeeDetail.Rows.Count!=0){
+				if(this.UGSDestinationFeeDetail.Rows.Count!=0 && this.UGSDestinationFeeDetail.ActiveRow!=null){
                     string SDestinationFeeDetailID = GHelper.GetDBString(this.UGSDestinationFeeDetail.ActiveRow.Cells["SDestinationFeeDetailID"].Value);
                     string SDestinationFeeID = GHelper.GetDBString(this.UGSDestinationFeeDetail.ActiveRow.Cells["SDestinationFeeID"].Value);
 					if(SDestinationFeeDetailID==""){
@@ -401,6 +401,9 @@ namespace DormeVan.WinCRM
                     tmpRow2.Delete();
                     if (WSLayer.SaveSDestinationFee(dsdestinationFee_temp,dsdestinationFeeDetail_temp))
                     {
+                        DataRow gridRow = ((DataRowView)this.UGSDestinationFeeDetail.ActiveRow.ListObject).Row;
+                        gridRow.Delete();
+                        gridRow.AcceptChanges();
                         Helper.MsgInformation("删除成功!");
                     }
 				}
