@@ -449,8 +449,11 @@ namespace DormeVan.WinCRM
         private void UCSFreightApplyStatus_ValueChanged(object sender, EventArgs e)
         {
             // Picking any status stamps the current system time. Clearing the status clears the
-            // date.
-            if (UCSFreightApplyStatus.SelectedRow != null)
+            // date. While the form is loading, the stored date is kept.
+            if (isLoading)
+            {
+            }
+            else if (UCSFreightApplyStatus.SelectedRow != null)
             {
                 UDTESFreightApplyStatusDate.Value = DormeVan.WinMain.Helper.GetSysTime();
             }
