@@ -744,6 +744,7 @@ namespace DormeVan.WinCRM
             this.UNTContainerNumber3.Size = new System.Drawing.Size(32, 21);
             this.UNTContainerNumber3.TabIndex = 10;
             this.UNTContainerNumber3.Click += new System.EventHandler(this.UNTContainerNumber3_Click);
+            this.UNTContainerNumber3.ValueChanged += new System.EventHandler(this.UNTContainerNumber3_ValueChanged);
             // 
             // UCContainerSizeID3
             // 
@@ -777,6 +778,7 @@ namespace DormeVan.WinCRM
             this.UCContainerSizeID3.Size = new System.Drawing.Size(52, 21);
             this.UCContainerSizeID3.TabIndex = 11;
             this.UCContainerSizeID3.ValueMember = "";
+            this.UCContainerSizeID3.TextChanged += new System.EventHandler(this.UCContainerSizeID3_TextChanged);
             // 
             // ultraLabel4
             // 
@@ -1626,8 +1628,8 @@ namespace DormeVan.WinCRM
 		{
 			try{
 			// Only the "S" path writes back to the row; UTBSave_Click sets type to "S" just before
-			// calling this. Memo, profit, shipping date, result and analysis are not copied into
-			// the row here.
+			// calling this. Memo, profit, shipping date, result, analysis and total are copied into
+			// the row here as well.
 			if("S"==type)
 			{
 				System.Data.DataRow dr=dsopportunity.Tables["SOpportunity"].Rows[0];
@@ -1666,6 +1668,12 @@ namespace DormeVan.WinCRM
 				dr["ContainerVolume"]=strContainerVolume;
 				dr["NextCallTime"]=DormeVan.WinMain.Helper.GetControlValue(UDTENextCallDate);
 				dr["ContactInterval"]=DormeVan.WinMain.Helper.GetControlValue(UNEContactInterval);
+				dr["OpportunityDesc"]=UTEMemo.Text;
+				dr["ContainerT"]=DormeVan.WinMain.Helper.GetControlValue(UNTContainerT);
+				dr["EstProfit"]=DormeVan.WinMain.Helper.GetControlValue(UNTEstProfit);
+				dr["EstTransitTime"]=DormeVan.WinMain.Helper.GetControlValue(UDTEEstTransitTime);
+				dr["SOpportunityResultID"]=(null==UCOpportunityResult.Value||""==UCOpportunityResult.Value.ToString())?(object)DBNull.Value:UCOpportunityResult.Value;
+				dr["ReasonAnalysis"]=UTEReasonAnalysis.Text;
 			}
 			if("C"==type)
 			{
@@ -1868,24 +1876,36 @@ namespace DormeVan.WinCRM
 			Number();
 		}
 
+		private void UNTContainerNumber3_ValueChanged(object sender, System.EventArgs e)
+		{
+			Number();
+		}
+
+		private void UCContainerSizeID3_TextChanged(object sender, System.EventArgs e)
+		{
+			Number();
+		}
+
 		private void Number()
 		{
 			string UNTContainerTTemp=string.Empty;
-			// The total is recomputed when any of the first two counts or sizes is set; when all
-			// four are empty or zero the previous total is left as it was, not cleared to zero.
-			if("0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber1.Value)||""!=UCContainerSizeID1.Text||"0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber2.Value)||""!=UCContainerSizeID2.Text)
+			// The total is recomputed when any of the three counts or sizes is set; when all
+			// six are empty or zero the previous total is left as it was, not cleared to zero.
+			if("0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber1.Value)||""!=UCContainerSizeID1.Text||"0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber2.Value)||""!=UCContainerSizeID2.Text||"0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber3.Value)||""!=UCContainerSizeID3.Text)
 			{
 
 				string num1=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber1)).ToString();
 				string num2=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber2)).ToString();
 				string type1=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID1)).ToString();
 				string type2=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID2)).ToString();
+				string num3=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber3)).ToString();
+				string type3=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID3)).ToString();
 
-				// Total TEU is GetTCount(size) times count for slots 1 and 2 only; slot 3 never
-				// enters the total. For example, with GetTCount returning 2 for size 1 and 1 for
-				// size 2, counts 3 and 4 give 2*3+1*4 = 10. Convert.ToInt32 throws if either count
+				// Total TEU is the sum of GetTCount(size) times count over slots 1, 2 and 3.
+				// For example, with GetTCount returning 2 for size 1 and 1 for size 2 and slot 3
+				// empty, counts 3 and 4 give 2*3+1*4 = 10. Convert.ToInt32 throws if any count
 				// string is not a whole number.
-				UNTContainerTTemp=Convert.ToString(DormeVan.WinMain.Helper.GetTCount(type1)*Convert.ToInt32(num1)+DormeVan.WinMain.Helper.GetTCount(type2)*Convert.ToInt32(num2));
+				UNTContainerTTemp=Convert.ToString(DormeVan.WinMain.Helper.GetTCount(type1)*Convert.ToInt32(num1)+DormeVan.WinMain.Helper.GetTCount(type2)*Convert.ToInt32(num2)+DormeVan.WinMain.Helper.GetTCount(type3)*Convert.ToInt32(num3));
 				UNTContainerT.Value=UNTContainerTTemp;
 			}
 		}
@@ -1999,15 +2019,14 @@ namespace DormeVan.WinCRM
 
 		private void UBSearch_Click(object sender, System.EventArgs e)
 		{
-			if(0==UGActivity.Rows.Count)
+			if(0==UGActivity.Rows.Count||null==UGActivity.ActiveRow)
 			{
 				Helper.MsgInformation("没有要查看的联系记录!");
 			}
 			else
 			{
 				frmSCustomerActivityMng customeractivity =new frmSCustomerActivityMng();
-				// ActiveRow is assumed set whenever the grid has rows; with rows but no active row
-				// this dereference throws.
+				// ActiveRow is set here, since an empty grid or a missing active row is handled above.
 				customeractivity.id=UGActivity.ActiveRow.Cells["SCustomerActivityID"].Value.ToString();
 				customeractivity.mode="Check";
 				customeractivity.ShowDialog();
