@@ -1849,9 +1849,13 @@ namespace DormeVan.WinCRM
                     return;
                 }
                 // Saving first stores the quotes and their fees, which the totals below read back
-                // from the server. If the save fails or no customer is picked, the email is still
+                // from the server. If the save fails or no customer is picked, no email is
                 // composed.
                 UBSave_Click(sender, e);
+                if (UCCoagent.SelectedRow == null || dsQuote.HasChanges() || dsQuoteAddonFee.HasChanges())
+                {
+                    return;
+                }
 
                 //生成邮件内容的代码
                 string Memo = "";
@@ -1880,16 +1884,16 @@ namespace DormeVan.WinCRM
 
                     allCost = AccountTotal(sQuoteID);
 
-                    // This expects the quote's base rate to still be in the current rate search
-                    // results, because closing day, ETD and transit time are read from there.
-                    DataRow[] drArray1 = dsSRateSea.Tables[0].Select("SRateSeaID='" + sRateSeaID + "'");
+                    // Closing day, ETD and transit time are read from the quote's base rate in the
+                    // current rate search results, and left blank when it is not there.
+                    DataRow[] drArray1 = dsSRateSea == null ? new DataRow[0] : dsSRateSea.Tables[0].Select("SRateSeaID='" + sRateSeaID + "'");
 
                     Quote +=
                         "S/L: "
                         + Helper.GetCoagentNameEN(GHelper.GetDBString(dr["CarrierID"]))
-                        + "\r\nClosingDay: " + GHelper.GetDBString(drArray1[0]["截关时间"])
-                        + "\r\nETD: " + GHelper.GetDBString(drArray1[0]["开航时间"])
-                        + "\r\nTransitTime: " + GHelper.GetDBString(drArray1[0]["航行天数"])
+                        + "\r\nClosingDay: " + GHelper.GetDBString(drArray1.Length > 0 ? drArray1[0]["截关时间"] : DBNull.Value)
+                        + "\r\nETD: " + GHelper.GetDBString(drArray1.Length > 0 ? drArray1[0]["开航时间"] : DBNull.Value)
+                        + "\r\nTransitTime: " + GHelper.GetDBString(drArray1.Length > 0 ? drArray1[0]["航行天数"] : DBNull.Value)
                         + "\r\nPOL: " + Helper.GetPortName(dr["POL"])
                         + "\r\nPOD: " + Helper.GetPortName(dr["POD"])
                         + "\r\nRegion: " + DormeVan.WinMain.Helper.GetCodeTableDefEN("Region", GHelper.GetDBString(dr["RegionID"]))
@@ -2000,17 +2004,17 @@ namespace DormeVan.WinCRM
                 {
                     string SRateSeaID = GHelper.GetDBString(dr["SRateSeaID"]);
                     string tmpstr = GHelper.GetDBString(dr["SQuoteID"]);
-                    // Each quote's base rate must be present in the last rate search, because the
-                    // closing day, transit time and transfer port are copied from that row.
-                    DataRow[] ext = dsSRateSea.Tables[0].Select("SRateSeaID='" + SRateSeaID + "'");
-                    DataRow srr = ext[0];
+                    // The closing day, transit time and transfer port are copied from the quote's
+                    // base rate in the last rate search, and left empty when it is not there.
+                    DataRow[] ext = dsSRateSea == null ? new DataRow[0] : dsSRateSea.Tables[0].Select("SRateSeaID='" + SRateSeaID + "'");
+                    DataRow srr = ext.Length > 0 ? ext[0] : null;
 
                     //生成新的记录
                     DataRow newRow = dsFile.Tables[0].NewRow();
                     dsFile.Tables[0].Rows.Add(newRow);
 
                     newRow["CarrierID"] = DormeVan.WinMain.Helper.GetCoagentShort(GHelper.GetDBString(dr["CarrierID"]));
-                    newRow["ClosingWeek"] = srr["截关时间"];
+                    newRow["ClosingWeek"] = srr == null ? (object)DBNull.Value : srr["截关时间"];
                     newRow["ContainerSizeID"] = DormeVan.WinMain.Helper.GetContainerSizeDefCN(GHelper.GetDBString(dr["ContainerSizeID"]));
                     newRow["CustomerPIC"] = this.UCCoagentContact.Text;
                     newRow["POD"] = DormeVan.WinMain.Helper.GetPortName(dr["POD"]);
@@ -2023,8 +2027,8 @@ namespace DormeVan.WinCRM
                     newRow["RegionID"] = DormeVan.WinMain.Helper.GetCodeTableDefCN("Region", dr["RegionID"]);
                     newRow["SCustomerID"] = this.UCCoagent.Text;
                     newRow["SQuoteType"] = DormeVan.WinMain.Helper.GetCodeTableDefCN("SQuoteType", dr["SQuoteTypeID"]);
-                    newRow["TransitTime"] = srr["航行天数"];
-                    newRow["TransferPort"] = srr["转运港"];
+                    newRow["TransitTime"] = srr == null ? (object)DBNull.Value : srr["航行天数"];
+                    newRow["TransferPort"] = srr == null ? (object)DBNull.Value : srr["转运港"];
                     newRow["AllPrice"] = AccountTotal(tmpstr);
 
                     newRow["CompanyName"] = frmMain.companyName;
