@@ -270,9 +270,12 @@ namespace DormeVan.WinCRM
                 drRO["CoPrincipal"] = Helper.GetControlValue(UCCoPrincipal);
                 drRO["CreateID"] = Helper.GetControlValue(UCCreator);
                 // CreateTime takes the date part of the system time, not the UDTECreateTime
-                // control, and it is rewritten on every save. For example, a save at 14:30 stores
-                // that day at 00:00.
-                drRO["CreateTime"] = Helper.GetSysTime().Date; 
+                // control, and it is written only for a new order. For example, a save at 14:30
+                // stores that day at 00:00.
+                if ("N".Equals(mode))
+                {
+                    drRO["CreateTime"] = Helper.GetSysTime().Date;
+                }
                 drRO["ReferenceNO"] = Helper.GetControlValue(UTEReferenceNO);
                 drRO["TransitModeID"] = Helper.GetControlValue(UCTransitMode);
             }
@@ -443,10 +446,12 @@ namespace DormeVan.WinCRM
 			//拷贝出现在的RO制作出JobMng
             try
             {
-                // The job form receives the live dsRO and dsROLog objects as they stand. Control
-                // values reach dsRO only through SetDataSetValue, which runs during a save.
+                // The job form receives the live dsRO and dsROLog objects. Control values are
+                // copied into dsRO through SetDataSetValue before they are passed.
                 if (DialogResult.Yes == Helper.MsgConfirm("确定要转作业吗？"))
                 {
+                    SetDataSetValue();
+                    UGLog.UpdateData();
                     frmJobMng frmMng = new frmJobMng();
                     //模式"NP" 作业从RO新增
                     frmMng.mode = "NP";
