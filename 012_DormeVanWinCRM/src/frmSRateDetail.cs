@@ -2206,7 +2206,10 @@ namespace DormeVan.WinCRM
 				// Row.Tag is the working copy of the fee selection. UpdateAddonFee later writes it
 				// back into dsSRateSeaAddonFee, and the quoted format is what its NOT IN filter
 				// expects.
-				e.Row.Tag = t;
+				if(!e.ReInitialize)
+				{
+					e.Row.Tag = t;
+				}
 
 				AccountTotal(e.Row);
 			}
@@ -2469,8 +2472,7 @@ namespace DormeVan.WinCRM
 				if(s != "")
 				{
 					// Drops the stored links whose fee is no longer in the row's Tag. A row whose
-					// Tag is empty is skipped entirely, so its existing links are left as they
-					// are.
+					// Tag is empty has all of its existing links dropped.
 					DataRow[] dra = dsSRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}' AND SAddOnFeeID NOT IN({1})",key1,s));
 					foreach(DataRow dr in dra)
 					{
@@ -2494,6 +2496,13 @@ namespace DormeVan.WinCRM
 							dr1["SAddOnFeeID"] = s1;
 							dr1["SRateSeaDetailID"] = key1;
 						}
+					}
+				}
+				else
+				{
+					foreach(DataRow dr in dsSRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}'",key1)))
+					{
+						dr.Delete();
 					}
 				}
 			}

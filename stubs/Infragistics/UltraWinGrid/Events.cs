@@ -12,8 +12,10 @@ namespace Infragistics.Win.UltraWinGrid
 
 	public class InitializeRowEventArgs : EventArgs
 	{
-		internal InitializeRowEventArgs(UltraGridRow row) { Row = row; }
+		internal InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
 		public UltraGridRow Row { get; private set; }
+		// False the first time a row is initialized, true when it is initialized again after its data changed.
+		public bool ReInitialize { get; private set; }
 	}
 
 	public class CellEventArgs : EventArgs

@@ -124,7 +124,7 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			row = new UltraGridRow(this, listObject, parentRow);
 			RowCache[key] = row;
-			if (Grid != null) Grid.FireInitializeRow(row);
+			if (Grid != null) Grid.FireInitializeRow(row, false);
 			return row;
 		}
 

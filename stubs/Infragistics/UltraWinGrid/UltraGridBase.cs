@@ -147,7 +147,7 @@ namespace Infragistics.Win.UltraWinGrid
 					{
 						object key = UltraGridRow.KeyOf(list[e.NewIndex]);
 						UltraGridRow row;
-						if (band.RowCache.TryGetValue(key, out row)) FireInitializeRow(row);
+						if (band.RowCache.TryGetValue(key, out row)) FireInitializeRow(row, true);
 						else band.GetRow(list[e.NewIndex], null);
 					}
 					break;
@@ -354,10 +354,10 @@ namespace Infragistics.Win.UltraWinGrid
 		internal bool BeginEvent(string id) { return eventsInProgress.Add(id); }
 		internal void EndEvent(string id) { eventsInProgress.Remove(id); }
 
-		internal void FireInitializeRow(UltraGridRow row)
+		internal void FireInitializeRow(UltraGridRow row, bool reInitialize)
 		{
 			if (InitializeRow == null || !BeginEvent("InitializeRow")) return;
-			try { InitializeRow(this, new InitializeRowEventArgs(row)); }
+			try { InitializeRow(this, new InitializeRowEventArgs(row, reInitialize)); }
 			finally { EndEvent("InitializeRow"); }
 		}
 
