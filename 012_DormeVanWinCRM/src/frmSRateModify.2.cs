@@ -449,7 +449,7 @@ namespace DormeVan.WinCRM
             dsRateSeaView = new DormeVan.Common.Data.SRateSeaData();
             dsRateSeaAddonFee = new DormeVan.Common.Data.SRateSeaAddOnFeeData();
             dsRateSeaAddonFeeTmp = new DormeVan.Common.Data.SRateSeaAddOnFeeData();
-            dsRateSeaDetailView = new DataSet();
+            dsRateSeaDetailView.Clear();
             LoadUGRateSea();
             LoadUGSRateSeaDetail();
         }
