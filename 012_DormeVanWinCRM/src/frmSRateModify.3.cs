@@ -41,7 +41,7 @@ namespace DormeVan.WinCRM
 			drs[0]["Memo"] = UTEMemo.Value;
 
 
-			drs[0]["CarrierID"] = UCCarrier.Value;
+			drs[0]["CarrierID"] = UCCarrier1.Value;
 			drs[0]["CarrierEmail"] = UTECarrierEmail.Value;
 			drs[0]["CarrierFAX"] = UTECarrierFax.Value;
 			drs[0]["CarrierMobile"] = UTECarrierMobile.Value;
@@ -136,16 +136,16 @@ namespace DormeVan.WinCRM
 
 					string SRateSeaDetailID = GHelper.GetDBString(dr[0]["SRateSeaDetailID"]);
 					string sTag = GHelper.GetDBString(((UltraGridRow)ugr).Tag);
+					// When the fee selection changes, stored links that are no longer in the
+					// Tag list are deleted first. Any Tag IDs that have no link yet are then
+					// added. An empty Tag removes all existing links.
+					DataRow[] dr0 = dsRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}' AND SAddOnFeeID NOT IN({1})",SRateSeaDetailID,BuildIdList(sTag)));
+					foreach(DataRow dr00 in dr0)
+					{
+						dr00.Delete();
+					}
 					if(sTag!="")
 					{
-						// When the fee selection changes, stored links that are no longer in the
-						// Tag list are deleted first. Any Tag IDs that have no link yet are then
-						// added. An empty Tag leaves the existing links untouched.
-						DataRow[] dr0 = dsRateSeaAddonFee.Tables[0].Select(string.Format("SRateSeaDetailID='{0}' AND SAddOnFeeID NOT IN({1})",SRateSeaDetailID,BuildIdList(sTag)));
-						foreach(DataRow dr00 in dr0)
-						{
-							dr00.Delete();
-						}
 						sTag = sTag.Replace("'","");
 						char[] c = {','};
 						string[] s = sTag.Split(c);
@@ -190,8 +190,9 @@ namespace DormeVan.WinCRM
 		}
 
 		/// <summary>
-		/// Rebuilds each row's Tag from the fee links loaded for the clicked rate. The Tag must be
-		/// set before AccountTotal runs, because AccountTotal reads its fees from the Tag.
+		/// Builds each row's Tag from the fee links loaded for the clicked rate when the row is first
+		/// initialized; a later initialization keeps the fees picked since. The Tag must be set
+		/// before AccountTotal runs, because AccountTotal reads its fees from the Tag.
 		/// </summary>
 		private void UGSRateDetail_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
 		{
@@ -207,7 +208,10 @@ namespace DormeVan.WinCRM
 				sIds +="'"+GHelper.GetDBString(dr1["SAddOnFeeID"])+"'";
 			}
 
-			((UltraGridRow)e.Row).Tag = sIds;
+			if(!e.ReInitialize)
+			{
+				((UltraGridRow)e.Row).Tag = sIds;
+			}
 			AccountTotal(e.Row);
 		}
 
@@ -404,9 +408,9 @@ namespace DormeVan.WinCRM
 			UTECarrierTel.Text="";
 			UCCarrierPIC.Text="";
 			UTECarrierMsn.Text="";
-			if(UCCarrier.SelectedRow!=null)
+			if(UCCarrier1.SelectedRow!=null)
 			{
-				string cid = UCCarrier.Value.ToString();
+				string cid = UCCarrier1.Value.ToString();
 				DataSet ds = WinMain.WebServicesLayer.GetCoagentContactByCoagentID(cid);
 				UCCarrierPIC.DataSource = ds.Tables["CoagentContact"].DefaultView;
 				UCCarrierPIC.DisplayMember="ContactName";
@@ -451,9 +455,9 @@ namespace DormeVan.WinCRM
 			// The contact list is loaded on first drop-down when a coagent is already chosen but
 			// the list was never bound, as happens after the values were set while isLoading was
 			// on.
-			if(UCCarrierPIC.DataSource ==null && UCCarrier.SelectedRow!=null)
+			if(UCCarrierPIC.DataSource ==null && UCCarrier1.SelectedRow!=null)
 			{
-				string cid = UCCarrier.Value.ToString();
+				string cid = UCCarrier1.Value.ToString();
 				DataSet ds = WinMain.WebServicesLayer.GetCoagentContactByCoagentID(cid);
 				UCCarrierPIC.DataSource = ds.Tables["CoagentContact"].DefaultView;
 				UCCarrierPIC.ValueMember="CoagentContactID";
@@ -531,12 +535,12 @@ namespace DormeVan.WinCRM
 
 		private void UBSavePICCargo_Click(object sender, System.EventArgs e)
 		{
-			SavePIC(UCCargoPIC,UTECargoEmail,UTECargoFax,UTECargoMobile,UTECargoMsn,UTECargoTel,UCCargo);
+			SavePIC(UCCargoPIC,UTECargoEmail,UTECargoFax,UTECargoMobile,UTECargoMsn,UTECargoTel,UCCargo1);
 		}
 
 		private void UBSavePICCarrier_Click(object sender, System.EventArgs e)
 		{
-			SavePIC(UCCarrierPIC,UTECarrierEmail,UTECarrierFax,UTECarrierMobile,UTECarrierMsn,UTECarrierTel,UCCarrier);
+			SavePIC(UCCarrierPIC,UTECarrierEmail,UTECarrierFax,UTECarrierMobile,UTECarrierMsn,UTECarrierTel,UCCarrier1);
 		}
 
 		/// <summary>
