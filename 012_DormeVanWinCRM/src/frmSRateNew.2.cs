@@ -227,10 +227,12 @@ namespace DormeVan.WinCRM
 			{
 				dsSRateSea=new SRateSeaData();
 				this.dsSRateSeaDetail=new SRateSeaDetailData();
+				this.dsRateSeaAddonFee=new SRateSeaAddOnFeeData();
 				
-				// Commits any pending cell edit in the destination grid so a checkbox the user
-				// just ticked is already in the table before it is read.
+				// Commits any pending cell edit in the destination and origin grids so a checkbox
+				// the user just ticked is already in the table before it is read.
 				this.UGPOD.UpdateData();
+				this.UGPOL.UpdateData();
 
 				// Only ports whose Checked flag is set take part; one rate record is built for
 				// every checked destination crossed with every checked origin, so 3 destinations
@@ -333,8 +335,8 @@ namespace DormeVan.WinCRM
 								string[] IDs=siIDs.Split(',');
 								foreach(string ID in IDs)
 								{
-									// Surcharge rows go into dsRateSeaAddonFee, which is not
-									// renewed at the start of this method, unlike the rate and
+									// Surcharge rows go into dsRateSeaAddonFee, which is
+									// renewed at the start of this method, like the rate and
 									// detail sets.
 									DataRow newAOF=dsRateSeaAddonFee.Tables["SRateSeaAddOnFee"].NewRow();
 									dsRateSeaAddonFee.Tables["SRateSeaAddOnFee"].Rows.Add(newAOF);      
