@@ -429,7 +429,7 @@ namespace DormeVan.WinCRM
 
 		private void UTBSave5_Click(object sender, System.EventArgs e)
 		{
-			if (UGResource5.Rows.Count != 0)
+			if (UGResource5.Rows.Count != 0 && UGResource5.ActiveRow != null)
 			{	
 					frmSResourceMng frmR=new frmSResourceMng();
 					frmR.mode="M";
