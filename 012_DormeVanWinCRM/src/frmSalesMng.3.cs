@@ -228,7 +228,7 @@ namespace DormeVan.WinCRM
         //修改
         private void UTBModify4_Click(object sender, EventArgs e)
         {
-            if (UGClue4.Rows.Count == 0)
+            if (UGClue4.Rows.Count == 0 || UGClue4.ActiveRow == null)
             {
                 DormeVan.WinMain.Helper.MsgInformation("没有要修改的线索!");
             }
@@ -308,7 +308,7 @@ namespace DormeVan.WinCRM
         //生成为可用客户
         private void UBCreateCustomer3_Click(object sender, EventArgs e)
         {
-            if (0 != UGGlean3.Rows.Count)
+            if (0 != UGGlean3.Rows.Count && null != UGGlean3.ActiveRow)
             {
                 a = "2";
                 rownum = UGGlean3.ActiveRow.Index;//用于刷新grid选中位置
@@ -361,7 +361,7 @@ namespace DormeVan.WinCRM
         {
             try
             {                    //采集点任务combo-保存前检查
-                if (UGGlean3.Rows.Count > 0)
+                if (UGGlean3.Rows.Count > 0 && UGGlean3.ActiveRow != null)
                 {
                     if ((DialogResult.Yes == DormeVan.WinMain.Helper.MsgConfirm("是否要保存信息?")))
                     {
@@ -437,7 +437,7 @@ namespace DormeVan.WinCRM
             }
             else
             {
-                 startTime = string.Format("{0} = '{1:1:yyyy-MM-dd}'", "CreateTime", DormeVan.WinMain.Helper.GetControlValue(UDTEGleanDate3));
+                 startTime = string.Format("{0} = '{1:yyyy-MM-dd}'", "CreateTime", DormeVan.WinMain.Helper.GetControlValue(UDTEGleanDate3));
             }
             where = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3})", CustomName, strSClueStatus, strArea, startTime);
             if (IsPublic3.Checked)
