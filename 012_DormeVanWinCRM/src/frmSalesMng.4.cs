@@ -135,9 +135,8 @@ namespace DormeVan.WinCRM
 
 		private void UBModify2_Click(object sender, System.EventArgs e)
 		{
-			// A zero row count blocks the edit. With rows present, ActiveRow is still assumed to
-			// be set.
-			if (this.UGCustomer2.Rows.Count != 0)
+			// A zero row count or a missing active row blocks the edit.
+			if (this.UGCustomer2.Rows.Count != 0 && this.UGCustomer2.ActiveRow != null)
 			{
 				frmSCustomerMng f = new frmSCustomerMng();
 				f.id = UGCustomer2.ActiveRow.Cells["SCustomerID"].Value.ToString();
@@ -311,7 +310,7 @@ namespace DormeVan.WinCRM
 		/// </summary>
 		private void UTBModify1_Click(object sender, System.EventArgs e)
 		{
-			if (this.UGRoutingOrder1.Rows.Count != 0)
+			if (this.UGRoutingOrder1.Rows.Count != 0 && this.UGRoutingOrder1.ActiveRow != null)
 			{
 				frmSROMng f = new frmSROMng();
 				f.id = UGRoutingOrder1.ActiveRow.Cells["SROID"].Value.ToString();
@@ -649,7 +648,7 @@ namespace DormeVan.WinCRM
 		/// </summary>
 		private void UTBBeginToSale0_Click(object sender, System.EventArgs e)
 		{
-			if (0 != this.UGOpportunity0.Rows.Count)
+			if (0 != this.UGOpportunity0.Rows.Count && null != this.UGOpportunity0.ActiveRow)
 			{
 				frmSOpportunityTrack f = new frmSOpportunityTrack();
 				f.id = this.UGOpportunity0.ActiveRow.Cells["SOpportunityID"].Value.ToString();
