@@ -311,7 +311,7 @@ namespace DormeVan.WinCRM
 
 		private void UTBModify8_Click(object sender, System.EventArgs e)
 		{
-			if(UGPlans8.Rows.Count == 0)
+			if(UGPlans8.Rows.Count == 0 || UGPlans8.ActiveRow == null)
 			{
 				Helper.MsgInformation("没有要修改的数据!");		
 				return;
@@ -326,7 +326,7 @@ namespace DormeVan.WinCRM
 
 		private void UBExecute8_Click(object sender, System.EventArgs e)
 		{
-			if (UGPlans8.Rows.Count == 0)
+			if (UGPlans8.Rows.Count == 0 || UGPlans8.ActiveRow == null)
 			{
 				Helper.MsgInformation("没有执行的数据!");				
 			}
