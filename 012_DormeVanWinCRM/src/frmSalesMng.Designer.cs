@@ -188,11 +188,11 @@ namespace DormeVan.WinCRM
             {
                 if (GHelper.GetDBString(this.UOSTimeMannerSCustomer.Value) == "SNextCallTime")//时间为跟踪时间
                 {
-                    StrDateTag = string.Format("{0} between '{1:yyyy-MM-dd}' and '{2:yyyy-MM-dd}'", "SNextCallTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime);
+                    StrDateTag = string.Format("{0} >= '{1:yyyy-MM-dd}' and {0} < '{2:yyyy-MM-dd}'", "SNextCallTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime.Date.AddDays(1));
                 }
                 else//时间为创建时间
                 {
-                    StrDateTag = string.Format("{0} between '{1:yyyy-MM-dd}' and '{2:yyyy-MM-dd}'", "CreateTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime);
+                    StrDateTag = string.Format("{0} >= '{1:yyyy-MM-dd}' and {0} < '{2:yyyy-MM-dd}'", "CreateTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime.Date.AddDays(1));
                 }
             }
             else
@@ -312,7 +312,7 @@ namespace DormeVan.WinCRM
 
         private void UTBCustomerTrack2_Click(object sender, System.EventArgs e)
         {
-            if (0 != this.UGCustomer2.Rows.Count)
+            if (0 != this.UGCustomer2.Rows.Count && null != this.UGCustomer2.ActiveRow)
             {
                 frmSCustomerTrack frmsct = new frmSCustomerTrack();
                 frmsct.id = this.UGCustomer2.ActiveRow.Cells["SCustomerID"].Value.ToString();
