@@ -1969,7 +1969,7 @@ namespace DormeVan.WinFinance
                 ComboBoxTool cbTemplate = (ComboBoxTool)UTM.Tools["CBTemplate"];
                 string accountID = DormeVan.Common.GHelper.GetDBString(rowvAccount["AccountID"]);
 
-                if (cbTemplate.Value != null)
+                if (cbTemplate.Value != null && cbTemplate.Value.ToString() != "")
                 {
                     DataSet dsAccount = DormeVan.WinMain.WebServicesLayer.GetAccountByAccountID(accountID);
 
