@@ -1207,7 +1207,7 @@ namespace DormeVan.WinFinance
                     }
                     DateTime delBeginDate = System.Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime delEndDate = System.Convert.ToDateTime(UDTEEndDate.Value);
-                    sTimeCond = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", timeManner, delBeginDate, delEndDate);
+                    sTimeCond = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", timeManner, delBeginDate, delEndDate.Date.AddDays(1));
                 }
 
                 // 单号
@@ -1912,7 +1912,7 @@ namespace DormeVan.WinFinance
                 this.dsID = new IDData();
 				foreach(UltraGridRow ugr in this.UGVAccount.Rows)
 				{
-                    bool bSelect = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
+                    bool bSelect = !ugr.IsGroupByRow && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
 					ProcessUltraGridRow(ugr);
 				}
                 if (this.dsID.Tables["ID"].Rows.Count > 0)
@@ -1961,9 +1961,24 @@ namespace DormeVan.WinFinance
         {
             foreach (UltraGridRow ugr in this.UGVAccount.Rows)
             {
-                ugr.Cells["Checked"].Value = this.UCESelectAll.Checked;
+                SetRowChecked(ugr, this.UCESelectAll.Checked);
             }
             this.UGVAccount.UpdateData();
+        }
+
+        private void SetRowChecked(UltraGridRow ugr, bool isChecked)
+        {
+            if (ugr.IsGroupByRow)
+            {
+                foreach (UltraGridRow ugr2 in ((UltraGridGroupByRow)ugr).Rows)
+                {
+                    SetRowChecked(ugr2, isChecked);
+                }
+            }
+            else
+            {
+                ugr.Cells["Checked"].Value = isChecked;
+            }
         }
     }
 }
