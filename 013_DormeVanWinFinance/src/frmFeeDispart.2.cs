@@ -237,7 +237,7 @@ namespace DormeVan.WinFinance
 
                     DateTime dtFrom = Convert.ToDateTime(UDTEBeginDate.Value);
                     DateTime dtTo = Convert.ToDateTime(UDTEEndDate.Value);
-                    strSettleFlagDate = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", dtFrom, dtTo);
+                    strSettleFlagDate = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", dtFrom, dtTo.Date.AddDays(1));
                 }
 
                 if (UCPOL.Value == DBNull.Value || UCPOL.Value == null)
@@ -302,6 +302,7 @@ namespace DormeVan.WinFinance
 
                 dsJob = WinMain.WebServicesLayer.GetJobByCondition(strWhere);
 				LoadUGJob();
+				UNEAmount.Value = 0;
             }
             catch (Exception exc)
             {
