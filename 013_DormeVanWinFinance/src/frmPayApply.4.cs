@@ -72,6 +72,10 @@ namespace DormeVan.WinFinance
                 // GetChanges returns only the added, modified or deleted rows, so only accounts
                 // edited on this screen are sent to the service.
                 DataSet dsUpdVAccount = this.dsVAccount.GetChanges();
+                if (dsUpdVAccount == null)
+                {
+                    return;
+                }
 
                 DataSet dsResult = new IDData();
 
@@ -148,9 +152,9 @@ namespace DormeVan.WinFinance
         {
             #region 根据UCEIsSelectAllPrint的值选中或取消航次帐目节点的打印
 
-            // This loops over the grid's top-level rows, so every account's print tick follows the
-            // select-all box.
-            foreach (UltraGridRow gridRow in this.UGVAccount.Rows)
+            // This loops over the grid's account rows, also those under group-by rows, so every
+            // account's print tick follows the select-all box.
+            foreach (UltraGridRow gridRow in GetDataRows(this.UGVAccount.Rows))
             {
                 gridRow.Cells["CheckedPrint"].Value = this.UCEIsSelectAllPrint.Checked;
             }
