@@ -1137,7 +1137,7 @@ namespace DormeVan.WinFinance
         {
             try
             {
-                if (UGTaxInvoice.ActiveRow != null)
+                if (UGTaxInvoice.ActiveRow != null && !(UGTaxInvoice.ActiveRow is UltraGridGroupByRow))
                 {
                     if (GHelper.GetDBString(UGTaxInvoice.ActiveRow.Cells["TaxInvoiceTypeID"].Value) == "DoFor")
                     {
