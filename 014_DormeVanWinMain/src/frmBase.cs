@@ -349,16 +349,18 @@ namespace DormeVan.WinMain
                 System.Data.DataView dv = new System.Data.DataView();
                 dv.Table = frmMain.memoryDB.Tables["BusiType"];
                 dv.RowFilter = "IsPurchase=1";
-                foreach (Infragistics.Win.UltraWinListBar.Group ug in uwlb.Groups)
+                for (int i = uwlb.Groups.Count - 1; i >= 0; i--)
                 {
+                    Infragistics.Win.UltraWinListBar.Group ug = uwlb.Groups[i];
                     if (!this.IsInBusiType(ug))
                     {
                         uwlb.Groups.Remove(ug);
                     }
                     else
                     {
-                        foreach (Infragistics.Win.UltraWinListBar.Item ui in ug.Items)
+                        for (int j = ug.Items.Count - 1; j >= 0; j--)
                         {
+                            Infragistics.Win.UltraWinListBar.Item ui = ug.Items[j];
                             if (!this.IsInBusiType(ui))
                             {
                                 ug.Items.Remove(ui);
