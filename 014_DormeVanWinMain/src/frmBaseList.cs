@@ -858,7 +858,7 @@ namespace DormeVan.WinMain
 					string str2 = UCQueryScheme.SelectedRow.Cells["SecuObjKey"].Value.ToString();
 					if (str1 == "1")
 					{
-						currentQueryString = UCQueryScheme.ActiveRow.Cells["Attribute1"].Text; 
+						currentQueryString = UCQueryScheme.SelectedRow.Cells["Attribute1"].Text; 
 						currentQueryString = QueryStringPreProcess(currentQueryString);
 						LoadUGList(currentQueryString);
 					}
