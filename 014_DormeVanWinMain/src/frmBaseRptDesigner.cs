@@ -1560,6 +1560,9 @@ namespace DormeVan.WinMain
                     cmbClassName.Enabled = true;
                 }
             }
+            ExecuteCboClassName = true;
+            ExecuteCboFontName = true;
+            ExecuteCboFontSize = true;
         }
         /// <summary>
         /// ownering layout toolbar changes according to the current selection
@@ -1690,8 +1693,8 @@ namespace DormeVan.WinMain
         }
 
         /// <summary>
-        /// A size change goes through setFont too, which applies the font combo's name along with
-        /// the size.
+        /// A size change goes through setFont too, which applies the font combo's name, when one
+        /// is shown, along with the size.
         /// </summary>
         private void cmbFontSize_SelectedIndexChanged(object sender, System.EventArgs e)
         {
@@ -1724,19 +1727,19 @@ namespace DormeVan.WinMain
                             // item's own size. For example, items at 9 and 12 keep 9 and 12 and
                             // only take the new family.
                             if ((cmbFontSize.Text.Length != 0))
-                                ((DataDynamics.ActiveReports.TextBox)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text, float.Parse(cmbFontSize.Text, System.Globalization.CultureInfo.CurrentCulture));
+                                ((DataDynamics.ActiveReports.TextBox)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text.Length != 0 ? cmbFonts.Text : ((DataDynamics.ActiveReports.TextBox)ardMain.Selection[i]).Font.Name, float.Parse(cmbFontSize.Text, System.Globalization.CultureInfo.CurrentCulture));
                             else
                                 ((DataDynamics.ActiveReports.TextBox)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text, float.Parse(((DataDynamics.ActiveReports.TextBox)ardMain.Selection[i]).Font.Size.ToString(System.Globalization.CultureInfo.CurrentCulture), System.Globalization.CultureInfo.CurrentCulture));
                             break;
                         case "DataDynamics.ActiveReports.Label":
                             if ((cmbFontSize.Text.Length != 0))
-                                ((DataDynamics.ActiveReports.Label)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text, float.Parse(cmbFontSize.Text, System.Globalization.CultureInfo.CurrentCulture));
+                                ((DataDynamics.ActiveReports.Label)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text.Length != 0 ? cmbFonts.Text : ((DataDynamics.ActiveReports.Label)ardMain.Selection[i]).Font.Name, float.Parse(cmbFontSize.Text, System.Globalization.CultureInfo.CurrentCulture));
                             else
                                 ((DataDynamics.ActiveReports.Label)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text, float.Parse(((DataDynamics.ActiveReports.Label)ardMain.Selection[i]).Font.Size.ToString(System.Globalization.CultureInfo.CurrentCulture), System.Globalization.CultureInfo.CurrentCulture));
                             break;
                         case "DataDynamics.ActiveReports.CheckBox":
                             if ((cmbFontSize.Text.Length != 0))
-                                ((DataDynamics.ActiveReports.CheckBox)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text, float.Parse(cmbFontSize.Text, System.Globalization.CultureInfo.CurrentCulture));
+                                ((DataDynamics.ActiveReports.CheckBox)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text.Length != 0 ? cmbFonts.Text : ((DataDynamics.ActiveReports.CheckBox)ardMain.Selection[i]).Font.Name, float.Parse(cmbFontSize.Text, System.Globalization.CultureInfo.CurrentCulture));
                             else
                                 ((DataDynamics.ActiveReports.CheckBox)ardMain.Selection[i]).Font = new System.Drawing.Font(cmbFonts.Text, float.Parse(((DataDynamics.ActiveReports.CheckBox)ardMain.Selection[i]).Font.Size.ToString(System.Globalization.CultureInfo.CurrentCulture), System.Globalization.CultureInfo.CurrentCulture));
                             break;
