@@ -129,6 +129,7 @@ namespace DormeVan.WinMain
                         rpt_nobackground.DataSource = data;
                         rpt_nobackground.DataMember = "File";
                         rpt_nobackground.Run();
+                        if (!this.isNeedAttachment && rpt_nobackground.Document.Pages.Count == 2) rpt_nobackground.Document.Pages.Remove(rpt_nobackground.Document.Pages[1]);
                         rpt_nobackground.Document.Print();
                     }
                 }
