@@ -1346,6 +1346,9 @@ namespace DormeVan.WinMain
                     cmbClassName.Enabled = true;
                 }
             }
+            ExecuteCboClassName = true;
+            ExecuteCboFontName = true;
+            ExecuteCboFontSize = true;
         }
 
         /// <summary>
@@ -1481,7 +1484,7 @@ namespace DormeVan.WinMain
         }
         /// <summary>
         /// A size change goes through setFont as well, which uses whatever family text is currently
-        /// in cmbFonts.
+        /// in cmbFonts, or each control's own family when cmbFonts is blank.
         /// </summary>
         private void cmbFontSize_SelectedIndexChanged(object sender, System.EventArgs e)
         {
@@ -1505,21 +1508,22 @@ namespace DormeVan.WinMain
                         case "DataDynamics.ActiveReports.TextBox":
                             // An empty size box means "keep each control's own size". The current
                             // size goes through a string round-trip in the current culture, and
-                            // the family comes from cmbFonts.Text.
+                            // the family comes from cmbFonts.Text, or the control's own family
+                            // when that is empty.
                             if (cmbFontSize.Text.Length != 0)
-                                ((TextBox)ardMain.Selection[index]).Font = new Font(cmbFonts.Text, float.Parse(cmbFontSize.Text, CultureInfo.CurrentCulture));
+                                ((TextBox)ardMain.Selection[index]).Font = new Font(cmbFonts.Text.Length != 0 ? cmbFonts.Text : ((TextBox)ardMain.Selection[index]).Font.Name, float.Parse(cmbFontSize.Text, CultureInfo.CurrentCulture));
                             else
                                 ((TextBox)ardMain.Selection[index]).Font = new Font(cmbFonts.Text, float.Parse(((TextBox)ardMain.Selection[index]).Font.Size.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture));
                             break;
                         case "DataDynamics.ActiveReports.Label":
                             if (cmbFontSize.Text.Length != 0)
-                                ((Label)ardMain.Selection[index]).Font = new Font(cmbFonts.Text, float.Parse(cmbFontSize.Text, CultureInfo.CurrentCulture));
+                                ((Label)ardMain.Selection[index]).Font = new Font(cmbFonts.Text.Length != 0 ? cmbFonts.Text : ((Label)ardMain.Selection[index]).Font.Name, float.Parse(cmbFontSize.Text, CultureInfo.CurrentCulture));
                             else
                                 ((Label)ardMain.Selection[index]).Font = new Font(cmbFonts.Text, float.Parse(((Label)ardMain.Selection[index]).Font.Size.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture));
                             break;
                         case "DataDynamics.ActiveReports.CheckBox":
                             if (cmbFontSize.Text.Length != 0)
-                                ((CheckBox)ardMain.Selection[index]).Font = new Font(cmbFonts.Text, float.Parse(cmbFontSize.Text, CultureInfo.CurrentCulture));
+                                ((CheckBox)ardMain.Selection[index]).Font = new Font(cmbFonts.Text.Length != 0 ? cmbFonts.Text : ((CheckBox)ardMain.Selection[index]).Font.Name, float.Parse(cmbFontSize.Text, CultureInfo.CurrentCulture));
                             else
                                 ((CheckBox)ardMain.Selection[index]).Font = new Font(cmbFonts.Text, float.Parse(((CheckBox)ardMain.Selection[index]).Font.Size.ToString(CultureInfo.CurrentCulture), CultureInfo.CurrentCulture));
                             break;
