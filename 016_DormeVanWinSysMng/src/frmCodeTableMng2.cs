@@ -151,6 +151,11 @@ namespace DormeVan.WinSysMng
                         // Save must run before dsMain is replaced below, or the pending changes
                         // are lost with the old DataSet.
                         UBSave_Click(null, null);
+                        if (dsMain.HasChanges())
+                        {
+                            Helper.MsgInformation("保存失败！");
+                            return;
+                        }
                     }
                 }
                 selectedItemKey = e.Item.Key;
