@@ -899,10 +899,12 @@ namespace DormeVan.WinSysMng
                 // Every load through this screen is narrowed to partners flagged as cross-border
                 // express customers, whatever query scheme is active.
                 string str = "IsHKECustomer='1'";
-                // The flag is joined with AND and no parentheses, so a scheme string containing OR
-                // binds tighter than intended. An empty scheme string gives a string that starts
-                // with " AND ".
-                queryString = queryString + " AND " + str;
+                // The condition after the scheme's WHERE is wrapped in parentheses before the flag
+                // is joined with AND, so an OR inside it cannot bypass the flag. An empty scheme
+                // string uses the flag alone.
+                string cond = queryString == null ? "" : queryString.Trim();
+                if (cond.ToUpper().StartsWith("WHERE")) cond = cond.Substring(5).Trim();
+                queryString = cond == "" ? "WHERE " + str : "WHERE (" + cond + ") AND " + str;
                 TcoagentData = WebServicesLayer.GetVCoagentByCondition(queryString);
                 this.UGList.DataSource = TcoagentData.Tables["VCoagent"].DefaultView;
                 this.UGList.DataBind();
