@@ -138,16 +138,19 @@ namespace DormeVan.WinSysMng
                         dsCoagentContact = new CoagentContactData();
                         DataRow dr = dsCoagentContact.Tables["CoagentContact"].NewRow();
 
-                        dr["ContactName"] = dr["ContactName"];
-                        dr["ContactPhone"] = dr["ContactPhone"];
-                        dr["ContactFax"] = dr["ContactFax"];
-                        dr["ContactMobile"] = dr["ContactMobile"];
-                        dr["ContactEmail"] = dr["ContactEmail"];
-                        dr["ContactMsn"] = dr["ContactMsn"];
+                        dr["ContactName"] = this.drCoagentContactP["ContactName"];
+                        dr["ContactPhone"] = this.drCoagentContactP["ContactPhone"];
+                        dr["ContactFax"] = this.drCoagentContactP["ContactFax"];
+                        dr["ContactMobile"] = this.drCoagentContactP["ContactMobile"];
+                        dr["ContactEmail"] = this.drCoagentContactP["ContactEmail"];
+                        dr["ContactMsn"] = this.drCoagentContactP["ContactMsn"];
 
                         dsCoagentContact.Tables["CoagentContact"].Rows.Add(dr);
                     }
-                    dsCoagentContact = new CoagentContactData();
+                    else
+                    {
+                        dsCoagentContact = new CoagentContactData();
+                    }
                 }
                 else if ("M" == this.mode) //编辑
                 {
@@ -332,7 +335,7 @@ namespace DormeVan.WinSysMng
                     #endregion
 
 
-                    if ((mode == "N" && dsTemp.Tables["Coagent"].Rows.Count > 0) || (mode == "M" && dsTemp.Tables["Coagent"].Rows.Count > 1))
+                    if ((mode == "N" && dsTemp.Tables["Coagent"].Rows.Count > 0) || (mode == "M" && dsTemp.Tables["Coagent"].Rows.Count > 0))
                     {
                         Helper.MsgInformation("该简称的合作伙伴已经存在！");
                         this.UTECoagentShort.Select();
