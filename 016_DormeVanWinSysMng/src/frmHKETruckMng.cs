@@ -659,9 +659,12 @@ namespace DormeVan.WinSysMng
             dr["DriverTel"] = Helper.GetControlValue(UTEHKEDriverTel);
             dr["DriverMobile"] = Helper.GetControlValue(UTEHKEDriverMobile);
             dr["Memo"] = Helper.GetControlValue(UTEMemo);
-            // Creator and CreateTime are set on every save, edits included.
-            dr["Creator"] = frmMain.operatorID;
-            dr["CreateTime"] = Helper.GetSysTime();
+            // Creator and CreateTime are set only when the record is first added.
+            if (mode == "N")
+            {
+                dr["Creator"] = frmMain.operatorID;
+                dr["CreateTime"] = Helper.GetSysTime();
+            }
         }
 
         private void UBSave_Click(object sender, EventArgs e)
