@@ -429,8 +429,8 @@ namespace DormeVan.WinSysMng
 						}
 						else
 						{
-							// The form stays open; only the next blank entry is skipped.
-							return;
+							// No further entry is wanted, so the form is closed.
+							this.Close();
 						}
 					}
 					if ("M" == mode)
