@@ -437,7 +437,7 @@ namespace DormeVan.WinSysMng
 
 		private void UBDelete_Click(object sender, System.EventArgs e)
 		{
-			if(this.UGList.ActiveRow == null)
+			if(this.UGList.ActiveRow == null || this.UGList.ActiveRow is Infragistics.Win.UltraWinGrid.UltraGridGroupByRow)
 			{
 				DormeVan.WinMain.Helper.MsgInformation("请选择要删除的角色!");
 			}
