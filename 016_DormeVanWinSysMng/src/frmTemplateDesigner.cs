@@ -835,6 +835,10 @@ namespace DormeVan.WinSysMng
 				// TemplateTypeFile is loaded instead.
 				if(newTemplate == "")
 				{
+					if(this.UCTemplateType.SelectedRow == null)
+					{
+						return;
+					}
 					newTemplate = this.UCTemplateType.SelectedRow.Cells["TemplateTypeFile"].Value.ToString();
 				}
 
@@ -1059,8 +1063,8 @@ namespace DormeVan.WinSysMng
 					dm = ds.Tables[0].TableName;
 
 					// An empty table gets one placeholder row so the designer preview shows every
-					// field: decimals read 8888, ints 1, dates now, bools true, and any other type
-					// its own column name.
+					// field: decimals read 8888, ints 1, dates now, bools true, strings their own
+					// column name, and any other type is left empty.
 					if(ds.Tables[0].Rows.Count==0)
 					{
 						DataRow dr = ds.Tables[dm].NewRow();
@@ -1086,7 +1090,7 @@ namespace DormeVan.WinSysMng
 							{
 								temp[i] = true;
 							}
-							else
+							else if(ds.Tables[dm].Columns[i].DataType == typeof(string))
 							{
 								temp[i] = ds.Tables[dm].Columns[i].ColumnName;
 							}
