@@ -1402,9 +1402,9 @@ namespace DormeVan.WinSysMng
             try
             {
 
-                // The name fields are locked or unlocked by permission only in M mode. Other modes
+                // The name fields are locked or unlocked by permission only in M and MF modes. Other modes
                 // keep their current read-only state.
-                if("M"==mode)
+                if("M"==mode || "MF"==mode)
                 {
                     if(Helper.IsAuthorized("CanModifyCoagentName"))
                     {
