@@ -1299,7 +1299,7 @@ namespace DormeVan.WinSysMng
 		{
 			try
 			{
-				if("M" == this.mode)
+				if("M" == this.mode || "MF" == this.mode)
 				{
 					if (DormeVan.WinMain.Helper.IsAuthorized("CanModifyCoagentName"))
 					{
@@ -1362,15 +1362,16 @@ namespace DormeVan.WinSysMng
 					{
 						this.dsCoagentContact = new DormeVan.Common.Data.CoagentContactData();
 						DataRow drInsert = this.dsCoagentContact.Tables["CoagentContact"].NewRow();
-						drInsert["ContactName"] = drInsert["ContactName"];
-						drInsert["ContactPhone"] = drInsert["ContactPhone"];
-						drInsert["ContactFax"] = drInsert["ContactFax"];
-						drInsert["ContactMobile"] = drInsert["ContactMobile"];
-						drInsert["ContactEmail"] = drInsert["ContactEmail"];
-						drInsert["ContactMsn"] = drInsert["ContactMsn"];
+						drInsert["ContactName"] = this.drCoagentContactP["ContactName"];
+						drInsert["ContactPhone"] = this.drCoagentContactP["ContactPhone"];
+						drInsert["ContactFax"] = this.drCoagentContactP["ContactFax"];
+						drInsert["ContactMobile"] = this.drCoagentContactP["ContactMobile"];
+						drInsert["ContactEmail"] = this.drCoagentContactP["ContactEmail"];
+						drInsert["ContactMsn"] = this.drCoagentContactP["ContactMsn"];
 						this.dsCoagentContact.Tables["CoagentContact"].Rows.Add(drInsert);
 					}
-					this.dsCoagentContact = new DormeVan.Common.Data.CoagentContactData();
+					else
+						this.dsCoagentContact = new DormeVan.Common.Data.CoagentContactData();
 					this.dsCoagentFactory = new DormeVan.Common.Data.CoagentFactoryData();
 				}
 				if("M" == this.mode || "MF" == this.mode) //modify
