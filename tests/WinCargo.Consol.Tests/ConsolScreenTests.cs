@@ -200,6 +200,42 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void HouseBillNumberStaysWhenTheReopenedConsolidationIsSaved()
+        {
+            string unit = Steps.NewUnit("CRMC01", 2, 20, 1);
+            Form list = Steps.OpenList();
+            frmConsolMng consol = Steps.NewConsol(list);
+            Steps.AddJobs(consol, unit);
+            Steps.Save(consol);
+            string consolID = Steps.ConsolID(consol);
+            Ui.Run(delegate
+            {
+                Ui.When<frmFileBLConsol>(delegate (frmFileBLConsol bill)
+                {
+                    Ui.Field<UltraTextEditor>(bill, "UTEBLNo").Text = "SZHB0001";
+                    Ui.Call(bill, "UBSave_Click", null, EventArgs.Empty);
+                    Ui.Call(bill, "UBClose_Click", null, EventArgs.Empty);
+                });
+                Ui.Call(consol, "UBBL_Click", null, EventArgs.Empty);
+            });
+            Steps.Save(consol);
+            Steps.Close(consol);
+            Assert.Equal("SZHB0001", Steps.Scalar("SELECT HouseBLNo FROM Consol WHERE ConsolID='" + consolID + "'"));
+
+            frmConsolMng edit = Steps.OpenConsol(list, consolID);
+            Ui.Run(delegate
+            {
+                Assert.Equal("SZHB0001", Ui.Field<UltraTextEditor>(edit, "UTEHouseNo").Text);
+                Ui.Field<UltraTextEditor>(edit, "UTEVesselName").Text = "EVER GIVEN";
+            });
+            Steps.Save(edit);
+            Steps.Close(edit);
+
+            Assert.Equal("SZHB0001", Steps.Scalar("SELECT HouseBLNo FROM Consol WHERE ConsolID='" + consolID + "'"));
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void JobListOffersOnlyFreeUnitsAndRemovesOne()
         {
             string unit = Steps.NewUnit("CRMC01", 1, 10, 1);
