@@ -203,6 +203,51 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void JobFeesShowAfterABillIsMadeAndTheMergeDialogCloses()
+        {
+            string unit = Steps.NewUnit("CRMC01", 1, 10, 1);
+            DataSet fees = new DormeVan.Common.Data.JobBalanceData();
+            DataRow fee = fees.Tables["JobBalance"].NewRow();
+            fee["JobID"] = unit;
+            fee["BalanceDirectionID"] = "Payout";
+            fee["FeeTypeID"] = "FT0001";
+            fee["CoagentID"] = "CRMC02";
+            fee["Amount"] = 70m;
+            fee["MoneyTypeID"] = "RMB";
+            fees.Tables["JobBalance"].Rows.Add(fee);
+            frmMain.webService.UpdateDs2DB(fees);
+            frmConsolMng consol = Steps.NewConsol(Steps.OpenList());
+            Steps.AddJobs(consol, unit);
+            Steps.AddFee(consol, "Income", "FT0001", "CRMC01", 1200m);
+            Steps.Save(consol);
+            int jobFees = 0;
+            Ui.Run(delegate
+            {
+                Ui.Handle<frmConsolAccountMng>(delegate (frmConsolAccountMng bill)
+                {
+                    Steps.Choose(bill, "UCCoagent", "CRMC01");
+                    Steps.Choose(bill, "UCAccountMoneyType", "RMB");
+                    Ui.Click(bill, "UBSave");
+                    Ui.Click(bill, "UBClose");
+                });
+                Ui.Call(consol, "UBInvoiceNew_Click", null, EventArgs.Empty);
+                Ui.When<frmConsolFeeMerge>(delegate (frmConsolFeeMerge dialog)
+                {
+                    Ui.Call(dialog, "UBClose_Click", null, EventArgs.Empty);
+                });
+                Ui.Call(consol, "UBFeeMerge_Click", null, EventArgs.Empty);
+                foreach (UltraGridRow row in Ui.Field<UltraGrid>(consol, "UGJobFee").Rows)
+                {
+                    jobFees += row.Cells["JobID"].Text == unit ? 1 : 0;
+                }
+            });
+            Steps.Close(consol);
+
+            Assert.Equal(1, jobFees);
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void ProgressBoxesWriteTheLogAndTheStateSaves()
         {
             Form list = Steps.OpenList();
