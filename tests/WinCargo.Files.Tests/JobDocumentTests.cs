@@ -328,6 +328,7 @@ namespace DormeVan.Tests
             {
                 to = Ui.Text(f, "UTETO") + "|" + Ui.Text(f, "UTEATTN") + "|" + Ui.Text(f, "UTEPiece");
                 Ui.Choose(f, "UCDDCustomsFee", 350m);
+                Ui.Type(f, "UTEFeeDetail", "INSPECTION 50");
                 Steps.Click(f, "UBSave_Click");
                 // A template that the template designer numbered like this order is not the order's layout.
                 string numbered = Path.Combine(templates, f.fileID + ".rpx");
@@ -342,19 +343,23 @@ namespace DormeVan.Tests
                 }
             }));
             Assert.Equal("DOC-BROKER|MR. BROKER|300", to);
-            DataTable customs = FileTestData.Query("SELECT GoodsName, CustomsFee FROM JobCustoms WHERE JobID='DH7'");
+            DataTable customs = FileTestData.Query("SELECT GoodsName, CustomsFee, CustomsFeeDetail FROM JobCustoms WHERE JobID='DH7'");
             Assert.Single(customs.Rows);
             Assert.Equal("SHIRTS", customs.Rows[0]["GoodsName"]);
             Assert.Equal(350m, Convert.ToDecimal(customs.Rows[0]["CustomsFee"]));
+            Assert.Equal("INSPECTION 50", customs.Rows[0]["CustomsFeeDetail"]);
             Assert.Contains("DOC-BROKER", preview[0]);
             Assert.Contains("SO-DH7", preview[0]);
 
             decimal reopened = 0;
+            string detail = null;
             Assert.True(Steps.Press<frmFileCustom>(job, "UBCustom_Click", delegate (frmFileCustom f)
             {
                 reopened = Convert.ToDecimal(Ui.Field<Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown>(f, "UCDDCustomsFee").Value);
+                detail = Ui.Text(f, "UTEFeeDetail");
             }));
             Assert.Equal(350m, reopened);
+            Assert.Equal("INSPECTION 50", detail);
 
             // The broker's progress on the order shows when the job is opened again.
             frmMain.webService.ExecSqlCommand("UPDATE JobCustoms SET IsAccept=1 WHERE JobID='DH7'");
@@ -416,6 +421,7 @@ namespace DormeVan.Tests
                     row.Cells["Checked"].Value = Convert.ToString(row.Cells["JobBalanceID"].Value) == "DH8B1";
                 }
                 grid.UpdateData();
+                Steps.Click(f, "UBSave_Click");
                 Steps.Click(f, "UBSave_Click");
                 preview = Steps.Preview(f);
             }));
