@@ -200,6 +200,25 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void BillMadeTodayIsFoundWhenTheBillTimeRangeEndsToday()
+        {
+            Ui.Clear();
+            string job = Steps.NewJob("A7");
+            Form list = Steps.AccountList(job);
+            UltraGrid grid = Ui.Field<UltraGrid>(list, "UGVAccount");
+            Ui.Run(delegate
+            {
+                Ui.Choose(list, "UOSTimeManner", "a.CreateTime");
+                Ui.Choose(list, "UDTEBeginDate", DateTime.Today.AddDays(-1));
+                Ui.Choose(list, "UDTEEndDate", DateTime.Today);
+                Ui.Click(list, "UBQuery");
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Equal(2, Ui.Run(() => grid.Rows.Count));
+        }
+
+        [Fact]
         public void FeeIsSharedOutOverTheTickedJobs()
         {
             Ui.Clear();
