@@ -172,5 +172,27 @@ namespace DormeVan.Tests
             NewAndEdit<frmHKECoagentMng>("中港快运客户", "T16E", false);
             Assert.Equal(true, Steps.Rows("SELECT IsHKECustomer FROM Coagent WHERE CoagentShort='T16E'").Rows[0][0]);
         }
+
+        [Fact]
+        public void HongKongExpressPartnerEditedToAnotherPartnersShortNameIsReported()
+        {
+            NewAndEdit<frmHKECoagentMng>("中港快运客户", "T16F", false);
+            Ui.Clear();
+            Form list = Steps.Open("基础资料", "中港快运客户");
+            Ui.Handle<frmHKECoagentMng>(delegate (frmHKECoagentMng f)
+            {
+                Ui.Type(f, "UTECoagentShort", "远洋船务");
+                Ui.Click(f, "UTEMemo");
+            });
+            Ui.Run(delegate
+            {
+                Steps.Pick(list, "CoagentShort", "T16F");
+                Ui.Click(list, "UBModify");
+                Ui.Pump(1500);
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.Contains("该简称的合作伙伴已经存在！", Ui.Messages);
+        }
     }
 }
