@@ -808,5 +808,84 @@ namespace DormeVan.Tests
             Ui.Run(delegate { form.Close(); });
             Assert.Empty(Ui.Errors);
         }
+
+        [Fact]
+        public void CustomerTrackListsTheActivityHistoryOnOpenAndAfterASave()
+        {
+            string customerID = NewCustomer("HISTORY-CUSTOMER");
+            DataSet earlier = new SCustomerActivityData();
+            DataRow call = earlier.Tables[0].NewRow();
+            call["SCustomerID"] = customerID;
+            call["ActivityTime"] = DateTime.Today;
+            call["SActivityWayID"] = "SAW001";
+            call["ActivityDesc"] = "EARLIER-CALL";
+            earlier.Tables[0].Rows.Add(call);
+            Assert.True(frmMain.webService.SaveSCustomerActivity(ref earlier));
+
+            Form sales = Open("客户管理");
+            Press(sales, "UBADD8_Click");
+            frmSPlansMng plan = Newest<frmSPlansMng>();
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(plan, "UCSCustomer").Value = customerID;
+                Ui.Field<UltraCombo>(plan, "UCSActivityWay").Value = "SAW002";
+                Ui.Field<UltraCombo>(plan, "UCSPlansStatus").Value = "Plan";
+                Ui.Field<Control>(plan, "UTEContent").Text = "HISTORY-VISIT";
+            });
+            Press(plan, "UBSave_Click");
+            Ui.Run(delegate { plan.Close(); });
+            SelectTab(sales, "Plans");
+            Ui.Run(delegate { Ui.Field<Control>(sales, "UTESCustomer8").Text = "HISTORY-CUSTOMER"; });
+            Press(sales, "UBSearch8_Click");
+            Activate(sales, "UGPlans8", 0);
+            Press(sales, "UBExecute8_Click");
+            frmSCustomerTrack track = Newest<frmSCustomerTrack>();
+            Assert.Equal(1, Rows(track, "UGActivity"));
+            Ui.Answer = DialogResult.No;
+            Press(track, "UTBSave_Click");
+            Assert.Contains("联系信息保存成功!", Ui.Messages);
+            Assert.Equal(2, Rows(track, "UGActivity"));
+            Ui.Run(delegate { track.Close(); sales.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void ChangedContractKeepsItsCreationTime()
+        {
+            Session.Start();
+            DataSet contract = new SContractData();
+            DataRow row = contract.Tables[0].NewRow();
+            row["SContractNO"] = "HT-CREATED";
+            row["Carrier"] = "CRMC02";
+            row["CreateID"] = "admin";
+            row["BranchID"] = "01";
+            row["SContractStatusID"] = "Normal";
+            row["CreateTime"] = new DateTime(2025, 1, 15);
+            row["SubsDate"] = new DateTime(2025, 1, 15);
+            row["EffDate"] = new DateTime(2025, 2, 1);
+            row["ExpDate"] = new DateTime(2026, 1, 31);
+            contract.Tables[0].Rows.Add(row);
+            Assert.True(frmMain.webService.SaveSContract(contract));
+
+            Form marketing = Open("运价管理");
+            SelectTab(marketing, "ContractMng");
+            Ui.Run(delegate { Ui.Field<UltraCombo>(marketing, "UCSContract1").Value = "HT-CREATED"; });
+            Press(marketing, "UTBSearch1_Click");
+            Assert.Equal(1, Rows(marketing, "UGContract1"));
+            Activate(marketing, "UGContract1", 0);
+            WhenShown<frmSContractMng>(delegate (frmSContractMng f)
+            {
+                Ui.Field<Control>(f, "UTEMemo").Text = "CHANGED";
+                Ui.Call(f, "UBSave_Click", f, EventArgs.Empty);
+                f.Close();
+            });
+            Press(marketing, "UTBChange1_Click");
+            Ui.Run(delegate { marketing.Close(); });
+            Assert.Contains("保存成功！", Ui.Messages);
+            DataTable saved = Query("SELECT Memo, CreateTime FROM SContract WHERE SContractNO='HT-CREATED'");
+            Assert.Equal("CHANGED", saved.Rows[0]["Memo"]);
+            Assert.Equal(new DateTime(2025, 1, 15), Convert.ToDateTime(saved.Rows[0]["CreateTime"]).Date);
+            Assert.Empty(Ui.Errors);
+        }
     }
 }
