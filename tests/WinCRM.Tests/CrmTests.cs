@@ -887,5 +887,61 @@ namespace DormeVan.Tests
             Assert.Equal(new DateTime(2025, 1, 15), Convert.ToDateTime(saved.Rows[0]["CreateTime"]).Date);
             Assert.Empty(Ui.Errors);
         }
+
+        [Fact]
+        public void OpportunityTrackSavesItsEditsAndAllThreeContainerSlots()
+        {
+            string customerID = NewCustomer("TRACK-CUSTOMER");
+            Form sales = Open("客户管理");
+            Press(sales, "UTBAdd0_Click");
+            frmSOpportunityMng opportunity = Newest<frmSOpportunityMng>();
+            Ui.Run(delegate
+            {
+                Ui.Field<UltraCombo>(opportunity, "UCSCustomer").Value = customerID;
+                Ui.Field<UltraCombo>(opportunity, "UCSPOL").Value = "SHA";
+                Ui.Field<UltraCombo>(opportunity, "UCSPOD").Value = "LAX";
+            });
+            Press(opportunity, "UBSave_Click");
+            Ui.Run(delegate { opportunity.Close(); });
+
+            Press(sales, "UTBSearch0_Click");
+            int row = Ui.Run(delegate
+            {
+                UltraGrid g = Ui.Field<UltraGrid>(sales, "UGOpportunity0");
+                for (int i = 0; i < g.Rows.Count; i++)
+                {
+                    if (Equals(g.Rows[i].Cells["SCustomerID"].Value, customerID))
+                    {
+                        return i;
+                    }
+                }
+                return -1;
+            });
+            Assert.True(row >= 0);
+            Activate(sales, "UGOpportunity0", row);
+            Press(sales, "UTBBeginToSale0_Click");
+            frmSOpportunityTrack track = Newest<frmSOpportunityTrack>();
+            Assert.NotNull(track);
+            Ui.Run(delegate
+            {
+                Ui.Field<Control>(track, "UTEMemo").Text = "TRACK-MEMO";
+                Ui.Field<Control>(track, "UTEReasonAnalysis").Text = "TRACK-ANALYSIS";
+                Ui.Field<UltraNumericEditor>(track, "UNTEstProfit").Value = 300;
+                Ui.Field<UltraCombo>(track, "UCContainerSizeID1").Value = "20GP";
+                Ui.Field<UltraNumericEditor>(track, "UNTContainerNumber1").Value = 2;
+                Ui.Field<UltraCombo>(track, "UCContainerSizeID3").Value = "40HQ";
+                Ui.Field<UltraNumericEditor>(track, "UNTContainerNumber3").Value = 1;
+            });
+            Press(track, "UTBSave_Click");
+            Ui.Run(delegate { track.Close(); sales.Close(); });
+            Assert.Empty(Ui.Errors);
+
+            DataRow saved = Query("SELECT * FROM SOpportunity WHERE SCustomerID='" + customerID + "'").Rows[0];
+            Assert.Equal("TRACK-MEMO", saved["OpportunityDesc"]);
+            Assert.Equal("TRACK-ANALYSIS", saved["ReasonAnalysis"]);
+            Assert.Equal(300m, Convert.ToDecimal(saved["EstProfit"]));
+            Assert.Equal("20GPx2  40HQx1  ", saved["ContainerVolume"]);
+            Assert.Equal("4", Convert.ToString(saved["ContainerT"]));
+        }
     }
 }
