@@ -387,5 +387,56 @@ namespace DormeVan.Tests
             Assert.Null(Ui.Run(() => Steps.Row(grid, "JobID", "ADV-N1")));
             Ui.Run(delegate { list.Close(); });
         }
+
+        [Fact]
+        public void AdvancedSearchByTimeSpanTakesTheJobsSettledLaterOnTheEndDay()
+        {
+            Ui.Clear();
+            Steps.SeedJob("ADV-D1", delegate (DataRow j) { j["SettleFlagDate"] = DateTime.Today.AddHours(15); });
+            Steps.SeedJob("ADV-D0", delegate (DataRow j) { j["SettleFlagDate"] = DateTime.Today.AddDays(-5); });
+            Form list = Steps.Open("作业列表");
+            UltraGrid grid = Steps.Grid(list, "UGList");
+            Ui.Run(delegate
+            {
+                Ui.Handle<frmJobListAdvanceSearch>(delegate (frmJobListAdvanceSearch search)
+                {
+                    Ui.Choose(search, "UOSTimeManner", "Span");
+                    Ui.Choose(search, "UDTEBeginDate", DateTime.Today.AddDays(-1));
+                    Ui.Choose(search, "UDTEEndDate", DateTime.Today);
+                    Ui.Click(Ui.Field<Control>(search, "UBQuery"));
+                });
+                Steps.Press(list, "UBAdvanceSearch_Click");
+                Ui.Pump(300);
+            });
+
+            Assert.Empty(Ui.Errors);
+            Assert.NotNull(Ui.Run(() => Steps.Row(grid, "JobID", "ADV-D1")));
+            Assert.Null(Ui.Run(() => Steps.Row(grid, "JobID", "ADV-D0")));
+            Ui.Run(delegate { list.Close(); });
+        }
+
+        [Fact]
+        public void ClosingWithASaveThatIsRefusedKeepsTheJobOpenWithItsEdits()
+        {
+            Ui.Clear();
+            frmJobMng job = Steps.SavedJob(1);
+            string jobID = job.UTEJobID.Text;
+            bool closed = true;
+            Ui.Run(delegate
+            {
+                // A new fee without a bill, and 完成: the save that 关闭 offers (answered 是) is refused.
+                Steps.AddFee(job, "CRMC01", "RMB", "Income", "FT0001", 3000m);
+                Ui.Choose(job, "UCJobStatus", "Finish");
+                Ui.Messages.Clear();
+                closed = Ui.Close(job);
+            });
+
+            Assert.Contains("完成作业前请为每笔费用生成帐单!", Ui.Messages);
+            Assert.False(closed);
+            Assert.Equal(1, Ui.Run(() => job.UGFeeIncome.Rows.Count));
+            Assert.Equal(0, Steps.Rows("SELECT * FROM JobBalance WHERE JobID = '" + jobID + "'").Rows.Count);
+            Ui.Run(delegate { job.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
     }
 }
