@@ -82,7 +82,7 @@ namespace DormeVan.WinCargo
 
                 // Any pay mode other than Prepay gives FREIGHT COLLECT here, whereas FileAddInfo
                 // leaves the charge unset for values other than Prepay and Pay.
-                if (UOSMasterPayMode.Value.ToString() == "Prepay")
+                if (GHelper.GetDBString(UOSMasterPayMode.Value) == "Prepay")
                 {
                     frm.old_FreightCharge = "FREIGHT PREPAID";
                 }
@@ -239,11 +239,11 @@ namespace DormeVan.WinCargo
                         frm.old_Shipper = rowsBranchProperty[0]["PropertyValue"].ToString();
                     frm.old_NotifyParty = "SAME AS CONSIGNEE";
                 }
-                if (UOSMasterPayMode.Value.ToString() == "Prepay")
+                if (GHelper.GetDBString(UOSMasterPayMode.Value) == "Prepay")
                 {
                     frm.old_FreightCharges = "FREIGHT PREPAID";
                 }
-                else if (UOSMasterPayMode.Value.ToString() == "Pay")
+                else if (GHelper.GetDBString(UOSMasterPayMode.Value) == "Pay")
                 {
                     frm.old_FreightCharges = "FREIGHT COLLECT";
                 }
