@@ -211,11 +211,11 @@ namespace DormeVan.WinCargo
 						frmtemp.old_Shipper=sysDrs[0]["PropertyValue"].ToString();
 					}
 					frmtemp.old_NotifyParty="SAME AS CONSIGNEE";
-					if(this.UOSMasterPayMode.Value.ToString()=="Prepay")
+					if(GHelper.GetDBString(this.UOSMasterPayMode.Value)=="Prepay")
 					{
 						frmtemp.old_FreightCharges="FREIGHT PREPAID";
 					}
-					else if(this.UOSMasterPayMode.Value.ToString()=="Pay")
+					else if(GHelper.GetDBString(this.UOSMasterPayMode.Value)=="Pay")
 					{
 						frmtemp.old_FreightCharges="FREIGHT COLLECT";
 					}
@@ -272,11 +272,11 @@ namespace DormeVan.WinCargo
 					frmtemp.old_Consignee=this.UTEConsigneeInfo.Text;
 					frmtemp.old_Shipper=this.UTEShipperInfo.Text;
 					frmtemp.old_NotifyParty=this.UTENotifyInfo.Text;
-					if(this.UOSMasterPayMode.Value.ToString()=="Prepay")
+					if(GHelper.GetDBString(this.UOSMasterPayMode.Value)=="Prepay")
 					{
 						frmtemp.old_FreightCharges="FREIGHT PREPAID";
 					}
-					else if(this.UOSMasterPayMode.Value.ToString()=="Pay")
+					else if(GHelper.GetDBString(this.UOSMasterPayMode.Value)=="Pay")
 					{
 						frmtemp.old_FreightCharges="FREIGHT COLLECT";
 					}
