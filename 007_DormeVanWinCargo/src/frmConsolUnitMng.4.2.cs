@@ -73,9 +73,9 @@ namespace DormeVan.WinCargo
 					    tempForm.old_Shipper = rowBranchProperty[0]["PropertyValue"].ToString () ;
                     tempForm.old_NotifyParty = "SAME AS CONSIGNEE";
 
-                    if (UOSMasterPayMode.Value.ToString() == "Prepay")
+                    if (GHelper.GetDBString(UOSMasterPayMode.Value) == "Prepay")
                         tempForm.old_FreightCharges = "FREIGHT PREPAID";
-                    else if (UOSMasterPayMode.Value.ToString() == "Pay")
+                    else if (GHelper.GetDBString(UOSMasterPayMode.Value) == "Pay")
                         tempForm.old_FreightCharges = "FREIGHT COLLECT";                    
                 }
                 
