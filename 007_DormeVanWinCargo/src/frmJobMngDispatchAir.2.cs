@@ -1890,7 +1890,7 @@ namespace DormeVan.WinCargo
 				else
 				{
 					Helper.MsgError("保存失败！");
-					DialogResult = DialogResult.Cancel;
+					DialogResult = DialogResult.None;
 				}			
 			}
 			catch(Exception ex) 
