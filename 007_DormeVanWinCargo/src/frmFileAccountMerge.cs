@@ -1070,6 +1070,7 @@ namespace DormeVan.WinCargo
 
                     string contact = String.Empty;
                     string tel = String.Empty;
+                    email = String.Empty;
                     string agentID = drJob["AgentID"].ToString();
                     // These checks run one after another and none of them stops the rest. If one
                     // partner fills several roles on the job, the last match wins; for example,
@@ -1117,13 +1118,11 @@ namespace DormeVan.WinCargo
                         email = drJob["CarrierEmail"].ToString();
                     }
                     string customsBrokerID = drJob["CustomsBrokerID"].ToString();
-                    // A customs broker match fills the contact, phone and email from the Customer
-                    // fields.
                     if (coagentID == customsBrokerID)
                     {
-                        contact = drJob["CustomerPIC"].ToString();
-                        tel = drJob["CustomerTEL"].ToString();
-                        email = drJob["CustomerEmail"].ToString();
+                        contact = drJob["CustomsBrokerPIC"].ToString();
+                        tel = drJob["CustomsBrokerTEL"].ToString();
+                        email = drJob["CustomsBrokerEmail"].ToString();
                     }
 
                     this.UTETo.Text = Helper.GetCoagentNameCN(coagentID);
