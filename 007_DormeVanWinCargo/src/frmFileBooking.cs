@@ -1560,6 +1560,7 @@ namespace DormeVan.WinCargo
                 DataRow drSave = null;
 				if (mode == "N")
 				{
+					dsJobFile.Tables["JobFile"].Rows.Clear();
 					drSave = dsJobFile.Tables["JobFile"].NewRow();
                     dsJobFile.Tables["JobFile"].Rows.Add(drSave);
 					drSave["Creator"] = frmMain.operatorID;
