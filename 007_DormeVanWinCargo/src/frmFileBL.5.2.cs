@@ -345,6 +345,7 @@ namespace DormeVan.WinCargo
 				if (mode == "N")
 				{
 					// In new mode a JobFile row is added, and the preset fileID becomes its key.
+					dsJobFile.Tables["JobFile"].Rows.Clear();
 					row = dsJobFile.Tables["JobFile"].NewRow();
 					dsJobFile.Tables["JobFile"].Rows.Add(row);
 
@@ -562,9 +563,9 @@ namespace DormeVan.WinCargo
                 string desc; //
                 desc = this.UTEGoodsDesc.Text;
                 int pos = desc.IndexOf("\r\n", 0);
-                // Text with no line break is returned unchanged, with no summary added.
+                // Text with no line break is kept whole below the summary.
                 if(pos<0)
-                return desc;
+                desc = "\r\n\r\n" + desc;
                 pos=desc.IndexOf("\r\n", pos+2);
                 // With only one line break, the whole old text is dropped and only a CRLF follows
                 // the header.
