@@ -524,6 +524,7 @@ namespace DormeVan.WinCargo
 						// value column in InitControl.
 						string truckID =(UCTrucker.Value).ToString();
 						DataSet dsCoagentContact=WebServicesLayer.GetCoagentContactByCoagentID(truckID);
+						if(dsCoagentContact==null) return;
 						this.UCTruckPIC.DataSource=dsCoagentContact.Tables["CoagentContact"].DefaultView;
 						this.UCTruckPIC.DisplayMember="ContactName";
 						this.UCTruckPIC.ValueMember="CoagentContactID";
