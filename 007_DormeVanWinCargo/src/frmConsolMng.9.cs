@@ -336,7 +336,7 @@ namespace DormeVan.WinCargo
                     if (dsConsolJob.HasChanges())
                     {
                         //加载最新的订舱单费用分摊信息
-                        dsJobBalanceInfo = WinMain.WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + (id ?? "").Replace("'", "''") + "')");
+                        dsJobBalanceInfo = WinMain.WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + UTEConsolID.Text.Replace("'", "''") + "')");
                         LoadUGJobFee();
                     }
                     LoadUGConsolJob();
