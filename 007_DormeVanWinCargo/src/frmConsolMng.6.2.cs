@@ -597,7 +597,7 @@ namespace DormeVan.WinCargo
             this.dsConsolBalanceInfo = WebServicesLayer.GetConsolBalanceInfoByCondition(" WHERE ConsolID='" + UTEConsolID.Text.Replace("'", "''") + "'");
             LoadUGFee();
             //更新任务明细
-            dsJobBalanceInfo = WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + (id ?? string.Empty).Replace("'", "''") + "')");
+            dsJobBalanceInfo = WebServicesLayer.GetJobBalanceInfoByCondition(" WHERE JobID IN( SELECT JobID FROM Job WHERE ConsolID='" + UTEConsolID.Text.Replace("'", "''") + "')");
             LoadUGJobFee();
         }
         #endregion
