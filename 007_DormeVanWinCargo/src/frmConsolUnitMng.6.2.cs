@@ -159,7 +159,7 @@ namespace DormeVan.WinCargo
                     // import jobs. A party that is already chosen is never overwritten, and the
                     // customer row must be flagged as that party type. The ID is written straight
                     // into the job row rather than into the combo.
-                    if (UOSJobMode.Value.ToString() == "Export")
+                    if (UOSJobMode.Value != null && UOSJobMode.Value.ToString() == "Export")
                     {
                         // 当目前没有选中发货人 且选中的客户为发货人
                         if (UCShipper.SelectedRow == null)
@@ -168,7 +168,7 @@ namespace DormeVan.WinCargo
                                 dsJob.Tables["Job"].Rows[0]["ShipperID"] = Helper.GetControlValue(UCCustomer);
                         }
                     }
-                    else if (UOSJobMode.Value.ToString() == "Import")
+                    else if (UOSJobMode.Value != null && UOSJobMode.Value.ToString() == "Import")
                     {
 
                         // This mirrors the export branch: the consignee is filled only when none
