@@ -518,7 +518,7 @@ namespace DormeVan.WinCargo
                 else FileBL("N");
                 // House bill numbers are generated only for export jobs, from the rows now in the
                 // job file grid.
-                if(UOSJobMode.Value.ToString()=="Export")
+                if(UOSJobMode.Value!=null&&UOSJobMode.Value.ToString()=="Export")
                 {
                 //set HouseNO
                     UTEHouseNo.Text=HelperCargo.GetHouseBLNoString(this.UGJobFile);
