@@ -242,7 +242,7 @@ namespace DormeVan.WinCargo
 				// file grid; other job modes take HouseBLNo from the loaded job row.
 				if(this.mode=="M")
 				{
-					if(UOSJobMode.Value.ToString()=="Export")
+					if(UOSJobMode.Value!=null&&UOSJobMode.Value.ToString()=="Export")
 					{
 						this.UTEHouseNo.Text=HelperCargo.GetHouseBLNoString(this.UGJobFile);
 					}
