@@ -174,7 +174,7 @@ namespace DormeVan.WinCargo
 						
 						// Export jobs build the house number from the file grid, while other jobs
 						// take it from the Job row.
-						if(this.UOSJobMode.Value .ToString()== "Export")
+						if(this.UOSJobMode.Value != null && this.UOSJobMode.Value .ToString()== "Export")
 						{
 							this.UTEHouseNo.Text = HelperCargo.GetHouseBLNoString(UGJobFile);
 						}
