@@ -50,9 +50,9 @@ namespace DormeVan.WinCargo
 					// 23:59:59, so closing on 6 February is already too late.
 					DateTime compareDT = this.UDTESettleFlagDate.DateTime.AddMonths(1);
 					
-					// The limit day must be a whole number that is a valid day in every month;
-					// otherwise Convert.ToInt32 or the DateTime constructor throws here.
-					DateTime stopDT = new DateTime(compareDT.Year,compareDT.Month,Convert.ToInt32(limitDay),23,59,59);
+					// The limit day must be a whole number, or Convert.ToInt32 throws here. A day
+					// past that month's end is taken as its last day.
+					DateTime stopDT = new DateTime(compareDT.Year,compareDT.Month,Math.Min(Convert.ToInt32(limitDay),DateTime.DaysInMonth(compareDT.Year,compareDT.Month)),23,59,59);
 					DateTime sysDT = Helper.GetSysTime();
 
 					// A stop time earlier than the server time means the cut-off has passed. The
