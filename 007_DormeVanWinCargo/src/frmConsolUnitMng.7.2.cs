@@ -178,10 +178,9 @@ namespace DormeVan.WinCargo
                     // The cutoff is counted from UDTESettleFlagDate's existing value, not from the
                     // incoming UDTE value.
                     DateTime time = UDTESettleFlagDate.DateTime.AddMonths(1);
-                    // The limit day must exist in the target month. The DateTime constructor
-                    // throws for a day such as 31 in a 30-day month, and Convert.ToInt32 throws on
-                    // non-numeric text.
-                    DateTime endTime = new DateTime(time.Year, time.Month, Convert.ToInt32(day), 23, 59, 59);
+                    // A limit day past the target month's end, such as 31 in a 30-day month, is
+                    // taken as its last day. Convert.ToInt32 throws on non-numeric text.
+                    DateTime endTime = new DateTime(time.Year, time.Month, Math.Min(Convert.ToInt32(day), DateTime.DaysInMonth(time.Year, time.Month)), 23, 59, 59);
                     DateTime nowTime = Helper.GetSysTime();
                     if (endTime.CompareTo(nowTime) < 0)
                     {
