@@ -575,8 +575,9 @@ namespace DormeVan.WinCargo
                     // The limit is the configured day of the month after the current settle date,
                     // at 23:59:59. For example, a settle date in March with a limit day of 5 gives
                     // a limit of the 5th of April at 23:59:59. The limit day must parse as an
-                    // integer and exist in that month, or this line throws.
-                    DateTime closeLimit = new DateTime(nextMonth.Year, nextMonth.Month, Convert.ToInt32(limitDay), 23, 59, 59);
+                    // integer, or this line throws; a day past that month's end is taken as its
+                    // last day.
+                    DateTime closeLimit = new DateTime(nextMonth.Year, nextMonth.Month, Math.Min(Convert.ToInt32(limitDay), DateTime.DaysInMonth(nextMonth.Year, nextMonth.Month)), 23, 59, 59);
                     // Server time is compared rather than the local clock, so a workstation's
                     // clock setting cannot move a job past or before its closing limit.
                     DateTime sysTime = Helper.GetSysTime();
