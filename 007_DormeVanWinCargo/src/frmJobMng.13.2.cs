@@ -287,7 +287,7 @@ namespace DormeVan.WinCargo
 				string s = WebServicesLayer.GetSysParmValueBySysParmID("CloseJobLimitDay");
 				DateTime dt =  UDTESettleFlagDate.DateTime;
 				DateTime dtNext = dt.AddMonths(1);
-				DateTime dt2 = new DateTime(dtNext.Year,dtNext.Month,Convert.ToInt32(s),23,59,59);
+				DateTime dt2 = new DateTime(dtNext.Year,dtNext.Month,Math.Min(Convert.ToInt32(s),DateTime.DaysInMonth(dtNext.Year,dtNext.Month)),23,59,59);
 				DateTime sysDt = Helper.GetSysTime();
 				int i = dt2.CompareTo(sysDt);
 				if (i < 0)
