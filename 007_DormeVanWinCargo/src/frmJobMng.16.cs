@@ -432,11 +432,11 @@ namespace DormeVan.WinCargo
 						//结单时间有限制
 						string closeJobLimitDay = WebServicesLayer.GetSysParmValueBySysParmID("CloseJobLimitDay");
 						DateTime limit = UDTESettleFlagDate.DateTime.AddMonths(1);
-						// The day comes from the CloseJobLimitDay parameter and must exist in the
-						// month after the settle-flag date, or this constructor throws. Example:
+						// The day comes from the CloseJobLimitDay parameter; a day past the end of
+						// the month after the settle-flag date is taken as its last day. Example:
 						// settle date 2015-01-10 and limit day 5 gives a cut-off of 2015-02-05
 						// 23:59:59.
-						DateTime closeJobDate=new DateTime(limit.Year,limit.Month,Convert.ToInt32(closeJobLimitDay),23,59,59);
+						DateTime closeJobDate=new DateTime(limit.Year,limit.Month,Math.Min(Convert.ToInt32(closeJobLimitDay),DateTime.DaysInMonth(limit.Year,limit.Month)),23,59,59);
 						DateTime sysTime = Helper.GetSysTime();
 						// Past the cut-off, only users holding CanForceCloseJob may close, and
 						// only after confirming; everyone else is refused.
