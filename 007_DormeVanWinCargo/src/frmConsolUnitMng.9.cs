@@ -259,7 +259,7 @@ namespace DormeVan.WinCargo
                 base.LoadUGInvoice();
                 if (base.mode == "M")
                 {
-                    if (this.UOSJobMode.Value.ToString() == "Export")
+                    if (this.UOSJobMode.Value != null && this.UOSJobMode.Value.ToString() == "Export")
                     {
                         // Export jobs take the house B/L number from the file grid rows. Other job
                         // modes read the stored HouseBLNo of the job row.
