@@ -466,7 +466,7 @@ namespace DormeVan.WinCargo
                 this.dsJobFile = WebServicesLayer.GetJobFileByCondition("WHERE JobID='" + jobID.Replace("'", "''") + "'");
                 this.LoadUGJobFile();
 
-                if (this.UOSJobMode.Value.ToString() == "Export")
+                if (this.UOSJobMode.Value != null && this.UOSJobMode.Value.ToString() == "Export")
                     this.UTEHouseNo.Text = HelperCargo.GetHouseBLNoString(this.UGJobFile);
             }
             catch (Exception ex)
