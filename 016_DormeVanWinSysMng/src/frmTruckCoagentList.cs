@@ -697,7 +697,9 @@ namespace DormeVan.WinSysMng
 			try
 			{
 				string temp = "IsCustomer='1'";
-                queryString = queryString + " AND " + temp;
+				string cond = queryString == null ? "" : queryString.Trim();
+				if (cond.ToUpper().StartsWith("WHERE")) cond = cond.Substring(5).Trim();
+				queryString = cond == "" ? "WHERE " + temp : "WHERE (" + cond + ") AND " + temp;
 				TcoagentData = WebServicesLayer.GetVCoagentByCondition(queryString);
 				this.UGList.DataSource =TcoagentData.Tables["VCoagent"].DefaultView;
 				this.UGList.DataBind();
