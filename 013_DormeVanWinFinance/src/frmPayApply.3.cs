@@ -516,7 +516,7 @@ namespace DormeVan.WinFinance
 		private string GetCheckedAmount()
 		{
 			Hashtable hs = new Hashtable();
-			foreach(UltraGridRow uRow in this.UGVAccount.Rows)
+			foreach(UltraGridRow uRow in GetDataRows(this.UGVAccount.Rows))
 			{
 				if(GHelper.GetDBBool(uRow.Cells["Checked"].Value))
 				{
@@ -552,11 +552,28 @@ namespace DormeVan.WinFinance
 		/// </summary>
 		private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
 		{
-			foreach(UltraGridRow ugr in this.UGVAccount.Rows)
+			foreach(UltraGridRow ugr in GetDataRows(this.UGVAccount.Rows))
 			{
 				ugr.Cells["Checked"].Value = UCESelectAll.Checked;
 			}
 			this.UGVAccount.UpdateData();
+		}
+
+		private ArrayList GetDataRows(RowsCollection rows)
+		{
+			ArrayList list = new ArrayList();
+			foreach(UltraGridRow ugr in rows)
+			{
+				if(ugr.IsGroupByRow)
+				{
+					list.AddRange(GetDataRows(((UltraGridGroupByRow)ugr).Rows));
+				}
+				else
+				{
+					list.Add(ugr);
+				}
+			}
+			return list;
 		}
 
 		/// <summary>
