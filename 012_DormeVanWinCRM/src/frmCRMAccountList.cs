@@ -1672,7 +1672,7 @@ namespace DormeVan.WinCRM
 					}
 					DateTime beginTime = System.Convert.ToDateTime(UDTEBeginDate.Value);
 					DateTime endTime = System.Convert.ToDateTime(UDTEEndDate.Value);
-                    conditionTime = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", beginTime, endTime);
+                    conditionTime = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", beginTime, endTime.Date.AddDays(1));
 				}
 				
 				//号码方式
