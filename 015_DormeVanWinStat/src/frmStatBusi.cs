@@ -630,7 +630,7 @@ namespace DormeVan.WinStat
 				string strTransitMode = string.Empty;
 				DateTime dtOperateTimeBeg = Convert.ToDateTime(UDTEBeginTime.Value);
 				DateTime dtOperateTimeEnd = Convert.ToDateTime(UDTEEndTime.Value);
-				strDateVar = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'",DBKey.SettleFlagDate,dtOperateTimeBeg,dtOperateTimeEnd);
+				strDateVar = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'",DBKey.SettleFlagDate,dtOperateTimeBeg,dtOperateTimeEnd.Date.AddDays(1));
 				strJobStatusVar= string.Format("{0}='{1}'",DBKey.JobStatusID,"Finish");
 				if(UOSTransitType.Value.ToString() == "All")
 				{
