@@ -552,7 +552,7 @@ namespace DormeVan.WinStat
 				DateTime beginTime = Convert.ToDateTime(UDTEBeginTime.Value);
 				DateTime endTime = Convert.ToDateTime(UDTEEndTime.Value);
 				
-				finishTimeFilter=string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", beginTime, endTime);
+				finishTimeFilter=string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate", beginTime, endTime.Date.AddDays(1));
 				
 				jobStatusFilter = string.Format("{0}='{1}'", "JobStatusID", "Finish");
 
