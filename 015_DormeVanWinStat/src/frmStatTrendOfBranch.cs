@@ -600,8 +600,8 @@ namespace DormeVan.WinStat
                 branchWhere = String.Format("{0}='{1}'", "BranchID", branchID);
                 DateTime begintime = Convert.ToDateTime(this.UDTEBeginTime.Value);
                 DateTime endtime = Convert.ToDateTime(this.UDTEEndTime.Value);
-                dateWhere = String.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate",
-                     begintime, endtime);
+                dateWhere = String.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'", "SettleFlagDate",
+                     begintime, endtime.Date.AddDays(1));
                 statusWhere = String.Format("{0}='{1}'", "JobStatusID", "Finish");
                 if (this.UOSTransitType.Value.ToString() == "All")
                     transitWhere = "1=1";
