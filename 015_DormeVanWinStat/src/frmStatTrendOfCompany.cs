@@ -493,8 +493,8 @@ namespace DormeVan.WinStat
 				//简化表达式，方便以下引用：
 				DateTime dtBeginTime=Convert.ToDateTime(this.UDTEBeginTime.Value);
 				DateTime dtEndTime = Convert.ToDateTime(this.UDTEEndTime.Value);
-				//查询日期区间：SettleFlagDate BETWEEN yyyy-MM-dd AND yyyy-MM-dd
-				sFinTimeFilter = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'","SettleFlagDate",dtBeginTime,dtEndTime);
+				//查询日期区间：SettleFlagDate >= 开始日期 AND SettleFlagDate < 结束日期的次日
+				sFinTimeFilter = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'","SettleFlagDate",dtBeginTime,dtEndTime.Date.AddDays(1));
 				//为已完成的业务
 				sStatusFilter = string.Format("{0}='{1}'","JobStatusID","Finish");
 				//运输类型
