@@ -549,8 +549,8 @@ namespace DormeVan.WinStat
                 //起始日期
                 DateTime dtBegin = Convert.ToDateTime(this.UDTEBeginTime.Value);
                 DateTime dtEnd = Convert.ToDateTime(this.UDTEEndTime.Value);
-                strJobDateFilter = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'",
-                    "SettleFlagDate", dtBegin, dtEnd);
+                strJobDateFilter = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'",
+                    "SettleFlagDate", dtBegin, dtEnd.Date.AddDays(1));
                             
                 //统计类型:已结算
                 strStatusFilter = string.Format("{0}='{1}'",
