@@ -595,7 +595,7 @@ namespace DormeVan.WinStat
 
 				DateTime dtBegin = Convert.ToDateTime(UDTEBeginTime.Value);
 				DateTime dtEnd = Convert.ToDateTime(UDTEEndTime.Value);
-				strWhere2 = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'","SettleFlagDate",dtBegin,dtEnd);
+				strWhere2 = string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'","SettleFlagDate",dtBegin,dtEnd.Date.AddDays(1));
 
 				strWhere3 = string.Format("{0}='{1}'","JobStatusID","Finish");
 
