@@ -73,6 +73,23 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void BusiStatCountsJobsSettledOnTheEndDay()
+        {
+            Form form = Open("业务统计");
+            Ui.Run(delegate
+            {
+                // SJ2 is settled on 2020-03-20.
+                SetPeriod(form, March, new DateTime(2020, 3, 20));
+                Ui.Field<UltraCombo>(form, "UCStatType").Value = "BAgent";
+                DataTable table = Stat(form).Tables["StatBusi"];
+
+                Assert.Equal(2, Convert.ToInt32(Row(table, "STAT-AGENT1")["JobAmount"]));
+                form.Close();
+            });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void BusiStatFiltersTransitModeAndGroupsByCustomer()
         {
             Form form = Open("业务统计");
