@@ -98,7 +98,7 @@ namespace DormeVan.WinFinance
 				this.LoadUGVAccount();
 				// Rows already permitted open pre-ticked. Each assignment raises AfterCellUpdate,
 				// which rewrites PayApplyResultID to Permit and refreshes the total.
-				foreach(UltraGridRow ur in this.UGVAccount.Rows)
+				foreach(UltraGridRow ur in GetDataRows(this.UGVAccount.Rows))
 				{
 					if(GHelper.GetDBString(ur.Cells["PayApplyResultID"].Value) == "Permit")
 					{
@@ -282,7 +282,7 @@ namespace DormeVan.WinFinance
 			{
 				this.dsFile = new DormeVan.Common.Data.FilePayApplyData();
 				Hashtable hsSumAmount = new Hashtable();
-				foreach(UltraGridRow row in this.UGVAccount.Rows)
+				foreach(UltraGridRow row in GetDataRows(this.UGVAccount.Rows))
 				{
 					if(GHelper.GetDBBool(row.Cells["CheckedPrint"].Value))
 					{
