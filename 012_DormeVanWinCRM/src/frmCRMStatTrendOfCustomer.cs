@@ -233,8 +233,8 @@ namespace DormeVan.WinCRM
 				{
 					strTransitType = string.Format("{0}='{1}'", "TransitTypeID", GHelper.GetDBString(this.UOSTransitType.Value));
 				}
-				string where = string.Format("WHERE ({0}='{1}') AND ({2} BETWEEN '{3:yyyy-MM-dd}' AND '{4:yyyy-MM-dd}') AND ({5}='{6}') AND ({7})",
-					"CustomerID", coagentID.Replace("'", "''"), "SettleFlagDate", dtBegin, dtEnd, "JobStatusID", "Finish", strTransitType);
+				string where = string.Format("WHERE ({0}='{1}') AND ({2} >= '{3:yyyy-MM-dd}' AND {2} < '{4:yyyy-MM-dd}') AND ({5}='{6}') AND ({7})",
+					"CustomerID", coagentID.Replace("'", "''"), "SettleFlagDate", dtBegin, dtEnd.Date.AddDays(1), "JobStatusID", "Finish", strTransitType);
 
 				dsStat = WebServicesLayer.GetTrendStat(where);
 				if (dsStat != null && dsStat.Tables["StatTrend"].Rows.Count > 0)
