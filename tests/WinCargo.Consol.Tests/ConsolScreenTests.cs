@@ -287,6 +287,21 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void UnitAddedTwiceJoinsTheConsolidationOnce()
+        {
+            string unit = Steps.NewUnit("CRMC01", 1, 10, 1);
+            frmConsolMng consol = Steps.NewConsol(Steps.OpenList());
+            Steps.AddJobs(consol, unit, unit);
+            Steps.Save(consol);
+            string consolID = Steps.ConsolID(consol);
+            Steps.Close(consol);
+
+            Assert.Empty(Ui.Errors);
+            Assert.Single(Ui.Field<DataSet>(consol, "dsConsolJob").Tables["Job"].Select("JobID='" + unit + "'"));
+            Assert.Equal(consolID, Steps.Scalar("SELECT ConsolID FROM Job WHERE JobID='" + unit + "'"));
+        }
+
+        [Fact]
         public void DispatchWithoutContainerIsRefusedAndNotSaved()
         {
             Form list = Steps.OpenList();
