@@ -151,6 +151,29 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void FeeSplitByWeightIsRefusedWhenNoJobHasWeight()
+        {
+            string first = Steps.NewUnit("CRMC01", 1, 0, 1);
+            string second = Steps.NewUnit("CRMC01", 1, 0, 1);
+            frmConsolMng consol = ConsolWithPayable(first, second);
+            Ui.Run(delegate
+            {
+                Ui.Handle<frmConsolFeeDispart>(delegate (frmConsolFeeDispart dialog)
+                {
+                    Steps.Choose(dialog, "UOSDispartMode", "GrossWeight");
+                    Ui.Call(dialog, "UBApply_Click", null, EventArgs.Empty);
+                    Ui.Call(dialog, "UBClose_Click", null, EventArgs.Empty);
+                });
+                ClickSplitButton(consol);
+            });
+            Steps.Close(consol);
+
+            Assert.Empty(Ui.Errors);
+            Assert.Contains("毛重合计为零，不能按毛重分摊！", Ui.Messages);
+            Assert.Empty(SplitAmounts(Steps.ConsolID(consol)));
+        }
+
+        [Fact]
         public void JobFeesMergeIntoOneConsolidationFeeOfTheirSum()
         {
             string unit1 = Steps.NewUnit("CRMC01", 1, 10, 1);
