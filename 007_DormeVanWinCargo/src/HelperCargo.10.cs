@@ -189,9 +189,8 @@ namespace DormeVan.WinCargo
 
                         uce.Text = JDN;
 
-                        // This is a substring test on the saved text. A display name that is
-                        // contained inside another checked name also shows as checked.
-                        if (jobCheckList.IndexOf(JDN) >= 0)
+                        // Matching is by whole name within the double-space separated saved text.
+                        if (("  " + jobCheckList + "  ").IndexOf("  " + JDN + "  ") >= 0)
                         {
                             uce.Checked = true;
                         }
@@ -224,8 +223,7 @@ namespace DormeVan.WinCargo
                 if (uce.Checked)
                 {
                     // Each name is followed by two spaces, including the last one.
-                    // SetJobCheckLists matches names back by substring, so the spacing does not
-                    // matter there.
+                    // SetJobCheckLists matches whole names between these spaces.
                     val += uce.Text + "  ";
                 }
             }
@@ -1011,10 +1009,12 @@ namespace DormeVan.WinCargo
 
                 Hashtable ht = new Hashtable();
 
-                // Unlike the grid versions, every goods row is counted, since there is no Select
+                // Unlike the grid versions, every goods row not deleted is counted, since there is no Select
                 // filter here.
                 foreach (System.Data.DataRow dr in dsJobGoods.Tables["JobGoods"].Rows)
                 {
+                    if (dr.RowState == System.Data.DataRowState.Deleted)
+                        continue;
 
                     string packID = Common.GHelper.GetDBString(dr["PackTypeID"]);
 
