@@ -2522,6 +2522,8 @@ namespace DormeVan.WinFinance
 				string Memo = "";
 				foreach(DataRow row in dsJobGoods.Tables["JobGoods"].Rows)
 				{
+					if(row.RowState==DataRowState.Deleted)
+						continue;
 					// Memos are joined by "/". An empty memo still adds a separator, so blanks
 					// show as "//".
 					if (Memo != "") Memo += "/";
