@@ -1969,7 +1969,7 @@ namespace DormeVan.WinFinance
                 ComboBoxTool cbTemplate = (ComboBoxTool)UTM.Tools["CBTemplate"];
                 string accountID = DormeVan.Common.GHelper.GetDBString(rowvAccount["AccountID"]);
 
-                if (cbTemplate.Value != null)
+                if (cbTemplate.Value != null && cbTemplate.Value.ToString() != "")
                 {
                     DataSet dsAccount = DormeVan.WinMain.WebServicesLayer.GetAccountByAccountID(accountID);
 
@@ -2522,6 +2522,8 @@ namespace DormeVan.WinFinance
 				string Memo = "";
 				foreach(DataRow row in dsJobGoods.Tables["JobGoods"].Rows)
 				{
+					if(row.RowState==DataRowState.Deleted)
+						continue;
 					// Memos are joined by "/". An empty memo still adds a separator, so blanks
 					// show as "//".
 					if (Memo != "") Memo += "/";

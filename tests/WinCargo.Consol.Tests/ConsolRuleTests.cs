@@ -151,6 +151,29 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void FeeSplitByWeightIsRefusedWhenNoJobHasWeight()
+        {
+            string first = Steps.NewUnit("CRMC01", 1, 0, 1);
+            string second = Steps.NewUnit("CRMC01", 1, 0, 1);
+            frmConsolMng consol = ConsolWithPayable(first, second);
+            Ui.Run(delegate
+            {
+                Ui.Handle<frmConsolFeeDispart>(delegate (frmConsolFeeDispart dialog)
+                {
+                    Steps.Choose(dialog, "UOSDispartMode", "GrossWeight");
+                    Ui.Call(dialog, "UBApply_Click", null, EventArgs.Empty);
+                    Ui.Call(dialog, "UBClose_Click", null, EventArgs.Empty);
+                });
+                ClickSplitButton(consol);
+            });
+            Steps.Close(consol);
+
+            Assert.Empty(Ui.Errors);
+            Assert.Contains("毛重合计为零，不能按毛重分摊！", Ui.Messages);
+            Assert.Empty(SplitAmounts(Steps.ConsolID(consol)));
+        }
+
+        [Fact]
         public void JobFeesMergeIntoOneConsolidationFeeOfTheirSum()
         {
             string unit1 = Steps.NewUnit("CRMC01", 1, 10, 1);
@@ -199,6 +222,51 @@ namespace DormeVan.Tests
             Assert.Equal("RMB", merged["MoneyTypeID"]);
             Assert.Equal(2L, Convert.ToInt64(Steps.Scalar("SELECT COUNT(*) FROM JobBalance WHERE ConsolBalanceID='" + merged["ConsolBalanceID"] + "'")));
             Assert.Equal(DBNull.Value, Steps.Query("SELECT ConsolBalanceID FROM JobBalance WHERE MoneyTypeID='Dollar' AND JobID='" + unit2 + "'").Rows[0][0]);
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void JobFeesShowAfterABillIsMadeAndTheMergeDialogCloses()
+        {
+            string unit = Steps.NewUnit("CRMC01", 1, 10, 1);
+            DataSet fees = new DormeVan.Common.Data.JobBalanceData();
+            DataRow fee = fees.Tables["JobBalance"].NewRow();
+            fee["JobID"] = unit;
+            fee["BalanceDirectionID"] = "Payout";
+            fee["FeeTypeID"] = "FT0001";
+            fee["CoagentID"] = "CRMC02";
+            fee["Amount"] = 70m;
+            fee["MoneyTypeID"] = "RMB";
+            fees.Tables["JobBalance"].Rows.Add(fee);
+            frmMain.webService.UpdateDs2DB(fees);
+            frmConsolMng consol = Steps.NewConsol(Steps.OpenList());
+            Steps.AddJobs(consol, unit);
+            Steps.AddFee(consol, "Income", "FT0001", "CRMC01", 1200m);
+            Steps.Save(consol);
+            int jobFees = 0;
+            Ui.Run(delegate
+            {
+                Ui.Handle<frmConsolAccountMng>(delegate (frmConsolAccountMng bill)
+                {
+                    Steps.Choose(bill, "UCCoagent", "CRMC01");
+                    Steps.Choose(bill, "UCAccountMoneyType", "RMB");
+                    Ui.Click(bill, "UBSave");
+                    Ui.Click(bill, "UBClose");
+                });
+                Ui.Call(consol, "UBInvoiceNew_Click", null, EventArgs.Empty);
+                Ui.When<frmConsolFeeMerge>(delegate (frmConsolFeeMerge dialog)
+                {
+                    Ui.Call(dialog, "UBClose_Click", null, EventArgs.Empty);
+                });
+                Ui.Call(consol, "UBFeeMerge_Click", null, EventArgs.Empty);
+                foreach (UltraGridRow row in Ui.Field<UltraGrid>(consol, "UGJobFee").Rows)
+                {
+                    jobFees += row.Cells["JobID"].Text == unit ? 1 : 0;
+                }
+            });
+            Steps.Close(consol);
+
+            Assert.Equal(1, jobFees);
             Assert.Empty(Ui.Errors);
         }
 

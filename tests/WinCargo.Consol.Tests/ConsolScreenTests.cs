@@ -200,6 +200,42 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void HouseBillNumberStaysWhenTheReopenedConsolidationIsSaved()
+        {
+            string unit = Steps.NewUnit("CRMC01", 2, 20, 1);
+            Form list = Steps.OpenList();
+            frmConsolMng consol = Steps.NewConsol(list);
+            Steps.AddJobs(consol, unit);
+            Steps.Save(consol);
+            string consolID = Steps.ConsolID(consol);
+            Ui.Run(delegate
+            {
+                Ui.When<frmFileBLConsol>(delegate (frmFileBLConsol bill)
+                {
+                    Ui.Field<UltraTextEditor>(bill, "UTEBLNo").Text = "SZHB0001";
+                    Ui.Call(bill, "UBSave_Click", null, EventArgs.Empty);
+                    Ui.Call(bill, "UBClose_Click", null, EventArgs.Empty);
+                });
+                Ui.Call(consol, "UBBL_Click", null, EventArgs.Empty);
+            });
+            Steps.Save(consol);
+            Steps.Close(consol);
+            Assert.Equal("SZHB0001", Steps.Scalar("SELECT HouseBLNo FROM Consol WHERE ConsolID='" + consolID + "'"));
+
+            frmConsolMng edit = Steps.OpenConsol(list, consolID);
+            Ui.Run(delegate
+            {
+                Assert.Equal("SZHB0001", Ui.Field<UltraTextEditor>(edit, "UTEHouseNo").Text);
+                Ui.Field<UltraTextEditor>(edit, "UTEVesselName").Text = "EVER GIVEN";
+            });
+            Steps.Save(edit);
+            Steps.Close(edit);
+
+            Assert.Equal("SZHB0001", Steps.Scalar("SELECT HouseBLNo FROM Consol WHERE ConsolID='" + consolID + "'"));
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void JobListOffersOnlyFreeUnitsAndRemovesOne()
         {
             string unit = Steps.NewUnit("CRMC01", 1, 10, 1);
@@ -248,6 +284,21 @@ namespace DormeVan.Tests
             Assert.Equal(DBNull.Value, Steps.Query("SELECT ConsolID FROM Job WHERE JobID='" + unit + "'").Rows[0]["ConsolID"]);
             Assert.Equal(0L, Convert.ToInt64(Steps.Scalar("SELECT COUNT(*) FROM Job WHERE ConsolID='" + firstID + "'")));
             Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
+        public void UnitAddedTwiceJoinsTheConsolidationOnce()
+        {
+            string unit = Steps.NewUnit("CRMC01", 1, 10, 1);
+            frmConsolMng consol = Steps.NewConsol(Steps.OpenList());
+            Steps.AddJobs(consol, unit, unit);
+            Steps.Save(consol);
+            string consolID = Steps.ConsolID(consol);
+            Steps.Close(consol);
+
+            Assert.Empty(Ui.Errors);
+            Assert.Single(Ui.Field<DataSet>(consol, "dsConsolJob").Tables["Job"].Select("JobID='" + unit + "'"));
+            Assert.Equal(consolID, Steps.Scalar("SELECT ConsolID FROM Job WHERE JobID='" + unit + "'"));
         }
 
         [Fact]
