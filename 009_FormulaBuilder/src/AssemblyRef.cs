@@ -14,7 +14,7 @@ internal class AssemblyRef
     // These "Constants" are located in AssemblyRef.cs because it is the only file guaranteed to be shipped
     // with every desired component assembly.  These values must be redefined within each Component assembly and used only within.
 
-    private const string AssemblyPrefix = "Pelvalio";
+    private const string AssemblyPrefix = "Infragistics";
     /// <summary>
     /// Composed at compile time from AssemblyPrefix; a change to the prefix changes the assembly
     /// name and product together.
