@@ -430,6 +430,14 @@ namespace DormeVan.Service
         }
 
         /// <summary>
+        /// A routing order with its log.
+        /// </summary>
+        public DataSet GetSROInfoBySROID(string id)
+        {
+            return Tables("WHERE SROID = @p0", id, "SRO", "SROLog");
+        }
+
+        /// <summary>
         /// Saves a consolidation with its jobs, fee lines and log. The container of the consolidation
         /// (the container facts of its Consol row) stands as its ConsolGoods row, from which its
         /// trucking orders take the container.
