@@ -854,9 +854,9 @@ namespace DormeVan.WinMain
 				if (UCQueryScheme.Value != null && UCQueryScheme.SelectedRow != null)
 				{
 					System.Windows.Forms.Cursor cc = System.Windows.Forms.Cursor.Current;
-					string str1 = UCQueryScheme.SelectedRow.Cells["SecuObjID"].Value.ToString();
-					string str2 = UCQueryScheme.SelectedRow.Cells["SecuObjKey"].Value.ToString();
-					if (str1 == "1")
+					string secuObjID = UCQueryScheme.SelectedRow.Cells["SecuObjID"].Value.ToString();
+					string secuObjKey = UCQueryScheme.SelectedRow.Cells["SecuObjKey"].Value.ToString();
+					if (secuObjID == "1")
 					{
 						currentQueryString = UCQueryScheme.SelectedRow.Cells["Attribute1"].Text; 
 						currentQueryString = QueryStringPreProcess(currentQueryString);
@@ -864,7 +864,7 @@ namespace DormeVan.WinMain
 					}
 					else
 					{
-						DataRow[] drs = frmMain.memoryDB.Tables["SecuObj"].Select("SecuObjID='" + str1 + "'");
+						DataRow[] drs = frmMain.memoryDB.Tables["SecuObj"].Select("SecuObjID='" + secuObjID + "'");
 						if (drs.Length == 1)
 						{
 							currentQueryString = drs[0]["Attribute1"].ToString();
