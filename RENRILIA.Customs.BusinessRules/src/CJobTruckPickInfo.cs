@@ -116,16 +116,16 @@ namespace RENRILIA.Customs.BusinessRules
 			{
 				using (CJobTruckPickInfos jobTruckPickInfos=new CJobTruckPickInfos())
 				{
-					bool flag = false; 
-					bool flag0 = false; 
+					bool jobTruckSaved = false; 
+					bool pickInfoSaved = false; 
 					try 
 					{
 						sqlConnection.Open();
 						sqlTransaction = sqlConnection.BeginTransaction();
 						
-						flag = jobTrucks.UpdateCJobTruck(cJobTruckData,sqlTransaction,sqlConnection);
-						flag0 = jobTruckPickInfos.UpdateCJobTruckPickInfo(cjobtruckpickinfoData,sqlTransaction,sqlConnection);
-						if(flag && flag0)
+						jobTruckSaved = jobTrucks.UpdateCJobTruck(cJobTruckData,sqlTransaction,sqlConnection);
+						pickInfoSaved = jobTruckPickInfos.UpdateCJobTruckPickInfo(cjobtruckpickinfoData,sqlTransaction,sqlConnection);
+						if(jobTruckSaved && pickInfoSaved)
 						{							
 							sqlTransaction.Commit();
 							cJobTruckData.AcceptChanges();
