@@ -472,11 +472,11 @@ namespace DormeVan.WinCRM
 			
 					//POD等
 					Hashtable portht = this.parm2 as Hashtable;
-					UCPOD.Value=portht[(object)"POD"];
-					UCPOL.Value=portht[(object)"POL"];
-					UCFinalDestination.Text=GHelper.GetDBString(portht[(object)"FinalDestination"]);
+					UCPOD.Value=portht["POD"];
+					UCPOL.Value=portht["POL"];
+					UCFinalDestination.Text=GHelper.GetDBString(portht["FinalDestination"]);
 
-					string Coagent = GHelper.GetDBString(portht[(object)"Coagent"]);
+					string Coagent = GHelper.GetDBString(portht["Coagent"]);
 					this.FixUCCustomer(Coagent);
 					#region 根据用户装卸方式载入用户的装卸联系信息表
 					// A loading-contact row is created only when the booking's truck mode is

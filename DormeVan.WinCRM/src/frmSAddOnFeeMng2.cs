@@ -805,7 +805,7 @@ namespace DormeVan.WinCRM
             foreach (object o in frmMain.memoryDB.Tables["FeeType"].Rows)
             {
                 DataRow dr = (DataRow)o;
-                valueListFeeType.ValueListItems.Add((object)dr["ID"].ToString(), dr["DefCN"].ToString());
+                valueListFeeType.ValueListItems.Add(dr["ID"].ToString(), dr["DefCN"].ToString());
             }
             //moentType
             ValueList valueListMoneyType = valueLists.Add("MoneyType");

@@ -1637,12 +1637,12 @@ namespace DormeVan.WinCRM
 				dr["POD"]=DormeVan.WinMain.Helper.GetControlValue(UCSPOD);
 				// Size and count values are turned into strings once and reused, both for the
 				// count columns and for the volume text.
-				string c1=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID1)).ToString();
-				string c2=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID2)).ToString();
-				string c3=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID3)).ToString();
-				string d1=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber1)).ToString();
-				string d2=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber2)).ToString();
-				string d3=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber3)).ToString();
+				string c1=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID1).ToString();
+				string c2=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID2).ToString();
+				string c3=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID3).ToString();
+				string d1=DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber1).ToString();
+				string d2=DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber2).ToString();
+				string d3=DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber3).ToString();
 				dr["ContainerSizeID1"]=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID1);
 				dr["ContainerSizeID2"]=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID2);
 				dr["ContainerSizeID3"]=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID3);
@@ -1894,12 +1894,12 @@ namespace DormeVan.WinCRM
 			if("0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber1.Value)||""!=UCContainerSizeID1.Text||"0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber2.Value)||""!=UCContainerSizeID2.Text||"0"!=DormeVan.Common.GHelper.GetDBString(UNTContainerNumber3.Value)||""!=UCContainerSizeID3.Text)
 			{
 
-				string num1=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber1)).ToString();
-				string num2=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber2)).ToString();
-				string type1=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID1)).ToString();
-				string type2=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID2)).ToString();
-				string num3=((object)DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber3)).ToString();
-				string type3=((object)DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID3)).ToString();
+				string num1=DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber1).ToString();
+				string num2=DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber2).ToString();
+				string type1=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID1).ToString();
+				string type2=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID2).ToString();
+				string num3=DormeVan.WinMain.Helper.GetControlValue(UNTContainerNumber3).ToString();
+				string type3=DormeVan.WinMain.Helper.GetControlValue(UCContainerSizeID3).ToString();
 
 				// Total TEU is the sum of GetTCount(size) times count over slots 1, 2 and 3.
 				// For example, with GetTCount returning 2 for size 1 and 1 for size 2 and slot 3
