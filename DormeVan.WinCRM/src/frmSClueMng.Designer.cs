@@ -8,7 +8,7 @@ namespace DormeVan.WinCRM
 		{
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmSClueMng));
             Infragistics.Win.Appearance _appearance1 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand _0 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridBand _UCSalesBand = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _OperatorIDColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorID", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _BranchIDColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchID", 1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _OperatorTypeIDColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorTypeID", 2);
@@ -28,13 +28,13 @@ namespace DormeVan.WinCRM
             Infragistics.Win.UltraWinGrid.UltraGridColumn _MemoColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 16);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _OperatorNameENColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorNameEN", 17);
             Infragistics.Win.Appearance _appearance2 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand _1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridBand _UCAreaBand = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _IDColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _MemoColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _DefCNColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefCN", 2);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _DefENColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefEN", 3);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _DefBIGColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DefBIG", 4);
-            Infragistics.Win.UltraWinGrid.UltraGridBand _2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridBand _UCResource2Band = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _SResourceIDColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SResourceID", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _SResourceNameColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SResourceName", 1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _SResourceTypeIDColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SResourceTypeID", 2);
@@ -48,7 +48,7 @@ namespace DormeVan.WinCRM
             Infragistics.Win.UltraWinGrid.UltraGridColumn _MemoColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 10);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _SResourceStatusIDColumn = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SResourceStatusID", 11);
             Infragistics.Win.UltraWinGrid.UltraGridLayout _UCResuorceDisplayLayout = new Infragistics.Win.UltraWinGrid.UltraGridLayout("UCResuorce");
-            Infragistics.Win.UltraWinGrid.UltraGridBand _3 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridBand _UCResuorceBand = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _SResourceIDColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SResourceID", 0);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _SResourceNameColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SResourceName", 1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn _SResourceTypeIDColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SResourceTypeID", 2);
@@ -339,7 +339,7 @@ namespace DormeVan.WinCRM
             _OperatorNameENColumn.Hidden = true;
             _OperatorNameENColumn.MaskInput = resources.GetString("ultraGridColumn18.MaskInput");
             _OperatorNameENColumn.NullText = resources.GetString("ultraGridColumn18.NullText");
-            _0.Columns.AddRange(new object[] {
+            _UCSalesBand.Columns.AddRange(new object[] {
             _OperatorIDColumn,
             _BranchIDColumn,
             _OperatorTypeIDColumn,
@@ -358,12 +358,12 @@ namespace DormeVan.WinCRM
             _ExpTimeColumn,
             _MemoColumn,
             _OperatorNameENColumn});
-            _0.AddButtonCaption = resources.GetString("ultraGridBand1.AddButtonCaption");
-            _0.AddButtonToolTipText = resources.GetString("ultraGridBand1.AddButtonToolTipText");
-            _0.ColHeadersVisible = false;
-            _0.GroupHeadersVisible = false;
-            _0.SummaryFooterCaption = resources.GetString("ultraGridBand1.SummaryFooterCaption");
-            this.UCSales.DisplayLayout.BandsSerializer.Add(_0);
+            _UCSalesBand.AddButtonCaption = resources.GetString("ultraGridBand1.AddButtonCaption");
+            _UCSalesBand.AddButtonToolTipText = resources.GetString("ultraGridBand1.AddButtonToolTipText");
+            _UCSalesBand.ColHeadersVisible = false;
+            _UCSalesBand.GroupHeadersVisible = false;
+            _UCSalesBand.SummaryFooterCaption = resources.GetString("ultraGridBand1.SummaryFooterCaption");
+            this.UCSales.DisplayLayout.BandsSerializer.Add(_UCSalesBand);
             this.UCSales.DisplayMember = "";
             this.UCSales.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Standard;
             this.UCSales.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("UCSales.Dock")));
@@ -457,17 +457,17 @@ namespace DormeVan.WinCRM
             _DefBIGColumn.Hidden = true;
             _DefBIGColumn.MaskInput = resources.GetString("ultraGridColumn23.MaskInput");
             _DefBIGColumn.NullText = resources.GetString("ultraGridColumn23.NullText");
-            _1.Columns.AddRange(new object[] {
+            _UCAreaBand.Columns.AddRange(new object[] {
             _IDColumn,
             _MemoColumn1,
             _DefCNColumn,
             _DefENColumn,
             _DefBIGColumn});
-            _1.AddButtonCaption = resources.GetString("ultraGridBand2.AddButtonCaption");
-            _1.AddButtonToolTipText = resources.GetString("ultraGridBand2.AddButtonToolTipText");
-            _1.ColHeadersVisible = false;
-            _1.SummaryFooterCaption = resources.GetString("ultraGridBand2.SummaryFooterCaption");
-            this.UCArea.DisplayLayout.BandsSerializer.Add(_1);
+            _UCAreaBand.AddButtonCaption = resources.GetString("ultraGridBand2.AddButtonCaption");
+            _UCAreaBand.AddButtonToolTipText = resources.GetString("ultraGridBand2.AddButtonToolTipText");
+            _UCAreaBand.ColHeadersVisible = false;
+            _UCAreaBand.SummaryFooterCaption = resources.GetString("ultraGridBand2.SummaryFooterCaption");
+            this.UCArea.DisplayLayout.BandsSerializer.Add(_UCAreaBand);
             this.UCArea.DisplayMember = "";
             this.UCArea.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Standard;
             this.UCArea.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("UCArea.Dock")));
@@ -562,7 +562,7 @@ namespace DormeVan.WinCRM
             _SResourceStatusIDColumn.Hidden = true;
             _SResourceStatusIDColumn.MaskInput = resources.GetString("ultraGridColumn35.MaskInput");
             _SResourceStatusIDColumn.NullText = resources.GetString("ultraGridColumn35.NullText");
-            _2.Columns.AddRange(new object[] {
+            _UCResource2Band.Columns.AddRange(new object[] {
             _SResourceIDColumn,
             _SResourceNameColumn,
             _SResourceTypeIDColumn,
@@ -575,11 +575,11 @@ namespace DormeVan.WinCRM
             _SResourceDESCColumn,
             _MemoColumn2,
             _SResourceStatusIDColumn});
-            _2.AddButtonCaption = resources.GetString("ultraGridBand3.AddButtonCaption");
-            _2.AddButtonToolTipText = resources.GetString("ultraGridBand3.AddButtonToolTipText");
-            _2.ColHeadersVisible = false;
-            _2.SummaryFooterCaption = resources.GetString("ultraGridBand3.SummaryFooterCaption");
-            this.UCResource2.DisplayLayout.BandsSerializer.Add(_2);
+            _UCResource2Band.AddButtonCaption = resources.GetString("ultraGridBand3.AddButtonCaption");
+            _UCResource2Band.AddButtonToolTipText = resources.GetString("ultraGridBand3.AddButtonToolTipText");
+            _UCResource2Band.ColHeadersVisible = false;
+            _UCResource2Band.SummaryFooterCaption = resources.GetString("ultraGridBand3.SummaryFooterCaption");
+            this.UCResource2.DisplayLayout.BandsSerializer.Add(_UCResource2Band);
             this.UCResource2.DisplayMember = "";
             this.UCResource2.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Standard;
             this.UCResource2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("UCResource2.Dock")));
@@ -652,7 +652,7 @@ namespace DormeVan.WinCRM
             _MemoColumn3.Hidden = true;
             _MemoColumn3.MaskInput = resources.GetString("ultraGridColumn46.MaskInput");
             _MemoColumn3.NullText = resources.GetString("ultraGridColumn46.NullText");
-            _3.Columns.AddRange(new object[] {
+            _UCResuorceBand.Columns.AddRange(new object[] {
             _SResourceIDColumn1,
             _SResourceNameColumn1,
             _SResourceTypeIDColumn1,
@@ -664,11 +664,11 @@ namespace DormeVan.WinCRM
             _WebSiteColumn1,
             _SResourceDESCColumn1,
             _MemoColumn3});
-            _3.AddButtonCaption = resources.GetString("ultraGridBand4.AddButtonCaption");
-            _3.AddButtonToolTipText = resources.GetString("ultraGridBand4.AddButtonToolTipText");
-            _3.ColHeadersVisible = false;
-            _3.SummaryFooterCaption = resources.GetString("ultraGridBand4.SummaryFooterCaption");
-            _UCResuorceDisplayLayout.BandsSerializer.Add(_3);
+            _UCResuorceBand.AddButtonCaption = resources.GetString("ultraGridBand4.AddButtonCaption");
+            _UCResuorceBand.AddButtonToolTipText = resources.GetString("ultraGridBand4.AddButtonToolTipText");
+            _UCResuorceBand.ColHeadersVisible = false;
+            _UCResuorceBand.SummaryFooterCaption = resources.GetString("ultraGridBand4.SummaryFooterCaption");
+            _UCResuorceDisplayLayout.BandsSerializer.Add(_UCResuorceBand);
             _UCResuorceDisplayLayout.Key = "UCResuorce";
             this.UCResource2.Layouts.Add(_UCResuorceDisplayLayout);
             this.UCResource2.Location = ((System.Drawing.Point)(resources.GetObject("UCResource2.Location")));
