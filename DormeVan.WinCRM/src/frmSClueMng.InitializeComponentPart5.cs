@@ -7,7 +7,6 @@ using System.Text;
 
 using System.Xml.Serialization;
 
-using WCServer = System.Web.Services.Protocols.SoapHttpClientProtocol;
 using DormeVan.WinMain;
 using DormeVan.WinCargo;
 using DormeVan.WinFinance;
