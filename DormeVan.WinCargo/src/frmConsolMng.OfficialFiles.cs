@@ -217,8 +217,7 @@ namespace DormeVan.WinCargo
                 int extLen = len - startPoint;
                 if ((len > 0) && (startPoint > 0) && (extLen > 0))
                 {
-                    string ext = fileName.Substring(startPoint, extLen);
-                    return ext;
+                    return fileName.Substring(startPoint, extLen);
                 }
                 return "";
             }

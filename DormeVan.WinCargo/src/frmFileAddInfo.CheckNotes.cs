@@ -83,8 +83,7 @@ namespace DormeVan.WinCargo
                 // Keeps everything after the first two characters, not just four, so the length of
                 // the result follows the length of jobFileID.
                 string YYMM = jobFileID.Substring(2, jobFileID.Length - 2);
-                string CheckBLNo = YYMM + VerifyCode;
-                return CheckBLNo;
+                return YYMM + VerifyCode;
             }
             catch (Exception e)
             {

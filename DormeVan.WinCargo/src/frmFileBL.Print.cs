@@ -697,8 +697,7 @@ namespace DormeVan.WinCargo
                 // jobFileID must be at least 2 characters long, or Substring throws. The first two
                 // characters are dropped, so "AB1234" with code "X7K2M9" gives "1234X7K2M9".
                 string FileID = jobFileID.Substring(2, jobFileID.Length - 2);
-                string strRe = FileID + VerifyCode;
-                return strRe;
+                return FileID + VerifyCode;
             }
             catch (Exception ex)
             {

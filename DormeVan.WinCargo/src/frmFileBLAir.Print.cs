@@ -306,8 +306,7 @@ namespace DormeVan.WinCargo
 				// "AB1234" and code "X9K2QF" the result is "1234X9K2QF".
 				string s1 = jobFileID.Substring(2,jobFileID.Length-2);
 				
-				string s3 = s1+VerifyCode;
-				return s3;
+				return s1+VerifyCode;
 
 			}
 			catch(System.Exception ex)

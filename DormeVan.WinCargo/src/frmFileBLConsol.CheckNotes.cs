@@ -148,8 +148,7 @@ namespace DormeVan.WinCargo
             try
             {
                 string strTemp = jobFileID.Substring(2, jobFileID.Length - 2);
-                string s = strTemp + VerifyCode;
-                return s;
+                return strTemp + VerifyCode;
             }
             catch (Exception ex)
             {

@@ -472,8 +472,7 @@ namespace DormeVan.WinCargo
 						continue;
 					decWeight+=(ugr.Cells["GrossWeight"].Value==System.DBNull.Value)?0:Convert.ToDecimal(ugr.Cells["GrossWeight"].Value);
 				}
-				string strGoodsWeight=decWeight.ToString()+" KGS";
-				return strGoodsWeight;
+				return decWeight.ToString()+" KGS";
 			}
 			catch (Exception exp)
 			{
@@ -499,8 +498,7 @@ namespace DormeVan.WinCargo
 						continue;
 					decMeasurement+=(ugr.Cells["Measurement"].Value==System.DBNull.Value)?0:Convert.ToDecimal(ugr.Cells["Measurement"].Value);
 				}
-				string strGoodsMeasurement=decMeasurement.ToString()+" CBM";
-				return strGoodsMeasurement;
+				return decMeasurement.ToString()+" CBM";
 			}
 			catch (Exception exp)
 			{
