@@ -2116,7 +2116,7 @@ namespace DormeVan.WinCargo
                         // The chosen contact's name also becomes the note's TO field, but only
                         // when a name is shown.
                         if (UCTruckPIC.Text != "")
-                            UTETo.Text = (string)UCTruckPIC.Text;
+                            UTETo.Text = UCTruckPIC.Text;
                     }
                     else
                     {

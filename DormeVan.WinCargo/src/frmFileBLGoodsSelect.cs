@@ -490,7 +490,7 @@ namespace DormeVan.WinCargo
 			// written back to the data source.
 			foreach(UltraGridRow r in UGGoods.Rows)
 			{
-				r.Cells["Select"].Value=(bool)this.UCESelectAll.Checked;
+				r.Cells["Select"].Value=this.UCESelectAll.Checked;
 			}
 			UGGoods.UpdateData();
 		}
