@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using unct = Microsoft.Web.Services3.WebServicesClientProtocol;
-
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCargo
