@@ -80,10 +80,10 @@ namespace DormeVan.WinCargo
         {
             try
             {
-                // Keeps everything after the first two characters, not just four, so the length of
-                // the result follows the length of jobFileID.
-                string YYMM = jobFileID.Substring(2, jobFileID.Length - 2);
-                return YYMM + VerifyCode;
+                // Keeps everything after the first two characters, so the length of the result
+                // follows the length of jobFileID.
+                string FileID = jobFileID.Substring(2, jobFileID.Length - 2);
+                return FileID + VerifyCode;
             }
             catch (Exception e)
             {
