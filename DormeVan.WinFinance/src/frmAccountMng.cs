@@ -1912,7 +1912,6 @@ namespace DormeVan.WinFinance
                 this.dsID = new IDData();
 				foreach(UltraGridRow ugr in this.UGVAccount.Rows)
 				{
-                    bool bSelect = !ugr.IsGroupByRow && System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
 					ProcessUltraGridRow(ugr);
 				}
                 if (this.dsID.Tables["ID"].Rows.Count > 0)
@@ -1959,26 +1958,11 @@ namespace DormeVan.WinFinance
 
         private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
         {
-            foreach (UltraGridRow ugr in this.UGVAccount.Rows)
+            foreach (UltraGridRow ugr in this.UGVAccount.Rows.GetAllNonGroupByRows())
             {
-                SetRowChecked(ugr, this.UCESelectAll.Checked);
+                ugr.Cells["Checked"].Value = this.UCESelectAll.Checked;
             }
             this.UGVAccount.UpdateData();
-        }
-
-        private void SetRowChecked(UltraGridRow ugr, bool isChecked)
-        {
-            if (ugr.IsGroupByRow)
-            {
-                foreach (UltraGridRow ugr2 in ((UltraGridGroupByRow)ugr).Rows)
-                {
-                    SetRowChecked(ugr2, isChecked);
-                }
-            }
-            else
-            {
-                ugr.Cells["Checked"].Value = isChecked;
-            }
         }
     }
 }

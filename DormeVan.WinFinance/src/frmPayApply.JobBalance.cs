@@ -154,7 +154,7 @@ namespace DormeVan.WinFinance
 
             // This loops over the grid's account rows, also those under group-by rows, so every
             // account's print tick follows the select-all box.
-            foreach (UltraGridRow gridRow in GetDataRows(this.UGVAccount.Rows))
+            foreach (UltraGridRow gridRow in this.UGVAccount.Rows.GetAllNonGroupByRows())
             {
                 gridRow.Cells["CheckedPrint"].Value = this.UCEIsSelectAllPrint.Checked;
             }

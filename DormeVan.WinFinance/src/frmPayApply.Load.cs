@@ -98,7 +98,7 @@ namespace DormeVan.WinFinance
 				this.LoadUGVAccount();
 				// Rows already permitted open pre-ticked. Each assignment raises AfterCellUpdate,
 				// which rewrites PayApplyResultID to Permit and refreshes the total.
-				foreach(UltraGridRow ur in GetDataRows(this.UGVAccount.Rows))
+				foreach(UltraGridRow ur in this.UGVAccount.Rows.GetAllNonGroupByRows())
 				{
 					if(GHelper.GetDBString(ur.Cells["PayApplyResultID"].Value) == "Permit")
 					{
@@ -282,7 +282,7 @@ namespace DormeVan.WinFinance
 			{
 				this.dsFile = new DormeVan.Common.Data.FilePayApplyData();
 				Hashtable hsSumAmount = new Hashtable();
-				foreach(UltraGridRow row in GetDataRows(this.UGVAccount.Rows))
+				foreach(UltraGridRow row in this.UGVAccount.Rows.GetAllNonGroupByRows())
 				{
 					if(GHelper.GetDBBool(row.Cells["CheckedPrint"].Value))
 					{
@@ -516,7 +516,7 @@ namespace DormeVan.WinFinance
 		private string GetCheckedAmount()
 		{
 			Hashtable hs = new Hashtable();
-			foreach(UltraGridRow uRow in GetDataRows(this.UGVAccount.Rows))
+			foreach(UltraGridRow uRow in this.UGVAccount.Rows.GetAllNonGroupByRows())
 			{
 				if(GHelper.GetDBBool(uRow.Cells["Checked"].Value))
 				{
@@ -552,28 +552,11 @@ namespace DormeVan.WinFinance
 		/// </summary>
 		private void UCESelectAll_CheckedChanged(object sender, System.EventArgs e)
 		{
-			foreach(UltraGridRow ugr in GetDataRows(this.UGVAccount.Rows))
+			foreach(UltraGridRow ugr in this.UGVAccount.Rows.GetAllNonGroupByRows())
 			{
 				ugr.Cells["Checked"].Value = UCESelectAll.Checked;
 			}
 			this.UGVAccount.UpdateData();
-		}
-
-		private ArrayList GetDataRows(RowsCollection rows)
-		{
-			ArrayList list = new ArrayList();
-			foreach(UltraGridRow ugr in rows)
-			{
-				if(ugr.IsGroupByRow)
-				{
-					list.AddRange(GetDataRows(((UltraGridGroupByRow)ugr).Rows));
-				}
-				else
-				{
-					list.Add(ugr);
-				}
-			}
-			return list;
 		}
 
 		/// <summary>

@@ -377,6 +377,9 @@ namespace Infragistics.Win.UltraWinGrid
 			return -1;
 		}
 
+		// This grid does not group, so every row of the collection is a data row.
+		public UltraGridRow[] GetAllNonGroupByRows() { return new List<UltraGridRow>(this).ToArray(); }
+
 		public IEnumerator<UltraGridRow> GetEnumerator()
 		{
 			for (int i = 0; i < Count; i++) yield return this[i];
