@@ -450,16 +450,16 @@ namespace DormeVan.WinCRM
         {
             // Picking any status stamps the current system time. Clearing the status clears the
             // date. While the form is loading, the stored date is kept.
-            if (isLoading)
+            if (!isLoading)
             {
-            }
-            else if (UCSFreightApplyStatus.SelectedRow != null)
-            {
-                UDTESFreightApplyStatusDate.Value = DormeVan.WinMain.Helper.GetSysTime();
-            }
-            else
-            {
-                UDTESFreightApplyStatusDate.Value = DBNull.Value;
+                if (UCSFreightApplyStatus.SelectedRow != null)
+                {
+                    UDTESFreightApplyStatusDate.Value = DormeVan.WinMain.Helper.GetSysTime();
+                }
+                else
+                {
+                    UDTESFreightApplyStatusDate.Value = DBNull.Value;
+                }
             }
 
             // The description box is shown only for status SFS002. Hiding it does not clear its
