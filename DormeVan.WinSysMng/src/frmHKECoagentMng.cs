@@ -335,7 +335,7 @@ namespace DormeVan.WinSysMng
                     #endregion
 
 
-                    if ((mode == "N" && dsTemp.Tables["Coagent"].Rows.Count > 0) || (mode == "M" && dsTemp.Tables["Coagent"].Rows.Count > 0))
+                    if ((mode == "N" || mode == "M") && dsTemp.Tables["Coagent"].Rows.Count > 0)
                     {
                         Helper.MsgInformation("该简称的合作伙伴已经存在！");
                         this.UTECoagentShort.Select();
