@@ -275,7 +275,6 @@ namespace DormeVan.WinCargoCoagent
                     {
                         this.UTEReferenceNo.ReadOnly = true;
                         DataRow rowjob = dsJob.Tables["Job"].Rows[0];
-                        this.UTEJobMemo.Value = rowjob["Memo"];
                         this.UTEJobShippingLine.Value = rowjob["ShippingLine"];
                         this.UTEJobSO.Value = rowjob["SO"];
                         this.UTEJobID.Value = rowjob["JobID"];
@@ -394,6 +393,7 @@ namespace DormeVan.WinCargoCoagent
                 UTENotifyPartyInfo.Text = GHelper.GetDBString(rowOrderForm["NotifyPartyInfo"]);
                 UTEShippingMark.Text = GHelper.GetDBString(rowOrderForm["ShippingMark"]);
                 UTEComDescribe.Text = GHelper.GetDBString(rowOrderForm["ComDescribe"]);
+                UTEJobMemo.Text = GHelper.GetDBString(rowOrderForm["Memo"]);
                 UCCarrier.Value = rowOrderForm["CarrierID"];
                 UDTEETD.Value = rowOrderForm["ETD"];
                 UNEPieces.Value = rowOrderForm["Pieces"];

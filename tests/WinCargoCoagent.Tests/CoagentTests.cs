@@ -49,6 +49,7 @@ namespace DormeVan.Tests
                 Ui.Field<UltraCombo>(form, "UCContainerSize1").Value = "20GP";
                 Ui.Field<UltraNumericEditor>(form, "UNEContainerNumber1").Value = containers;
                 Ui.Field<UltraTextEditor>(form, "UTEComDescribe").Text = "GARMENTS";
+                Ui.Field<UltraTextEditor>(form, "UTEJobMemo").Text = "CALL BEFORE PICKUP";
                 DataTable pickInfo = Ui.Field<DataSet>(form, "dsOrderFormPickInfo").Tables["OrderFormPickInfo"];
                 DataRow row = pickInfo.NewRow();
                 row["FactoryName"] = "FACTORY-A";
@@ -99,6 +100,7 @@ namespace DormeVan.Tests
             row["JobStatusID"] = "Normal";
             row["IsBooking"] = true;
             row["JobCheckList"] = "报关  ";
+            row["Memo"] = "JOB NOTE";
             job.Tables["Job"].Rows.Add(row);
             frmMain.webService.UpdateDs2DB(job);
             Ui.Run(delegate { list.Close(); });
@@ -127,9 +129,28 @@ namespace DormeVan.Tests
                 Assert.True(Ui.Field<UltraCheckEditor>(order, "UCEIsBooking").Checked);
                 Assert.True(Ui.Field<UltraCheckEditor>(order, "UCEIsCustoms").Checked);
                 Assert.True(Ui.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(order, "UTCMain").Tabs["Job"].Visible);
+                // The memo shown and saved is the order's own, not the job's.
+                Assert.Equal("CALL BEFORE PICKUP", Ui.Text(order, "UTEJobMemo"));
+                Ui.Call(order, "UBSave_Click", null, EventArgs.Empty);
+                Ui.Pump(300);
+                order.Close();
+                UltraGrid grid = Ui.Field<UltraGrid>(list, "UGList");
+                foreach (UltraGridRow r in grid.Rows)
+                {
+                    if ((string)r.Cells["OrderFormID"].Value == second) grid.ActiveRow = r;
+                }
+            });
+            // An order without a job keeps its memo too when saved again.
+            order = OpenOrder(list, "UBModify_Click");
+            Ui.Run(delegate
+            {
+                Ui.Call(order, "UBSave_Click", null, EventArgs.Empty);
+                Ui.Pump(300);
                 order.Close();
                 list.Close();
             });
+            DataTable memos = CoagentTestData.Query("SELECT Memo FROM OrderForm WHERE OrderFormID IN ('" + first + "','" + second + "')");
+            Assert.Equal(new object[] { "CALL BEFORE PICKUP", "CALL BEFORE PICKUP" }, memos.Rows.Cast<DataRow>().Select(m => m["Memo"]));
             Assert.Empty(Ui.Errors);
         }
 
