@@ -778,11 +778,12 @@ namespace DormeVan.WinCargo
 		{
 			try
 			{
+				// Without an active payout row there is no fee to split, and nothing opens.
+				if(this.UGFeePayout.ActiveRow == null)
+					return;
 				frmConsolFeeDispart frm = new frmConsolFeeDispart();
 				frm.parm1 = dsConsolJob;
 				frm.parm2 = this.dsConsolBalanceInfo;
-				// Assumes a payout row is active. If none is, ActiveRow is null and the call
-				// throws; the exception is reported and then rethrown.
 				frm.parm3 = this.UGFeePayout.ActiveRow.Cells["ConsolBalanceID"].Text;
 				frm.ShowDialog();
 			}

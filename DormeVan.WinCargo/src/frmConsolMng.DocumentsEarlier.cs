@@ -684,11 +684,14 @@ namespace DormeVan.WinCargo
         {
             try
             {
+                // Without an active payout row there is no fee to split, and nothing opens.
+                if (UGFeePayout.ActiveRow == null)
+                {
+                    return;
+                }
                 frmConsolFeeDispart ffd = new frmConsolFeeDispart();
                 ffd.parm1 = dsConsolJob;
                 ffd.parm2 = dsConsolBalanceInfo;
-                // Requires an active payout row; with none, ActiveRow is null and the exception is
-                // reported and rethrown.
                 ffd.parm3 = UGFeePayout.ActiveRow.Cells["ConsolBalanceID"].Text;
                 ffd.ShowDialog();
             }
