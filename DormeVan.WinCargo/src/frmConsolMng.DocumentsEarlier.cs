@@ -548,7 +548,7 @@ namespace DormeVan.WinCargo
             try
             {
                 string FileTypeID = "HouseBL";
-                DataRow[] drsFile = dsConsolFile.Tables["ConsolFile"].Select("JobFileCatalogID='Print' AND JobFileTypeID='" + FileTypeID + "'");
+                DataRow[] drsFile = WebServicesLayer.GetJobFileByCondition(" WHERE JobID='" + UTEConsolID.Text.Replace("'", "''") + "'").Tables["JobFile"].Select("JobFileCatalogID='Print' AND JobFileTypeID='" + FileTypeID + "'");
                 if (drsFile.Length == 0)
                 {
                     FileBL("N");
@@ -557,9 +557,9 @@ namespace DormeVan.WinCargo
                 {
                     FileBL("M");
                 }
-                // The house number is read from the file grid after the dialog, so it reflects
-                // whatever that grid holds at this point.
-                this.UTEHouseNo.Text=HelperCargo.GetHouseBLNoString(UGConsolFile);
+                // The house number is read from the consolidation's stored house bills after the
+                // dialog, whether or not it was confirmed.
+                this.UTEHouseNo.Text=HelperCargo.GetHouseBLNoString(UTEConsolID.Text);
             }
             catch (Exception ex)
             {
@@ -587,10 +587,10 @@ namespace DormeVan.WinCargo
                 else if (OPType == "M")
                 {
                     string FileTypeID = "HouseBL";
-                    DataRow[] drsFile = dsConsolFile.Tables["ConsolFile"].Select("JobFileTypeID='" + FileTypeID + "' AND JobFileCatalogID='Print'");
+                    DataRow[] drsFile = WebServicesLayer.GetJobFileByCondition(" WHERE JobID='" + UTEConsolID.Text.Replace("'", "''") + "'").Tables["JobFile"].Select("JobFileTypeID='" + FileTypeID + "' AND JobFileCatalogID='Print'");
                     if (drsFile.Length == 1)
                     {
-                        fileID = drsFile[0]["ConsolFileID"].ToString();
+                        fileID = drsFile[0]["JobFileID"].ToString();
                     }
                 }
                 //filebl界面提单号不能修改，为了加表体内容，只能拷贝到代码里
