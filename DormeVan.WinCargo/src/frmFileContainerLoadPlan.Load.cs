@@ -165,7 +165,7 @@ namespace DormeVan.WinCargo
 				this.UTEMark1.Text = rowJob["ShippingMark"].ToString();
 				string packNo = row["Piece"].ToString();
 				string packCode = row["PackTypeID"].ToString();
-				string packName = Helper.GetMoneyTypeDefEN(packCode);
+				string packName = Helper.GetCodeTableDefEN("PackType", packCode);
 				// Count and pack name are joined with no separator, e.g. "120" and "CTNS" give
 				// "120CTNS".
 				this.UTEPack1.Text = packNo + packName;

@@ -524,6 +524,7 @@ namespace DormeVan.Tests
             Assert.Contains("Container No.|DH11-C2|Seal No.|S002|Container Type|40HQ", preview[0]);
             Assert.Contains("Port of Loading|SHANGHAI|Port of Discharge|HAMBURG", preview[0]);
             Assert.Contains("Packages|200", preview[0]);
+            Assert.Contains("Packages|200Cartons", preview[0]);
             Assert.DoesNotContain("DH11-C1", preview[0]);
             Assert.Empty(Ui.Errors);
         }
