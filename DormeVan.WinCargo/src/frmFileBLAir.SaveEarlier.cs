@@ -374,7 +374,7 @@ namespace DormeVan.WinCargo
                 drJobFile["TemplateID"] = Helper.GetControlValue((ComboBoxTool)UTM.Tools["Template"]);
                 drJobFile["FileContent"] = Helper.SerializeDataSet(dsFileBLAir);
                 drJobFile["FileNo"] = UTEBLNo.Text;
-                if (UTECheckBLNo.Text != "") drJobFile["VerifyCode"] = UTECheckBLNo.Text.Substring(UTECheckBLNo.Text.Length - 6, 6);
+                if (UTECheckBLNo.Text != "") drJobFile["VerifyCode"] = UTECheckBLNo.Text.Substring(Math.Max(0, UTECheckBLNo.Text.Length - 6));
                 string fileField = "HouseBLFileID";
                 DataRow[] drs = dsJobGoods.Tables["JobGoods"].Select(fileField + "='" + fileID + "'");
                 if (drs.Length == 0)
