@@ -1053,8 +1053,8 @@ namespace DormeVan.WinCargo
                     string jobCustomsBroker = dr["CustomsBrokerID"].ToString();
                     if (strCoagent == jobCustomsBroker)
                     {
-                        attn = dr["CustomerPIC"].ToString();
-                        email = dr["CustomerEmail"].ToString();
+                        attn = dr["CustomsBrokerPIC"].ToString();
+                        email = dr["CustomsBrokerEmail"].ToString();
                     }
 
                     UTETo.Text = Helper.GetCoagentNameCN(strCoagent);
