@@ -2193,8 +2193,7 @@ namespace DormeVan.WinCRM
 				UTEVesselName.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerName"]);
 				UTETelephone.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerTel"]);
 				UTEFax.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerFax"]);
-				// The lead's SAreaID column fills the area combo, while its CreateID fills the
-				// salesperson.
+				// The lead's SAreaID column fills the area combo, and its SaleID the salesperson.
 				UCArea.Value = DormeVan.Common.GHelper.GetDBString(drsclue["SAreaID"]);
 				UTESGoodStatus.Text = DormeVan.Common.GHelper.GetDBString(drsclue["GoodsDesc"]);
 				UTESRegion.Text = DormeVan.Common.GHelper.GetDBString(drsclue["RegionDesc"]);
@@ -2204,7 +2203,7 @@ namespace DormeVan.WinCRM
 				UTESTransitItem.Text = DormeVan.Common.GHelper.GetDBString(drsclue["TransitItemDesc"]);
 				UTEOtherDesc.Text = DormeVan.Common.GHelper.GetDBString(drsclue["OtherDesc"]);
 				this.UTESCustomerDesc.Text = DormeVan.Common.GHelper.GetDBString(drsclue["CustomerDesc"]);
-				UCSales.Value = DormeVan.Common.GHelper.GetDBString(drsclue["CreateID"]);
+				UCSales.Value = DormeVan.Common.GHelper.GetDBString(drsclue["SaleID"]);
 				UTESCustomerPrincipal.Value = DormeVan.Common.GHelper.GetDBString(drsclue["CluePrincipal"]);
 
 				// This replaces the empty contact set created a few lines above with one holding a

@@ -127,6 +127,23 @@ namespace DormeVan.Tests
             return Query("SELECT SCustomerID FROM SCustomer WHERE SCustomerName='" + name + "'").Rows[0][0].ToString();
         }
 
+        /// <summary>A salesperson, a copy of the seed operator, known to the session's memory DB.</summary>
+        private static void NewSalesperson(string id)
+        {
+            Session.Start();
+            if (WebServicesLayer.GetOperatorByOperatorID(id).Tables["Operator"].Rows.Count == 0)
+            {
+                DataSet operators = WebServicesLayer.GetOperatorByOperatorID("admin");
+                DataRow row = operators.Tables["Operator"].NewRow();
+                row.ItemArray = operators.Tables["Operator"].Rows[0].ItemArray;
+                row["OperatorID"] = id;
+                row["OperatorName"] = id;
+                operators.Tables["Operator"].Rows.Add(row);
+                Assert.True(WebServicesLayer.UpdateDs2DB(operators));
+                frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+            }
+        }
+
         /// <summary>An audited sea rate from Shanghai with one 20GP price, saved through the service.</summary>
         private static void NewRate(string pod, decimal price)
         {
@@ -237,8 +254,13 @@ namespace DormeVan.Tests
             Assert.Equal("Normal", saved.Rows[0]["SClueStatusID"]);
             Assert.Equal("admin", saved.Rows[0]["SaleID"]);
             Ui.Run(delegate { clue.Close(); });
+            // The clue is handed to another salesperson.
+            NewSalesperson("sales2");
+            DataSet handed = frmMain.webService.GetSClueByCondition("WHERE CustomerName='CLUE-TRADING'");
+            handed.Tables["SClue"].Rows[0]["SaleID"] = "sales2";
+            Assert.True(frmMain.webService.SaveSClue(ref handed));
 
-            // 线索收集: the clue turns into a customer, who takes over its area.
+            // 线索收集: the clue turns into a customer, who takes over its area and salesperson.
             SelectTab(sales, "Glean");
             Press(sales, "UTBSearch3_Click");
             int row = Ui.Run(delegate
@@ -270,6 +292,7 @@ namespace DormeVan.Tests
             Assert.Single(customer.Rows);
             Assert.Equal("CLUE-TRADING", customer.Rows[0]["SCustomerName"]);
             Assert.Equal("South", customer.Rows[0]["SAreaID"]);
+            Assert.Equal("sales2", customer.Rows[0]["SaleID"]);
             Ui.Run(delegate { sales.Close(); });
             Assert.Empty(Ui.Errors);
         }
