@@ -263,7 +263,7 @@ namespace DormeVan.WinCRM
 
                 if (UCSale6.Value == System.DBNull.Value || UCSale6.Value == null)
                 {
-                    str1 = "1=1";
+                    str1 = string.Format("{0}='{1}'", "SalesID", DormeVan.WinMain.frmMain.operatorID);
                 }
                 else
                 {
@@ -271,10 +271,10 @@ namespace DormeVan.WinCRM
                 }
 
                 string where = "";
-                where = "WHERE SalesID='" + DormeVan.WinMain.frmMain.operatorID + "'";
+                where = "WHERE " + str1;
                 where += " AND SettleFlagDate>'" + dDateTimeBeg + "' AND SettleFlagDate<'" + dDateTimeEnd + "'";
 
-                where += " AND " + strTransitType + " AND " + strTransitMode + " AND " + str1;
+                where += " AND " + strTransitType + " AND " + strTransitMode;
 
                 dsStat = DormeVan.WinMain.WebServicesLayer.GetBusiStat(sTableName, where);
 

@@ -322,6 +322,46 @@ namespace DormeVan.Tests
         }
 
         [Fact]
+        public void BusinessStatisticsCountTheJobsOfTheChosenSalesperson()
+        {
+            // A job of another salesperson, settled last month.
+            NewSalesperson("sales2");
+            DateTime lastMonth = new DateTime(DateTime.Today.AddMonths(-1).Year, DateTime.Today.AddMonths(-1).Month, 1);
+            DataSet job = new JobData();
+            DataRow row = job.Tables["Job"].NewRow();
+            row["JobID"] = "BUSI-SALES2";
+            row["CustomerID"] = "CRMC03";
+            row["SalesID"] = "sales2";
+            row["Principal"] = "admin";
+            row["BranchID"] = "01";
+            row["JobStatusID"] = "Finish";
+            row["SettleFlagDate"] = lastMonth.AddDays(10);
+            row["TransitTypeID"] = "Sea";
+            row["TransitModeID"] = "FCL";
+            job.Tables["Job"].Rows.Add(row);
+            DataSet goods = new JobGoodsData(), balance = new JobBalanceInfoData(), log = new JobLogData(), coPrincipal = new JobCoPrincipalData();
+            frmMain.webService.SaveJob(ref job, ref goods, ref balance, ref log, ref coPrincipal);
+
+            Form sales = Open("客户管理");
+            SelectTab(sales, "BusiStat");
+            Func<string> stat = delegate
+            {
+                Press(sales, "UBStat6_Click");
+                return Ui.Run(delegate
+                {
+                    return string.Join(";", Ui.Field<UltraGrid>(sales, "UGGrid6").Rows.Cast<UltraGridRow>()
+                        .Select(r => r.Cells["StatName"].Text + "=" + r.Cells["JobAmount"].Text));
+                });
+            };
+            // Without a choice the operator's own business is counted; with one, that salesperson's.
+            Assert.DoesNotContain("环球货代", stat());
+            Ui.Run(delegate { Ui.Field<UltraCombo>(sales, "UCSale6").Value = "sales2"; });
+            Assert.Equal("环球货代=1", stat());
+            Ui.Run(delegate { sales.Close(); });
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void NewOpportunityKeepsItsContainerVolume()
         {
             string customerID = NewCustomer("OPP-CUSTOMER");
