@@ -297,7 +297,7 @@ namespace DormeVan.WinCRM
 		{
 			try
 			{
-				if(dsStat!=null && dsStat.Tables["StatBusi"].Rows.Count>0)
+				if(dsStat!=null)
 				{
 					int index=Convert.ToInt32(UOSAnalysisType6.Value);
 

@@ -357,6 +357,9 @@ namespace DormeVan.Tests
             Assert.DoesNotContain("环球货代", stat());
             Ui.Run(delegate { Ui.Field<UltraCombo>(sales, "UCSale6").Value = "sales2"; });
             Assert.Equal("环球货代=1", stat());
+            // A choice with nothing settled by air lists nothing, not the result before it.
+            Ui.Run(delegate { Ui.Field<UltraOptionSet>(sales, "UOSTransitType6").Value = "Air"; });
+            Assert.Equal("", stat());
             Ui.Run(delegate { sales.Close(); });
             Assert.Empty(Ui.Errors);
         }
