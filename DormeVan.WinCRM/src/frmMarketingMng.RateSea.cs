@@ -371,8 +371,8 @@ namespace DormeVan.WinCRM
                 }
 
                 // Works together with strIsAuditing above. Both clauses end up in the same WHERE
-                // clause.
-                if (IsAuditing0.Checked)
+                // clause: unchecked, only audited rates pass; checked, strIsAuditing alone decides.
+                if (!IsAuditing0.Checked)
                 {
                     strAudited = string.Format(@"{0}=1", "IsAuditing");
                 }

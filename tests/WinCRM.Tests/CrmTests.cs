@@ -144,8 +144,15 @@ namespace DormeVan.Tests
             }
         }
 
-        /// <summary>An audited sea rate from Shanghai with one 20GP price, saved through the service.</summary>
-        private static void NewRate(string pod, decimal price)
+        private static void SetSysParm(string id, string value)
+        {
+            DataSet parm = WebServicesLayer.GetSysParmBySysParmID(id);
+            parm.Tables["SysParm"].Rows[0]["SysParmValue"] = value;
+            Assert.True(WebServicesLayer.SaveSysParm(parm));
+        }
+
+        /// <summary>A sea rate from Shanghai with one 20GP price, audited unless told otherwise, saved through the service; returns its number.</summary>
+        private static string NewRate(string pod, decimal price, bool audited = true)
         {
             Session.Start();
             string id = frmMain.webService.NextSRateSeaID();
@@ -157,7 +164,7 @@ namespace DormeVan.Tests
             row["POD"] = pod;
             row["ClosingWeek"] = "FRI";
             row["SRateStatusID"] = "Normal";
-            row["IsAuditing"] = true;
+            row["IsAuditing"] = audited;
             rate.Tables[0].Rows.Add(row);
             DataSet detail = new SRateSeaDetailData();
             DataRow line = detail.Tables[0].NewRow();
@@ -168,6 +175,7 @@ namespace DormeVan.Tests
             line["Price"] = price;
             detail.Tables[0].Rows.Add(line);
             Assert.True(frmMain.webService.SaveSRateSea2(rate, detail, new SRateSeaAddOnFeeData()));
+            return id;
         }
 
         [Theory]
@@ -612,6 +620,36 @@ namespace DormeVan.Tests
             Ui.Run(delegate { batch.Close(); marketing.Close(); });
             Assert.Empty(Ui.Errors);
             Assert.Equal("20", Query("SELECT TransitTime FROM SRateSea WHERE SRateSeaID='" + id + "'").Rows[0][0]);
+
+            // Where rates are audited, an auditor lists those still under audit by 包含未审核底价.
+            SetSysParm("NeedAuditRate", "1");
+            try
+            {
+                string pending = NewRate("HAM", 1234m, false);
+                marketing = Open("运价管理");
+                Func<bool> listed = delegate
+                {
+                    Press(marketing, "UTBSearch0_Click");
+                    return Ui.Run(delegate
+                    {
+                        return Ui.Field<UltraGrid>(marketing, "UGRateSea0").Rows.Cast<UltraGridRow>().Any(r => pending.Equals(r.Cells["SRateSeaID"].Value));
+                    });
+                };
+                Assert.False(listed());
+                Ui.Run(delegate
+                {
+                    UltraCheckEditor unaudited = Ui.Field<UltraCheckEditor>(marketing, "IsAuditing0");
+                    Assert.True(unaudited.Enabled);
+                    unaudited.Checked = true;
+                });
+                Assert.True(listed());
+                Ui.Run(delegate { marketing.Close(); });
+                Assert.Empty(Ui.Errors);
+            }
+            finally
+            {
+                SetSysParm("NeedAuditRate", "0");
+            }
         }
 
         [Fact]
