@@ -517,7 +517,7 @@ namespace DormeVan.WinCRM
       }
       if (Helper.GetDBBool(DormeVan.WinMain.WebServicesLayer.GetSysParmValueBySysParmID("NeedAuditRate") == "1"))
       {
-        if (Helper.IsAuthorized("CanAuditRateSea", "NoControl", "frmMarketingMng"))
+        if (Helper.IsAuthorized("CanAuditRateLCL", "NoControl", "frmMarketingMng"))
         {
           if (this.IsAuditing4.Checked)
           {
