@@ -623,6 +623,7 @@ namespace DormeVan.Tests
 
             // Where rates are audited, an auditor lists those still under audit by 包含未审核底价.
             SetSysParm("NeedAuditRate", "1");
+            DataRow seaRight = null;
             try
             {
                 string pending = NewRate("HAM", 1234m, false);
@@ -645,10 +646,37 @@ namespace DormeVan.Tests
                 Assert.True(listed());
                 Ui.Run(delegate { marketing.Close(); });
                 Assert.Empty(Ui.Errors);
+
+                // The LCL list's box widens its search for a holder of the LCL audit right alone.
+                DataSet lcl = new SRateLCLData();
+                DataRow lclRow = lcl.Tables["SRateLCL"].NewRow();
+                lclRow["SRateLCLID"] = "LCL-PENDING";
+                lclRow["CoagentID"] = "CRMC02";
+                lclRow["POL"] = "SHA";
+                lclRow["POD"] = "HAM";
+                lclRow["SRateStatusID"] = "Normal";
+                lclRow["IsAuditing"] = false;
+                lcl.Tables["SRateLCL"].Rows.Add(lclRow);
+                Assert.True(frmMain.webService.SaveSRateLCL(ref lcl));
+                seaRight = frmMain.secuObjData.Tables["SecuObj"].Select("SecuObjKey='CanAuditRateSea'")[0];
+                seaRight.Table.Rows.Remove(seaRight);
+                marketing = Open("运价管理");
+                Ui.Run(delegate { Ui.Field<UltraCheckEditor>(marketing, "IsAuditing4").Checked = true; });
+                Press(marketing, "UTBSearch4_Click");
+                Ui.Run(delegate
+                {
+                    Assert.Contains(Ui.Field<UltraGrid>(marketing, "UGRateLCL4").Rows.Cast<UltraGridRow>(), r => "LCL-PENDING".Equals(r.Cells["SRateLCLID"].Value));
+                    marketing.Close();
+                });
+                Assert.Empty(Ui.Errors);
             }
             finally
             {
                 SetSysParm("NeedAuditRate", "0");
+                if (seaRight != null)
+                {
+                    seaRight.Table.Rows.Add(seaRight);
+                }
             }
         }
 
